@@ -1,0 +1,97 @@
+namespace IVINET.Internal
+{
+/// <summary>
+/// Attribute identifiers; they are consecutive from 0, so a new identifier takes the next free
+/// number and existing numbers must not be reused.
+/// </summary>
+static class InstrAttributes
+{
+	public const long HMP4000_ATTR_SELECTION_OF_CHANNEL = 0L;
+	
+	public const long HMP4000_ATTR_OUTPUT_STATE = 1L;
+	
+	public const long HMP4000_ATTR_GENERAL_OUTPUT_STATE = 2L;
+	
+	public const long HMP4000_ATTR_OUTPUT_SELECT = 3L;
+	
+	public const long HMP4000_ATTR_SETTINGS_STORE_LOCATION = 4L;
+	
+	public const long HMP4000_ATTR_SETTINGS_RECALL_LOCATION = 5L;
+	
+	public const long HMP4000_ATTR_BEEPER_MODE = 6L;
+	
+	public const long HMP4000_ATTR_OUTPUT_VOLTAGE_LEVEL = 7L;
+	
+	public const long HMP4000_ATTR_OUTPUT_VOLTAGE_LEVEL_MAX = 8L;
+	
+	public const long HMP4000_ATTR_OUTPUT_VOLTAGE_LEVEL_STEP = 9L;
+	
+	public const long HMP4000_ATTR_OVER_VOLTAGE_PROTECTION_LEVEL = 10L;
+	
+	public const long HMP4000_ATTR_QUERY_OVER_VOLTAGE_PROTECTION_STATUS = 11L;
+	
+	public const long HMP4000_ATTR_OVER_VOLTAGE_PROTECTION_CLEAR = 12L;
+	
+	public const long HMP4000_ATTR_OVER_VOLTAGE_PROTECTION_MODE = 13L;
+	
+	public const long HMP4000_ATTR_OUTPUT_CURRENT_LEVEL = 14L;
+	
+	public const long HMP4000_ATTR_OUTPUT_CURRENT_LEVEL_MAX = 15L;
+	
+	public const long HMP4000_ATTR_OUTPUT_CURRENT_LEVEL_STEP = 16L;
+	
+	public const long HMP4000_ATTR_ELECTRONIC_FUSE_STATE = 17L;
+	
+	public const long HMP4000_ATTR_QUERY_ELECTRONIC_FUSE_STATUS = 18L;
+	
+	public const long HMP4000_ATTR_ELECTRONIC_FUSE_CHANNEL_LINK = 19L;
+	
+	public const long HMP4000_ATTR_ELECTRONIC_FUSE_CHANNEL_UNLINK = 20L;
+	
+	public const long HMP4000_ATTR_ARBITRARY_GENERATOR_REPETITION = 21L;
+	
+	public const long HMP4000_ATTR_ARBITRARY_GENERATOR_START_CHANNEL = 22L;
+	
+	public const long HMP4000_ATTR_ARBITRARY_GENERATOR_STOP_CHANNEL = 23L;
+	
+	public const long HMP4000_ATTR_ARBITRARY_GENERATOR_DATA_TRANSFER_CHANNEL = 24L;
+	
+	public const long HMP4000_ATTR_ARBITRARY_GENERATOR_SAVE = 25L;
+	
+	public const long HMP4000_ATTR_ARBITRARY_GENERATOR_RECALL = 26L;
+	
+	public const long HMP4000_ATTR_ARBITRARY_GENERATOR_CLEAR = 27L;
+	
+	public const long HMP4000_ATTR_MEASUREMENT_DC_VOLTAGE = 28L;
+	
+	public const long HMP4000_ATTR_MEASUREMENT_DC_CURRENT = 29L;
+	
+	public const long HMP4000_ATTR_SYSTEM_VERSION = 30L;
+	
+	public const long HMP4000_ATTR_SYSTEM_ERROR = 31L;
+	
+	public const long HMP4000_ATTR_SYSTEM_ALL_ERRORS = 32L;
+	
+	public const long HMP4000_ATTR_SYSTEM_LOCAL = 33L;
+	
+	public const long HMP4000_ATTR_SYSTEM_REMOTE = 34L;
+	
+	public const long HMP4000_ATTR_SYSTEM_REMOTE_LOCK = 35L;
+	
+	public const long HMP4000_ATTR_SYSTEM_REMOTE_MIX = 36L;
+	
+	public const long HMP4000_ATTR_QUESTIONABLE_ENABLE_REGISTER = 37L;
+	
+	public const long HMP4000_ATTR_QUESTIONABLE_INSTRUMENT_ENABLE_REGISTER = 38L;
+	
+	public const long HMP4000_ATTR_ID_QUERY_RESPONSE = 39L;
+	
+	public const long HMP4000_ATTR_IO_TIMEOUT = 40L;
+	
+	public const long HMP4000_ATTR_QUESTIONABLE_INSTRUMENT_SPECIFIC_ENABLE_REGISTER = 41L;
+	
+	public const long HMP4000_ATTR_QUESTIONABLE_INSTRUMENT_SPECIFIC_CONDITION_REGISTER = 42L;
+
+
+}
+}

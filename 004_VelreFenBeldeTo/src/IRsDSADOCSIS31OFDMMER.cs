@@ -1,0 +1,87 @@
+namespace VelreFen.BeldeTo
+{
+	using System.Collections.Generic;
+	
+	using Ivi.Driver;
+	using Ivi.Driver.Interop;
+	
+	
+	
+	/// <summary>
+	/// Downstream OFDM MER readings, each with a flag showing whether compensation was applied.
+	/// </summary>
+	public interface IRsDSADOCSIS31OFDMMER : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
+	{
+	    /// <summary>
+	    /// Switches MER compensation on; the matching Compensated flags show whether each value was
+	    /// compensated.
+	    /// </summary>
+	    bool MERCompensationEnabled { get; set; }
+
+	    MERSign Sign { get; set; }
+	
+	    /// <summary>
+	    /// A bool flag, not the overall RMS value itself.
+	    /// </summary>
+	    bool RMSCompensatedOverall { get; }
+
+	    double RMSPartialyEqualized { get; }
+	
+	    double RMSEqualized { get; }
+	
+	    double Peak { get; }
+	
+	    double ProfileARMS { get; }
+
+	    bool MERProfileARMSCompensated { get; }
+	    
+	    double ProfileAPeak { get; }
+
+	    /// <summary>
+	    /// Each constellation list goes with the RMS and peak values just above it; the list can be
+	    /// empty.
+	    /// </summary>
+	    IEnumerable<string> ProfileAConstellations { get; }
+	
+	    double ProfileFilterRMS { get; }
+
+	    bool MERProfileFilterRMSCompensated { get; }
+	    
+	    double ProfileFilterPeak { get; }
+
+	    IEnumerable<string> ProfileFilterConstellations { get; }
+	
+	    double PilotRMS { get; }
+
+	    bool MERPilotRMSCompensated { get; }
+	    
+	    double PilotPeak { get; }
+
+	    IEnumerable<string> PilotConstellations { get; }
+	
+	    double PLCRMS { get; }
+
+	    bool MERPLCRMSCompensated { get; }
+	    
+	    double PLCPeak { get; }
+
+	    IEnumerable<string> PLCConstellations { get; }
+	
+	    double NCPRMS { get; }
+
+	    bool NCPRMSCompensated { get; }
+	    
+	    double NCPPeak { get; }
+
+	    IEnumerable<string> NCPConstellations { get; }
+	
+	    /// <summary>
+	    /// MER for the subcarriers that carry zero bits.
+	    /// </summary>
+	    double ZeroBitLoadedRMS { get; }
+
+	    bool MERZeroBitLoadedRMSCompensated { get; }
+	    
+	    double ZeroBitLoadedPeak { get; }
+	}
+}

@@ -1,0 +1,17 @@
+namespace VelreFen.BeldeTo
+{
+	using Ivi.Driver;
+	using Ivi.Driver.Interop;
+	
+	
+	/// <summary>
+	/// Defines a set of methods and properties for the OFDM CCDF panel.
+	/// </summary>
+	public interface IRsDSADOCSIS31OFDMSignalAnalysisCCDF : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
+	{	    
+	    /// <summary>
+	    /// Gets the peak for the CCDF
+	    /// </summary>
+	    double Peak { get; }
+	}
+}

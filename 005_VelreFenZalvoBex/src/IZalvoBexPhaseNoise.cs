@@ -1,0 +1,14 @@
+namespace VelreFen.ZalvoBex
+{
+    /// <summary>
+    /// Phase-noise application entry point; PhaseNoiseMode switches the instrument into that mode.
+    /// </summary>
+    public interface IZalvoBexPhaseNoise : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    {
+        IZalvoBexPhaseNoiseConfiguration Configuration { get; }
+        IZalvoBexPhaseNoiseAnalysis Analysis { get; }
+        void PhaseNoiseMode();
+        void InitiateReferenceMeasurement();
+        void FinishHalfDecade();
+    }
+}

@@ -1,0 +1,5 @@
+namespace VelreFen.ZalmeVio
+{
+	using VelreFen.ZalmeVio;
+
+}

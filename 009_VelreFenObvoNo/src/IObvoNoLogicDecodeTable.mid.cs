@@ -1,0 +1,106 @@
+using IVINET.Internal;
+using IVINET.Devices;
+using Ivi.Driver;
+using System;
+using System.ComponentModel;
+
+namespace VelreFen.ObvoNo
+{
+    /// <summary>
+    /// The decode table has two selectable names, Logic1 and Logic2.
+    /// </summary>
+    internal enum RepCapLogicDecodeTable
+    {
+        Logic1, Logic2
+    }
+
+    public partial interface IObvoNoLogicDecodeTable:
+        IRepCapValue,
+        ISupportsRscModelGeneric
+    {
+        /// <summary>
+        /// Toggles on and off the decode table for the given Logic.
+        /// </summary>
+        bool Show { get; set; }
+        
+        /// <summary>
+        /// Returns the number of rows of the decode table for the given Logic.
+        /// </summary>
+        int NumberOfRows { get; }
+    }
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public partial class ObvoNoLogicDecodeTable:
+        IObvoNoLogicDecodeTable,
+        IRepCapValue,
+        IIviRepeatedCapabilityIdentification
+    {
+        public bool Show {
+            get
+            {
+                return Core.GetAttributeBoolean(this, 882); /* RepCapAttributeGetter */
+            }
+            set
+            {
+                Core.SetAttributeBoolean(this, 882, value); /* RepCapAttributeSetter */
+            }
+        }
+        
+        /// <summary>
+        /// Returns the number of rows of the decode table for the given Logic.
+        /// </summary>
+        public int NumberOfRows {
+            get
+            {
+                // The row count is read-only and has no setter on either the interface or the
+                // class.
+                return Core.GetAttributeInt(this, 883); /* RepCapAttributeGetter */
+            }
+        }
+    }
+
+    public partial class ObvoNoLogicDecodeTable
+    {
+        public string RepCapName { get; set; }
+        public string RepCapKey { get; set; }
+        public IRepCapValue Parent { get; set; }
+        internal Core Core { get; set; }
+        
+        public string Name { get { return RepCapKey; } }
+        internal ObvoNoLogicDecodeTable(IRepCapValue parent, Core core)
+        {
+            Core = core;
+            Parent = parent;
+        }
+        
+        internal static IObvoNoLogicDecodeTable Create(IRepCapValue parent, Core core)
+        {
+            return new ObvoNoLogicDecodeTable(parent, core);
+        }
+        
+        
+        
+        /// <summary>
+        /// Looks up the current Logic name from this object's repeated-capability chain; the true
+        /// argument is passed on to the lookup unchanged.
+        /// </summary>
+        private string repCapLogic { get { return Core.RepCapManager.CollectRCItems(this).GetItemByName("Logic", true).Value; } }
+        /// <summary>
+        /// Returns the decode table data for the channel given in the XAxis channel number.
+        /// </summary>
+        /// <returns>
+        /// double[]
+        /// </returns>
+        public double[] LogicDecodeTableData() {
+            // In simulation no instrument is queried, and the method returns a one-element array
+            // holding 0.0.
+            if (Core.Simulating)
+            {
+                        return new double[1];
+            }
+            // The raw reply string is parsed into doubles; with no default value given, element
+            // handling is left to the formatter.
+            return RsDrvFormat.ToDoubleArray(Core.GetAttributeRawString(this, 884), default(Double?)) /* RepCapAttrGetter */;
+        }
+    }
+}

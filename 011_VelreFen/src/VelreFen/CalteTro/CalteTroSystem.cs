@@ -1,0 +1,103 @@
+namespace VelreFen.CalteTro
+{
+	using System;
+	using System.Text;
+	using System.ComponentModel;
+	using IVINET.Internal;
+	using System.Security;
+	using System.Security.Permissions;
+
+	[EditorBrowsableAttribute(EditorBrowsableState.Never)]
+	public class CalteTroSystem : ICalteTroSystem, IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+	{
+		#region Cluster initialisation
+
+		internal static ICalteTroSystem Create(IRepCapValue parent, Core core)
+		{
+			return new CalteTroSystem(parent, core);
+		}
+
+		internal CalteTroSystem(IRepCapValue parent, Core core)
+		{
+			Core = core;
+			Parent = parent;
+		}
+		#endregion
+
+		#region properties
+
+		/// <summary>
+		/// Each sub-group is created lazily on first access and then cached. The check is not
+		/// synchronized, so concurrent first accesses may create more than one instance.
+		/// </summary>
+		public ICalteTroSystemIO IO { get { return _calteTroSystemIO ?? (_calteTroSystemIO = new CalteTroSystemIO(this, Core)); } }
+		private ICalteTroSystemIO _calteTroSystemIO;
+		public ICalteTroSystemMiscellaneous Miscellaneous { get { return _calteTroSystemMiscellaneous ?? (_calteTroSystemMiscellaneous = new CalteTroSystemMiscellaneous(this, Core)); } }
+		private ICalteTroSystemMiscellaneous _calteTroSystemMiscellaneous;
+		public ICalteTroSystemStandard Standard { get { return _calteTroSystemStandard ?? (_calteTroSystemStandard = new CalteTroSystemStandard(this, Core)); } }
+		private ICalteTroSystemStandard _calteTroSystemStandard;
+		public ICalteTroSystemNetwork Network { get { return _calteTroSystemNetwork ?? (_calteTroSystemNetwork = new CalteTroSystemNetwork(this, Core)); } }
+		private ICalteTroSystemNetwork _calteTroSystemNetwork;
+		public ICalteTroSystemLED LED { get { return _calteTroSystemLED ?? (_calteTroSystemLED = new CalteTroSystemLED(this, Core)); } }
+		private ICalteTroSystemLED _calteTroSystemLED;
+		public ICalteTroSystemSecuritySettings SecuritySettings { get { return _calteTroSystemSecuritySettings ?? (_calteTroSystemSecuritySettings = new CalteTroSystemSecuritySettings(this, Core)); } }
+		private ICalteTroSystemSecuritySettings _calteTroSystemSecuritySettings;
+
+
+		public IntExt SystemClockSource
+		{
+			get { return Core.GetAttributeEnum<IntExt>(this, 275); } // RSPWR_ATTR_SYSTEM_CLOCK_SOURCE
+			set { Core.SetAttributeEnum<IntExt>(this, 275, value); }
+		}
+
+		public double LowerPowerMeasurementLimit
+		{
+			get { return Core.GetAttributeDouble(this, 276); } // RSPWR_ATTR_LOWER_POWER_MEAS_LIMIT
+		}
+
+		public string RepCapName { get; set; }
+
+		public string RepCapKey { get; set; }
+
+		public IRepCapValue Parent { get; set; }
+
+		internal Core Core { get; set; }
+
+		public string Name
+		{
+			get { return RepCapKey; }
+		}
+
+		#endregion
+
+		#region methods
+		public byte[] ReadBytes()
+		{
+			// Simulation returns an empty array, so ReadString then gives an empty string.
+			return Core.Simulating ? new byte[0] : Core.IO.ReadUnknownLength();
+		}
+
+		public string ReadString()
+		{
+			// The result is a hex dump of the bytes, for example "41-42", not decoded text.
+			return BitConverter.ToString(ReadBytes());
+		}
+
+		public void WriteBytes(byte[] buffer)
+		{
+			// Bytes are converted through ASCII, so values above 0x7F become "?". Unlike
+			// WriteString, this does not skip IO while simulating, and a null buffer throws.
+			Core.IO.Write(Encoding.ASCII.GetString(buffer, 0, buffer.Length));
+		}
+
+		public void WriteString(string data)
+		{
+			if (Core.Simulating)
+			{
+				return;
+			}
+			Core.IO.Write(data);
+		}
+		#endregion
+	}
+}

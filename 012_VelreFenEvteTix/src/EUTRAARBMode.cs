@@ -1,0 +1,12 @@
+namespace VelreFen.EvteTix
+{
+    /// <summary>
+    /// Off is 0, which is the default.
+    /// </summary>
+    public enum EUTRAARBMode
+    {
+        Off = 0,
+        Before = 1,
+        After = 2
+    }
+}

@@ -1,0 +1,6 @@
+namespace VelreFen.EvteTix
+{
+    using IVINET;
+    using Ivi.Driver;
+
+}

@@ -1,0 +1,97 @@
+namespace VelreFen.EvteTix
+{
+	using System.ComponentModel;
+	using IVINET = Ivi.Driver.Interop;
+	using INT = Ivi.Driver.Interop.Internal;
+
+	/// <summary>
+	/// Defines abstraction for the Bluetooth (EvteTixBluetooth) Repeated Capability Class. 
+	/// </summary>
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public class EvteTixBTExternalTrigger : IEvteTixBTExternalTrigger, INT.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+	{
+		/// <summary>
+		/// Sets a trigger delay,  which applies to all trigger events. This applies to all trigger events and means that the trigger has no immediate effect but be shifted by the defined trigger delay value. The trigger inhibit parameter is set in number of symbols. When setting the value, the unit is changed automatically to symbols. This parameter corresponds to the setting 'Trigger/ Trigger Delay' in the Baseband 'Bluetooth' menu.
+		/// </summary>
+		public double TriggerDelay
+		{
+			get
+			{
+				return Core.GetAttributeDouble(this, 170);
+			}
+	
+			set
+			{
+				// Uses its own attribute id, so it is independent of the internal trigger delay,
+				// which has the same name.
+				Core.SetAttributeDouble(this, 170, value);
+			}
+		}	
+	
+		/// <summary>
+		/// Sets a minimum trigger period which applies to all trigger events. This applies to all trigger events. The trigger inhibit parameter is set in number of symbols. When setting the value, the unit is changed automatically to symbols By applying a certain setting for this parameter, the repetition frequency of the signal can be changed (e.g. high trigger inhibit values equal low repetition frequencies). This parameter corresponds to the setting 'Trigger/ Trigger Inhibit' in the Baseband 'Bluetooth' menu.
+		/// </summary>
+		public int TriggerInhibit
+		{
+			get
+			{
+				return Core.GetAttributeInt(this, 171);
+			}
+	
+			set
+			{
+				// Independent of the internal trigger's inhibit value; each has its own attribute.
+				Core.SetAttributeInt(this, 171, value);
+			}
+		}	
+	
+		/// <summary>
+		/// Gets the repeated capability name.
+		/// </summary>
+		public string RepCapName { get; set; }
+	
+		/// <summary>
+		/// Gets the repeated capability key.
+		/// </summary>
+		public string RepCapKey { get; set; }
+	
+		/// <summary>
+		/// Gets the parent.
+		/// </summary>
+		public INT.IRepCapValue Parent { get; set; }
+	
+		/// <summary>
+		/// Gets the core.
+		/// </summary>
+		internal INT.Core Core { get; set; }
+	
+		/// <summary>
+		/// Gets the name as defined in Core.
+		/// </summary>
+		public string Name
+		{
+			get
+			{
+				return RepCapKey;
+			}
+		}
+	
+		/// <summary>
+		/// Initializes a new instance of EvteTixBTExternalTrigger.
+		/// </summary>
+		internal EvteTixBTExternalTrigger(INT.IRepCapValue parent, INT.Core core)
+		{
+			Core = core;
+			// The parent gives this object the path of its trigger branch.
+			Parent = parent; 
+		}
+	
+		/// <summary>
+		/// Creates a new instance of EvteTixBTExternalTrigger.
+		/// </summary>
+		internal static IEvteTixBTExternalTrigger Create(INT.IRepCapValue parent, INT.Core core)
+		{
+			return new EvteTixBTExternalTrigger(parent, core);
+		}	
+	}
+}

@@ -1,0 +1,100 @@
+namespace VelreFen.EvteTix {
+    /// <summary>
+    ///     Repeated capability identifier is defined by specific driver. It can be a channel name, a line name or a trace
+    ///     name.Not all driver support repeated capability identifier.
+    ///     <para>
+    ///         For drivers that support a repeated capability identifier, the IVI.NET shared components include a repeated
+    ///         capability selector implement this interface.
+    ///     </para>
+    /// </summary>
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+    public class EvteTixNR5GSchedulingCORESETDCITableDCIContentPE : IEvteTixNR5GSchedulingCORESETDCITableDCIContentPE, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification {
+        /// <summary>
+        ///     Sets bit &lt;Number&gt; in a 14-bit Pre-emption Indication Bitmap. For setting the number of bits, see
+        ///     [:SOURce&lt;hw&gt;]:BB:NR5G:SCHeduling:CORESet&lt;ch&gt;:DCI:TABLe:DCIContent&lt;ch&gt;.  For enabling the output, see
+        ///     [:SOURce&lt;hw&gt;]:BB:NR5G:SCHeduling:CORESet&lt;ch&gt;:DCI:TABLe:STATe and
+        ///     [:SOURce&lt;hw&gt;]:BB:NR5G:SCHeduling:CORESet&lt;ch&gt;:DCI:TABLe[:EXECute].
+        /// </summary>
+        public int PreemptionIndication {
+            get {
+                // Each get reads the bit value for this instance from the instrument; nothing is
+                // kept locally.
+                return Core.GetAttributeInt(this, 10036);
+            }
+            set {
+                // Writes go through Core without any bounds check against the 14-bit bitmap.
+                Core.SetAttributeInt(this, 10036, value);
+            }
+        }
+        /// <summary>
+        ///     Gets/Sets the repeated capability identifier associated with this instance.
+        /// </summary>
+        /// <value>
+        ///     This property always holds the identifier of repeated capability instance that the owner or this class
+        ///     represents.
+        /// </value>
+        public string RepCapName { get; set; }
+        /// <summary>
+        ///     This is an internal use property. It refers to the specific driver defined 'RepCap.Instance Name Convention' which
+        ///     is used to match the repeated capability with the name that provided by user.
+        /// </summary>
+        /// <value>
+        ///     This property always holds the name of repeated capability instance that the owner or this class represents.
+        ///     It's normally a string with single letter or number.
+        /// </value>
+        public string RepCapKey { get; set; }
+        /// <summary>
+        ///     Gets/Sets the owner of the current repeated capability instance.
+        /// </summary>
+        /// <value>
+        ///     This property always holds the owner of this repeated capability instance.
+        /// </value>
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
+        /// <summary>
+        ///     Gets a reference to the shared components.
+        ///     <para>
+        ///         IVI.NET refers to this as a 'core' object. This object contains driver sessions and maintains current state
+        ///         of the driver, and provides common methods to make the IO operation with instrument.
+        ///     </para>
+        /// </summary>
+        internal IVINET.Internal.Core Core { get; set; }
+        /// <summary>
+        ///     This is a read-only property. It refers to the specific driver defined 'RepCap.Instance Name Convention' which is
+        ///     not visiable for public user. And it is used to match the repeated capability
+        ///     with the name that provided by user.
+        /// </summary>
+        /// <value>
+        ///     This property always holds the name of repeated capability instance that the owner or this class represents.
+        ///     It's normally a string with single letter or number.
+        /// </value>
+        public string Name {
+            get {
+                // Name is only an alias for RepCapKey and has no storage of its own.
+                return RepCapKey;
+            }
+        }
+        /// <summary>
+        ///     The constructor method of a RepeatedCapability instance.
+        /// </summary>
+        /// <remarks>
+        ///     This is an internal method used to create an instance and initialize repcap.
+        /// </remarks>
+        internal EvteTixNR5GSchedulingCORESETDCITableDCIContentPE(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core) {
+            // Assign fields
+            Core = core;
+            // Core and Parent are both required for any attribute access, and passing null leaves
+            // the getters and setters with nothing to work through.
+            Parent = parent;
+        }
+        /// <summary>
+        ///     The factory method for creating the <see cref="IEvteTixNR5GSchedulingCORESETDCITableDCIContentPE" /> object.
+        /// </summary>
+        /// <remarks>
+        ///     This is an internal method used to create an instance and initialize repcap.
+        /// </remarks>
+        internal static IEvteTixNR5GSchedulingCORESETDCITableDCIContentPE Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core) {
+            // The factory matches the creation delegate shape that repeated capability groups use.
+            return new EvteTixNR5GSchedulingCORESETDCITableDCIContentPE(parent, core);
+        }
+    }
+}

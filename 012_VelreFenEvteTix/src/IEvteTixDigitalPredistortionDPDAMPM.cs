@@ -1,0 +1,21 @@
+namespace VelreFen.EvteTix
+{
+    /// <summary>
+    /// Read-only AM/PM results; DeltaPhaseDeltaPowerForX reads the curve at an x value given in
+    /// xUnit.
+    /// </summary>
+    public interface IEvteTixDigitalPredistortionDPDAMPM : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    {
+        /// <summary>Returns the phase shift at optimal level.//
+        ///</summary>
+        double DeltaPhase { get; }
+
+        /// <summary>Returns the phase shift at peak envelope power (PEP).//
+        ///</summary>
+        double DeltaPhasePEP { get; }
+
+        /// <summary>Returns the rectangular coordinates of the AMPMcomponent for a specified coordinate of the AM AM component.//
+        ///</summary>
+        PredistortionDelta DeltaPhaseDeltaPowerForX(double xValue, PredistortionXUnit xUnit);
+    }
+}

@@ -1,0 +1,11 @@
+namespace VelreFen.EvteTix
+{
+	/// <summary>
+	/// Slot node; the physical resource block offset is only read back.
+	/// </summary>
+	public interface IEvteTixEUTRAULSlot : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+	{
+		int PhysicalResourceBlockOffset {get;}
+	
+	}
+}

@@ -1,0 +1,36 @@
+namespace VelreFen.EvteTix
+{
+    using System.Collections.Generic;
+    
+    using IviDriverCommonFeatures = Ivi.Driver;
+    using InterDriverCommonFeatures = IVINET;
+    
+    /// <summary>
+    /// Customized dynamic fading with its file catalogs and its paths.
+    /// </summary>
+    public interface IEvteTixFSIMCustomizedDynamic : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    {
+
+        bool Enabled {get; set;}
+        
+        /// <summary>
+        /// Catalog and CatalogUser are two separate file listings, returned as enumerations of
+        /// names.
+        /// </summary>
+        System.Collections.Generic.IEnumerable<string> Catalog { get; }
+        
+        System.Collections.Generic.IEnumerable<string> CatalogUser { get; }
+        
+        /// <summary>
+        /// Deletes the named file; this interface returns no result.
+        /// </summary>
+        void CustomizedDynamicDelete(string fileName);
+        
+        /// <summary>
+        /// Paths are addressed by RepCapFSIMPath.
+        /// </summary>
+        InterDriverCommonFeatures.Internal.RepCapGroup<IEvteTixFSIMCustomizedDynamicPath, RepCapFSIMPath> Path { get; }
+        
+    }
+    
+}

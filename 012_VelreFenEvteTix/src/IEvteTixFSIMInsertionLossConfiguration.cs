@@ -1,0 +1,31 @@
+namespace VelreFen.EvteTix
+{
+    using IviDriverCommonFeatures = Ivi.Driver;
+    using InterDriverCommonFeatures = IVINET;
+    
+    /// <summary>
+    /// Proper operation of the FSIM module requires a certain minimum input level and some uplink budget for the added insertion loss for uplink scalar fading.  
+    /// </summary>
+    public interface IEvteTixFSIMInsertionLossConfiguration : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    {
+        
+        /// <summary>
+        /// The mode selects how insertion loss is handled; InsertionLoss holds the value.
+        /// </summary>
+        FSIMInsertionLossMode Mode {get; set;}
+        
+        double InsertionLoss {get; set;}
+        
+        /// <summary>
+        /// The clipped-sample count is returned as a string and can only be read.
+        /// </summary>
+        string ClippedSamples {get; }
+        
+        /// <summary>
+        /// Global seed for fading; it is an integer.
+        /// </summary>
+        int GlobalSeed {get; set;}
+        
+    }
+    
+}

@@ -1,0 +1,25 @@
+namespace VelreFen.EvteTix
+{
+    using IviDriverCommonFeatures = Ivi.Driver;
+    using InterDriverCommonFeatures = IVINET;
+    
+    /// <summary>
+    /// Channel polarization. The power ratios are set separately for vertical and horizontal.
+    /// </summary>
+    public interface IEvteTixFSIMMIMOAntennaModelingChannelPolarization : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    {
+
+        /// <summary>
+        /// State switches polarization modeling on or off.
+        /// </summary>
+        bool State {get; set;}
+        
+        FSIMMIMOChannelPolarizationMode Mode {get; set;}
+        
+        double VerticalPowerRatio {get; set;}
+        
+        double HorizontalPowerRatio {get; set;}
+        
+    }
+    
+}

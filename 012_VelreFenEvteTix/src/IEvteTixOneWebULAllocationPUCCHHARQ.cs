@@ -1,0 +1,32 @@
+using Ivi.Driver;
+
+using IVINET.Internal;
+
+// ReSharper disable CheckNamespace
+
+namespace VelreFen.EvteTix
+{
+    // AUTO GENERATED, DO NOT MODIFY BY HAND!
+    /// <summary>
+    /// Defines the interface for controlling the OneWeb uplink functionality of the PUCCH user equipment
+    /// </summary>
+    public partial interface IEvteTixOneWebULAllocationPUCCHHARQ
+    {
+        /// <summary>
+        /// Sets the number of uncoded HARQ bits between 1 and 22 from which the number of resource blocks and coded bits is auto-calculated
+        /// </summary>
+        int Bits { get; set; }
+        /// <summary>
+        /// Gets the number of coded channel bits
+        /// </summary>
+        int CodedBits { get; }
+        /// <summary>
+        /// Defines a pattern and enables the manual mode
+        /// </summary>
+        string Pattern { get; set; }
+        /// <summary>
+        /// Defines an ACK/NACK pattern
+        /// </summary>
+        string AckNackPattern { get; set; }
+    }
+}

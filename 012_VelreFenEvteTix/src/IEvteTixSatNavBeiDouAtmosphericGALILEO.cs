@@ -1,0 +1,12 @@
+using Ivi.Driver;
+using Interop = Ivi.Driver.Interop;
+namespace VelreFen.EvteTix
+{
+	/// <summary>
+	/// Galileo ionospheric coefficient, indexed by RepCapSatNavAlpha.
+	/// </summary>
+	public interface IEvteTixSatNavBeiDouAtmosphericGALILEO : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+	{
+		double Alpha { get; set; }
+	}
+}

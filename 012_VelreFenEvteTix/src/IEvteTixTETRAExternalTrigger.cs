@@ -1,0 +1,21 @@
+namespace VelreFen.EvteTix
+{
+    using Foundation;
+    using Foundation.PInvoke;
+    using InteropServices = System.Runtime.InteropServices;
+
+    
+    /// <summary>
+    /// The external trigger delay is a double, but the inhibit is an int.
+    /// </summary>
+    public interface IEvteTixTETRAExternalTrigger : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    {
+        #region Properties
+    
+        double ExternalTriggerDelay{ get; set; }
+    
+        int ExternalTriggerInhibit{ get; set; }
+    
+        #endregion
+    }
+}

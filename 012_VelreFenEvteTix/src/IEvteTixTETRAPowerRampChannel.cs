@@ -1,0 +1,19 @@
+namespace VelreFen.EvteTix
+{
+    using Foundation;
+    using Foundation.PInvoke;
+    using InteropServices = System.Runtime.InteropServices;
+
+    
+    /// <summary>
+    /// The only member is a double attenuation value.
+    /// </summary>
+    public interface IEvteTixTETRAPowerRampChannel : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    {
+        #region Properties
+    
+        double Attenuation{ get; set; }
+    
+        #endregion
+    }
+}

@@ -1,0 +1,23 @@
+namespace VelreFen.EvteTix
+{
+    using Foundation;
+    using Foundation.PInvoke;
+    using InteropServices = System.Runtime.InteropServices;
+
+    
+    /// <summary>
+    /// Three integer codes.
+    /// </summary>
+    public interface IEvteTixTETRAScrambling : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    {
+        #region Properties
+    
+        int BaseColourCode{ get; set; }
+    
+        int MobileCountryCode{ get; set; }
+    
+        int MobileNetworkCode{ get; set; }
+    
+        #endregion
+    }
+}

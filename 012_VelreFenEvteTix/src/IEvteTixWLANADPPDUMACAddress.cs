@@ -1,0 +1,15 @@
+using Ivi.Driver;
+
+namespace VelreFen.EvteTix {
+    /// <summary>
+    /// Represents the repeated capability instance identification interface for instrument driver custom repeated capability member types.
+    /// </summary>
+    public interface IEvteTixWLANADPPDUMACAddress : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification {
+        /// <summary>
+        /// Address value stored as an integer; the entry is used only when AddressEnabled is true.
+        /// </summary>
+        int MACAddress { get; set; }
+        bool AddressEnabled { get; set; }
+    }
+    
+}

@@ -1,0 +1,40 @@
+using System;
+
+namespace IVINET.Internal
+{
+    internal interface ICommonSession : IDisposable
+    {
+        int TimeoutMilliseconds { get; set; }
+
+        HardwareInterfaceKind HardwareInterfaceKind { get; }
+
+        void Write(string text);
+
+        void WriteLine(string text);
+
+        void Write(char letter);
+
+        void WriteBinary(byte[] buffer);
+
+        void FlushWrite();
+
+        byte[] ReadBinary(long count);
+
+        bool ReadSingleByte(ref byte data);
+
+        void Close();
+
+        STB ReadStatusByte();
+
+        string ReadString();
+
+        /// <summary>
+        /// Reads in segments of 1,000,000 bytes by default until the data ends.
+        /// </summary>
+        string ReadDataUnknownLength(uint segmentSize = 1000000u);
+
+        byte[] ReadBinaryDataBlock(uint segmentSize = 1000000u);
+
+        string ReadLine();
+    }
+}

@@ -1,0 +1,78 @@
+namespace VelreFen.EvteTix
+{
+    /// <summary>
+    /// Defines values for RepCapWiMAXBurst.
+    /// </summary>
+    public enum RepCapWiMAXBurst
+    {
+        /// <summary>
+        /// Implicit values start at 0, so each Burstn has the value n, from 0 to 63. That gives 64
+        /// members, and a cast from 64 or above yields an unnamed value. Inserting or reordering
+        /// members would break the match between suffix and value for the members that follow.
+        /// </summary>
+        Burst0 , 
+        Burst1 , 
+        Burst2 , 
+        Burst3 , 
+        Burst4 , 
+        Burst5 , 
+        Burst6 , 
+        Burst7 , 
+        Burst8 , 
+        Burst9 , 
+        Burst10 , 
+        Burst11 , 
+        Burst12 , 
+        Burst13 , 
+        Burst14 , 
+        Burst15 , 
+        Burst16 , 
+        Burst17 , 
+        Burst18 , 
+        Burst19 , 
+        Burst20 , 
+        Burst21 , 
+        Burst22 , 
+        Burst23 , 
+        Burst24 , 
+        Burst25 , 
+        Burst26 , 
+        Burst27 , 
+        Burst28 , 
+        Burst29 , 
+        Burst30 , 
+        Burst31 , 
+        Burst32 , 
+        Burst33 , 
+        Burst34 , 
+        Burst35 , 
+        Burst36 , 
+        Burst37 , 
+        Burst38 , 
+        Burst39 , 
+        Burst40 , 
+        Burst41 , 
+        Burst42 , 
+        Burst43 , 
+        Burst44 , 
+        Burst45 , 
+        Burst46 , 
+        Burst47 , 
+        Burst48 , 
+        Burst49 , 
+        Burst50 , 
+        Burst51 , 
+        Burst52 , 
+        Burst53 , 
+        Burst54 , 
+        Burst55 , 
+        Burst56 , 
+        Burst57 , 
+        Burst58 , 
+        Burst59 , 
+        Burst60 , 
+        Burst61 , 
+        Burst62 , 
+        Burst63 , 
+    }
+}

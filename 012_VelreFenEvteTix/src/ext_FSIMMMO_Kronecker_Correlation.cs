@@ -1,0 +1,72 @@
+namespace VelreFen.EvteTix
+{
+    using IviDriverCommonFeatures = Ivi.Driver;
+    using InterDriverCommonFeatures = IVINET;
+    
+    /// <summary>
+    /// Correlation written per path through method calls rather than properties, plus a table
+    /// addressed by row and column.
+    /// </summary>
+    public interface IEvteTixFSIMMIMOKroneckerCorrelation : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    {
+        
+        /// <summary>
+        /// Each call sets one value for the given FSIMMIMOPath, and the call returns nothing.
+        /// </summary>
+        void RxPhase(FSIMMIMOPath path, double phase);
+        
+        void RxRatio(FSIMMIMOPath path, double ratio);
+        
+        void RxReal(FSIMMIMOPath path, double real);
+        
+        void RxImaginary(FSIMMIMOPath path, double imaginary);
+        
+        void TxPhase(FSIMMIMOPath path, double phase);
+        
+        void TxRatio(FSIMMIMOPath path, double ratio);
+        
+        void TxReal(FSIMMIMOPath path, double real);
+        
+        void TxImaginary(FSIMMIMOPath path, double imaginary);
+        
+        /// <summary>
+        /// Rows use RepCapFSIMRow; each row gives columns through RepCapFSIMCol.
+        /// </summary>
+        InterDriverCommonFeatures.Internal.RepCapGroup<IEvteTixFSIMMIMOKroneckerCorrelationRow, RepCapFSIMRow> FSIMMIMOKroneckerCorrelationRow { get; }
+
+    }
+    
+    /// <summary>
+    /// One cell of the correlation table, holding values for both receive and transmit.
+    /// </summary>
+    public interface IEvteTixFSIMMIMOKroneckerCorrelationColumn : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    {
+        
+        double TableRxPhase {get; set;}
+        
+        double TableRxReal {get; set;}
+        
+        double TableRxImaginary {get; set;}
+        
+        /// <summary>
+        /// Magnitude is given here, whereas the per-path methods take a ratio.
+        /// </summary>
+        double TableRxMagnitude {get; set;}
+
+        double TableTxPhase {get; set;}
+        
+        double TableTxReal {get; set;}
+        
+        double TableTxImaginary {get; set;}
+        
+        double TableTxMagnitude {get; set;}
+        
+    }
+
+    public interface IEvteTixFSIMMIMOKroneckerCorrelationRow : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    {
+        InterDriverCommonFeatures.Internal.RepCapGroup<IEvteTixFSIMMIMOKroneckerCorrelationColumn, RepCapFSIMCol> FSIMMIMOKroneckerCorrelationColumn { get; }
+
+    }
+    
+}

@@ -1,0 +1,17 @@
+namespace VelreFen.RensaTia
+{
+    using Ivi.Driver;
+    using IVINET = IVINET.Internal;
+
+    /// <summary>
+    /// FileName is write-only; Print writes to it in LanguageOutputFormat.
+    /// </summary>
+    public interface IRensaTiaHardcopyAndPrinter : IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    {
+        string FileName { set; }
+        void Print();
+        bool BWColor { get; set; }
+        bool Inverse { get; set; }
+        HardcopyDeviceLang LanguageOutputFormat { get; set; }
+    }
+}

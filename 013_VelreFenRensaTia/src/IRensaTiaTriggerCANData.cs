@@ -1,0 +1,15 @@
+namespace VelreFen.RensaTia
+{
+    using Ivi.Driver;
+    using IVINET = IVINET.Internal;
+
+    /// <summary>
+    /// ByteOffset positions PatternData within the frame's data bytes.
+    /// </summary>
+    public interface IRensaTiaTriggerCANData : IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    {
+        ProtocolTriggerCondition Condition { get; set; }
+        string PatternData { get; set; }
+        int ByteOffset { get; set; }
+    }
+}

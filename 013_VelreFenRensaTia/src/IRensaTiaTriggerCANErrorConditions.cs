@@ -1,0 +1,17 @@
+namespace VelreFen.RensaTia
+{
+    using Ivi.Driver;
+    using IVINET = IVINET.Internal;
+
+    /// <summary>
+    /// Each flag adds one CAN error kind to the trigger condition.
+    /// </summary>
+    public interface IRensaTiaTriggerCANErrorConditions : IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    {
+        bool ChecksumError { get; set; }
+        bool BitStuffingError { get; set; }
+        bool FormError { get; set; }
+        bool AckError { get; set; }
+        bool StuffCountError { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+namespace VelreFen.RensaTia
+{
+    using Ivi.Driver;
+    using IVINET = IVINET.Internal;
+
+    /// <summary>
+    /// Setup/hold trigger with a clock Source and a DataSource.
+    /// </summary>
+    public interface IRensaTiaTriggerData2Clock : IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    {
+        ProtocolData2ClockCondition Condition { get; set; }
+        TriggerDataSource Source { get; set; }
+        TriggerDataSource DataSource { get; set; }
+        double HoldTime { get; set; }
+        double SetupTime { get; set; }
+        TriggerPolarity Polarity { get; set; }
+    }
+}

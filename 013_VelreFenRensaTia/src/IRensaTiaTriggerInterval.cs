@@ -1,0 +1,18 @@
+namespace VelreFen.RensaTia
+{
+    using Ivi.Driver;
+    using IVINET = IVINET.Internal;
+
+    /// <summary>
+    /// Condition picks which of Width, the min/max pair or Delta applies.
+    /// </summary>
+    public interface IRensaTiaTriggerInterval : IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    {
+        WidthCondition Condition { get; set; }
+        double Width { get; set; }
+        double WidthMin { get; set; }
+        double WidthMax { get; set; }
+        double Delta { get; set; }
+        Polarity Polarity { get; set; }
+    }
+}

@@ -1,0 +1,106 @@
+using Ivi.Driver;
+using IVICOM;
+using IVINET.Internal;
+using System.Linq;
+using System.ComponentModel;
+
+namespace VelreFen.WeldaTro
+{
+	/// <summary>
+	/// Does non repeated capability specific setup, because we want to return this type from the indexer property, and we need the all the members to be created when this class is instantiated.
+	/// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public class WeldaTroWaveformAcquisitionSimpleMathWaveformConversion : IWeldaTroWaveformAcquisitionSimpleMathWaveformConversion, IRepCapValue, IIviRepeatedCapabilityIdentification
+    {
+        #region Properties
+
+        /// <summary>
+        /// Quick-math scaling values are read live by attribute id.
+        /// </summary>
+        public double XStart
+        {
+            get
+            {
+                return Core.GetAttributeDouble(this, 318L);
+            }
+
+        }
+
+        public double XIncrement
+        {
+            get
+            {
+                // Matches the id FetchWaveform reads for the sample spacing.
+                return Core.GetAttributeDouble(this, 319L);
+            }
+
+        }
+
+        public double YStart
+        {
+            get
+            {
+                return Core.GetAttributeDouble(this, 320L);
+            }
+
+        }
+
+        public double YIncrement
+        {
+            get
+            {
+                return Core.GetAttributeDouble(this, 321L);
+            }
+
+        }
+
+        /// <summary>
+        /// Integer attribute, unlike the other four scaling values, which are doubles.
+        /// </summary>
+        public int YResolution
+        {
+            get
+            {
+                return Core.GetAttributeInt(this, 322L);
+            }
+
+        }
+
+        #endregion
+
+        #region Identity
+
+        public string RepCapName {get; set;}
+        public string RepCapKey {get; set;}
+        public IRepCapValue Parent {get; set;}
+        internal Core Core {get; set;}
+
+        public string Name
+        {
+            get
+            {
+                return RepCapKey;
+            }
+        }
+
+        #endregion
+
+        #region Constructor
+
+        internal WeldaTroWaveformAcquisitionSimpleMathWaveformConversion(IRepCapValue parent, Core core)
+        {
+            Core = core;
+            Parent = parent;
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Factory for the internal constructor; the caller sets the identity strings.
+        /// </summary>
+        internal static IWeldaTroWaveformAcquisitionSimpleMathWaveformConversion Create(IRepCapValue parent, Core core)
+        {
+            return new WeldaTroWaveformAcquisitionSimpleMathWaveformConversion(parent, core);
+        }
+    }
+}

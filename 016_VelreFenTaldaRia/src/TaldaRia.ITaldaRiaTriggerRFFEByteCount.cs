@@ -1,0 +1,18 @@
+namespace VelreFen.TaldaRia
+{
+    using System;
+    using Ivi.Driver;
+    using VISATYPE = System.Int32;
+    
+    public partial interface ITaldaRiaTriggerRFFEByteCount : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
+    {
+        /// <summary>
+        /// Byte count condition, with string bounds.
+        /// </summary>
+        ProtocolTriggerCondition Condition { get; set; }
+        
+        string Min { get; set; }
+        
+        string Max { get; set; }
+    }
+}

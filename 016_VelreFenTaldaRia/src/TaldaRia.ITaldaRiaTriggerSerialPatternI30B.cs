@@ -1,0 +1,24 @@
+namespace VelreFen.TaldaRia
+{
+    using System;
+    using Ivi.Driver;
+    using VISATYPE = System.Int32;
+    
+    public partial interface ITaldaRiaTriggerSerialPatternI30B : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
+    {
+        /// <summary>
+        /// 30-bit pattern settings with a skip window and a skip byte count.
+        /// </summary>
+        string AlignmentPattern { get; set; }
+        
+        string SkipStart { get; set; }
+        
+        string SkipEnd { get; set; }
+        
+        int SkipBytes { get; set; }
+        
+        I30BType Type { get; set; }
+        
+        string Pattern { get; set; }
+    }
+}

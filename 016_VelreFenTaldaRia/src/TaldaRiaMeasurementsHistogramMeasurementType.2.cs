@@ -1,0 +1,45 @@
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using Ivi.Driver;
+using IVINET.Internal;
+
+namespace VelreFen.TaldaRia
+{
+    [EditorBrowsable (EditorBrowsableState.Never)]
+    public partial class TaldaRiaMeasurementsHistogramMeasurementType : ITaldaRiaMeasurementsHistogramMeasurementType, IRepCapValue, IIviRepeatedCapabilityIdentification
+    {
+        #region IIviRepeatedCapability
+        /// <summary>
+        /// Gets the name for this instance.
+        /// </summary>
+        public string Name { get { return RepCapKey; } }
+
+        /// <summary>
+        /// Gets or sets the repeated capability name.
+        /// </summary>
+        public string RepCapName { get; set; }
+
+        /// <summary>
+        /// Gets or sets the repeated capability key.
+        /// </summary>
+        public string RepCapKey { get; set; }
+
+        /// <summary>
+        /// Gets or sets a reference to the parent repeated capability instance, if any.
+        /// </summary>
+        public IRepCapValue Parent { get; set; }
+
+        internal Core Core { get; set; }
+        #endregion
+		internal TaldaRiaMeasurementsHistogramMeasurementType(IRepCapValue parent, Core core)
+        {
+            Core = core;
+            Parent = parent;			
+        }
+
+        internal static ITaldaRiaMeasurementsHistogramMeasurementType Create(IRepCapValue parent, Core core)
+        {
+            return new TaldaRiaMeasurementsHistogramMeasurementType(parent, core);
+        }
+    }
+}

@@ -1,0 +1,426 @@
+namespace VelreFen.TaldaRia
+{
+    using System.ComponentModel;
+
+    using Ivi.Driver;
+    using IVINET.Internal;
+
+    /// <summary>
+    /// Switches between two-channel I2S and multi-slot TDM decoding; TDMChannels, ChannelOffset and
+    /// the TDMChannel group matter for TDM.
+    /// </summary>
+    public enum AudioVariant
+    {
+        I2S = 0,
+        TDM = 1,
+    }
+
+    public enum AudioChannelOrder
+    {
+        LeftFirst = 0,
+        RightFirst = 1,
+    }
+
+    public enum AudioFrameStatus
+    {
+        Ok = 0,
+        Error = 1,
+    }
+
+    public enum ProtocolAudioBitOrder
+    {
+        MSBFirst = 0,
+        LSBFirst = 1,
+    }
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public interface ITaldaRiaProtocolsAudioSignalsClock : IIviRepeatedCapabilityIdentification
+    {
+        // Defined on current object only
+        ProtocolWaveformSource Source { get; set; }
+        double Threshold { get; set; }
+    }
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public interface ITaldaRiaProtocolsAudioSignalsWordSelect : IIviRepeatedCapabilityIdentification
+    {
+        // Defined on current object only
+        ProtocolWaveformSource Source { get; set; }
+        double Threshold { get; set; }
+    }
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public interface ITaldaRiaProtocolsAudioSignalsData : IIviRepeatedCapabilityIdentification
+    {
+        // Defined on current object only
+        ProtocolWaveformSource Source { get; set; }
+        double Threshold { get; set; }
+        ProtocolAudioBitOrder BitOrder { get; set; }
+    }
+
+    /// <summary>
+    /// Clock line of an audio bus, one per bus and created on first access by the parent.
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public class TaldaRiaProtocolsAudioSignalsClock : ITaldaRiaProtocolsAudioSignalsClock, IRepCapValue
+    {
+        public ProtocolWaveformSource Source
+        {
+            get { return Core.GetAttributeEnum<ProtocolWaveformSource>(this, 2321); }
+            set { Core.SetAttributeEnum<ProtocolWaveformSource>(this, 2321, value); }
+        }
+
+        public double Threshold
+        {
+            get { return Core.GetAttributeDouble(this, 2322); }
+            set { Core.SetAttributeDouble(this, 2322, value); }
+        }
+
+        public string RepCapName { get; set; }
+
+        public string RepCapKey { get; set; }
+
+        public IRepCapValue Parent { get; set; }
+
+        internal Core Core { get; set; }
+
+        public string Name { get { return RepCapKey; } }
+
+        internal TaldaRiaProtocolsAudioSignalsClock(IRepCapValue parent, Core core)
+        {
+            Core = core;
+            Parent = parent;
+        }
+
+        internal static ITaldaRiaProtocolsAudioSignalsClock Create(IRepCapValue parent, Core core)
+        {
+            return new TaldaRiaProtocolsAudioSignalsClock(parent, core);
+        }
+    }
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public class TaldaRiaProtocolsAudioSignalsWordSelect : ITaldaRiaProtocolsAudioSignalsWordSelect, IRepCapValue
+    {
+        public ProtocolWaveformSource Source
+        {
+            get { return Core.GetAttributeEnum<ProtocolWaveformSource>(this, 2323); }
+            set { Core.SetAttributeEnum<ProtocolWaveformSource>(this, 2323, value); }
+        }
+
+        public double Threshold
+        {
+            get { return Core.GetAttributeDouble(this, 2324); }
+            set { Core.SetAttributeDouble(this, 2324, value); }
+        }
+
+        public string RepCapName { get; set; }
+
+        public string RepCapKey { get; set; }
+
+        public IRepCapValue Parent { get; set; }
+
+        internal Core Core { get; set; }
+
+        public string Name { get { return RepCapKey; } }
+
+        internal TaldaRiaProtocolsAudioSignalsWordSelect(IRepCapValue parent, Core core)
+        {
+            Core = core;
+            Parent = parent;
+        }
+
+        internal static ITaldaRiaProtocolsAudioSignalsWordSelect Create(IRepCapValue parent, Core core)
+        {
+            return new TaldaRiaProtocolsAudioSignalsWordSelect(parent, core);
+        }
+    }
+
+    /// <summary>
+    /// Data line; its BitOrder is kept in a separate attribute from the bus-level BitOrder.
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public class TaldaRiaProtocolsAudioSignalsData : ITaldaRiaProtocolsAudioSignalsData, IRepCapValue
+    {
+        public ProtocolWaveformSource Source
+        {
+            get { return Core.GetAttributeEnum<ProtocolWaveformSource>(this, 2325); }
+            set { Core.SetAttributeEnum<ProtocolWaveformSource>(this, 2325, value); }
+        }
+
+        public double Threshold
+        {
+            get { return Core.GetAttributeDouble(this, 2326); }
+            set { Core.SetAttributeDouble(this, 2326, value); }
+        }
+
+        public ProtocolAudioBitOrder BitOrder
+        {
+            get { return Core.GetAttributeEnum<ProtocolAudioBitOrder>(this, 2327); }
+            set { Core.SetAttributeEnum<ProtocolAudioBitOrder>(this, 2327, value); }
+        }
+
+        public string RepCapName { get; set; }
+
+        public string RepCapKey { get; set; }
+
+        public IRepCapValue Parent { get; set; }
+
+        internal Core Core { get; set; }
+
+        public string Name { get { return RepCapKey; } }
+
+        internal TaldaRiaProtocolsAudioSignalsData(IRepCapValue parent, Core core)
+        {
+            Core = core;
+            Parent = parent;
+        }
+
+        internal static ITaldaRiaProtocolsAudioSignalsData Create(IRepCapValue parent, Core core)
+        {
+            return new TaldaRiaProtocolsAudioSignalsData(parent, core);
+        }
+    }
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public interface ITaldaRiaProtocolsAudioSignals : IIviRepeatedCapabilityIdentification
+    {
+        ITaldaRiaProtocolsAudioSignalsClock Clock { get; }
+
+        ITaldaRiaProtocolsAudioSignalsWordSelect WordSelect { get; }
+
+        ITaldaRiaProtocolsAudioSignalsData Data { get; }
+
+        RepCapGroup<ITaldaRiaTDMChannel, RepCapTDMChannel> TDMChannel { get; }
+
+        RepCapGroup<ITaldaRiaProtocolsAudioSignalsTrack, RepCapTDMChannel> Track { get; }
+
+        // Defined on current object only
+        AudioVariant AudioVariant { get; set; }
+        bool TresholdsCoupling { get; set; }
+        int WordLength { get; set; }
+        AudioChannelOrder ChannelOrder { get; set; }
+        ProtocolAudioBitOrder BitOrder { get; set; }
+        int ChannelOffset { get; set; }
+        int ChannelLength { get; set; }
+        int FrameOffset { get; set; }
+        int TDMChannels { get; set; }
+        int SelectedFrame { get; set; }
+        int FrameCount { get; }
+        AudioFrameStatus FrameStatus { get; }
+        double FrameStart { get; }
+        double FrameStop { get; }
+        AudioFrameStatus FrameLeftChannelStatus { get; }
+        AudioFrameStatus FrameRightChannelStatus { get; }
+        double FrameLeftChannelValue { get; }
+        double FrameRightChannelValue { get; }
+    }
+
+    /// <summary>
+    /// Settings and decode results of one audio bus. Clock, WordSelect and Data are single objects
+    /// created on first use, while TDM channels are keyed groups.
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public class TaldaRiaProtocolsAudioSignals : ITaldaRiaProtocolsAudioSignals, IRepCapValue
+    {
+        private ITaldaRiaProtocolsAudioSignalsClock _taldaRiaProtocolsAudioSignalsClock;
+
+        private ITaldaRiaProtocolsAudioSignalsWordSelect _taldaRiaProtocolsAudioSignalsWordSelect;
+
+        private ITaldaRiaProtocolsAudioSignalsData _taldaRiaProtocolsAudioSignalsData;
+
+        /// <summary>
+        /// Created on first read and then reused; this is not guarded against concurrent first
+        /// access, so two threads could each build one.
+        /// </summary>
+        public ITaldaRiaProtocolsAudioSignalsClock Clock { get { return _taldaRiaProtocolsAudioSignalsClock ?? (_taldaRiaProtocolsAudioSignalsClock = new TaldaRiaProtocolsAudioSignalsClock(this, Core)); } }
+
+        public ITaldaRiaProtocolsAudioSignalsWordSelect WordSelect { get { return _taldaRiaProtocolsAudioSignalsWordSelect ?? (_taldaRiaProtocolsAudioSignalsWordSelect = new TaldaRiaProtocolsAudioSignalsWordSelect(this, Core)); } }
+
+        public ITaldaRiaProtocolsAudioSignalsData Data { get { return _taldaRiaProtocolsAudioSignalsData ?? (_taldaRiaProtocolsAudioSignalsData = new TaldaRiaProtocolsAudioSignalsData(this, Core)); } }
+
+        public AudioVariant AudioVariant
+        {
+            get { return Core.GetAttributeEnum<AudioVariant>(this, 2301); }
+            set { Core.SetAttributeEnum<AudioVariant>(this, 2301, value); }
+        }
+
+        /// <summary>
+        /// When true, the thresholds of the three lines are coupled on the instrument, so setting
+        /// one can change the others' values when read back.
+        /// </summary>
+        public bool TresholdsCoupling
+        {
+            get { return Core.GetAttributeBoolean(this, 2302); }
+            set { Core.SetAttributeBoolean(this, 2302, value); }
+        }
+
+        public int WordLength
+        {
+            get { return Core.GetAttributeInt(this, 2303); }
+            set { Core.SetAttributeInt(this, 2303, value); }
+        }
+
+        public AudioChannelOrder ChannelOrder
+        {
+            get { return Core.GetAttributeEnum<AudioChannelOrder>(this, 2304); }
+            set { Core.SetAttributeEnum<AudioChannelOrder>(this, 2304, value); }
+        }
+
+        public ProtocolAudioBitOrder BitOrder
+        {
+            get { return Core.GetAttributeEnum<ProtocolAudioBitOrder>(this, 2305); }
+            set { Core.SetAttributeEnum<ProtocolAudioBitOrder>(this, 2305, value); }
+        }
+
+        public int ChannelOffset
+        {
+            get { return Core.GetAttributeInt(this, 2306); }
+            set { Core.SetAttributeInt(this, 2306, value); }
+        }
+
+        public int ChannelLength
+        {
+            get { return Core.GetAttributeInt(this, 2307); }
+            set { Core.SetAttributeInt(this, 2307, value); }
+        }
+
+        public int FrameOffset
+        {
+            get { return Core.GetAttributeInt(this, 2308); }
+            set { Core.SetAttributeInt(this, 2308, value); }
+        }
+
+        public int TDMChannels
+        {
+            get { return Core.GetAttributeInt(this, 2309); }
+            set { Core.SetAttributeInt(this, 2309, value); }
+        }
+
+        /// <summary>
+        /// The Frame* values, including the per-slot TDM values, describe the frame chosen here.
+        /// </summary>
+        public int SelectedFrame
+        {
+            get { return Core.GetAttributeInt(this, 2310); }
+            set { Core.SetAttributeInt(this, 2310, value); }
+        }
+
+        public int FrameCount
+        {
+            get { return Core.GetAttributeInt(this, 2311); }
+        }
+
+        public AudioFrameStatus FrameStatus
+        {
+            get { return Core.GetAttributeEnum<AudioFrameStatus>(this, 2312); }
+        }
+
+        public double FrameStart
+        {
+            get { return Core.GetAttributeDouble(this, 2313); }
+        }
+
+        public double FrameStop
+        {
+            get { return Core.GetAttributeDouble(this, 2314); }
+        }
+
+        public AudioFrameStatus FrameLeftChannelStatus
+        {
+            get { return Core.GetAttributeEnum<AudioFrameStatus>(this, 2315); }
+        }
+
+        public AudioFrameStatus FrameRightChannelStatus
+        {
+            get { return Core.GetAttributeEnum<AudioFrameStatus>(this, 2316); }
+        }
+
+        /// <summary>
+        /// Left and right values fit the I2S variant; for TDM, per-slot values come from the
+        /// TDMChannel group.
+        /// </summary>
+        public double FrameLeftChannelValue
+        {
+            get { return Core.GetAttributeDouble(this, 2317); }
+        }
+
+        public double FrameRightChannelValue
+        {
+            get { return Core.GetAttributeDouble(this, 2318); }
+        }
+
+        public RepCapGroup<ITaldaRiaTDMChannel, RepCapTDMChannel> TDMChannel { get; private set; }
+
+        public RepCapGroup<ITaldaRiaProtocolsAudioSignalsTrack, RepCapTDMChannel> Track { get; private set; }
+
+        public string RepCapName { get; set; }
+
+        public string RepCapKey { get; set; }
+
+        public IRepCapValue Parent { get; set; }
+
+        internal Core Core { get; set; }
+
+        public string Name { get { return RepCapKey; } }
+
+        internal TaldaRiaProtocolsAudioSignals(IRepCapValue parent, Core core)
+        {
+            Core = core;
+            Parent = parent;
+            // Both groups use the rep-cap name "TDMChannel" and the RepCapTDMChannel key type, so
+            // Track entries are addressed by the same slot keys as TDMChannel entries.
+            TDMChannel = new RepCapGroup<ITaldaRiaTDMChannel, RepCapTDMChannel>("TDMChannel", this,
+                TaldaRiaTDMChannel.Create, core);
+            Track = new RepCapGroup<ITaldaRiaProtocolsAudioSignalsTrack, RepCapTDMChannel>("TDMChannel", this,
+                TaldaRiaProtocolsAudioSignalsTrack.Create, core);
+        }
+
+        internal static ITaldaRiaProtocolsAudioSignals Create(IRepCapValue parent, Core core)
+        {
+            return new TaldaRiaProtocolsAudioSignals(parent, core);
+        }
+    }
+
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public interface ITaldaRiaTDMChannel : IIviRepeatedCapabilityIdentification
+    {
+        // Defined on current object only
+        AudioFrameStatus FrameTDMStatus { get; }
+        double FrameTDMValue { get; }
+    }
+
+    /// <summary>
+    /// One TDM slot of the selected frame; status and value are read-only and follow SelectedFrame
+    /// on the parent.
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public class TaldaRiaTDMChannel : ITaldaRiaTDMChannel, IRepCapValue
+    {
+        public AudioFrameStatus FrameTDMStatus
+        {
+            get { return Core.GetAttributeEnum<AudioFrameStatus>(this, 2319); }
+        }
+
+        public double FrameTDMValue
+        {
+            get { return Core.GetAttributeDouble(this, 2320); }
+        }
+
+        public string RepCapName { get; set; }
+
+        public string RepCapKey { get; set; }
+
+        public IRepCapValue Parent { get; set; }
+
+        internal Core Core { get; set; }
+
+        public string Name { get { return RepCapKey; } }
+
+        internal TaldaRiaTDMChannel(IRepCapValue parent, Core core)
+        {
+            Core = core;
+            Parent = parent;
+        }
+
+        internal static ITaldaRiaTDMChannel Create(IRepCapValue parent, Core core)
+        {
+            return new TaldaRiaTDMChannel(parent, core);
+        }
+    }
+}

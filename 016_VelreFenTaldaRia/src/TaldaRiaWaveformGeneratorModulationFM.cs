@@ -1,0 +1,140 @@
+namespace VelreFen.TaldaRia
+{
+
+	using RepCapEnum = System.Int64;
+
+	/// <summary>A repeated capability class.</summary>
+
+	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+	public class TaldaRiaWaveformGeneratorModulationFM : ITaldaRiaWaveformGeneratorModulationFM
+	{
+
+		#region Wfg_Members
+
+
+		/// <summary>Returns or sets the modulation signal type.</summary>		
+		public WaveformGeneratorModulationSignal Signal
+		{
+
+			get
+			{
+				return Core.GetAttributeEnum<WaveformGeneratorModulationSignal>(this, 3074);
+			}
+			set
+			{
+				// FM uses its own attribute IDs, so its signal type is kept apart from the AM and
+				// PWM signal types.
+				Core.SetAttributeEnum(this, 3074, value);
+			}
+		}
+
+		/// <summary>Sets the modulation frequency. If you select SINE, pamp TRI or RAMP as function type, the modulation signal frequency equals the frequency of the arbitrary oscillator within the function generator.<para><b>Unit: </b>Hz</para></summary>
+		public double Frequency
+		{
+			get
+			{
+				return Core.GetAttributeDouble(this, 3075);
+			}
+			set
+			{
+				Core.SetAttributeDouble(this, 3075, value);
+			}
+		}
+
+		/// <summary>Sets the peak frequency deviation for the signal.<para><b>Unit: </b>Hz</para></summary>
+		public double FrequencyDeviation
+		{
+			get
+			{
+				return Core.GetAttributeDouble(this, 3076);
+			}
+			set
+			{
+				// Peak deviation in Hz around the carrier, e.g. a 1000 Hz carrier with 100 Hz
+				// deviation swings between 900 and 1100 Hz.
+				Core.SetAttributeDouble(this, 3076, value);
+			}
+		}
+
+		/// <summary>Sets the ratio [%] of the pulse duration to the modulation period. A value of 50% corresponds to a symmetric pulse waveform.<para><b>Unit: </b>%</para></summary>
+		public double DutyCycle
+		{
+			get
+			{
+				return Core.GetAttributeDouble(this, 3077);
+			}
+			set
+			{
+				// Applies only when the modulation signal is a pulse shape; the value is stored
+				// either way.
+				Core.SetAttributeDouble(this, 3077, value);
+			}
+		}
+
+		/// <summary>Sets the ratio [%] of the duration of the rising edge to the duration of the total period. A value of 50% corresponds to a symmetric ramp waveform.<para><b>Unit: </b>%</para></summary>
+		public double Symmetry
+		{
+			get
+			{
+				return Core.GetAttributeDouble(this, 3078);
+			}
+			set
+			{
+				// Applies only to ramp-shaped modulation signals; 50 gives a symmetric ramp.
+				Core.SetAttributeDouble(this, 3078, value);
+			}
+		}
+
+		#endregion
+		#region RepCap_Members
+		/// <summary>Provides the name of the Repeated Capability selector.</summary>
+		/// <value>The repeated capability name.</value>
+		public string RepCapName
+		{
+			get;
+			set;
+		}
+		/// <summary>Provides the key of the Repeated Capability selector.</summary>
+		/// <value>The repeated capability name.</value>
+		public string RepCapKey
+		{
+			get;
+			set;
+		}
+		/// <summary>Provides parent repeated capability.</summary>
+		public IVINET.Internal.IRepCapValue Parent
+		{
+			get;
+			set;
+		}
+		/// <summary>An IVI-NET internal member.</summary>
+		internal IVINET.Internal.Core Core
+		{
+			get;
+			set;
+		}
+		#endregion
+
+		/// <summary>Returns the Repeated Capability Selector name (used to resolve logical names to physical names)</summary>
+		/// <value>The physical repeated capability name.</value>
+		public string Name
+		{
+			get
+			{
+				return RepCapKey;
+			}
+		}
+
+		/// <summary>An IVI-NET internal constructor.</summary>
+		internal TaldaRiaWaveformGeneratorModulationFM(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
+		{
+			// Only stores Core and Parent; nothing is sent to the instrument until a property is
+			// used.
+			this.Core = core;
+			this.Parent = parent;
+		}
+
+		/// <summary>An IVI-NET internal Creator method.</summary>
+		internal static ITaldaRiaWaveformGeneratorModulationFM Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core) { return new TaldaRiaWaveformGeneratorModulationFM(parent, core); }
+	}
+}

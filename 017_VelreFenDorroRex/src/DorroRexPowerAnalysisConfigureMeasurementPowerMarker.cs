@@ -1,0 +1,89 @@
+using System.Runtime.CompilerServices;
+using System.ComponentModel;
+using Ivi.Driver.Interop;
+using System.Security;
+using Ivi.Driver;
+using VelreFen.DorroRex.Enums;
+using VelreFen.DorroRex.Structures;
+using VelreFen;
+
+namespace VelreFen.DorroRex
+{ 
+	/// <summary>
+	/// Represents the repeated capability set 'Marker 1 to 4'.
+	/// </summary>
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public class DorroRexPowerAnalysisConfigureMeasurementPowerMarker : IDorroRexPowerAnalysisConfigureMeasurementPowerMarker, IVINET.Internal.IRepCapValue
+	{
+		/// <summary>
+		/// This command activates or deactivates the current marker.
+		/// </summary>
+		public bool Enabled
+		{
+		    // The marker's repeated capability decides which of the markers this flag belongs to.
+		    get
+		    {
+		        return (bool)Core.GetAttributeBoolean(this, (long) Models.DorroRexPropertyIds.PowerAnalysisConfigMeasPowerMarkerEnabled);
+		    }
+			set
+			{
+                Core.SetAttributeBoolean(this, (long) Models.DorroRexPropertyIds.PowerAnalysisConfigMeasPowerMarkerEnabled, value);
+			}
+		}
+		
+		/// <summary>
+		/// This command assigns the marker to Trace 1 or Trace 2.
+		/// </summary>
+		public Trace AssignMarkerToTrace
+		{
+		    get
+		    {
+		        return (Trace)Core.GetAttributeEnum<Trace>(this, (long) Models.DorroRexPropertyIds.PowerAnalysisConfigMeasPowerMarkerTrace);
+		    }
+			// The value is a Trace enum.
+			set
+			{
+                Core.SetAttributeEnum<Trace>(this, (long) Models.DorroRexPropertyIds.PowerAnalysisConfigMeasPowerMarkerTrace, value);
+			}
+		}
+		
+
+        /// <summary>
+		/// Represents the names of the individual repeated capabilities, which make up the set.
+		/// </summary>
+		public string RepCapName { get; set; }
+
+        /// <summary>
+		/// Represents the internal identifier that corresponds to the repeated capability.
+		/// </summary>
+		public string RepCapKey { get; set; }
+
+		/// <summary>
+		/// Represents the repeated capability that is the parent of the current repeated capability. null indicates no parent.
+		/// </summary>
+		public IVINET.Internal.IRepCapValue Parent { get; set; }
+		/// <summary>
+		/// Taken from the parent power settings.
+		/// </summary>
+		internal IVINET.Internal.Core Core { get; set; }
+
+        public string Name
+		{
+		    get { return this.RepCapKey; }
+		}
+
+		/// <summary>
+		/// Created only through the Create factory of the parent's group.
+		/// </summary>
+		internal DorroRexPowerAnalysisConfigureMeasurementPowerMarker(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
+		{
+		    this.Core = core;
+			this.Parent = parent;
+		}
+		
+		internal static IDorroRexPowerAnalysisConfigureMeasurementPowerMarker Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
+		{
+		    return new DorroRexPowerAnalysisConfigureMeasurementPowerMarker(parent, core);
+		}
+	}
+}

@@ -1,0 +1,90 @@
+using Ivi.Driver;
+using ALCSource = VelreFen.DorroRex.ALCEnabled;
+using System.ComponentModel;
+
+namespace VelreFen.DorroRex
+{
+	/// <summary>Accessing the level control features for SMx.</summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+	internal class IviRFSigGenAlc : Ivi.RFSigGen.IIviRFSigGenAlc
+	{
+		/// <summary></summary>
+		readonly IDorroRexRFALCSettings rsAlc;
+
+		/// <summary></summary>
+		public IviRFSigGenAlc(IDorroRexRFALCSettings rsAlc)
+		{
+			this.rsAlc = rsAlc;
+		}
+
+		/// <summary></summary>
+		double Ivi.RFSigGen.IIviRFSigGenAlc.Bandwidth
+		{
+			get
+			{
+				// Bandwidth, Configure and Source are not offered by this adapter; every call
+				// throws OperationNotSupportedException.
+				throw new OperationNotSupportedException();
+			}
+			set
+			{
+                throw new OperationNotSupportedException();
+			}
+		}
+
+		/// <summary></summary>
+		void Ivi.RFSigGen.IIviRFSigGenAlc.Configure(
+			string source, double bandwidth)
+		{
+			throw new OperationNotSupportedException();
+		}
+
+		/// <summary></summary>
+		bool Ivi.RFSigGen.IIviRFSigGenAlc.Enabled
+		{
+			get
+			{
+				// Only OffTable and On are mapped; any other level-control state read back from
+				// the instrument raises UnexpectedResponseException rather than guessing a
+				// boolean.
+				ALCSource alcSource = rsAlc.ALCEnabled;
+
+				switch (alcSource)
+				{
+					case ALCSource.OffTable:
+						return false;
+					case ALCSource.On:
+						return true;
+					default:
+						throw new UnexpectedResponseException();
+				}
+			}
+			set
+			{
+                if (value)
+                {
+                    rsAlc.ALCEnabled = ALCSource.On;
+                }
+                else
+                {
+                    // Disabling writes OffTable, so a get after set(false) reads back false
+                    // through the same mapping.
+                    rsAlc.ALCEnabled = ALCSource.OffTable;
+                }
+			}
+		}
+
+		/// <summary></summary>
+		string Ivi.RFSigGen.IIviRFSigGenAlc.Source
+		{
+			get
+			{
+                throw new OperationNotSupportedException();
+			}
+			set
+			{
+                throw new OperationNotSupportedException();
+			}
+		}
+	}
+}

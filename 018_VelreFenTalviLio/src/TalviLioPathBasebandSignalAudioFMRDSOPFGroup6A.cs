@@ -1,0 +1,83 @@
+using System.ComponentModel;
+using Ivi.Driver;
+using IVINET.Internal;
+
+
+namespace VelreFen.TalviLio
+{
+    /// <summary>
+    ///Repeated Capability interface
+    /// </summary> 
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public  class TalviLioPathBasebandSignalAudioFMRDSOPFGroup6A : ITalviLioPathBasebandSignalAudioFMRDSOPFGroup6A, IRepCapValue, IIviRepeatedCapabilityIdentification
+    {     
+			/// <summary>
+			///Sets the program service type, which is contained in block 2 of groups of type A. The parameter determines which program type is associated with the channel coding.
+			/// </summary>
+			public int Block2
+			{
+				get
+				{
+					// Attribute 111 holds block 2 of group 6A.
+					return Core.GetAttributeInt(this, 111L);
+				}
+				set
+				{ 
+					Core.SetAttributeInt(this, 111L, value); 
+				}
+			}
+			
+			/// <summary>
+			///Sets block 3 of groups of type A. Block 3 is user-configurable.
+			/// </summary>
+			public int Block3
+			{
+				get
+				{
+					// Attribute 112 holds block 3 of group 6A, which is writable because this is
+					// an A group.
+					return Core.GetAttributeInt(this, 112L);
+				}
+				set
+				{ 
+					Core.SetAttributeInt(this, 112L, value); 
+				}
+			}
+			
+			/// <summary>
+			///Sets block 4 of groups of type A. Block 4 is user-configurable.
+			/// </summary>
+			public int Block4
+			{
+				get
+				{
+					// Attribute 113 holds block 4 of group 6A.
+					return Core.GetAttributeInt(this, 113L);
+				}
+				set
+				{ 
+					Core.SetAttributeInt(this, 113L, value); 
+				}
+			}
+        public string RepCapName { get; set; }		
+		public string RepCapKey { get; set; }
+		public  IRepCapValue Parent { get; set; }
+		internal Core Core { get; set; }
+		public string Name { get { return RepCapKey; } }
+        
+        /// <summary>
+        /// Parent is the RDS object that created this group. Core is shared with that parent.
+        /// </summary>
+        internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup6A(IRepCapValue parent, Core core)
+        {
+			Core = core;
+			Parent = parent;
+                        
+    	}
+
+        internal static ITalviLioPathBasebandSignalAudioFMRDSOPFGroup6A Create(IRepCapValue parent, Core core)
+        {
+			return new TalviLioPathBasebandSignalAudioFMRDSOPFGroup6A(parent, core);   
+        }
+    }
+}

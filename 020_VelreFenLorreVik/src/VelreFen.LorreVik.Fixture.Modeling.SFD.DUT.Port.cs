@@ -1,0 +1,18 @@
+namespace VelreFen.LorreVik
+{
+    using Ivi.Driver;
+    using IviRs = Ivi.Driver;
+    using RsVisa = Ivi.Visa.Interop;
+
+        /// <summary>
+        /// Provides the repeated capability (RepCap) API for all corresponding ports of the SFD fixture modeling feature.
+        /// </summary>
+        public interface ILorreVikChannelChannelsFixtureModelingSFDDUTPort : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
+        {
+            /// <summary>
+            /// Activates or deactivates the given port for the SFD measurement
+            /// <para>Optional: </para>
+            /// </summary>
+            bool Enabled { get; set; }
+        }
+}

@@ -1,0 +1,19 @@
+namespace VelreFen.LorreVik
+{
+    using Ivi.Driver;
+    using IviRs = Ivi.Driver;
+    using RsVisa = Ivi.Visa.Interop;
+
+        /// <summary>
+        /// Provides the repeated capability (RepCap) API for the Order feature.
+        /// </summary>
+        public interface ILorreVikChannelChannelsFrequencyIntermodulationOrder : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
+        {
+            /// <summary>
+            /// Enables or disables measurement for the order.
+            /// <para>Custom: </para>
+            /// <para> <(&lt;bool&gt;)></para>   
+            /// </summary>
+            bool Enabled { get; set; }
+        }
+}
