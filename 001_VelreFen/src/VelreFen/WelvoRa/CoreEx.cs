@@ -181,8 +181,8 @@ namespace VelreFen.WelvoRa
 			// By-pass possible IVI compliance exception when value doesn't fit in __out_type variable
 			object retVal = int.MinValue;
 
-			// Only read if the passed data type is a valid .NET 'Int32'
-			if (at.DataType == AttrDataType.Int32)
+			// Only read if the passed data type is a valid .NET 'Int32' or an enum of a discrete table
+			if (at.DataType == AttrDataType.Int32 || at.DataType == AttrDataType.Enum)
 			{
 				// Read and store the attribute value
 				var str = ReadAttributeStringValue(repCapValues, at);
@@ -202,7 +202,7 @@ namespace VelreFen.WelvoRa
 			else
 			{
 				// Raise an Exception; User should only use valid type 'int'
-				DataTypeErrors.ThrowInvalidTypeException(at.DataType, "Only Int32 types are supported");
+				DataTypeErrors.ThrowInvalidTypeException(at.DataType, "Only Int32 and Enum types are supported");
 			}
 
 			// Return the value for VISA
@@ -248,10 +248,10 @@ namespace VelreFen.WelvoRa
 			object retVal = int.MinValue;
 
 			// Only process if the incoming data types are valid
-			if ((at.DataType != AttrDataType.Int32) && (at.DataType != AttrDataType.Int64))
+			if ((at.DataType != AttrDataType.Int32) && (at.DataType != AttrDataType.Int64) && (at.DataType != AttrDataType.Enum))
 			{
-				// Raise an Exception; User should only use valid types, 'int' and 'long'
-				DataTypeErrors.ThrowInvalidTypeException(at.DataType, "Only Int32 and Int64 data types are supported");
+				// Raise an Exception; User should only use valid types, 'int', 'long' and enums
+				DataTypeErrors.ThrowInvalidTypeException(at.DataType, "Only Int32, Int64 and Enum data types are supported");
 			}
 
 			// Build the command string based on repCapValues
@@ -272,6 +272,10 @@ namespace VelreFen.WelvoRa
 					break;
 				case AttrDataType.Int64:
 					retVal = Convert.ToInt64(response);
+					break;
+				case AttrDataType.Enum:
+					// The discrete table maps the number by value, so "5.000000E+01" matches "50".
+					retVal = at.RangeTableDiscrete.GetEnumValue(response);
 					break;
 			}
 
@@ -557,8 +561,8 @@ namespace VelreFen.WelvoRa
 
 				case 11: // AC Voltage Detector Bandwidth
 					// The write goes through the bandwidth table ("10", "50", "400"). The read
-					// uses the DoubleToInt callback, which accepts only Int32 or Int64 attributes,
-					// so it depends on how the attribute reports its data type.
+					// uses the DoubleToInt callback, which maps the numeric answer back through the
+					// same table.
 					return new Attr(11, @"AC Voltage Detector Bandwidth", AttrAccess.ReadWrite, WelvoRa_rngBandwidth.Generic, Bandwidth.Medium)
 					{
 						Command = @"VOLT:AC:BAND",

@@ -170,14 +170,14 @@ namespace VelreFen.WelvoRa
         /// <param name="measurementFunction">Configures the MeasurementFunction property. Specifies the instrument function.</param>
         /// <param name="autoRange">Configures the AutoRange property.</param>
         /// <param name="resolution">Configures the Resolution property.</param>
-        public void Configure(Ivi.Dmm.MeasurementFunction measurementFunction, Auto autoRange, double resolution)
+        public void Configure(Ivi.Dmm.MeasurementFunction measurementFunction, Ivi.Dmm.Auto autoRange, double resolution)
         {
             // The meter has no one-shot auto range. Off and On are passed as a bool.
             if (autoRange == Ivi.Dmm.Auto.Once)
             {
                 throw new ValueNotSupportedException("Auto Range Once is not supported by instrument");
             }
-            this.Base.Configure(measurementFunction, autoRange == Ivi.Dmm.Auto.On, resolution);
+            this.Base.Configure((MeasurementFunction)measurementFunction, autoRange == Ivi.Dmm.Auto.On, resolution);
         }
 
 
@@ -189,7 +189,7 @@ namespace VelreFen.WelvoRa
         /// <param name="resolution">Configures the Resolution property.</param>
         public void Configure(Ivi.Dmm.MeasurementFunction measurementFunction, double range, double resolution)
         {
-            this.Base.Configure(measurementFunction, range, resolution);
+            this.Base.Configure((MeasurementFunction)measurementFunction, range, resolution);
         }
 
 		/// <summary>Returns the current interface of type IIviDmmFrequency. </summary>
@@ -215,8 +215,8 @@ namespace VelreFen.WelvoRa
 		/// <summary>Specifies the instrument function. </summary>
 		public Ivi.Dmm.MeasurementFunction MeasurementFunction
 		{
-			get { return this.Base.MeasurementFunction; }
-			set { this.Base.MeasurementFunction = value; }
+			get { return (Ivi.Dmm.MeasurementFunction)this.Base.MeasurementFunction; }
+			set { this.Base.MeasurementFunction = (MeasurementFunction)value; }
 		}
 
 		/// <summary>Selects the measurement range of the DMM in the appropriate units for the DMM mode selected. If the AutoRange property is set to VI_ON, querying this property will return the automatically selected range. </summary>

@@ -33,15 +33,13 @@ namespace VelreFen.WelvoRa
                 switch(measurementFunction)
                 {
                     case MeasurementFunction.ACCurrent:
-                        // Resolution is stored only for the AC functions. DC and resistance ignore
-                        // the resolution argument while simulating, although the instrument
-                        // command below sends it for every function except continuity and diode.
+                        // The meter has no resolution property (WelvoRa.Resolution refuses every
+                        // function), so the resolution argument is not stored while simulating,
+                        // although the instrument command below sends it.
                         parent.ACMeasurements.Current.AutoRange = autoRange;
-                        parent.Resolution = resolution;
                         break;
                     case MeasurementFunction.ACVolts:
                         parent.ACMeasurements.Voltage.AutoRange = autoRange;
-                        parent.Resolution = resolution;
                         break;
                     case MeasurementFunction.DCCurrent:
                         parent.DCMeasurements.Current.AutoRange = autoRange;
@@ -102,14 +100,10 @@ namespace VelreFen.WelvoRa
                 switch(measurementFunction)
                 {
                     case MeasurementFunction.ACCurrent:
-                        // As in the other overload, Resolution is stored only for AC current and
-                        // AC voltage.
                         parent.ACMeasurements.Current.Range = range;
-                        parent.Resolution = resolution;
                         break;
                     case MeasurementFunction.ACVolts:
                         parent.ACMeasurements.Voltage.Range = range;
-                        parent.Resolution = resolution;
                         break;
                     case MeasurementFunction.DCCurrent:
                         parent.DCMeasurements.Current.Range = range;
@@ -199,11 +193,9 @@ namespace VelreFen.WelvoRa
                 {
                     case MeasurementFunction.ACCurrent:
                         parent.ACMeasurements.Current.Range = range;
-                        parent.Resolution = resolution;
                         break;
                     case MeasurementFunction.ACVolts:
                         parent.ACMeasurements.Voltage.Range = range;
-                        parent.Resolution = resolution;
                         break;
                     case MeasurementFunction.DCCurrent:
                         parent.DCMeasurements.Current.Range = range;

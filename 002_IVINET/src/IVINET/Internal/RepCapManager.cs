@@ -1,0 +1,119 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using Ivi.Driver;
+
+namespace IVINET.Internal
+{
+    /// <summary>
+    /// Holds the driver's repeated capabilities: for each name (e.g. "Channel") the ordered keys
+    /// the user selects with (e.g. "CH1") and the value each key stands for in the commands
+    /// (e.g. "1"). Each driver's RepCapManagerEx registers its own in CreateRepCaps.
+    /// </summary>
+    internal class RepCapManager
+    {
+        private readonly Dictionary<string, List<KeyValuePair<string, string>>> _repCaps =
+            new Dictionary<string, List<KeyValuePair<string, string>>>(StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>Registers the driver's repeated capabilities; each driver overrides it. The core calls it once.</summary>
+        public virtual void CreateRepCaps()
+        {
+        }
+
+        /// <summary>Registers a repeated capability; keys and values pair up by position.</summary>
+        protected void AddRepCap(string name, string[] keys, string[] values)
+        {
+            if (keys.Length != values.Length)
+            {
+                throw new ArgumentException($"Repeated capability '{name}' has {keys.Length} keys but {values.Length} values");
+            }
+
+            _repCaps[name] = keys.Select((k, i) => new KeyValuePair<string, string>(k, values[i])).ToList();
+        }
+
+        private List<KeyValuePair<string, string>> Entries(string name)
+        {
+            if (!_repCaps.TryGetValue(name, out var entries))
+            {
+                throw new SelectorNameException($"Unknown repeated capability '{name}'");
+            }
+
+            return entries;
+        }
+
+        private int IndexOf(string name, string key) =>
+            Entries(name).FindIndex(e => string.Equals(e.Key, key, StringComparison.OrdinalIgnoreCase));
+
+        public bool Contains(string name, string key) => _repCaps.ContainsKey(name) && IndexOf(name, key) >= 0;
+
+        public int Count(string name) => Entries(name).Count;
+
+        public string GetKey(string name, int index)
+        {
+            var entries = Entries(name);
+            if (index < 0 || index >= entries.Count)
+            {
+                throw new SelectorRangeException(string.Format(CultureInfo.InvariantCulture, "Index {0} is outside the {1} repeated capabilities of '{2}'", index, entries.Count, name));
+            }
+
+            return entries[index].Key;
+        }
+
+        /// <summary>The command value of a key; throws SelectorNameException for an unknown key.</summary>
+        public string GetValue(string name, string key)
+        {
+            var index = IndexOf(name, key);
+            if (index < 0)
+            {
+                throw new SelectorNameException($"Invalid repeated capability '{name}' key '{key}'; valid keys: {string.Join(",", Entries(name).Select(e => e.Key))}");
+            }
+
+            return Entries(name)[index].Value;
+        }
+
+        /// <summary>The command value of the repeated capability the object stands for.</summary>
+        public string GetValue(IRepCapValue repCap) => GetValue(repCap.RepCapName, repCap.RepCapKey);
+
+        /// <summary>Adds (or replaces) a key of a dynamic repeated capability.</summary>
+        public void Create(string name, string key, string value)
+        {
+            if (!_repCaps.ContainsKey(name))
+            {
+                _repCaps[name] = new List<KeyValuePair<string, string>>();
+            }
+
+            Remove(name, key);
+            _repCaps[name].Add(new KeyValuePair<string, string>(key, value));
+        }
+
+        public void Remove(string name, string key)
+        {
+            var index = IndexOf(name, key);
+            if (index >= 0)
+            {
+                _repCaps[name].RemoveAt(index);
+            }
+        }
+
+        public void Clear(string name) => Entries(name).Clear();
+
+        /// <summary>
+        /// Collects the repeated capabilities of an object and all its parents, nearest first,
+        /// with the command value of each selected key.
+        /// </summary>
+        public RepCapItemCollection CollectRCItems(IRepCapValue repCap)
+        {
+            var items = new RepCapItemCollection();
+            for (var current = repCap; current != null; current = current.Parent)
+            {
+                if (!string.IsNullOrEmpty(current.RepCapName) && !string.IsNullOrEmpty(current.RepCapKey) && _repCaps.ContainsKey(current.RepCapName))
+                {
+                    items.Add(new RepCapItem(current.RepCapName, current.RepCapKey, GetValue(current.RepCapName, current.RepCapKey)));
+                }
+            }
+
+            return items;
+        }
+    }
+}
