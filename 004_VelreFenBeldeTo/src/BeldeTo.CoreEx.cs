@@ -9,34 +9,8 @@ namespace VelreFen.BeldeTo
 	/// Supplies the attribute definitions for IDs 1100 to 1199; each ID builds exactly one Attr,
 	/// and an ID outside that span throws instead of returning a definition.
 	/// </summary>
-	internal class CoreEx : Core
+	internal partial class CoreEx : Core
 	{
-	/// <summary>
-	/// These range tables must be populated before _CreateAttr_1100_1199 runs, because several
-	/// cases read their Generic member or attach them as RangeTableRanged, and a null table there
-	/// would fail at that point.
-	/// </summary>
-	internal RangeTableDiscrete<VelreFen.BeldeTo.IQDensityMode> BeldeTo_rngIQDensityMode;
-		internal RangeTableRanged BeldeTo_rngIQSlidingWindow;
-		internal RangeTableDiscrete<VelreFen.BeldeTo.TimePlotFilterPeriod> BeldeTo_rngTimePlotFilterPeriod;
-		internal RangeTableDiscrete<VelreFen.BeldeTo.D31UPlotDataFilter> BeldeTo_rngD31UPlotDataFilter;
-		internal RangeTableRanged BeldeTo_rngUDPPort;
-		internal RangeTableDiscrete<VelreFen.BeldeTo.LockStatus> BeldeTo_rngLockStatus;
-		internal RangeTableDiscrete<VelreFen.BeldeTo.ChannelModulation> BeldeTo_rngChannelModulation;
-		internal RangeTableDiscrete<VelreFen.BeldeTo.ED30Modulation> BeldeTo_rngED30Modulation;
-		internal RangeTableDiscrete<VelreFen.BeldeTo.OFDMFFTSize> BeldeTo_rngOFDMFFTSize;
-		internal RangeTableDiscrete<VelreFen.BeldeTo.CyclicPrefixLength> BeldeTo_rngCyclicPrefixLength;
-		internal RangeTableRanged BeldeTo_rngTimeInterleaverDepth;
-		internal RangeTableDiscrete<VelreFen.BeldeTo.D30Interleaver> BeldeTo_rngD30Interleaver;
-		internal RangeTableRanged BeldeTo_rngAlarmThreshold;
-		internal RangeTableDiscrete<VelreFen.BeldeTo.MERSign> BeldeTo_rngMERSign;
-		internal RangeTableDiscrete<VelreFen.BeldeTo.D30JModulation> BeldeTo_rngD30JModulation;
-		internal RangeTableRanged BeldeTo_rngD31CenterFrequency;
-		internal RangeTableRanged BeldeTo_rngDSAttenuation;
-		internal RangeTableDiscrete<VelreFen.BeldeTo.D30AModulation> BeldeTo_rngD30AModulation;
-		internal RangeTableDiscrete<VelreFen.BeldeTo.DownstreamMode> BeldeTo_rngDownstreamMode;
-		internal RangeTableRanged BeldeTo_rngSFDPilotFrequency;
-		internal RangeTableRanged BeldeTo_rngD30ACenterFrequency;
 
 		/// <summary>
 		/// Builds a fresh Attr for one ID on every call; nothing here caches the result, so a

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Globalization;
 using System.Linq;
 using Ivi.Driver;
-using IVINET = Ivi.Driver.Interop;
 
 namespace VelreFen.BeldeTo
 {

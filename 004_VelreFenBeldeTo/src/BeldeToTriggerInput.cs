@@ -2,25 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using Ivi.Driver;
-using IVINET = Ivi.Driver.Interop;
-
-namespace VelreFen.BeldeTo
-{
-	/// <summary>
-	/// Enumerates trigger polarities.
-	/// </summary>
-	public enum Polarity
-	{	
-		/// <summary>
-		/// selects positive polarity	
-		/// </summary>
-		Positive,	
-		/// <summary>
-		/// selects negative polarity	
-		/// </summary>
-		Negative	
-	}
-}
 
 namespace VelreFen.BeldeTo
 {

@@ -45,7 +45,7 @@ namespace VelreFen.BeldeTo
         {
             // Resets only the driver's in-memory attributes; instrument settings are left
             // unchanged.
-            Core.SetAttributeEvent(this, (long)Attributes.RAttributes);
+            Core.SetAttributesToDefault();
         } // ResetAttr
 
         /// <summary>

@@ -1,8 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using VelreFen.BeldeTo.Interop.Ivi;
-using VelreFen.BeldeTo.Interop.IviComponent;
-using VelreFen.BeldeTo.Interop.IviConfigServer;
 
 namespace VelreFen.BeldeTo
 {

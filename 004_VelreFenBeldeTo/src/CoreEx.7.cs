@@ -3,33 +3,10 @@ using IVINET.Internal;
 
 namespace VelreFen.BeldeTo
 {
-    internal class CoreEx : IVINET.Internal.Core
+    internal partial class CoreEx : IVINET.Internal.Core
     {
         #region Instrument Specific Range Tables
 
-        internal RangeTableDiscrete<ReferenceMarker> BeldeTo_rngReferenceMarker;
-        internal RangeTableDiscrete<CaptureMode> BeldeTo_rngCaptureMode;
-        internal RangeTableDiscrete<Detector> BeldeTo_rngDetector;
-        internal RangeTableDiscrete<TraceHold> BeldeTo_rngTraceHold;
-        internal RangeTableDiscrete<ACPFrequencyGridSpacing> BeldeTo_rngACPFrequencyGridSpacing;
-        internal RangeTableRanged BeldeTo_rngACPReferenceChannel;
-        internal RangeTableDiscrete<D31DProfileFilter> BeldeTo_rngD31DProfileFilter;
-        internal RangeTableDiscrete<EqualizerState> BeldeTo_rngEqualizerState;
-        internal RangeTableRanged BeldeTo_rngUDPPort;
-        internal RangeTableDiscrete<PayloadCaptureFilterProfile> BeldeTo_rngPayloadCaptureFilterProfile;
-        internal RangeTableRanged BeldeTo_rng20MB;
-        internal RangeTableDiscrete<ChannelAcquisitionMode> BeldeTo_rngChannelAcquisitionMode;
-        internal RangeTableDiscrete<OFDMFFTSize> BeldeTo_rngOFDMFFTSize;
-        internal RangeTableDiscrete<D31DCyclicPrefixLength> BeldeTo_rngD31DCyclicPrefixLength;
-        internal RangeTableRanged BeldeTo_rngTimeInterleaverDepth;
-        internal RangeTableRanged BeldeTo_rngAlarmThreshold;
-        internal RangeTableRanged BeldeTo_rngFrequencySpan;
-        internal RangeTableRanged BeldeTo_rngRBW;
-        internal RangeTableRanged BeldeTo_rngAveragesCount;
-        internal RangeTableRanged BeldeTo_rngVBW;
-        internal RangeTableRanged BeldeTo_rngD31CenterFrequency;
-        internal RangeTableRanged BeldeTo_rngDSAttenuation;
-        internal RangeTableDiscrete<D31DPlotDataFilter> BeldeTo_rngD31DPlotDataFilter;
 
         #endregion
 

@@ -1,7 +1,6 @@
 namespace VelreFen.BeldeTo
 {
 	using Ivi.Driver;
-	using Ivi.Driver.Interop;
 	
 	
 	

@@ -3,7 +3,6 @@ namespace VelreFen.BeldeTo
 	using System.Collections.Generic;
 	
 	using Ivi.Driver;
-	using Ivi.Driver.Interop;
 	
 	
 	

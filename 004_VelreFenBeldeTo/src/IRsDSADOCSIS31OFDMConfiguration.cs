@@ -3,7 +3,6 @@ namespace VelreFen.BeldeTo
 	using System;
 	
 	using Ivi.Driver;
-	using Ivi.Driver.Interop;
 	
 	
 	/// <summary>

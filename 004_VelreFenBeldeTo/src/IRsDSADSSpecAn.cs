@@ -4,7 +4,6 @@ namespace VelreFen.BeldeTo
 	using System.Collections.Generic;
 	
 	using Ivi.Driver;
-	using Ivi.Driver.Interop;
 
 	/// <summary>
 	/// 3 panels (Spectrum troubleshooting, TDR troubleshooting and Spectrum Signal Analysis) available in DS-Analyser.

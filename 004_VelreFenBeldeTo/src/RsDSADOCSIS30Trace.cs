@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using Ivi.Driver;
-using IVINET=Ivi.Driver;
 using IVINET.Internal;
 
 namespace VelreFen.BeldeTo

@@ -1,5 +1,4 @@
 using System;
-using IVINET = Ivi.Driver;
 
 // ReSharper disable InconsistentNaming
 namespace VelreFen.BeldeTo
@@ -8,7 +7,7 @@ namespace VelreFen.BeldeTo
     /// Represents the Mask Repeated Capability.
     /// </summary>
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-    public class RsDSADOCSIS31OFDMASpectrumAnalysisMask : IRsDSADOCSIS31OFDMASpectrumAnalysisMask, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+    public class RsDSADOCSIS31OFDMASpectrumAnalysisMask : IRsDSADOCSIS31OFDMASpectrumAnalysisMask, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         /// <summary>

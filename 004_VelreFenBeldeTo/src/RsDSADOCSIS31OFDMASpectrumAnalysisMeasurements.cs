@@ -1,4 +1,3 @@
-using IVINET = Ivi.Driver;
 
 // ReSharper disable InconsistentNaming
 namespace VelreFen.BeldeTo
@@ -7,7 +6,7 @@ namespace VelreFen.BeldeTo
     /// Represents the Measurement Repeated Capability.
     /// </summary>
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-    public class RsDSADOCSIS31OFDMASpectrumAnalysisMeasurements : IRsDSADOCSIS31OFDMASpectrumAnalysisMeasurements, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+    public class RsDSADOCSIS31OFDMASpectrumAnalysisMeasurements : IRsDSADOCSIS31OFDMASpectrumAnalysisMeasurements, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         /// <summary>

@@ -1,4 +1,3 @@
-using IVINET = Ivi.Driver;
 
 // ReSharper disable InconsistentNaming
 namespace VelreFen.BeldeTo
@@ -7,7 +6,7 @@ namespace VelreFen.BeldeTo
     /// Represents the Trace Repeated Capability.
     /// </summary>
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-    public class RsDSADOCSIS31OFDMATrace : IRsDSADOCSIS31OFDMATrace, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+    public class RsDSADOCSIS31OFDMATrace : IRsDSADOCSIS31OFDMATrace, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         /// <summary>

@@ -9,13 +9,12 @@ namespace VelreFen.BeldeTo
 	using System.ComponentModel;
 	using System.Globalization;
 	using Ivi.Driver;
-	using IVINET = Ivi.Driver;
 
 	/// <summary>
 	/// Defines IRsDSADUAnalysisConstellation.
 	/// </summary>
 	[EditorBrowsable( EditorBrowsableState.Never )]
-	public class RsDSADUAnalysisConstellation : IRsDSADUAnalysisConstellation, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+	public class RsDSADUAnalysisConstellation : IRsDSADUAnalysisConstellation, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		#region Class
 
@@ -157,7 +156,7 @@ namespace VelreFen.BeldeTo
 	/// Defines IRsDSADUAnalysisConstellationExport.
 	/// </summary>
 	[EditorBrowsable( EditorBrowsableState.Never )]
-	public class RsDSADUAnalysisConstellationExport : IRsDSADUAnalysisConstellationExport, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+	public class RsDSADUAnalysisConstellationExport : IRsDSADUAnalysisConstellationExport, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		#region Class
 
@@ -236,7 +235,7 @@ namespace VelreFen.BeldeTo
 	/// Defines IRsDSADUAnalysisSignalAnalysis.
 	/// </summary>
 	[EditorBrowsable( EditorBrowsableState.Never )]
-	public class RsDSADUAnalysisSignalAnalysis : IRsDSADUAnalysisSignalAnalysis, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+	public class RsDSADUAnalysisSignalAnalysis : IRsDSADUAnalysisSignalAnalysis, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		#region Class
 
@@ -323,7 +322,7 @@ namespace VelreFen.BeldeTo
 	/// Defines IRsDSADUAnalysisSignalAnalysisCCDF.
 	/// </summary>
 	[EditorBrowsable( EditorBrowsableState.Never )]
-	public class RsDSADUAnalysisSignalAnalysisCCDF : IRsDSADUAnalysisSignalAnalysisCCDF, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+	public class RsDSADUAnalysisSignalAnalysisCCDF : IRsDSADUAnalysisSignalAnalysisCCDF, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		#region Class
 
@@ -366,7 +365,7 @@ namespace VelreFen.BeldeTo
 	/// Defines IRsDSADUAnalysisChannelAnalysis.
 	/// </summary>
 	[EditorBrowsable( EditorBrowsableState.Never )]
-	public class RsDSADUAnalysisChannelAnalysis : IRsDSADUAnalysisChannelAnalysis, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+	public class RsDSADUAnalysisChannelAnalysis : IRsDSADUAnalysisChannelAnalysis, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		#region Class
 
@@ -426,7 +425,7 @@ namespace VelreFen.BeldeTo
 	/// Defines IRsDSADUAnalysisUCDStatus.
 	/// </summary>
 	[EditorBrowsable( EditorBrowsableState.Never )]
-	public class RsDSADUAnalysisUCDStatus : IRsDSADUAnalysisUCDStatus, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+	public class RsDSADUAnalysisUCDStatus : IRsDSADUAnalysisUCDStatus, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		#region Class
 
@@ -474,7 +473,7 @@ namespace VelreFen.BeldeTo
 	/// Defines IRsDSADUAnalysisStatus.
 	/// </summary>
 	[EditorBrowsable( EditorBrowsableState.Never )]
-	public class RsDSADUAnalysisStatus : IRsDSADUAnalysisStatus, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+	public class RsDSADUAnalysisStatus : IRsDSADUAnalysisStatus, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		#region Class
 
@@ -562,7 +561,7 @@ namespace VelreFen.BeldeTo
 	/// Defines IRsDSADUAnalysisMER.
 	/// </summary>
 	[EditorBrowsable( EditorBrowsableState.Never )]
-	public class RsDSADUAnalysisMER : IRsDSADUAnalysisMER, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+	public class RsDSADUAnalysisMER : IRsDSADUAnalysisMER, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		#region Class
 
@@ -653,7 +652,7 @@ namespace VelreFen.BeldeTo
 	/// Defines IRsDSADUAnalysisIQImbalance.
 	/// </summary>
 	[EditorBrowsable( EditorBrowsableState.Never )]
-	public class RsDSADUAnalysisIQImbalance : IRsDSADUAnalysisIQImbalance, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+	public class RsDSADUAnalysisIQImbalance : IRsDSADUAnalysisIQImbalance, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		#region Class
 
@@ -705,7 +704,7 @@ namespace VelreFen.BeldeTo
 	/// Defines IRsDSADUAnalysisErrorAnalysisBER.
 	/// </summary>
 	[EditorBrowsable( EditorBrowsableState.Never )]
-	public class RsDSADUAnalysisErrorAnalysisBER : IRsDSADUAnalysisErrorAnalysisBER, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+	public class RsDSADUAnalysisErrorAnalysisBER : IRsDSADUAnalysisErrorAnalysisBER, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		#region Class
 
@@ -781,7 +780,7 @@ namespace VelreFen.BeldeTo
 	/// Defines IRsDSADUAnalysisErrorAnalysisCER.
 	/// </summary>
 	[EditorBrowsable( EditorBrowsableState.Never )]
-	public class RsDSADUAnalysisErrorAnalysisCER : IRsDSADUAnalysisErrorAnalysisCER, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+	public class RsDSADUAnalysisErrorAnalysisCER : IRsDSADUAnalysisErrorAnalysisCER, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		#region Class
 
@@ -870,7 +869,7 @@ namespace VelreFen.BeldeTo
 	/// Defines IRsDSADUAnalysisErrorAnalysis.
 	/// </summary>
 	[EditorBrowsable( EditorBrowsableState.Never )]
-	public class RsDSADUAnalysisErrorAnalysis : IRsDSADUAnalysisErrorAnalysis, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+	public class RsDSADUAnalysisErrorAnalysis : IRsDSADUAnalysisErrorAnalysis, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		#region Class
 

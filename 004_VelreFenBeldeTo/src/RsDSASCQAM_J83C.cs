@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Diagnostics;
 using Ivi.Driver;
-using IVINET=Ivi.Driver;
 using IVINET.Internal;
 
 namespace VelreFen.BeldeTo

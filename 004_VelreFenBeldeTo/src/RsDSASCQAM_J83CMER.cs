@@ -1,7 +1,6 @@
 using System.Linq;
 using System.ComponentModel;
 using Ivi.Driver;
-using IVINET=Ivi.Driver;
 using IVINET.Internal;
 
 namespace VelreFen.BeldeTo
