@@ -131,7 +131,7 @@ namespace VelreFen.BeldeTo
 			// All three values go out together as one comma-joined raw string, for example
 			// 0.5,-0.25,4. String.Format uses the current culture, so a decimal comma would add
 			// separators to the string.
-			Core.SetAttributeRawString( this, 1052, String.Format( "{0},{1},{2}", x, y, zoom ) );
+			Core.SetAttributeRawString( this, 1157, String.Format( "{0},{1},{2}", x, y, zoom ) );
 		}
 		#endregion
 	}
