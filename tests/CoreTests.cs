@@ -1,9 +1,11 @@
+extern alias WelvoRaCore;
+
 using System;
 using System.Linq;
 using InstrumentStandIn;
 using Ivi.Driver;
-using IVINET.Internal;
 using VelreFen.WelvoRa;
+using WelvoRaCore::IVINET.Internal;
 using Xunit;
 
 namespace Tests

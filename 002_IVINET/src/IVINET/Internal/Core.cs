@@ -244,7 +244,7 @@ namespace IVINET.Internal
         #region Models and options
 
         /// <summary>The installed options of the instrument.</summary>
-        internal IEnumerable<string> InstrumentOptions => Instrument.InstrumentOptions;
+        internal ICollection<string> InstrumentOptions => Instrument.InstrumentOptions.ToList();
 
         internal bool IsOptionAvailable(string option) =>
             InstrumentOptions.Any(o => string.Equals(o, option, StringComparison.OrdinalIgnoreCase));
@@ -634,22 +634,28 @@ namespace IVINET.Internal
         internal void SetAttributeEvent(IRepCapValue repCap, long attributeId) => Set(repCap, attributeId, null);
         internal void SetAttributeEvent(long attributeId) => Set(null, attributeId, null);
 
+        /// <summary>An attribute read with <paramref name="argument"/> appended to its query (e.g. a trace name or a result type).</summary>
+        private object GetWithArgument(IRepCapValue repCap, long attributeId, string argument)
+        {
+            var repCaps = RepCaps(repCap);
+            if (argument == null)
+            {
+                return GetAttribute(repCaps, attributeId);
+            }
+
+            var at = GetAttributeById(attributeId);
+            var value = Simulating ? at.GetCacheValue() : ReadCallbackSpecial_CustomCmd(repCaps, at, QueryOf(at.BuildCommandString(repCaps)) + " " + argument);
+            CheckStatus();
+            return value;
+        }
+
+        internal string GetAttributeRawString(IRepCapValue repCap, long attributeId, string argument) => ConvertTo<string>(GetWithArgument(repCap, attributeId, argument));
+        internal double GetAttributeDouble(IRepCapValue repCap, long attributeId, string argument) => ConvertTo<double>(GetWithArgument(repCap, attributeId, argument));
+
         /// <summary>A list attribute; <paramref name="argument"/> is appended to the query (e.g. a trace name).</summary>
         internal IEnumerable<T> GetAttributeIEnumerable<T>(IRepCapValue repCap, long attributeId, string argument = null)
         {
-            var repCaps = RepCaps(repCap);
-            object value;
-            if (argument == null)
-            {
-                value = GetAttribute(repCaps, attributeId);
-            }
-            else
-            {
-                var at = GetAttributeById(attributeId);
-                value = Simulating ? at.GetCacheValue() : ReadCallbackSpecial_CustomCmd(repCaps, at, QueryOf(at.BuildCommandString(repCaps)) + " " + argument);
-                CheckStatus();
-            }
-
+            var value = GetWithArgument(repCap, attributeId, argument);
             return value == null ? new T[0] : ((System.Collections.IEnumerable)value).Cast<object>().Select(ConvertTo<T>).ToList();
         }
 

@@ -75,6 +75,18 @@ namespace IVINET.Internal
         /// <summary>The command value of the repeated capability the object stands for.</summary>
         public string GetValue(IRepCapValue repCap) => GetValue(repCap.RepCapName, repCap.RepCapKey);
 
+        /// <summary>The item of a collection built in key order that stands for <paramref name="key"/>; an unknown key throws SelectorNameException.</summary>
+        public T SelectCollectionItem<T>(string name, string key, IList<T> items)
+        {
+            var index = IndexOf(name, key);
+            if (index < 0)
+            {
+                GetValue(name, key);
+            }
+
+            return items[index];
+        }
+
         /// <summary>Adds (or replaces) a key of a dynamic repeated capability.</summary>
         public void Create(string name, string key, string value)
         {
