@@ -4,25 +4,6 @@ using IVINET.Internal;
 
 namespace VelreFen.DallaRia
 {
-	/// <summary>
-	/// Specifies external sensor type.
-	/// </summary>
-	public enum SensorMode
-	{
-		/// <summary>
-		/// Current clamp in RMS mode.
-		/// </summary>
-		CurrentClamp = 0,
-		/// <summary>
-		/// Power clamp with PWM input.
-		/// </summary>
-		PowerClamp = 1,
-		/// <summary>
-		/// UI-Split with analog input.
-		/// </summary>
-		UISplit = 2,
-	}
-
     /// <summary>
     /// ShuntResistance, ClampRatio and Range are settings whose relevance depends on the selected
     /// SensorMode.

@@ -3,21 +3,6 @@ using IVINET.Internal;
 
 namespace VelreFen.DallaRia
 {
-	/// <summary>
-	/// Specifies active view on instrument.
-	/// </summary>
-	public enum ViewMode
-	{
-		/// <summary>
-		/// Normal view.
-		/// </summary>
-		Normal = 0,
-		/// <summary>
-		/// Harmonics.
-		/// </summary>
-		Harmonics = 1,
-	}
-
     /// <summary>
     /// Mode selects which of the Normal and Harmonics subgroups is shown on the instrument.
     /// </summary>

@@ -3,25 +3,6 @@ using IVINET.Internal;
 
 namespace VelreFen.DallaRia
 {
-	/// <summary>
-	/// Specifies view size.
-	/// </summary>
-	public enum ViewNormalPageSize
-	{
-		/// <summary>
-		/// 1&times;&#8201;3.
-		/// </summary>
-		Size1x3 = 0,
-		/// <summary>
-		/// 2&times;&#8201;2.
-		/// </summary>
-		Size2x2 = 1,
-		/// <summary>
-		/// 2&times;&#8201;3.
-		/// </summary>
-		Size2x3 = 2,
-	}
-
     /// <summary>
     /// Size sets the page layout. The largest layout, 2x3, shows six cells, which matches Cell1 to
     /// Cell6.

@@ -1,0 +1,52 @@
+namespace VelreFen.DallaRia
+{
+    /// <summary>
+    /// Attribute IDs of the DallaRia_Core.cs classes: the CoreEx attributes 40 to 82, in table order.
+    /// </summary>
+    internal enum ParameterId : long
+    {
+        NormalViewPageCellFunctionParameter = 40,
+        ViewHarmonicsSelectParameter,
+        ViewHarmonicsSourceParameter,
+        ViewHarmonicsNumberParameter,
+        ViewHarmonicsScalingParameter,
+        ViewHarmonicsSubsetParameter,
+        MeasurementIntegratorEnableParameter,
+        MeasurementIntegratorModeParameter,
+        MeasurementIntegratorDurationParameter,
+        MeasurementIntegratorResetOperation,
+        MeasurementIntegratorStartOperation,
+        MeasurementIntegratorStopOperation,
+        MeasurementLoggingEnableParameter,
+        MeasurementLoggingPageParameter,
+        MeasurementLoggingModeParameter,
+        MeasurementLoggingTimeParameter,
+        MeasurementLoggingCountParameter,
+        UtilityFunctionsIDQueryResponseParameter,
+        UtilityFunctionsOPCTimeoutParameter,
+        UtilityFunctionsVISATimeoutParameter,
+        UtilityFunctionsProcessAllPreviousCommandsMethod,
+        UtilityFunctionsOEMManufacturerParameter,
+        UtilityFunctionsClearStatusMethod,
+        UtilityFunctionsOptionCheckingBoolParameter,
+        SystemIOTimeoutParameter,
+        DisplayClearMethod,
+        HardCopyImageFormatParameter,
+        HardCopyImageWidthInt32Parameter,
+        HardCopyImageHeightInt32Parameter,
+        SystemBeeperEnabledParameter,
+        SystemStartBeepMethod,
+        SystemNameParameter,
+        SystemErrorParameter,
+        SystemLocalMethod,
+        SystemRemoteMethod,
+        SystemRWLockMethod,
+        SystemVersionParameter,
+        SystemDeviceParameter,
+        SystemShutdownMethod,
+        SystemSoftwareParameter,
+        SystemHardwareParameter,
+        SystemSerialNumberParameter,
+        StatusPresetMethod,
+    }
+}
