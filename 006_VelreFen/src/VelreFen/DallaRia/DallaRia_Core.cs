@@ -1530,7 +1530,6 @@ namespace VelreFen.DallaRia
                 catch (Exception ex)
                 {
                     Console.Write(ex.Message);
-                    Console.ReadKey(true);
                 }
                 // The status check runs whether or not the file write succeeded, so instrument
                 // errors from the HCOP:DATA? query are still reported.
