@@ -63,10 +63,10 @@ namespace Examples
 
             Console.WriteLine("Session closed");
 
-            Program.Job(2, "option string: simulation, range check off");
-            using (var pa = new DallaRia(resource, true, true, "Simulate=true, RangeCheck=false"))
+            Program.Job(2, "option string: simulation, range check off, driver setup");
+            using (var pa = new DallaRia(resource, true, true, "Simulate=true, RangeCheck=false, DriverSetup=OpcTimeout=7000"))
             {
-                Console.WriteLine($"Simulated model {pa.Identity.InstrumentModel}, simulate {pa.DriverOperation.Simulate}, range check {pa.DriverOperation.RangeCheck}, cache {pa.DriverOperation.Cache}");
+                Console.WriteLine($"Simulated model {pa.Identity.InstrumentModel}, simulate {pa.DriverOperation.Simulate}, range check {pa.DriverOperation.RangeCheck}, cache {pa.DriverOperation.Cache}, OPC timeout {pa.UtilityFunctions.OPCTimeout} ms");
                 pa.Channel["CH1"].Acquisition.Voltage.Range = 1000;
                 Console.WriteLine($"Voltage range 1000 accepted without range check: {pa.Channel["CH1"].Acquisition.Voltage.Range}");
                 Console.WriteLine($"Simulated measurement data: {string.Join(",", pa.Channel["CH1"].Measurement.QueryData())}");

@@ -42,8 +42,9 @@ namespace Tests
         [Fact]
         public void SimulationOptionRunsWithoutInstrumentIo()
         {
-            using (var pa = Open("Simulate=true"))
+            using (var pa = Open("Simulate=true, DriverSetup=OpcTimeout=7000"))
             {
+                Assert.Equal(7000, pa.UtilityFunctions.OPCTimeout);
                 pa.Channel["CH1"].Acquisition.Voltage.Range = 100;
                 Assert.Equal(100, pa.Channel["CH1"].Acquisition.Voltage.Range);
                 Assert.True(double.IsNaN(pa.Channel["CH1"].Measurement.QueryData().Single()));
