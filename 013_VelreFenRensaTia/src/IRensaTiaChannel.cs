@@ -5,51 +5,12 @@ using System.ComponentModel;
 
 namespace VelreFen.RensaTia
 {
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public enum VerticalCoupling
-    {
-        DC,
-        DCLimit,
-        AC,
-        ACLimit
-    }
-    
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public enum ChannelBandwidthLimit
-    {
-        Full,
-        Bw20MHz,
-        Bw200MHz
-    }
-    
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public enum ProbeSettling
-    {
-        Fast,
-        Medium,
-        Accurate
-    }
-    
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public enum ProbeUnit
-    {
-        A,
-        V
-    }
-    
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public enum SignalPolarity
-    {
-        Normal,
-        Inverted
-    }
-    
     /// <summary>
     /// One analog input channel. Its Scale, Offset and ChannelOffset values are also read back when
     /// raw samples are turned into volts.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public interface IRensaTiaChannel : IIviRepeatedCapabilityIdentification
+    public interface IRensaTiaChannel : IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Gets an interface for ChannelWaveform

@@ -4,18 +4,6 @@ using System.ComponentModel;
 
 namespace VelreFen.RensaTia
 {
-    /// <summary>
-    /// The enum's numeric values are passed through as they are by the attribute layer, so they
-    /// must not be renumbered.
-    /// </summary>
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public enum ThresholdTechnology
-    {
-        TTL = 1410063246,
-        ECL = 1128288589,
-        User = 1433365109
-    }
-    
     [EditorBrowsable(EditorBrowsableState.Never)]
     public interface IRensaTiaChannelThreshold : Ivi.Driver.IIviRepeatedCapabilityIdentification
     {

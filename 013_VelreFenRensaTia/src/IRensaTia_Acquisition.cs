@@ -5,40 +5,6 @@ using System.ComponentModel;
 
 namespace VelreFen.RensaTia
 {
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public enum Mode
-    {
-        FineTimeMode,
-        Segmented,
-        MultiFineTime,
-        Single,
-        PeakToPeak
-    }
-    
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public enum SampleMode
-    {
-        Undefined,
-        HD
-    }
-    
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public enum PreselectedRecordLength
-    {
-        Kpts10,
-        Kpts100,
-        Kpts1000,
-        Kpts10000
-    }
-    
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public enum WaveformUpdate
-    {
-        AlwaysAutomatic,
-        OnFetch,
-        OnReadStep
-    }
-    
     /// <summary>
     /// Acquisition settings of the instrument. Every member reads or writes a single driver
     /// attribute through Core, scoped to this repeated-capability instance.

@@ -305,7 +305,7 @@ namespace VelreFen.RensaTia
                     case VelreFen.RensaTia.TriggerType.State:
                         throw (new UnexpectedResponseException());
 
-                    case VelreFen.RensaTia.TriggerType.Sbus1:
+                    case VelreFen.RensaTia.TriggerType.Timeout:
                         throw (new UnexpectedResponseException());
 
                     default:

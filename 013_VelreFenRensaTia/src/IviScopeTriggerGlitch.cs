@@ -69,7 +69,7 @@ namespace VelreFen.RensaTia
         /// Writes source, level, width, polarity and condition one at a time; a failure part way
         /// leaves the earlier settings applied.
         /// </summary>
-        public void Configure(string source, double level, PrecisionTimeSpan width, Polarity polarity, Ivi.Scope.GlitchCondition condition)
+        public void Configure(string source, double level, PrecisionTimeSpan width, Ivi.Scope.Polarity polarity, Ivi.Scope.GlitchCondition condition)
         {
             VelreFen.RensaTia.TriggerDataSource rsSource = (VelreFen.RensaTia.TriggerDataSource)Core.GetAttributeById(150L).RangeTableDiscrete.GetEnumValue(source);
             rsTrigger.Source = rsSource;
@@ -85,24 +85,24 @@ namespace VelreFen.RensaTia
         /// <summary>
         /// Unlike edge slope, glitch polarity accepts Either in both directions.
         /// </summary>
-        public Polarity Polarity
+        public Ivi.Scope.Polarity Polarity
         {
             get
             {
                 VelreFen.RensaTia.TriggerPolarity rsPolarity = rsTrigger.Glitch.Polarity;
-                Polarity iviPolarity;
+                Ivi.Scope.Polarity iviPolarity;
                 switch (rsPolarity)
                 {
                     case VelreFen.RensaTia.TriggerPolarity.Negative:
-                        iviPolarity = Polarity.Negative;
+                        iviPolarity = Ivi.Scope.Polarity.Negative;
                         break;
 
                     case VelreFen.RensaTia.TriggerPolarity.Positive:
-                        iviPolarity = Polarity.Positive;
+                        iviPolarity = Ivi.Scope.Polarity.Positive;
                         break;
 
                     case VelreFen.RensaTia.TriggerPolarity.Either:
-                        iviPolarity = Polarity.Either;
+                        iviPolarity = Ivi.Scope.Polarity.Either;
                         break;
 
                     default:
@@ -115,15 +115,15 @@ namespace VelreFen.RensaTia
                 VelreFen.RensaTia.TriggerPolarity rsSlope;
                 switch (value)
                 {
-                    case Polarity.Negative:
+                    case Ivi.Scope.Polarity.Negative:
                         rsSlope = VelreFen.RensaTia.TriggerPolarity.Negative;
                         break;
 
-                    case Polarity.Positive:
+                    case Ivi.Scope.Polarity.Positive:
                         rsSlope = VelreFen.RensaTia.TriggerPolarity.Positive;
                         break;
 
-                    case Polarity.Either:
+                    case Ivi.Scope.Polarity.Either:
                         rsSlope = VelreFen.RensaTia.TriggerPolarity.Either;
                         break;
 
