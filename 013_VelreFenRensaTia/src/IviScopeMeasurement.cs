@@ -109,7 +109,7 @@ namespace VelreFen.RensaTia
 
             }
             // Queries the SCPI operation condition register and masks the bit with value 16.
-            if ((System.Convert.ToInt32(core.IO.QueryString(string.Format(CultureInfo.InvariantCulture, "STAT:OPER:COND?\n")), CultureInfo.InvariantCulture) & 16) == 1)
+            if ((System.Convert.ToInt32(core.IO.QueryString(string.Format(CultureInfo.InvariantCulture, "STAT:OPER:COND?\n")), CultureInfo.InvariantCulture) & 16) == 16)
             {
                 return AcquisitionStatus.Inactive;
             }

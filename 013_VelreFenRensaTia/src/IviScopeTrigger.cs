@@ -145,11 +145,11 @@ namespace VelreFen.RensaTia
         {
             get
             {
-                return rsTrigger.Channel[rsTrigger.Channel.GetName(1)].Level;
+                return rsTrigger.Channel[rsTrigger.Channel.GetName(0)].Level;
             }
             set
             {
-                rsTrigger.Channel[rsTrigger.Channel.GetName(1)].Level = value;
+                rsTrigger.Channel[rsTrigger.Channel.GetName(0)].Level = value;
             }
         }
 

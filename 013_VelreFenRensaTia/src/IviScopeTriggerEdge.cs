@@ -28,7 +28,7 @@ namespace VelreFen.RensaTia
             rsTrigger.Source = rsSource;
             // The level always goes to the first trigger channel, not to the channel named by
             // source.
-            rsTrigger.Channel[rsTrigger.Channel.GetName(1)].Level = level;
+            rsTrigger.Channel[rsTrigger.Channel.GetName(0)].Level = level;
             Slope = slope;
 
         }

@@ -75,7 +75,7 @@ namespace VelreFen.RensaTia
             rsTrigger.Source = rsSource;
             // The level goes to the first trigger channel, matching the Level property of the
             // trigger.
-            rsTrigger.Channel[rsTrigger.Channel.GetName(1)].Level = level;
+            rsTrigger.Channel[rsTrigger.Channel.GetName(0)].Level = level;
             Width = width;
             Polarity = polarity;
             Condition = condition;

@@ -93,12 +93,12 @@ namespace VelreFen.RensaTia
                 // the last source set through this driver. Its integer value is used to pick the
                 // source name in the Runt.TriggerSource collection.
                 var channelIndex = (int) Core.GetAttributeById((int) Attributes.Trigger_Source).GetCacheValue();
-                return rsTrigger.Runt.TriggerSource[rsTrigger.Runt.TriggerSource.GetName(channelIndex)].ThresholdHigh;
+                return rsTrigger.Runt.TriggerSource[rsTrigger.Runt.TriggerSource.GetName(channelIndex - 1)].ThresholdHigh;
             }
             set
             {
                 var channelIndex = (int) Core.GetAttributeById((int) Attributes.Trigger_Source).GetCacheValue();
-                rsTrigger.Runt.TriggerSource[rsTrigger.Runt.TriggerSource.GetName(channelIndex)].ThresholdHigh = value;
+                rsTrigger.Runt.TriggerSource[rsTrigger.Runt.TriggerSource.GetName(channelIndex - 1)].ThresholdHigh = value;
             }
         }
 
@@ -108,12 +108,12 @@ namespace VelreFen.RensaTia
             {
                 // Same lookup as ThresholdHigh. Each source keeps its own low and high thresholds.
                 var channelIndex = (int) Core.GetAttributeById((int) Attributes.Trigger_Source).GetCacheValue();
-                return rsTrigger.Runt.TriggerSource[rsTrigger.Runt.TriggerSource.GetName(channelIndex)].ThresholdLow;
+                return rsTrigger.Runt.TriggerSource[rsTrigger.Runt.TriggerSource.GetName(channelIndex - 1)].ThresholdLow;
             }
             set
             {
                 var channelIndex = (int) Core.GetAttributeById((int) Attributes.Trigger_Source).GetCacheValue();
-                rsTrigger.Runt.TriggerSource[rsTrigger.Runt.TriggerSource.GetName(channelIndex)].ThresholdLow = value;
+                rsTrigger.Runt.TriggerSource[rsTrigger.Runt.TriggerSource.GetName(channelIndex - 1)].ThresholdLow = value;
             }
         }
 
