@@ -145,11 +145,11 @@ namespace VelreFen.RensaTia
         {
             get
             {
-                return rsTrigger.Channel[rsTrigger.Channel.GetName(1)].Level;
+                return rsTrigger.Channel[rsTrigger.Channel.GetName(0)].Level;
             }
             set
             {
-                rsTrigger.Channel[rsTrigger.Channel.GetName(1)].Level = value;
+                rsTrigger.Channel[rsTrigger.Channel.GetName(0)].Level = value;
             }
         }
 
@@ -305,7 +305,7 @@ namespace VelreFen.RensaTia
                     case VelreFen.RensaTia.TriggerType.State:
                         throw (new UnexpectedResponseException());
 
-                    case VelreFen.RensaTia.TriggerType.Sbus1:
+                    case VelreFen.RensaTia.TriggerType.Timeout:
                         throw (new UnexpectedResponseException());
 
                     default:
