@@ -1,11 +1,11 @@
-extern alias BeldeTo;
+extern alias Part004;
 
 using System;
 using System.IO;
 using System.Linq;
 using InstrumentStandIn;
 using Ivi.Driver;
-using BeldeTo::VelreFen.BeldeTo;
+using Part004::VelreFen.BeldeTo;
 using Xunit;
 
 namespace Tests
@@ -18,7 +18,7 @@ namespace Tests
 
         public void Dispose() => _instrument.Dispose();
 
-        private BeldeTo::VelreFen.BeldeTo.BeldeTo Open(string options = "QueryInstrStatus=true") => new BeldeTo::VelreFen.BeldeTo.BeldeTo(_instrument.Resource, true, true, options);
+        private Part004::VelreFen.BeldeTo.BeldeTo Open(string options = "QueryInstrStatus=true") => new Part004::VelreFen.BeldeTo.BeldeTo(_instrument.Resource, true, true, options);
 
         [Fact]
         public void OpensWithIdQueryAndResetAndReportsIdentity()
