@@ -106,24 +106,30 @@ namespace IVINET.Internal
         /// <summary>
         /// The cache starts at DefaultValue, so a read before any write returns the default.
         /// </summary>
-        public Attr(long id, string name, AttrDataType dataType, AttrAccess access, object defaultValue)
+        /// <summary>
+        /// The optional parameters let an attribute table give the command, ranged table, callbacks,
+        /// models and options by name in the constructor call.
+        /// </summary>
+        public Attr(long id, string name, AttrDataType dataType, AttrAccess access, object defaultValue,
+                    string command = null, RangeTableRanged rangeTableRanged = null, ReadDelegate readCallback = null,
+                    WriteDelegate writeCallback = null, string instrModels = null, string instrOptions = null)
         {
             Id = id;
             Name = name;
             DataType = dataType;
             Access = access;
             DefaultValue = defaultValue;
-            Command = null;
+            Command = command;
             DataTypeCollection = false;
             DontCheckStatus = false;
             OpcSync = false;
-            InstrModels = null;
-            InstrOptions = null;
+            InstrModels = instrModels;
+            InstrOptions = instrOptions;
             RangeTableDiscrete = null;
-            RangeTableRanged = null;
+            RangeTableRanged = rangeTableRanged;
             RangeTableCoerced = null;
-            ReadCallback = null;
-            WriteCallback = null;
+            ReadCallback = readCallback;
+            WriteCallback = writeCallback;
             FromStringCallback = null;
             ToStringCallback = null;
             SetCacheToDefault();
@@ -132,8 +138,9 @@ namespace IVINET.Internal
         /// <summary>
         ///   This constructor only allows Discrete Range Tables, so attrDataType = Enum.
         /// </summary>
-        public Attr(long id, string name, AttrAccess access, RangeTableDiscrete<Enum> rtDiscrete, Enum defaultValue)
-            : this(id, name, AttrDataType.Enum, access, defaultValue)
+        public Attr(long id, string name, AttrAccess access, RangeTableDiscrete<Enum> rtDiscrete, Enum defaultValue,
+                    string command = null, string instrModels = null, string instrOptions = null)
+            : this(id, name, AttrDataType.Enum, access, defaultValue, command, null, null, null, instrModels, instrOptions)
         {
             RangeTableDiscrete = rtDiscrete;
         }
