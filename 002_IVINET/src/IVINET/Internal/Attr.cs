@@ -149,6 +149,16 @@ namespace IVINET.Internal
         /// For command-only attributes: write-only with no default value.
         /// </summary>
         public Attr(long id, string name, AttrDataType dataType) : this(id, name, dataType, AttrAccess.WriteOnly, null) { }
+
+        /// <summary>
+        /// For an event attribute given by name only: as the command-only form, with no data type.
+        /// </summary>
+        public Attr(long id, string name) : this(id, name, AttrDataType.None) { }
+
+        /// <summary>
+        /// For a value attribute without a default value.
+        /// </summary>
+        public Attr(long id, string name, AttrDataType dataType, AttrAccess access) : this(id, name, dataType, access, null) { }
         #endregion Constructors
 
         #region Methods (8)

@@ -371,7 +371,7 @@ namespace IVINET.Internal
                 {
                     at.WriteCallback(repCaps, at, value);
                 }
-                else
+                else if (!IsDriverOnly(at))
                 {
                     WriteCallback(repCaps, at, value);
                 }
@@ -430,8 +430,9 @@ namespace IVINET.Internal
             }
 
             CheckModelAndOptions(at);
-            if (Simulating && !IsDriverOnly(at))
+            if ((Simulating && !IsDriverOnly(at)) || (IsDriverOnly(at) && at.ReadCallback == null))
             {
+                // A driver-only attribute without callbacks is a value the driver keeps for itself.
                 return at.GetCacheValue();
             }
 
@@ -631,6 +632,11 @@ namespace IVINET.Internal
         internal void SetAttributePrecisionDateTime(IRepCapValue repCap, long attributeId, PrecisionDateTime value) => Set(repCap, attributeId, value);
         internal void SetAttributePrecisionDateTime(long attributeId, PrecisionDateTime value) => Set(null, attributeId, value);
 
+        /// <summary>Accessors for attribute callbacks, which have the repeated capabilities already collected.</summary>
+        internal T GetAttributeEnum<T>(RepCapItemCollection repCaps, long attributeId) => ConvertTo<T>(GetAttribute(repCaps, attributeId));
+        internal void SetAttributeEnum<T>(RepCapItemCollection repCaps, long attributeId, T value) => SetAttribute(repCaps, attributeId, value);
+        internal string GetAttributeString(RepCapItemCollection repCaps, long attributeId) => ConvertTo<string>(GetAttribute(repCaps, attributeId));
+
         internal void SetAttributeEvent(IRepCapValue repCap, long attributeId) => Set(repCap, attributeId, null);
         internal void SetAttributeEvent(long attributeId) => Set(null, attributeId, null);
 
@@ -650,6 +656,8 @@ namespace IVINET.Internal
         }
 
         internal string GetAttributeRawString(IRepCapValue repCap, long attributeId, string argument) => ConvertTo<string>(GetWithArgument(repCap, attributeId, argument));
+        internal string GetAttributeString(IRepCapValue repCap, long attributeId, string argument) => ConvertTo<string>(GetWithArgument(repCap, attributeId, argument));
+        internal int GetAttributeInt(IRepCapValue repCap, long attributeId, string argument) => ConvertTo<int>(GetWithArgument(repCap, attributeId, argument));
         internal double GetAttributeDouble(IRepCapValue repCap, long attributeId, string argument) => ConvertTo<double>(GetWithArgument(repCap, attributeId, argument));
 
         /// <summary>A list attribute; <paramref name="argument"/> is appended to the query (e.g. a trace name).</summary>

@@ -51,6 +51,14 @@ namespace IVINET.Internal
         }
     }
 
+    internal static class InstrumentErrors
+    {
+        public static void ThrowUnexpectedResponseException(string query, string response, string details)
+        {
+            throw new UnexpectedResponseException($"{details} the answer to '{query}' was unexpected: '{response}'");
+        }
+    }
+
     internal static class DriverErrors
     {
         public static void ThrowOperationNotSupported(string operation, string details)

@@ -158,14 +158,15 @@ namespace IVINET.Internal
 
         /// <summary>
         /// Checks the identification against the driver's manufacturers and models: the
-        /// manufacturer must contain one of <paramref name="validIds"/> and the model must start
+        /// manufacturer must contain one of <paramref name="validIds"/> (or the answer start with it, as "maker,model-prefix") and the model must start
         /// with one of <paramref name="models"/> (case-insensitive). A mismatch throws
         /// IdQueryFailedException unless <paramref name="isDataOk"/> says the data is known good.
         /// </summary>
         public void FitsIdnPattern(bool isDataOk, string[] validIds, string[] models)
         {
             var idn = IdnString;
-            var manufacturerOk = validIds.Any(id => Manufacturer.IndexOf(id, StringComparison.OrdinalIgnoreCase) >= 0);
+            var manufacturerOk = validIds.Any(id => Manufacturer.IndexOf(id, StringComparison.OrdinalIgnoreCase) >= 0
+                                                    || idn.StartsWith(id, StringComparison.OrdinalIgnoreCase));
             var modelOk = models == null || models.Length == 0 || models.Any(m => Model.StartsWith(m, StringComparison.OrdinalIgnoreCase));
             if (!isDataOk && !(manufacturerOk && modelOk))
             {

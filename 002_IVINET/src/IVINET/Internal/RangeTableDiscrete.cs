@@ -86,7 +86,7 @@ namespace IVINET.Internal
         /// comparison is case-insensitive, numbers compare by value ("5.0E+01" matches "50"), and a
         /// SCPI short form matches its long form ("SING" matches "SINGLE").
         /// </summary>
-        public Enum GetEnumValue(string text)
+        public T GetEnumValue(string text)
         {
             var answer = (text ?? string.Empty).TrimStringResponse(TrimStringMode.WhiteCharsAllQuotes);
             Func<string, string, bool>[] matchers =
@@ -104,7 +104,7 @@ namespace IVINET.Internal
                 {
                     if (matches(answer, entry.Value.TrimStringResponse(TrimStringMode.WhiteCharsAllQuotes)))
                     {
-                        return (Enum)(object)entry.Key;
+                        return entry.Key;
                     }
                 }
             }

@@ -76,7 +76,7 @@ namespace IVINET.Internal
         public string GetValue(IRepCapValue repCap) => GetValue(repCap.RepCapName, repCap.RepCapKey);
 
         /// <summary>The item of a collection built in key order that stands for <paramref name="key"/>; an unknown key throws SelectorNameException.</summary>
-        public T SelectCollectionItem<T>(string name, string key, IList<T> items)
+        public T SelectCollectionItem<T>(string name, string key, IReadOnlyList<T> items)
         {
             var index = IndexOf(name, key);
             if (index < 0)

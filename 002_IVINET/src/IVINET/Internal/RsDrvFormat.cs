@@ -194,4 +194,10 @@ namespace IVINET.Internal
             return result;
         }
     }
+
+    internal static class StringExtensionMethods
+    {
+        /// <summary>Whether a command is already a query.</summary>
+        public static bool ContainsQuestionMark(this string command) => command.Contains("?");
+    }
 }

@@ -36,5 +36,23 @@ namespace IVINET.Internal
         byte[] ReadBinaryDataBlock(uint segmentSize = 1000000u);
 
         string ReadLine();
+
+        STB viReadSTB();
+
+        void ReadBinaryDataBlockToStream(System.IO.Stream stream, uint segmentSize = 3000000u);
+
+        void WriteBinaryDataBlockFromStream(System.IO.Stream stream, string command, uint segmentSize);
+
+        string VisaManufacturer { get; }
+
+        bool Logging { get; set; }
+
+        bool LoggingDebug { get; set; }
+
+        void AddLogger(System.IO.Stream stream);
+
+        void RemoveLogger(System.IO.Stream stream);
+
+        void WriteStringToLog(string logMessage);
     }
 }
