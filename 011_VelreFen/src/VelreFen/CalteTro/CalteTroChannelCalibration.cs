@@ -2,7 +2,6 @@ namespace VelreFen.CalteTro
 {
 	using System.ComponentModel;
 	using IVINET.Internal;
-	using IVINET.Internal.RepCapValues;
 
 #pragma warning disable 1591	// disable warning on missing comments
 

@@ -125,7 +125,7 @@ namespace VelreFen.CalteTro
                 if (Core.Ex.IsBaseUnit())
                 {
                     Continuous = false;
-                    Core.IO.WriteWithOpc("INIT:ALL", null);
+                    Core.IO.WriteWithOpc("INIT:ALL");
                     Core.CheckStatus();
                 }
                 else

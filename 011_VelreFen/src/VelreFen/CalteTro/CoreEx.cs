@@ -4,7 +4,6 @@ using System.Linq;
 
 using Ivi.Driver;
 
-using IVINET = Ivi.Driver;
 
 namespace VelreFen.CalteTro
 {
@@ -2577,7 +2576,7 @@ namespace VelreFen.CalteTro
             var driverOptions = _ParseInitWithOptionsString( optionString );
 			// The instrument settings are built first and then overridden from the option string,
 			// so option-string values win over these defaults.
-			base.InstrSetting = new Ivi.Driver.Internal.InstrumentSettings( /* InstrViClearMode instrViClearMode                 = */  IVINET.Internal.InstrViClearMode.ExecuteOnAll,
+			base.InstrSetting = new IVINET.Internal.InstrumentSettings( /* InstrViClearMode instrViClearMode                 = */  IVINET.Internal.InstrViClearMode.ExecuteOnAll,
 																  /* bool instrViDoNotPollBeforeIOCompletes          = */  false,
 																  /* int instrViMaxQueryWaitRetriesForOpcStbPolling  = */  0,
 																  /* int instrViPostVisaReadFirstStbAttemptWaitDelay = */  0,
@@ -2595,7 +2594,7 @@ namespace VelreFen.CalteTro
             base.ApplyOptionSettings( driverOptions, true, true, true);
             // The Instrument is created only after the options are applied, because Simulating and
             // the settings passed here come from that step.
-            base.Instrument = new Ivi.Driver.Internal.Instrument( resourceName, base.Simulating, base.InstrSetting, base.QueryInstrumentStatus );
+            base.Instrument = new IVINET.Internal.Instrument( resourceName, base.Simulating, base.InstrSetting, base.QueryInstrumentStatus );
             base.IO = base.Instrument;
             Properties = new IVINET.Internal.DriverProperties();
             Properties.ApplyOptionSettings(driverOptions);

@@ -440,7 +440,7 @@ namespace VelreFen.CalteTro
             _rsChannelRange = rsChannel.Range;
             // The block name comes from the channel's repeated-capability value, for example "2"
             // gives "BL2".
-            string bl = String.Format(CultureInfo.InvariantCulture, "BL{0}", _core.RepCapManager.CollectRCItems(_rsChannelRange).GetItemByName(((IRepCapValue)_rsChannelRange).RepCapName, true).Value);
+            string bl = String.Format(CultureInfo.InvariantCulture, "BL{0}", _core.RepCapManager.CollectRCItems(_rsChannelRange).GetItemByName(((IRepCapValue)rsChannel).RepCapName, true).Value);
             // The channel's Parent must be the driver root, or this cast throws.
             _rsLimit = ((ICalteTro)((IRepCapValue)rsChannel).Parent).Measurement.Block[bl].Limits;
         }
@@ -724,7 +724,7 @@ namespace VelreFen.CalteTro
                 RepCapItemCollection repCapItems = new RepCapItemCollection();
                 RepCapItem item = new RepCapItem("Channel", "CH1", "1");
                 repCapItems.Add(item);
-                this._coreEx.SetAttributeBoolean(repCapItems, 251L, false);
+                this._coreEx.SetAttribute(repCapItems, 251L, false);
             }
             else
                 _calteTro.Measurement.Channel[channelName].Continuous = false;

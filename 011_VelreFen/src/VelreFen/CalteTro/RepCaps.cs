@@ -735,7 +735,7 @@ namespace VelreFen.CalteTro
             // suffix. Both replies are trimmed of surrounding white characters and all quotes, so
             // callers get bare text.
             return Core.Simulating ? "Passed" :
-                (Core.Ex.IsBaseUnit() ? Core.IO.QueryStringWithOpc("SYST:SENS" + repCapChannel + ":TEST?", null) : Core.IO.QueryStringWithOpc("TEST:SENS?", null)).TrimStringResponse(TrimStringMode.WhiteCharsAllQuotes);
+                (Core.Ex.IsBaseUnit() ? Core.IO.QueryStringWithOpc("SYST:SENS" + repCapChannel + ":TEST?") : Core.IO.QueryStringWithOpc("TEST:SENS?")).TrimStringResponse(TrimStringMode.WhiteCharsAllQuotes);
         }
 
         #endregion Methods
