@@ -3,7 +3,7 @@ using IVINET.Internal;
 
 namespace VelreFen.ZalvoBex
 {
-    internal class CoreEx : Core
+    internal partial class CoreEx : Core
     {
         /// <summary>
         /// Builds the attribute definition for one id in the 700 to 799 block. Each call returns a

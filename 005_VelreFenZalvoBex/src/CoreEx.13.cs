@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using IVINET;
 using IVINET.Internal;
-using SpecAn;
 
 namespace VelreFen.ZalvoBex
 {

@@ -7,7 +7,7 @@ using IVINET.Internal;
 
 namespace VelreFen.ZalvoBex
 {
-    internal class CoreEx : Core
+    internal partial class CoreEx : Core
     {
         internal int IdCount = 1241;
 

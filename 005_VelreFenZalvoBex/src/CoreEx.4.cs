@@ -4,7 +4,6 @@ using Ivi.Driver;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Security.Permissions;
-using IVINET =  Ivi.Driver;
 
 
 

@@ -14,31 +14,6 @@ namespace VelreFen.ZalvoBex
     /// </summary>
     internal partial class CoreEx : Core
     {
-        /// <summary>
-        /// These range tables start as null and are only read by the factory below. Discrete tables
-        /// are dereferenced through Generic, so they must be built before their attribute is
-        /// created; ranged tables are attached as they are, so a null leaves that attribute without
-        /// range checking.
-        /// </summary>
-        internal RangeTableDiscrete<FilterType> ZalvoBex_rngFilterType = null;
-        internal RangeTableRanged ZalvoBex_rngRangeLimitAbsolute = null;
-        internal RangeTableDiscrete<Detector> ZalvoBex_rngDetector = null;
-        internal RangeTableRanged ZalvoBex_rngListEvaluationThreshold = null;
-        internal RangeTableRanged ZalvoBex_rngHarmonicDistortionNumberOfHarmonics = null;
-        internal RangeTableRanged ZalvoBex_rngSpuriousEmissionsNumberOfPeaks = null;
-        internal RangeTableRanged ZalvoBex_rngTimeLinePosition = null;
-        internal RangeTableRanged ZalvoBex_rngDisplayBrightness = null;
-        internal RangeTableDiscrete<Touch> ZalvoBex_rngDisplayTouchEnabled = null;
-        internal RangeTableDiscrete<DateTimeFormat> ZalvoBex_rngDateTimeFormat = null;
-        internal RangeTableRanged ZalvoBex_rngYAxisRange = null;
-        internal RangeTableDiscrete<DisplaySize> ZalvoBex_rngDisplaySize = null;
-        internal RangeTableRanged ZalvoBex_rngGatePeriod = null;
-        internal RangeTableRanged ZalvoBex_rngReferenceLevel = null;
-        internal RangeTableDiscrete<ScalingYUnit> ZalvoBex_rngSignalStatisticScalingYUnit = null;
-        internal RangeTableRanged ZalvoBex_rngSignalStatisticScalingYMinimum = null;
-        internal RangeTableRanged ZalvoBex_rngSignalStatisticScalingYMaximum = null;
-        internal RangeTableDiscrete<DisplayFormat> ZalvoBex_rngDisplayFormat = null;
-        internal RangeTableRanged ZalvoBex_rngPowerLinePosition = null;
         
         /// <summary>
         /// Creates array of attributes: 400-499.

@@ -1,6 +1,5 @@
 using System;
 using System.Text.RegularExpressions;
-using IVINET = Ivi.Driver;
 
 namespace VelreFen.ZalvoBex
 {

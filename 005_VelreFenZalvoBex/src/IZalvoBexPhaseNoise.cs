@@ -3,7 +3,7 @@ namespace VelreFen.ZalvoBex
     /// <summary>
     /// Phase-noise application entry point; PhaseNoiseMode switches the instrument into that mode.
     /// </summary>
-    public interface IZalvoBexPhaseNoise : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public partial interface IZalvoBexPhaseNoise : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         IZalvoBexPhaseNoiseConfiguration Configuration { get; }
         IZalvoBexPhaseNoiseAnalysis Analysis { get; }

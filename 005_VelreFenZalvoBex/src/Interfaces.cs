@@ -14,11 +14,8 @@ namespace VelreFen.ZalvoBex
         VSAPatternSyncMode SyncMode { get; set; }
         void VSAPatternSearchSelectFile(string fileName);
     }
-    public interface IZalvoBexVSAConfigurationRFInput : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public partial interface IZalvoBexVSAConfigurationRFInput : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
-        ADEMAFCoupling Coupling { get; set; }
-        bool YIGFilter { get; set; }
-        VSAPadType PadType { get; set; }
     }
     /// <summary>
     /// A result range holds one Window group keyed by RepCapWindow. Each window in turn holds a
@@ -69,12 +66,8 @@ namespace VelreFen.ZalvoBex
     {
         double IQBandwidth { get; }
     }
-    public interface IZalvoBexVSAConfigurationSignalDescription : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public partial interface IZalvoBexVSAConfigurationSignalDescription : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
-        IZalvoBexVSAConfigurationSignalDescriptionModulation Modulation { get; }
-        IZalvoBexVSAConfigurationSignalDescriptionStructure Structure { get; }
-        IZalvoBexVSAConfigurationSignalDescriptionFrame Frame { get; }
-        IZalvoBexVSAConfigurationSignalDescriptionKnownData KnownData { get; }
     }
     /// <summary>
     /// The frame description has two kinds of members. Some set the modulation of the neighbouring
@@ -184,33 +177,17 @@ namespace VelreFen.ZalvoBex
     /// This is the VSA counterpart of IZalvoBexVerticalAxis. Attenuation here is electronic only,
     /// and per-window scaling sits in Scalling, keyed by RepCapWindow.
     /// </summary>
-    public interface IZalvoBexVSAConfigurationVerticalAxis : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public partial interface IZalvoBexVSAConfigurationVerticalAxis : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
-        IZalvoBexVSAConfigurationVerticalAxisAttenuation Attenuation { get; }
-        bool CompensationEnabled { get; set; }
-        /// <summary>
-        /// The name Scalling is spelt this way in the contract, and implementations and callers
-        /// must use it exactly.
-        /// </summary>
-        IVINET.Internal.RepCapGroup<IZalvoBexVSAConfigurationVerticalAxisScalling, RepCapWindow> Scalling { get; }
     }
-    public interface IZalvoBexVSAConfigurationVerticalAxisAttenuation : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public partial interface IZalvoBexVSAConfigurationVerticalAxisAttenuation : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
-        bool ElectronicEnabled { get; set; }
-        double Electronic { get; set; }
     }
-    public interface IZalvoBexVSAConfigurationVerticalAxisScalling : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public partial interface IZalvoBexVSAConfigurationVerticalAxisScalling : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
-        int Quantize { get; set; }
-        ADEMUnitAngle AngleUnit { get; set; }
-        VSAScallingTimeUnit TimeUnitX { get; set; }
-        VSAScallingTimeUnit TimeUnitY { get; set; }
-        IVINET.Internal.RepCapGroup<IZalvoBexVSAConfigurationVerticalAxisScallingTrace, RepCapTrace> Trace { get; }
     }
-    public interface IZalvoBexVSAConfigurationVerticalAxisScallingTrace : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public partial interface IZalvoBexVSAConfigurationVerticalAxisScallingTrace : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
-        int RangePerDivision { get; set; }
-        int XAxisReferenceValue { get; set; }
     }
     public interface IZalvoBexVSAConfigurationWindow : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
@@ -313,18 +290,8 @@ namespace VelreFen.ZalvoBex
     /// Both methods address a register by the VSAStatusRegister value together with a channel name
     /// passed as a string. They are not addressed by a RepCap selector.
     /// </summary>
-    public interface IZalvoBexVSAStatusRegister : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public partial interface IZalvoBexVSAStatusRegister : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
-        /// <summary>
-        /// Enable, pTransition and nTransition are passed as integer bit masks, one bit per event.
-        /// Passing 0 for enable masks every event of that register.
-        /// </summary>
-        void SetVSAStatusRegister(VSAStatusRegister questionableRegister, int enable, int pTransition, int nTransition, string channelName);
-        /// <summary>
-        /// The query argument chooses which part of the register is read, so the same register
-        /// returns different integers for different queries.
-        /// </summary>
-        int GetVSAStatusRegister(VSAStatusRegister register, StatusRegisterQuery statusRegisterQuery, string channelName);
     }
     /// <summary>
     /// Scaling is keyed by RepCapWindow and then by RepCapSubwindow, whose values start at SW0.

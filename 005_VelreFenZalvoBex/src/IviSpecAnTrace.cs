@@ -3,7 +3,6 @@ using Ivi.SpecAn;
 using System;
 using IVINET.Internal;
 using System.ComponentModel;
-using DeviceSimulatorNamespace;
 namespace VelreFen.ZalvoBex
 {
     /// <summary>
@@ -172,14 +171,14 @@ namespace VelreFen.ZalvoBex
         }
         
         /// <summary>
-        /// Mode is read and written in subwindow "Win0"; ClearWrite maps to Normal, and unknown
+        /// Mode is read and written in subwindow "SW1"; ClearWrite maps to Normal, and unknown
         /// modes throw.
         /// </summary>
         public TraceType Type
         {
             get
             {
-                switch (rsTrace.Subwindow["Win0"].Mode)
+                switch (rsTrace.Subwindow["SW1"].Mode)
                 {
                     case TraceMode.Average:
                         return TraceType.Average;
@@ -226,7 +225,7 @@ namespace VelreFen.ZalvoBex
                         throw new ValueNotSupportedException("Type", value.ToString());
                 }
                 
-				rsTrace.Subwindow["Win0"].Mode = mode;
+				rsTrace.Subwindow["SW1"].Mode = mode;
             }
         }
 

@@ -5,7 +5,6 @@ using Ivi.Driver;
 using Ivi.SpecAn;
 using IVINET.Internal;
 using System.ComponentModel;
-using DeviceSimulatorNamespace;
 namespace VelreFen.ZalvoBex
 {
 	/// <summary>

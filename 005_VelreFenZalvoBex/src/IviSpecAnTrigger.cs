@@ -1,7 +1,6 @@
 using Ivi.Driver;
 using Ivi.SpecAn;
 using IVINET.Internal;
-using VelreFen.Common;
 using System.ComponentModel;
 namespace VelreFen.ZalvoBex
 {
@@ -61,7 +60,7 @@ namespace VelreFen.ZalvoBex
                 TriggerSource value = rsTrigger.Source;
                 // Attribute 126 holds the range table that maps trigger-source enum values to
                 // command strings and back.
-                AttributeInfo attrInfo = core.GetAttributeById(126L);
+                Attr attrInfo = core.GetAttributeById(126L);
                 // Returns null when the attribute has no discrete range table.
                 string returnValue = attrInfo.RangeTableDiscrete?.GetCmdString(value);
                 return returnValue;

@@ -1,6 +1,5 @@
 using System;
 
-using IVINET = Ivi.Driver;
 
 namespace VelreFen.ZalvoBex
 {

@@ -887,7 +887,7 @@ namespace VelreFen.ZalvoBex
 			// normal, delta, spectrogram or spectrogram delta marker within this window.
 			DeltaMarkers = new RepCapGroup<IZalvoBexMarkerWindowsDeltaMarkers, RepCapMarker>("Marker", this, ZalvoBexMarkerWindowsDeltaMarkers.Create, core);
 			SpectrogramMarkers = new RepCapGroup<IZalvoBexMarkerWindowsSpectrogramMarkers, RepCapMarker>("Marker", this, ZalvoBexMarkerWindowsSpectrogramMarkers.Create, core);
-			SpectrogramDeltaMarkers = new RepCapGroup<IZalvoBexMarkerWindowsSpectrogramDeltaMarkers, RepCapMarker>("Marker", this, ZalvoBexMarkerWindowsSpectrogramDeltaMarkers.Create, core);
+			SpectrogramDeltaMarkers = new RepCapGroup<IZalvoBexMarkerWindowsSpectrogramDeltaMarkers, RepCapMarker>("Marker", this, ZalvoBexMarkerWindowsSpectrogramMarkers.CreateDelta, core);
 		}
 		
 		internal static IZalvoBexMarkerWindows Create (IRepCapValue parent, Core core) 	

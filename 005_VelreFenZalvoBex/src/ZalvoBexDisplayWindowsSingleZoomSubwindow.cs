@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using Ivi.Driver;
-using VelreFen.ZalvoBex.Attributes;
 using System.Xml.Serialization;
 
 namespace VelreFen.ZalvoBex

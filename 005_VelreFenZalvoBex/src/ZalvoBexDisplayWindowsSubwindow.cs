@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using Ivi.Driver;
-using VelreFen.ZalvoBex.Attributes;
 using System.Xml.Serialization;
 
 namespace VelreFen.ZalvoBex

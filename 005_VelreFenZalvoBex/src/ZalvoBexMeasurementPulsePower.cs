@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.ComponentModel;
 using Ivi.Driver;
-using VelreFen.ZalvoBex.Attributes;
 using System.Xml.Serialization;
 
 namespace VelreFen.ZalvoBex
@@ -154,7 +153,7 @@ namespace VelreFen.ZalvoBex
 			{
 				string cmdValue = $"{frequency},{rBW},{measTime},{Core.Ex.ZalvoBex_rngTriggerSource.GetCmdString(triggerSource)},{triggerLevel},{triggerOffset},{Core.Ex.ZalvoBex_rngPulsePowerDetector.GetCmdString(detector)},{numberOfPulses}";
 				string buffer = "SENS:MPOW:SEQ " + cmdValue;
-				Core.IO.WriteWithOpc(buffer, null);
+				Core.IO.WriteWithOpc(buffer);
 				Core.CheckStatus();
 			}
 		}

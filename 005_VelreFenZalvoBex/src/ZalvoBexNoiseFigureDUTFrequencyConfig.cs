@@ -1,4 +1,3 @@
-using VelreFen.ZalvoBex.Enums;
 
 namespace VelreFen.ZalvoBex
 {

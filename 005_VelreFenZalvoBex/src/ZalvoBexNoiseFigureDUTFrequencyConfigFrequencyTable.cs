@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using VelreFen.ZalvoBex.Enums;
 
 namespace VelreFen.ZalvoBex
 {

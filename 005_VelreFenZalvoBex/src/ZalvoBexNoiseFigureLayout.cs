@@ -1,5 +1,4 @@
 using System;
-using VelreFen.ZalvoBex.Enums;
 
 namespace VelreFen.ZalvoBex
 {

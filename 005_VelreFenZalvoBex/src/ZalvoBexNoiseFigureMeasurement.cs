@@ -1,5 +1,4 @@
 using System.Linq;
-using VelreFen.ZalvoBex.Enums;
 
 namespace VelreFen.ZalvoBex
 {

@@ -9,23 +9,8 @@ namespace VelreFen.ZalvoBex
     /// Defines the interface for the ZalvoBexPhaseNoise class.
     /// </summary>
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public interface IZalvoBexPhaseNoise : IIviRepeatedCapabilityIdentification
+    public partial interface IZalvoBexPhaseNoise : IIviRepeatedCapabilityIdentification
     {
-        /// <summary>
-        /// Starts the single sweep measurement for all half-decades.
-        /// </summary>
-        void FinishHalfDecade();
-        /// <summary>
-        /// Initiate the phase noise measurement on the reference carrier.
-        /// Turns on the sweep and immediately aborts it after the first half decade. At the
-        /// same time, the carrier frequency is measured. The carrier frequency is equal to the
-        /// reference measurement. The plot of the reference offset frequency range is depicted.
-        /// </summary>
-        void InitiateReferenceMeasurement();
-        /// <summary>
-        /// Configures the parameters for phase noise measurement.
-        /// </summary>
-        void PhaseNoiseMode();
     }
     
     /// <summary>

@@ -58,7 +58,7 @@ namespace VelreFen.ZalvoBex {
 
         public string Name {
             // Name mirrors RepCapKey, so it stays null until the owning RepCapGroup assigns a key.
-            get { return ((IIviRepeatedCapabilityIdentification)this).RepCapKey; }
+            get { return ((IRepCapValue)this).RepCapKey; }
         }
 
         /// <summary>
@@ -103,7 +103,7 @@ namespace VelreFen.ZalvoBex {
         internal Core Core { get; set; }
 
         public string Name {
-            get { return ((IIviRepeatedCapabilityIdentification)this).RepCapKey; }
+            get { return ((IRepCapValue)this).RepCapKey; }
         }
 
         internal ZalvoBexPhaseNoiseAnalysisLimitLine(IRepCapValue parent, Core core) {
@@ -205,7 +205,7 @@ namespace VelreFen.ZalvoBex {
         internal Core Core { get; set; }
 
         public string Name {
-            get { return ((IIviRepeatedCapabilityIdentification)this).RepCapKey; }
+            get { return ((IRepCapValue)this).RepCapKey; }
         }
 
         /// <summary>
@@ -244,7 +244,7 @@ namespace VelreFen.ZalvoBex {
         internal Core Core { get; set; }
 
         public string Name {
-            get { return ((IIviRepeatedCapabilityIdentification)this).RepCapKey; }
+            get { return ((IRepCapValue)this).RepCapKey; }
         }
 
         internal ZalvoBexPhaseNoiseAnalysisLimitLinesUserLimitLine(IRepCapValue parent, Core core) {
@@ -283,7 +283,7 @@ namespace VelreFen.ZalvoBex {
         internal Core Core { get; set; }
 
         public string Name {
-            get { return ((IIviRepeatedCapabilityIdentification)this).RepCapKey; }
+            get { return ((IRepCapValue)this).RepCapKey; }
         }
 
         internal ZalvoBexPhaseNoiseAnalysisResidualNoise(IRepCapValue parent, Core core) {

@@ -25,7 +25,7 @@ namespace VelreFen.ZalvoBex {
         internal Core Core { get; set; }
 
         public string Name {
-            get { return ((IIviRepeatedCapabilityIdentification)this).RepCapKey; }
+            get { return ((IRepCapValue)this).RepCapKey; }
         }
 
         internal ZalvoBexPhaseNoiseConfiguration(IRepCapValue parent, Core core) {
@@ -246,7 +246,7 @@ namespace VelreFen.ZalvoBex {
         internal Core Core { get; set; }
 
         public string Name {
-            get { return ((IIviRepeatedCapabilityIdentification)this).RepCapKey; }
+            get { return ((IRepCapValue)this).RepCapKey; }
         }
 
         /// <summary>
@@ -314,7 +314,7 @@ namespace VelreFen.ZalvoBex {
         internal Core Core { get; set; }
 
         public string Name {
-            get { return ((IIviRepeatedCapabilityIdentification)this).RepCapKey; }
+            get { return ((IRepCapValue)this).RepCapKey; }
         }
 
         internal ZalvoBexPhaseNoiseWindow(IRepCapValue parent, Core core) {
@@ -347,7 +347,7 @@ namespace VelreFen.ZalvoBex {
         internal Core Core { get; set; }
 
         public string Name {
-            get { return ((IIviRepeatedCapabilityIdentification)this).RepCapKey; }
+            get { return ((IRepCapValue)this).RepCapKey; }
         }
 
         internal ZalvoBexPhaseNoiseWindowTrace(IRepCapValue parent, Core core) {
@@ -469,7 +469,7 @@ namespace VelreFen.ZalvoBex {
         internal Core Core { get; set; }
 
         public string Name {
-            get { return ((IIviRepeatedCapabilityIdentification)this).RepCapKey; }
+            get { return ((IRepCapValue)this).RepCapKey; }
         }
 
         internal ZalvoBexPhaseNoiseWindowTraceSubwindow(IRepCapValue parent, Core core) {

@@ -456,7 +456,7 @@ namespace VelreFen.ZalvoBex
                 // Drive, host, user and password are each quoted. The reconnect flag is appended
                 // unquoted, in the boolean form that DalmeLioFormat produces. The password travels
                 // in plain text within the command string.
-                Core.IO.Write("MMEM:NETW:MAP " + ZalvoBexSettingsAndResultsManagementFormat.Quoted(drive) + "," + ZalvoBexSettingsAndResultsManagementFormat.Quoted(hostName) + "," + ZalvoBexSettingsAndResultsManagementFormat.Quoted(userName) + "," + ZalvoBexSettingsAndResultsManagementFormat.Quoted(password) + ","+DalmeLio.DalmeLioFormat.ToBooleanString(reconnect));
+                Core.IO.Write("MMEM:NETW:MAP " + ZalvoBexSettingsAndResultsManagementFormat.Quoted(drive) + "," + ZalvoBexSettingsAndResultsManagementFormat.Quoted(hostName) + "," + ZalvoBexSettingsAndResultsManagementFormat.Quoted(userName) + "," + ZalvoBexSettingsAndResultsManagementFormat.Quoted(password) + ","+DalmeLio.RsDrvFormat.ToBooleanString(reconnect));
                 Core.CheckStatus();
             }
         }
@@ -469,7 +469,7 @@ namespace VelreFen.ZalvoBex
             if (!Core.Simulating)
             {
                 // The force flag comes after the quoted drive as an unquoted boolean.
-                Core.IO.Write("MMEM:NETW:DISC " + ZalvoBexSettingsAndResultsManagementFormat.Quoted(drive) + ","+DalmeLio.DalmeLioFormat.ToBooleanString(force));
+                Core.IO.Write("MMEM:NETW:DISC " + ZalvoBexSettingsAndResultsManagementFormat.Quoted(drive) + ","+DalmeLio.RsDrvFormat.ToBooleanString(force));
                 Core.CheckStatus();
             }
         }
@@ -1260,7 +1260,7 @@ namespace VelreFen.ZalvoBex
                 // The channel and window are quoted separately, and the state follows as an
                 // unquoted boolean. Channel and window names that contain quotes are escaped by
                 // Quoted.
-                Core.IO.Write("HCOP:PAGE:WIND:STAT " + ZalvoBexSettingsAndResultsManagementFormat.Quoted(channelName) + "," + ZalvoBexSettingsAndResultsManagementFormat.Quoted(windowName) + ","+DalmeLio.DalmeLioFormat.ToBooleanString(state));
+                Core.IO.Write("HCOP:PAGE:WIND:STAT " + ZalvoBexSettingsAndResultsManagementFormat.Quoted(channelName) + "," + ZalvoBexSettingsAndResultsManagementFormat.Quoted(windowName) + ","+DalmeLio.RsDrvFormat.ToBooleanString(state));
                 Core.CheckStatus();
             }
         }
@@ -1274,7 +1274,7 @@ namespace VelreFen.ZalvoBex
             {
                 // This applies to a whole channel and takes only the quoted channel name and a
                 // boolean.
-                Core.IO.Write("HCOP:PAGE:WIND:CHAN:STAT " + ZalvoBexSettingsAndResultsManagementFormat.Quoted(channelName) + ","+DalmeLio.DalmeLioFormat.ToBooleanString(state));
+                Core.IO.Write("HCOP:PAGE:WIND:CHAN:STAT " + ZalvoBexSettingsAndResultsManagementFormat.Quoted(channelName) + ","+DalmeLio.RsDrvFormat.ToBooleanString(state));
                 Core.CheckStatus();
             }
         }

@@ -84,9 +84,9 @@ namespace VelreFen.ZalvoBex
             if (!Core.Simulating)
             {
                 string paramStr = "";
-                // Auto sends no parameter, which leaves the channel choice to the instrument; any
+                // ActiveChannel sends no parameter, which leaves the channel choice to the instrument; any
                 // other value is turned into its command string.
-                if (channelType != TestReportChannelType.Auto) paramStr = Core.Ex.ZalvoBex_rngTestReportChannelType.GetCmdString(channelType);
+                if (channelType != TestReportChannelType.ActiveChannel) paramStr = Core.Ex.ZalvoBex_rngTestReportChannelType.GetCmdString(channelType);
                 result = Core.GetAttributeRawString(this, 1168, paramStr);
             }
             // Splits on commas only; spaces or quotes around the items are kept as sent.

@@ -73,9 +73,9 @@ namespace VelreFen.ZalvoBex
             // In simulation nothing is built or sent.
             if (Core.Simulating) return;
             var rawString = new StringBuilder();
-            // Auto leaves out the channel and the comma after it, so the string starts straight at
+            // ActiveChannel leaves out the channel and the comma after it, so the string starts straight at
             // the opening quote.
-            if (channelType != TestReportChannelType.Auto)
+            if (channelType != TestReportChannelType.ActiveChannel)
             {
                 rawString.Append(Core.Ex.ZalvoBex_rngTestReportChannelType.GetCmdString(channelType));
                 rawString.Append(',');

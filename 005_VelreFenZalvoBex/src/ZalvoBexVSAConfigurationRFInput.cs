@@ -8,7 +8,7 @@ namespace VelreFen.ZalvoBex
 	/// no local state.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public interface IZalvoBexVSAConfigurationRFInput : Ivi.Driver.IIviRepeatedCapabilityIdentification
+	public partial interface IZalvoBexVSAConfigurationRFInput : Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		ADEMAFCoupling Coupling { get; set; }
 		bool YIGFilter { get; set; }

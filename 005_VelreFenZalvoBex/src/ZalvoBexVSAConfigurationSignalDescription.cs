@@ -7,7 +7,7 @@ namespace VelreFen.ZalvoBex
 	/// Signal description container. Its four sub-sections are created only when first accessed.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public interface IZalvoBexVSAConfigurationSignalDescription : Ivi.Driver.IIviRepeatedCapabilityIdentification
+	public partial interface IZalvoBexVSAConfigurationSignalDescription : Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		IZalvoBexVSAConfigurationSignalDescriptionModulation Modulation { get; }
 		IZalvoBexVSAConfigurationSignalDescriptionStructure Structure { get; }

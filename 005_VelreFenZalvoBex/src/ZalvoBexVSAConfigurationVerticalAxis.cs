@@ -8,7 +8,7 @@ namespace VelreFen.ZalvoBex
 	/// window.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public interface IZalvoBexVSAConfigurationVerticalAxis : Ivi.Driver.IIviRepeatedCapabilityIdentification
+	public partial interface IZalvoBexVSAConfigurationVerticalAxis : Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		IZalvoBexVSAConfigurationVerticalAxisAttenuation Attenuation { get; }
 		bool CompensationEnabled { get; set; }

@@ -8,7 +8,7 @@ namespace VelreFen.ZalvoBex
 	/// setting one does not change the other through this code.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public interface IZalvoBexVSAConfigurationVerticalAxisAttenuation : Ivi.Driver.IIviRepeatedCapabilityIdentification
+	public partial interface IZalvoBexVSAConfigurationVerticalAxisAttenuation : Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		bool ElectronicEnabled { get; set; }
 		double Electronic { get; set; }

@@ -7,7 +7,7 @@ namespace VelreFen.ZalvoBex
 	/// Scaling for one window key. Its trace settings form a further indexed level beneath it.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public interface IZalvoBexVSAConfigurationVerticalAxisScalling : Ivi.Driver.IIviRepeatedCapabilityIdentification
+	public partial interface IZalvoBexVSAConfigurationVerticalAxisScalling : Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		int Quantize { get; set; }
 		ADEMUnitAngle AngleUnit { get; set; }

@@ -8,7 +8,7 @@ namespace VelreFen.ZalvoBex
 	/// interface.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public interface IZalvoBexVSAConfigurationVerticalAxisScallingTrace : Ivi.Driver.IIviRepeatedCapabilityIdentification
+	public partial interface IZalvoBexVSAConfigurationVerticalAxisScallingTrace : Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		int RangePerDivision { get; set; }
 		int XAxisReferenceValue { get; set; }

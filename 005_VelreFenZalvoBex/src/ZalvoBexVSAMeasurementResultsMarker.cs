@@ -127,7 +127,7 @@ namespace VelreFen.ZalvoBex
 				// Default sends the query with no argument so the instrument picks the result
 				// type. Any other value appends a space and its mapped command text, for example
 				// "...:ADR? " plus the mapped text.
-				if (type == VSAMeasResultType.Default)
+				if (type == VSAMeasResultType.None)
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:ADR?" + "\n");
 				else
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:ADR? " + Core.Ex.ZalvoBex_rngVSAMeasResultType.GetCmdString(type) + "\n");
@@ -160,7 +160,7 @@ namespace VelreFen.ZalvoBex
                 Core.CheckOption("K70");
 
 				// Same default-versus-explicit split as amplitude droop, using the CFER header.
-				if (type == VSAMeasResultType.Default)
+				if (type == VSAMeasResultType.None)
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:CFER?" + "\n");
 				else
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:CFER? " + Core.Ex.ZalvoBex_rngVSAMeasResultType.GetCmdString(type) + "\n");
@@ -192,7 +192,7 @@ namespace VelreFen.ZalvoBex
 				// The EVM family takes VSAMeasResultEVM and its own mapping table,
 				// ZalvoBex_rngVSAMeasResultTypeEVM. Passing the other enum's text would produce a
 				// different argument.
-				if (type == VSAMeasResultEVM.Default)
+				if (type == VSAMeasResultEVM.None)
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:EVM?" + "\n");
 				else
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:EVM? " + Core.Ex.ZalvoBex_rngVSAMeasResultTypeEVM.GetCmdString(type) + "\n");
@@ -222,7 +222,7 @@ namespace VelreFen.ZalvoBex
                 Core.CheckOption("K70");
 
 				// FDER header with the VSAMeasResultType mapping.
-				if (type == VSAMeasResultType.Default)
+				if (type == VSAMeasResultType.None)
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:FDER?" + "\n");
 				else
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:FDER? " + Core.Ex.ZalvoBex_rngVSAMeasResultType.GetCmdString(type) + "\n");
@@ -253,7 +253,7 @@ namespace VelreFen.ZalvoBex
                 Core.CheckOption("K70");
 
 				// The FSK headers carry the extra ":FSK" level, here FSK:CFDR.
-				if (type == VSAMeasResultType.Default)
+				if (type == VSAMeasResultType.None)
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:FSK:CFDR?" + "\n");
 				else
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:FSK:CFDR? " + Core.Ex.ZalvoBex_rngVSAMeasResultType.GetCmdString(type) + "\n");
@@ -284,7 +284,7 @@ namespace VelreFen.ZalvoBex
 
 				// This uses the EVM enum and mapping even though it is an FSK result. Keep the
 				// type in step with ZalvoBex_rngVSAMeasResultTypeEVM.
-				if (type == VSAMeasResultEVM.Default)
+				if (type == VSAMeasResultEVM.None)
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:FSK:DERR?" + "\n");
 				else
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:FSK:DERR? " + Core.Ex.ZalvoBex_rngVSAMeasResultTypeEVM.GetCmdString(type) + "\n");
@@ -315,7 +315,7 @@ namespace VelreFen.ZalvoBex
                 Core.CheckOption("K70");
 
 				// FSK:MDEV header.
-				if (type == VSAMeasResultType.Default)
+				if (type == VSAMeasResultType.None)
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:FSK:MDEV?" + "\n");
 				else
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:FSK:MDEV? " + Core.Ex.ZalvoBex_rngVSAMeasResultType.GetCmdString(type) + "\n");
@@ -346,7 +346,7 @@ namespace VelreFen.ZalvoBex
                 Core.CheckOption("K70");
 
 				// FSK:RDEV header.
-				if (type == VSAMeasResultType.Default)
+				if (type == VSAMeasResultType.None)
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:FSK:RDEV?" + "\n");
 				else
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:FSK:RDEV? " + Core.Ex.ZalvoBex_rngVSAMeasResultType.GetCmdString(type) + "\n");
@@ -376,7 +376,7 @@ namespace VelreFen.ZalvoBex
                 Core.CheckOption("K70");
 
 				// GIMB header with the VSAMeasResultType mapping.
-				if (type == VSAMeasResultType.Default)
+				if (type == VSAMeasResultType.None)
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:GIMB?" + "\n");
 				else
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:GIMB? " + Core.Ex.ZalvoBex_rngVSAMeasResultType.GetCmdString(type) + "\n");
@@ -406,7 +406,7 @@ namespace VelreFen.ZalvoBex
                 Core.CheckOption("K70");
 
 				// IQIM header.
-				if (type == VSAMeasResultType.Default)
+				if (type == VSAMeasResultType.None)
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:IQIM?" + "\n");
 				else
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:IQIM? " + Core.Ex.ZalvoBex_rngVSAMeasResultType.GetCmdString(type) + "\n");
@@ -436,7 +436,7 @@ namespace VelreFen.ZalvoBex
                 Core.CheckOption("K70");
 
 				// IQSK header.
-				if (type == VSAMeasResultType.Default)
+				if (type == VSAMeasResultType.None)
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:IQSK?" + "\n");
 				else
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:IQSK? " + Core.Ex.ZalvoBex_rngVSAMeasResultType.GetCmdString(type) + "\n");
@@ -466,7 +466,7 @@ namespace VelreFen.ZalvoBex
                 Core.CheckOption("K70");
 
 				// MERR uses the EVM enum and mapping, like EVM and SNR.
-				if (type == VSAMeasResultEVM.Default)
+				if (type == VSAMeasResultEVM.None)
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:MERR?" + "\n");
 				else
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:MERR? " + Core.Ex.ZalvoBex_rngVSAMeasResultTypeEVM.GetCmdString(type) + "\n");
@@ -496,7 +496,7 @@ namespace VelreFen.ZalvoBex
                 Core.CheckOption("K70");
 
 				// MPOW header.
-				if (type == VSAMeasResultType.Default)
+				if (type == VSAMeasResultType.None)
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:MPOW?" + "\n");
 				else
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:MPOW? " + Core.Ex.ZalvoBex_rngVSAMeasResultType.GetCmdString(type) + "\n");
@@ -526,7 +526,7 @@ namespace VelreFen.ZalvoBex
                 Core.CheckOption("K70");
 
 				// OOFF header.
-				if (type == VSAMeasResultType.Default)
+				if (type == VSAMeasResultType.None)
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:OOFF?" + "\n");
 				else
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:OOFF? " + Core.Ex.ZalvoBex_rngVSAMeasResultType.GetCmdString(type) + "\n");
@@ -556,7 +556,7 @@ namespace VelreFen.ZalvoBex
                 Core.CheckOption("K70");
 
 				// PERR header.
-				if (type == VSAMeasResultType.Default)
+				if (type == VSAMeasResultType.None)
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:PERR?" + "\n");
 				else
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:PERR? " + Core.Ex.ZalvoBex_rngVSAMeasResultType.GetCmdString(type) + "\n");
@@ -586,7 +586,7 @@ namespace VelreFen.ZalvoBex
                 Core.CheckOption("K70");
 
 				// QERR header.
-				if (type == VSAMeasResultType.Default)
+				if (type == VSAMeasResultType.None)
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:QERR?" + "\n");
 				else
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:QERR? " + Core.Ex.ZalvoBex_rngVSAMeasResultType.GetCmdString(type) + "\n");
@@ -617,7 +617,7 @@ namespace VelreFen.ZalvoBex
                 Core.CheckOption("K70");
 
 				// RHO header.
-				if (type == VSAMeasResultType.Default)
+				if (type == VSAMeasResultType.None)
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:RHO?" + "\n");
 				else
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:RHO? " + Core.Ex.ZalvoBex_rngVSAMeasResultType.GetCmdString(type) + "\n");
@@ -647,7 +647,7 @@ namespace VelreFen.ZalvoBex
                 Core.CheckOption("K70");
 
 				// SNR uses the EVM enum and mapping.
-				if (type == VSAMeasResultEVM.Default)
+				if (type == VSAMeasResultEVM.None)
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:SNR?" + "\n");
 				else
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:SNR? " + Core.Ex.ZalvoBex_rngVSAMeasResultTypeEVM.GetCmdString(type) + "\n");
@@ -677,7 +677,7 @@ namespace VelreFen.ZalvoBex
                 Core.CheckOption("K70");
 
 				// SRER header.
-				if (type == VSAMeasResultType.Default)
+				if (type == VSAMeasResultType.None)
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:SRER?" + "\n");
 				else
 					result = Core.IO.QueryDouble("CALC" + Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey) + ":MARK" + Core.RepCapManager.GetValue(RepCapName, RepCapKey) + ":FUNC:DDEM:STAT:SRER? " + Core.Ex.ZalvoBex_rngVSAMeasResultType.GetCmdString(type) + "\n");

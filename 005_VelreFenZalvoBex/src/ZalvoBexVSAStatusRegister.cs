@@ -10,7 +10,7 @@ namespace VelreFen.ZalvoBex
     /// Defines the interface for the ZalvoBexVSAStatusRegister class.
     /// </summary>
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public interface IZalvoBexVSAStatusRegister : IIviRepeatedCapabilityIdentification
+    public partial interface IZalvoBexVSAStatusRegister : IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Queries the current contents of the selected register. You can use this function to determine if a certain event has occured.
@@ -151,7 +151,7 @@ namespace VelreFen.ZalvoBex
                     // The top-level Questionable register has no sub-node name, so its commands go
                     // straight under STAT:QUES:MOD; the other registers insert their command
                     // string as a sub-node.
-                    if (questionableRegister == VSAStatusRegister.Questionable)
+                    if (questionableRegister == VSAStatusRegister.Main)
                     {
                         // Integers are formatted with the invariant culture so the instrument
                         // always gets plain ASCII digits. For example, enable 32767 is sent as
@@ -172,7 +172,7 @@ namespace VelreFen.ZalvoBex
                     // Single quotes are doubled because the channel name is sent inside single
                     // quotes. For example, Ch'1 becomes 'Ch''1'.
                     channelName = channelName.Replace("'", "''");
-                    if (questionableRegister == VSAStatusRegister.Questionable)
+                    if (questionableRegister == VSAStatusRegister.Main)
                     {
                         // The channel follows the value after a comma, for example
                         // "STAT:QUES:MOD:ENAB 5,'Spectrum'".
@@ -227,7 +227,7 @@ namespace VelreFen.ZalvoBex
                 // including an empty one, is sent quoted.
                 if (channelName == null)
                 {
-                    if (register == VSAStatusRegister.Questionable)
+                    if (register == VSAStatusRegister.Main)
                     {
                         // For the top-level register, only the query-type node follows MOD, for
                         // example STAT:QUES:MOD:<query>?.
@@ -243,7 +243,7 @@ namespace VelreFen.ZalvoBex
                     // Quotes in the channel name are doubled, as in the setter, so the name
                     // survives inside the single-quoted argument.
                     channelName = channelName.Replace("'", "''");
-                    if (register == VSAStatusRegister.Questionable)
+                    if (register == VSAStatusRegister.Main)
                     {
                         // The channel is passed as the query's argument after the question mark
                         // and a space.
