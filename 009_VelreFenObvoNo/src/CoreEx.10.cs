@@ -1,13 +1,8 @@
 using System;
 using System.Collections;
 #region Global Namespaces
-using FsiExOperator = System.Collections.Generic.IEnumerable<VelreFen.ObvoNo.Enums.ProtocolFilterIndexOperator>;
-using FsiOperator = System.Collections.Generic.IEnumerable<VelreFen.ObvoNo.Enums.ProtocolFilterCondition>;
-using Opc = IVINET.Internal.OpcStatus;
 #endregion
-using IviRS = Ivi.Driver.Interop;
 #region Custom Namespace Using Directives
-using VelreFen.ObvoNo.Enums;
 #endregion
 
 namespace VelreFen.ObvoNo

@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
-using IVI.Driver.Interop;
 using IVINET.Internal;
 
-using VelreFen.ObvoNo.Attributes;
 
 
 namespace VelreFen.ObvoNo

@@ -6,7 +6,7 @@ using Ivi.Driver;
 
 namespace VelreFen.ObvoNo
 {
-    internal class CoreEx : Core
+    internal partial class CoreEx : Core
     {
         /// <summary>
         /// Starting value for the attribute id count used by this driver class.

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using IVIComCBase = Ivi.Driver.Interop;
-using IVICScopeBase = Ivi.Scope.Interop;
 using IVINET.Internal;
 
 namespace VelreFen.ObvoNo

@@ -1,35 +1,9 @@
 using IVINET.Internal;
-using IVINET.Devices;
 using Ivi.Driver;
 using System.ComponentModel;
 
 namespace VelreFen.ObvoNo
 {
-    public partial interface IObvoNoFrequencyResponseAnalysisAdvanced:
-        IRepCapValue,
-        ISupportsRscModelGeneric
-    {
-        /// <summary>
-        /// Defines an upper limit for the phase margin result determination. Phase margin values higher than the specified limit are not taken into account when looking for the lowest phase margin result.
-        /// </summary>
-        double MaximumPhase { get; set; }
-        
-        /// <summary>
-        /// Turns the delay function on or off.
-        /// </summary>
-        bool MeasurementDelayEnabled { get; set; }
-        
-        /// <summary>
-        /// Defines the value of a delay introduced between the measurement points. The setting range is 0 s to 1 s.
-        /// </summary>
-        double DelayTime { get; set; }
-        
-        /// <summary>
-        /// Sets the resolution bandwidth to low RBW (LRBW) or high RBW (HRBW).
-        /// </summary>
-        FrequencyResponseAnalysisRBW RBW { get; set; }
-    }
-
     [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class ObvoNoFrequencyResponseAnalysisAdvanced:
         IObvoNoFrequencyResponseAnalysisAdvanced,

@@ -1,55 +1,9 @@
 using IVINET.Internal;
-using IVINET.Devices;
 using Ivi.Driver;
 using System.ComponentModel;
 
 namespace VelreFen.ObvoNo
 {
-    public partial interface IObvoNoFrequencyResponseAnalysisAmplitudeProfile:
-        IRepCapValue,
-        ISupportsRscModelGeneric
-    {
-        /// <summary>
-        /// Defines the selected profile point for edit. Their number equals the point count.
-        /// </summary>
-        int ProfilePoint { get; set; }
-        
-        /// <summary>
-        /// Returns the number of profile points.
-        /// </summary>
-        int PointCount { get; }
-        
-        /// <summary>
-        /// Adds a profile point.
-        /// </summary>
-        void Add();
-        
-        /// <summary>
-        /// Deletes a profile point.
-        /// </summary>
-        void Delete();
-        
-        /// <summary>
-        /// Sorts the profile points based on the frequency in ascending order.
-        /// </summary>
-        void Sort();
-        
-        /// <summary>
-        /// Sets the amplitude at the selected profile point on the amplitude profile.
-        /// </summary>
-        double Amplitude { get; set; }
-        
-        /// <summary>
-        /// Sets the frequency at the selected profile point on the amplitude profile.
-        /// </summary>
-        double Frequency { get; set; }
-        
-        /// <summary>
-        /// Selects whether the profiles points are joined by taking into account the voltage changes between the given points.
-        /// </summary>
-        FrequencyResponseAnalysisAmplitudeProfileVoltageChange VoltageChange { get; set; }
-    }
-
     [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class ObvoNoFrequencyResponseAnalysisAmplitudeProfile:
         IObvoNoFrequencyResponseAnalysisAmplitudeProfile,

@@ -1,35 +1,9 @@
 using IVINET.Internal;
-using IVINET.Devices;
 using Ivi.Driver;
 using System.ComponentModel;
 
 namespace VelreFen.ObvoNo
 {
-    public partial interface IObvoNoFrequencyResponseAnalysisDisplay:
-        IRepCapValue,
-        ISupportsRscModelGeneric
-    {
-        /// <summary>
-        /// Toggles the points on and off in the measurement graph display.
-        /// </summary>
-        bool Points { get; set; }
-        
-        /// <summary>
-        /// Toggles the result table on and off.
-        /// </summary>
-        bool ResultTable { get; set; }
-        
-        /// <summary>
-        /// Toggles visual marks indicating phase margin or gain margin on and off.
-        /// </summary>
-        bool Markers { get; set; }
-        
-        /// <summary>
-        /// Toggles the lines indicating phase margin or gain margin on and off.
-        /// </summary>
-        bool Margin { get; set; }
-    }
-
     [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class ObvoNoFrequencyResponseAnalysisDisplay:
         IObvoNoFrequencyResponseAnalysisDisplay,

@@ -1,43 +1,9 @@
 using IVINET.Internal;
-using IVINET.Devices;
 using Ivi.Driver;
 using System.ComponentModel;
 
 namespace VelreFen.ObvoNo
 {
-    /// <summary>
-    /// Two FRA markers can be selected, Marker1 and Marker2.
-    /// </summary>
-    internal enum RepCapFRAMarker
-    {
-        Marker1, Marker2
-    }
-
-    public partial interface IObvoNoFrequencyResponseAnalysisMarker:
-        IRepCapValue,
-        ISupportsRscModelGeneric
-    {
-        /// <summary>
-        /// Returns phase margin or gain margin marker phase.
-        /// </summary>
-        double Phase { get; }
-        
-        /// <summary>
-        /// Returns phase margin or gain margin marker frequency.
-        /// </summary>
-        double Frequency { get; }
-        
-        /// <summary>
-        /// Returns gain margin or phase margin marker gain.
-        /// </summary>
-        double Gain { get; }
-        
-        /// <summary>
-        /// Resets the FRA measurement marker.
-        /// </summary>
-        void Reset();
-    }
-
     [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class ObvoNoFrequencyResponseAnalysisMarker:
         IObvoNoFrequencyResponseAnalysisMarker,

@@ -1,56 +1,10 @@
 using IVINET.Internal;
-using IVINET.Devices;
 using Ivi.Driver;
 using System.Collections.Generic;
 using System.ComponentModel;
 
 namespace VelreFen.ObvoNo
 {
-    public partial interface IObvoNoFrequencyResponseAnalysisResults:
-        IRepCapValue,
-        ISupportsRscModelGeneric
-    {
-        /// <summary>
-        /// Reads the value of the gain margin frequency.
-        /// </summary>
-        double GainMarginFrequency { get; }
-        
-        /// <summary>
-        /// Reads the value of the gain margin.
-        /// </summary>
-        double GainMarginValue { get; }
-        
-        /// <summary>
-        /// Reads the value of the phase margin frequency.
-        /// </summary>
-        double PhaseMarginFrequency { get; }
-        
-        /// <summary>
-        /// Reads the value of the phase margin.
-        /// </summary>
-        double PhaseMarginValue { get; }
-        
-        /// <summary>
-        /// Reads the gain graph data.
-        /// </summary>
-        IEnumerable<double> GainData { get; }
-        
-        /// <summary>
-        /// Reads the phase graph data.
-        /// </summary>
-        IEnumerable<double> PhaseData { get; }
-        
-        /// <summary>
-        /// Reads the frequency graph data.
-        /// </summary>
-        IEnumerable<double> FrequencyData { get; }
-        
-        /// <summary>
-        /// Marker group for the FRA results, keyed by RepCapFRAMarker.
-        /// </summary>
-        RepCapGroup<IObvoNoFrequencyResponseAnalysisMarker, RepCapFRAMarker> Marker { get; }
-    }
-
     [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class ObvoNoFrequencyResponseAnalysisResults:
         IObvoNoFrequencyResponseAnalysisResults,

@@ -1,60 +1,9 @@
 using IVINET.Internal;
-using IVINET.Devices;
 using Ivi.Driver;
 using System.ComponentModel;
 
 namespace VelreFen.ObvoNo
 {
-    public partial interface IObvoNoFrequencyResponseAnalysisScale:
-        IRepCapValue,
-        ISupportsRscModelGeneric
-    {
-        /// <summary>
-        /// Toggles the gain waveform visibility on and off.
-        /// </summary>
-        bool GainEnabled { get; set; }
-        
-        /// <summary>
-        /// Sets the gain waveform scale, specified as vertical scale per division.
-        /// </summary>
-        double GainVerticalScale { get; set; }
-        
-        /// <summary>
-        /// Sets the gain waveform offset, that is the gain value corresponding to the middle of the gain scale.
-        /// </summary>
-        double GainVerticalOffset { get; set; }
-        
-        /// <summary>
-        /// Toggles the phase waveform visibility on and off.
-        /// </summary>
-        bool PhaseEnabled { get; set; }
-        
-        /// <summary>
-        /// Sets the phase waveform scale, specified as vertical scale per division.
-        /// </summary>
-        double PhaseVerticalScale { get; set; }
-        
-        /// <summary>
-        /// Sets the phase waveform offset, that is the phase value corresponding to the middle of the phase scale.
-        /// </summary>
-        double PhaseVerticalOffset { get; set; }
-        
-        /// <summary>
-        /// Toggles the amplitude waveform visibility on and off.
-        /// </summary>
-        bool AmplitudeEnabled { get; set; }
-        
-        /// <summary>
-        /// Sets one of the two amplitude waveform scales, specified as vertical scale per division.
-        /// </summary>
-        double AmplitudeVerticalScale { get; set; }
-        
-        /// <summary>
-        /// Sets one of the two amplitude waveform offsets, that is the amplitude value corresponding to the middle of the associated amplitude scale.
-        /// </summary>
-        double AmplitudeVerticalOffset { get; set; }
-    }
-
     [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class ObvoNoFrequencyResponseAnalysisScale:
         IObvoNoFrequencyResponseAnalysisScale,

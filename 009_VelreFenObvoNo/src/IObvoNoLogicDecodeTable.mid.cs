@@ -1,5 +1,4 @@
 using IVINET.Internal;
-using IVINET.Devices;
 using Ivi.Driver;
 using System;
 using System.ComponentModel;
@@ -12,21 +11,6 @@ namespace VelreFen.ObvoNo
     internal enum RepCapLogicDecodeTable
     {
         Logic1, Logic2
-    }
-
-    public partial interface IObvoNoLogicDecodeTable:
-        IRepCapValue,
-        ISupportsRscModelGeneric
-    {
-        /// <summary>
-        /// Toggles on and off the decode table for the given Logic.
-        /// </summary>
-        bool Show { get; set; }
-        
-        /// <summary>
-        /// Returns the number of rows of the decode table for the given Logic.
-        /// </summary>
-        int NumberOfRows { get; }
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]

@@ -1,5 +1,4 @@
 using IVINET.Internal;
-using IVINET.Devices;
 using Ivi.Driver;
 using System.ComponentModel;
 
@@ -13,46 +12,6 @@ namespace VelreFen.ObvoNo
     {
         Channel3, Channel4, Channel5, Channel6, Channel7, Channel8, Channel9, Channel10, Channel11, Channel12, 
         Channel13, Channel14, Channel15, Channel16
-    }
-
-    public partial interface IObvoNoLogicDigitalChannel:
-        IRepCapValue,
-        ISupportsRscModelGeneric
-    {
-        /// <summary>
-        /// Switches the display of the logic digital channel on or off.
-        /// </summary>
-        bool State { get; set; }
-        
-        /// <summary>
-        /// Defines the logic family the logic pods of the MSO/LOGIC oscilloscope are to emulate.
-        /// </summary>
-        LogicTechnology Technology { get; set; }
-        
-        /// <summary>
-        /// Sets an offset that shifts the channel waveform horizontally on the screen.
-        /// </summary>
-        double Skew { get; set; }
-        
-        /// <summary>
-        /// Loads the given label to the attributes indicated suffixes.
-        /// </summary>
-        string Label { get; set; }
-        
-        /// <summary>
-        /// Sets the size of the logic digital channels.
-        /// </summary>
-        double Size { get; set; }
-        
-        /// <summary>
-        /// Includes the gap between the threshold values of the digital channels by setting the T/H coupling on or off.
-        /// </summary>
-        bool THCoupling { get; set; }
-        
-        /// <summary>
-        /// Sets the threshold level. A bit is considered high if the channel value is higher than the user-defined voltage.
-        /// </summary>
-        double Threshold { get; set; }
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]

@@ -1,62 +1,10 @@
 using IVINET.Internal;
-using IVINET.Devices;
 using Ivi.Driver;
 using System;
 using System.ComponentModel;
 
 namespace VelreFen.ObvoNo
 {
-    /// <summary>
-    /// Power analysis has one repeated-capability name, Analysis1.
-    /// </summary>
-    internal enum RepCapPowerAnalysis
-    {
-        Analysis1
-    }
-
-    /// <summary>
-    /// Reference-level names used by the RefLevel group; there are exactly three: Low, Mid and
-    /// High.
-    /// </summary>
-    internal enum RepCapPowerReference
-    {
-        Low, Mid, High
-    }
-
-    public partial interface IObvoNoPowerAnalysis:
-        IRepCapValue,
-        ISupportsRscModelGeneric
-    {
-        /// <summary>
-        /// Quality, Harmonics and Data are created lazily on first access and then cached.
-        /// </summary>
-        IObvoNoPowerAnalysisQuality Quality { get; }
-        IObvoNoPowerAnalysisHarmonics Harmonics { get; }
-        IObvoNoPowerAnalysisData Data { get; }
-        
-        /// <summary>
-        /// Switches the power analysis computations on or off.
-        /// </summary>
-        bool Enabled { get; set; }
-        
-        /// <summary>
-        /// Sets the power analysis type to or indirectly to deskew adjustment.
-        /// </summary>
-        PowerAnalysisType Type { get; set; }
-        
-        /// <summary>
-        /// Deskews adjustment to automatically estimate the skew factors of the analog channels.
-        /// </summary>
-        void AutoDeskewAdjustment();
-        
-        /// <summary>
-        /// Toggles the exporting of both the graph data points and the harmonics table data in a csv file written to the path designated by the instrument file transfer protocol (FTP) server.
-        /// </summary>
-        bool ExportResults { get; set; }
-        
-        RepCapGroup<IObvoNoPowerAnalysisRefLevel, RepCapPowerReference> RefLevel { get; }
-    }
-
     [EditorBrowsable(EditorBrowsableState.Never)]
     public partial class ObvoNoPowerAnalysis:
         IObvoNoPowerAnalysis,

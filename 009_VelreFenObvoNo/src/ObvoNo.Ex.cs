@@ -1,5 +1,4 @@
 using System;
-using IVINET = Ivi.Driver;
 
 namespace VelreFen.ObvoNo
 {
@@ -7,32 +6,8 @@ namespace VelreFen.ObvoNo
 	/// Extends the core with the range tables and attribute factory for acquisition history,
 	/// measurements, reference levels, gates and cursors.
 	/// </summary>
-	internal class CoreEx : IVINET.Internal.Core
+	internal partial class CoreEx : IVINET.Internal.Core
 	{
-		/// <summary>
-		/// The discrete tables limit enum-typed attributes to listed values, and the ranged tables
-		/// limit numeric ones. They are read when an attribute is built, so they must be assigned
-		/// before the factory below runs.
-		/// </summary>
-		internal IVINET.Internal.RangeTableDiscrete<CursorType> ObvoNo_rngCursorType;
-		internal IVINET.Internal.RangeTableDiscrete<CursorStyle> ObvoNo_rngCursorStyle;
-		internal IVINET.Internal.RangeTableDiscrete<AbsoluteRelative> ObvoNo_rngAbsoluteRelative;
-		internal IVINET.Internal.RangeTableDiscrete<MeasurementDirection> ObvoNo_rngMeasurementDirection;
-		internal IVINET.Internal.RangeTableDiscrete<MeasurementType> ObvoNo_rngMeasurementType;
-		internal IVINET.Internal.RangeTableDiscrete<ReferenceLevelRelativeMode> ObvoNo_rngReferenceLevelRelativeMode;
-		internal IVINET.Internal.RangeTableDiscrete<Slope> ObvoNo_rngSlope;
-		internal IVINET.Internal.RangeTableRanged ObvoNo_rngAcquisitionHistoryIndex;
-		internal IVINET.Internal.RangeTableRanged ObvoNo_rngPercentage;
-		internal IVINET.Internal.RangeTableRanged ObvoNo_rngReferenceLevelHysteresisAbsolute;
-		internal IVINET.Internal.RangeTableDiscrete<CursorSet> ObvoNo_rngCursorSet;
-		internal IVINET.Internal.RangeTableRanged ObvoNo_rngMeasurementAmplitudeTimePulseCount;
-		internal IVINET.Internal.RangeTableDiscrete<CursorEnvelope> ObvoNo_rngCursorEnvelope;
-		internal IVINET.Internal.RangeTableDiscrete<GateCouplingMode> ObvoNo_rngGateCouplingMode;
-		internal IVINET.Internal.RangeTableDiscrete<MeasurementEnvelope> ObvoNo_rngMeasurementEnvelope;
-		internal IVINET.Internal.RangeTableDiscrete<CursorSource> ObvoNo_rngCursorSource;
-		internal IVINET.Internal.RangeTableDiscrete<MeasurementSource> ObvoNo_rngMeasurementSource;
-		internal IVINET.Internal.RangeTableRanged ObvoNo_rngMeasurementStatisticsMaximumEvents;
-
 		/// <summary>
 		/// Builds the attribute descriptor for an ID from 200 to 299. Each descriptor holds the ID,
 		/// display name, data type, access, default value, an optional range table and the command

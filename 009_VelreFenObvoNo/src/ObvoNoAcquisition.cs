@@ -1,3 +1,4 @@
+using ObvoNoAttributes = VelreFen.ObvoNo.ObvoNoAttr;
 namespace VelreFen.ObvoNo
 {
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -402,10 +403,10 @@ namespace VelreFen.ObvoNo
 				return;
 			// The current timeout is saved before the override so that the finally block can put
 			// it back.
-			var ioTimeoutOriginalValue = this.Core.GetAttributeInt((long) IviSessionAttributes.AttributeIoTimeout);
+			var ioTimeoutOriginalValue = this.Core.GetAttributeInt(1362L);
 			// The override applies to the whole session until the finally block runs. Other I/O
 			// issued on the same session meanwhile sees the changed timeout.
-			this.Core.SetAttributeInt((long) IviSessionAttributes.AttributeIoTimeout, maximumTimeout.Milliseconds);
+			this.Core.SetAttributeInt(1362L, maximumTimeout.Milliseconds);
 			
 			try
 			{
@@ -415,7 +416,7 @@ namespace VelreFen.ObvoNo
 			{
 				// The restore sits in finally, so the original timeout comes back even when
 				// RunSingle throws, for example on a timeout.
-				this.Core.SetAttributeInt((long) IviSessionAttributes.AttributeIoTimeout, ioTimeoutOriginalValue);
+				this.Core.SetAttributeInt(1362L, ioTimeoutOriginalValue);
 			}
 		}
 	}

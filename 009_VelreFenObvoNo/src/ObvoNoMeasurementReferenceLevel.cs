@@ -1,3 +1,4 @@
+using ObvoNoAttributes = VelreFen.ObvoNo.ObvoNoAttr;
 namespace VelreFen.ObvoNo
 {
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

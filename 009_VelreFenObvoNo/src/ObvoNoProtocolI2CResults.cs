@@ -2,8 +2,6 @@ namespace VelreFen.ObvoNo
 {
 	using System.Collections;
 	using System.Collections.Generic;
-	using IVINET.Compat;
-	using IVINET.Fx40.Compat;
 	using IVINET.Internal;
 	using Ivi.Driver;
 

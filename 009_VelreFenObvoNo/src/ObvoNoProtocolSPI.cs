@@ -1,7 +1,5 @@
 namespace VelreFen.ObvoNo
 {
-	using IVINET.Compat;
-	using IVINET.Fx40.Compat;
 	using IVINET.Internal;
 	using Ivi.Driver;
 

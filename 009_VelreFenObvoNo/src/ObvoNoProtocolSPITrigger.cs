@@ -1,8 +1,6 @@
 namespace VelreFen.ObvoNo
 {
 	using System;
-	using IVINET.Compat;
-	using IVINET.Fx40.Compat;
 	using IVINET.Internal;
 	using Ivi.Driver;
 

@@ -1,3 +1,4 @@
+using ObvoNoAttribute = VelreFen.ObvoNo.ObvoNoAttr;
 using IVINET.Internal;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
