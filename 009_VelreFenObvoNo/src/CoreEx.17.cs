@@ -78,8 +78,8 @@ namespace VelreFen.ObvoNo
                 case 59: return new Attr(1359, "Process All Previous Commands", AttrDataType.None) {Command = "*WAI" };
                 case 60: return new Attr(1360, "Clear Status", AttrDataType.None) {Command = "*CLS" };
                 case 61: return new Attr(1361, "Logging", AttrDataType.Boolean, AttrAccess.ReadWrite, (Object)false) {Command = null, ReadCallback = obvono_logging_ReadCallback, WriteCallback = obvono_logging_WriteCallback, DontCheckStatus = true };
-                case 62: return new Attr(1362, "Operation Complete (OPC) Timeout", AttrDataType.Int32, AttrAccess.ReadWrite, (Object)0) {Command = null, ReadCallback = (repCapValues, at) => IO.GetOpcTimeout(), WriteCallback = obvono_SetOPCTimeout_Callback, DontCheckStatus = true };
-                case 63: return new Attr(1363, "Visa Timeout", AttrDataType.Int32, AttrAccess.ReadWrite, (Object)0) {Command = null, ReadCallback = (repCapValues, at) => Instrument.VisaTimeoutMs, WriteCallback = obvono_SetVisaTimeout_Callback, DontCheckStatus = true };
+                case 62: return new Attr(1362, "Operation Complete (OPC) Timeout", AttrDataType.Int32, AttrAccess.ReadWrite, (Object)0) {Command = null, ReadCallback = obvono_GetOPCTimeout_Callback, WriteCallback = obvono_SetOPCTimeout_Callback, DontCheckStatus = true };
+                case 63: return new Attr(1363, "Visa Timeout", AttrDataType.Int32, AttrAccess.ReadWrite, (Object)0) {Command = null, ReadCallback = obvono_GetVisaTimeout_Callback, WriteCallback = obvono_SetVisaTimeout_Callback, DontCheckStatus = true };
                 case 64: return new Attr(1364, "Visa Manufacturer", AttrDataType.String, AttrAccess.ReadOnly, (Object)"manufacturer") {Command = null, ReadCallback = obvono_VisaManufacturer_ReadCallback, DontCheckStatus = true };
                 case 65: return new Attr(1365, "Option Checking", AttrDataType.Boolean, AttrAccess.ReadWrite, (Object)true) {Command = null, ReadCallback = obvono_OptionChecking_ReadCallback, WriteCallback = obvono_OptionChecking_WriteCallback, DontCheckStatus = true };
             }

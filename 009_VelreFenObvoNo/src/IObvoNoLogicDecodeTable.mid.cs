@@ -82,9 +82,8 @@ namespace VelreFen.ObvoNo
             {
                         return new double[1];
             }
-            // The raw reply string is parsed into doubles; with no default value given, element
-            // handling is left to the formatter.
-            return RsDrvFormat.ToDoubleArray(Core.GetAttributeRawString(this, 884), default(Double?)) /* RepCapAttrGetter */;
+            // Attribute 884 is a Real64 list, so it is read as one.
+            return System.Linq.Enumerable.ToArray(Core.GetAttributeIEnumerable<double>(this, 884)) /* RepCapAttrGetter */;
         }
     }
 }

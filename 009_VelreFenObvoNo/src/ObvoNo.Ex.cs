@@ -3,7 +3,7 @@ using System;
 namespace VelreFen.ObvoNo
 {
 	/// <summary>
-	/// Extends the core with the range tables and attribute factory for acquisition history,
+	/// Extends the core with the attribute factory for acquisition history,
 	/// measurements, reference levels, gates and cursors.
 	/// </summary>
 	internal partial class CoreEx : IVINET.Internal.Core

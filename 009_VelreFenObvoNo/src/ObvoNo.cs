@@ -528,13 +528,13 @@ namespace VelreFen.ObvoNo
         /// auto-detected value. The setter always writes the manual attenuation, whatever probe is
         /// present.
         /// </summary>
-        public double ProbeAttenuation { get { if (rsProbe.Name == "User Defined") { return rsProbe.ManualAttenuation; } else { return rsProbe.AutoAttenuation; } } set { rsProbe.ManualAttenuation = value; } }
+        public double ProbeAttenuation { get { if (rsProbe.ProbeName == "User Defined") { return rsProbe.ManualAttenuation; } else { return rsProbe.AutoAttenuation; } } set { rsProbe.ManualAttenuation = value; } }
 
         /// <summary>
         /// Auto attenuation is inferred from the probe name and cannot be set. The setter always
         /// throws.
         /// </summary>
-        public bool ProbeAttenuationAuto { get { return rsProbe.Name != "User Defined"; } set { throw new Ivi.Driver.OperationNotSupportedException(); } }
+        public bool ProbeAttenuationAuto { get { return rsProbe.ProbeName != "User Defined"; } set { throw new Ivi.Driver.OperationNotSupportedException(); } }
 
         /// <summary>
         /// Range covers ten vertical divisions. For example, a scale of 0.5 V per division gives a
