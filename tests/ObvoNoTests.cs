@@ -1,10 +1,10 @@
-extern alias ObvoNoDriver;
+extern alias Part009;
 using System;
 using System.Linq;
 using InstrumentStandIn;
 using Ivi.Driver;
 using Ivi.Scope;
-using ObvoNoDriver::VelreFen.ObvoNo;
+using Part009::VelreFen.ObvoNo;
 using Xunit;
 
 namespace Tests
@@ -61,7 +61,7 @@ namespace Tests
                 Assert.Contains("TRIG:EVEN2:LEV3 0.5", _instrument.Received);
 
                 _instrument.SetAnswer("CHAN4:COUP", "DCL");
-                Assert.Equal(ObvoNoDriver::VelreFen.ObvoNo.VerticalCoupling.DCLimit, scope.Vertical[RepCapChannel.CH4].Coupling);
+                Assert.Equal(Part009::VelreFen.ObvoNo.VerticalCoupling.DCLimit, scope.Vertical[RepCapChannel.CH4].Coupling);
                 _instrument.SetAnswer("LAY2:ZOOM3:HOR:REL:POS", "25");
                 Assert.Equal(25, scope.Horizontal.Layout[RepCapLayoutSet.Layout2].Zoom[RepCapZoom.Zoom3].XRelativePosition);
             }
