@@ -160,7 +160,7 @@ namespace VelreFen.ObvoNo
 			string response = Core.GetAttributeString(this, (long)ObvoNoAttribute.SettingsColorsAssignedColorTable, signalName);
 			Core.CheckStatus();
 			// The reply is mapped back to the enum through the same table used when assigning.
-			return (ColorTable)Core.Ex.ObvoNo_rngColorTable.GetEnumValue(response);
+			return Core.Ex.ObvoNo_rngColorTable.GetEnumValue(response);
 		}
 	}
 }
