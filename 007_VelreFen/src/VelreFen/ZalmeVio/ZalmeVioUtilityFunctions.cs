@@ -88,7 +88,7 @@ namespace VelreFen.ZalmeVio
 
         public void RemoveStreamLogger(Stream stream)
         {
-            Core.AddLogger(stream);
+            Core.RemoveLogger(stream);
         }
 
         public void WriteStringToLog(string logMessage)
@@ -114,7 +114,14 @@ namespace VelreFen.ZalmeVio
             
         public int QueryInt32(string command)
         {
-            return int.MaxValue;
+            if (!Core.Simulating)
+            {
+                if (string.IsNullOrEmpty(command)) { throw new ValueNotSupportedException("Parameter command is null or empty"); }
+                var result = Core.IO.QueryInt32(command);
+                Core.CheckStatus();
+                return result;
+            }
+            else return int.MaxValue;
         }
 
         /// <summary>
