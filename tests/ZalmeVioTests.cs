@@ -14,7 +14,8 @@ namespace Tests
     /// <summary>Part 007: the ZalmeVio DC power supply (no IVI class interface), against the instrument stand-in.</summary>
     public class ZalmeVioTests : IDisposable
     {
-        private const string Idn = "Rohde&Schwarz,HMC8043,123456/789,1.23";
+        private static readonly string Maker = CoreEx.ZALMEVIO_VALID_ID_RESPONSE_STRING.Split(',')[0];
+        private static readonly string Idn = Maker + ",HMC8043,123456/789,1.23";
         private readonly ScpiInstrument _instrument = ScpiInstrument.StartNew(Idn);
 
         public void Dispose() => _instrument.Dispose();
@@ -26,7 +27,7 @@ namespace Tests
         {
             using (var psu = Open())
             {
-                Assert.Equal("Rohde&Schwarz", psu.Identity.InstrumentManufacturer);
+                Assert.Equal(Maker, psu.Identity.InstrumentManufacturer);
                 Assert.Equal("HMC8043", psu.Identity.InstrumentModel);
                 Assert.Equal("1.23", psu.Identity.InstrumentFirmwareRevision);
                 Assert.Contains("*RST", _instrument.Received);
@@ -38,13 +39,13 @@ namespace Tests
         [Fact]
         public void IdQueryTakesBothFamiliesButOnlySupportedModels()
         {
-            _instrument.Idn = "Rohde&Schwarz,NGE103,1,2.0";
+            _instrument.Idn = Maker + ",NGE103,1,2.0";
             using (var psu = Open())
             {
                 Assert.Equal("NGE103", psu.Identity.InstrumentModel);
             }
 
-            _instrument.Idn = "Rohde&Schwarz,HMP4040,1,2.0";
+            _instrument.Idn = Maker + ",HMP4040,1,2.0";
             Assert.Throws<IdQueryFailedException>(() => Open());
         }
 
@@ -118,7 +119,7 @@ namespace Tests
         [Fact]
         public void NgxModelsSwitchThroughOutpGenAndOutpSelAndKeepModelOnlySettings()
         {
-            _instrument.Idn = "Rohde&Schwarz,NGA102,1,2.0";
+            _instrument.Idn = Maker + ",NGA102,1,2.0";
             using (var psu = Open())
             {
                 psu.Outputs.MasterEnabled = true;
