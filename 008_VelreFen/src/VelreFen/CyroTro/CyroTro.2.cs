@@ -61,7 +61,7 @@ namespace VelreFen.CyroTro
             // Every overload builds its Core the same way and then registers this object as the
             // IIviDriver service, so GetService(typeof(IIviDriver)) returns the driver itself. A
             // new overload must keep both steps.
-            Core = new global::VelreFen.CyroTro.Internal.CoreEx(resourceName, idQuery, resetDevice, Ivi.Driver.LockType.None, string.Empty, optionString, this, new IVINET.Internal.RepCapManagerEx());
+            Core = new global::VelreFen.CyroTro.CoreEx(resourceName, idQuery, resetDevice, Ivi.Driver.LockType.None, string.Empty, optionString, this, new IVINET.Internal.RepCapManagerEx());
             Core.AddService(typeof(Ivi.Driver.IIviDriver), this);
         }
 
@@ -78,7 +78,7 @@ namespace VelreFen.CyroTro
         public CyroTro(string resourceName, bool idQuery, bool resetDevice)
         {
             // Same as the option-string overload, except that null is passed as the option string.
-            Core = new global::VelreFen.CyroTro.Internal.CoreEx(resourceName, idQuery, resetDevice, Ivi.Driver.LockType.None, string.Empty, null, this, new IVINET.Internal.RepCapManagerEx());
+            Core = new global::VelreFen.CyroTro.CoreEx(resourceName, idQuery, resetDevice, Ivi.Driver.LockType.None, string.Empty, null, this, new IVINET.Internal.RepCapManagerEx());
             Core.AddService(typeof(Ivi.Driver.IIviDriver), this);
         }
 
@@ -100,7 +100,7 @@ namespace VelreFen.CyroTro
         {
             // This is the only overload that passes the caller's lock type and access key. The
             // other overloads pass LockType.None and an empty access key.
-            Core = new global::VelreFen.CyroTro.Internal.CoreEx(resourceName, idQuery, resetDevice, lockType, accessKey, optionString, this, new IVINET.Internal.RepCapManagerEx());
+            Core = new global::VelreFen.CyroTro.CoreEx(resourceName, idQuery, resetDevice, lockType, accessKey, optionString, this, new IVINET.Internal.RepCapManagerEx());
             Core.AddService(typeof(Ivi.Driver.IIviDriver), this);
         }
         

@@ -3,10 +3,8 @@ using System.IO;
 using System.Linq;
 using Ivi.Driver;
 
-using Internal = IVINET.Internal;
 using RepCapManagerEx = IVINET.Internal.RepCapManagerEx;
 using Core = IVINET.Internal.Core;
-using InstrAttributes = IVINET.Internal.InstrAttributes;
 
 namespace VelreFen.CyroTro
 {
@@ -221,7 +219,7 @@ namespace VelreFen.CyroTro
     /// <summary>
     /// Gives access to global hardware functionality.
     /// </summary>
-    public interface ICyroTroDevice : Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ICyroTroDevice : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Gets the Display node
@@ -308,7 +306,7 @@ namespace VelreFen.CyroTro
     /// <summary>
     /// Gives access to beeper indicator functionality.
     /// </summary>
-    public interface ICyroTroDeviceBeeper : Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ICyroTroDeviceBeeper : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Sets/gets the operation property
@@ -331,7 +329,7 @@ namespace VelreFen.CyroTro
     /// <summary>
     /// Controls the storage of measurement results as CSV files up to a specific number of measurement results for the given logging mode.
     /// </summary>
-    public interface ICyroTroDeviceDataManagement : Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ICyroTroDeviceDataManagement : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Saves the measurement data set with the specified number to the internal memory.
@@ -375,7 +373,7 @@ namespace VelreFen.CyroTro
     /// <summary>
     /// Gives access to control of the LCD display.
     /// </summary>
-    public interface ICyroTroDeviceDisplay : Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ICyroTroDeviceDisplay : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Sets/gets the property value
@@ -394,7 +392,7 @@ namespace VelreFen.CyroTro
     /// <summary>
     /// Allows for retrieving and setting image settings.
     /// </summary>
-    public interface ICyroTroDeviceHardcopy : Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ICyroTroDeviceHardcopy : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Sets/gets the operation property
@@ -417,7 +415,7 @@ namespace VelreFen.CyroTro
     /// <summary>
     /// Gives access to LAN parameter configuration.
     /// </summary>
-    public interface ICyroTroDeviceLAN : Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ICyroTroDeviceLAN : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Sets/gets the operation property
@@ -464,7 +462,7 @@ namespace VelreFen.CyroTro
     /// <summary>
     /// Describes presettings for the Questionable/Operation Condition/Event/ Enable/P-Transition/N-Transition Register.
     /// </summary>
-    public interface ICyroTroDeviceStatus : Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ICyroTroDeviceStatus : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Presets the enable and transition registers for the operation and questionable status.
@@ -483,7 +481,7 @@ namespace VelreFen.CyroTro
     /// <summary>
     /// Gives access to VNC parameter configuration.
     /// </summary>
-    public interface ICyroTroDeviceVNC : Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ICyroTroDeviceVNC : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Sets/gets the operation property
@@ -498,7 +496,7 @@ namespace VelreFen.CyroTro
     /// <summary>
     /// Groups the logging, dynamic impedance sweep and binning nodes.
     /// </summary>
-    public interface ICyroTroFunctions : Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ICyroTroFunctions : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Gets the Logging node
@@ -517,7 +515,7 @@ namespace VelreFen.CyroTro
     /// <summary>
     /// Allows for classification of DUTs by assigning them to predefined limit bins.
     /// </summary>
-    public interface ICyroTroFunctionsBinning : Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ICyroTroFunctionsBinning : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Sets/gets the operation property
@@ -544,7 +542,7 @@ namespace VelreFen.CyroTro
     /// <summary>
     /// Allows for executing a sweep by triggered measurements changing a dedicated trigger term.
     /// </summary>
-    public interface ICyroTroFunctionsDynamicImpedanceMeasurement : Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ICyroTroFunctionsDynamicImpedanceMeasurement : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Sets the operation property
@@ -585,7 +583,7 @@ namespace VelreFen.CyroTro
     /// <summary>
     /// Controls the logging process of individual measurements.
     /// </summary>
-    public interface ICyroTroFunctionsLogging : Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ICyroTroFunctionsLogging : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Sets/gets the operation property
@@ -621,7 +619,7 @@ namespace VelreFen.CyroTro
     /// <summary>
     /// Gives access to specific instrument functions.
     /// </summary>
-    public interface ICyroTroMeasurement : Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ICyroTroMeasurement : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Gets the Bias node
@@ -673,7 +671,7 @@ namespace VelreFen.CyroTro
     /// Fetch, Read and their impedance forms, as well as MeasurementAccuracy, all return the same
     /// two-field MeasurementResult.
     /// </summary>
-    public interface ICyroTroMeasurementResults : Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ICyroTroMeasurementResults : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Returns the property value
@@ -708,7 +706,7 @@ namespace VelreFen.CyroTro
     /// <summary>
     /// Queries and configures the individual measurement settings of the instrument.
     /// </summary>
-    public interface ICyroTroSettings : Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ICyroTroSettings : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Sets/gets the operation property
@@ -735,7 +733,7 @@ namespace VelreFen.CyroTro
     /// <summary>
     /// Allows setting the measurement conditions with DC bias.
     /// </summary>
-    public interface ICyroTroSettingsBias : Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ICyroTroSettingsBias : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Sets/gets the operation property
@@ -763,7 +761,7 @@ namespace VelreFen.CyroTro
     /// Open, Short and Load each have their own enable state; Spot holds the per-working-point
     /// correction actions.
     /// </summary>
-    public interface ICyroTroSettingsCorrection : Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ICyroTroSettingsCorrection : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Gets the Open node
@@ -786,7 +784,7 @@ namespace VelreFen.CyroTro
     /// <summary>
     /// Controls the load correction.
     /// </summary>
-    public interface ICyroTroSettingsCorrectionLoad : Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ICyroTroSettingsCorrectionLoad : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Sets/gets the operation property
@@ -801,7 +799,7 @@ namespace VelreFen.CyroTro
     /// <summary>
     /// Controls the open correction by setting the frequency list.
     /// </summary>
-    public interface ICyroTroSettingsCorrectionOpen : Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ICyroTroSettingsCorrectionOpen : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Sets/gets the operation property
@@ -820,7 +818,7 @@ namespace VelreFen.CyroTro
     /// <summary>
     /// Controls the short correction by setting the frequency list.
     /// </summary>
-    public interface ICyroTroSettingsCorrectionShort : Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ICyroTroSettingsCorrectionShort : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Sets/gets the operation property
@@ -840,7 +838,7 @@ namespace VelreFen.CyroTro
     /// Every spot action takes an explicit working point index rather than using an implicit
     /// current one.
     /// </summary>
-    public interface ICyroTroSettingsCorrectionSpot : Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ICyroTroSettingsCorrectionSpot : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Performs a load correction at the current working point.
@@ -864,7 +862,7 @@ namespace VelreFen.CyroTro
     /// Raw I/O access; ReadBytes and ReadString read a response only after a query has been written
     /// through WriteBytes or WriteString.
     /// </summary>
-    public interface ICyroTroSystem : Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ICyroTroSystem : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Access to IO timeout (set/get).
@@ -917,7 +915,7 @@ namespace VelreFen.CyroTro
     /// Session utilities; OPCTimeout and VisaTimeout are independent settings, and the
     /// OPC-synchronised calls fall back to the OPC timeout when theirs is null.
     /// </summary>
-    public interface ICyroTroUtilityFunctions : Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ICyroTroUtilityFunctions : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Returns the property value

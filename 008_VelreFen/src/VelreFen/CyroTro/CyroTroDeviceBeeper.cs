@@ -3,7 +3,6 @@ namespace VelreFen.CyroTro
     using System.ComponentModel;
     using System.Diagnostics.CodeAnalysis;
     using Ivi.Driver;
-    using Ivi.Driver.Interop;
     using IVINET.Internal;
     
     /// <summary>CyroTro IVI.NET Driver module.</summary>

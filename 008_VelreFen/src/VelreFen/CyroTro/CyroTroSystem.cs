@@ -5,7 +5,6 @@ namespace VelreFen.CyroTro
     using System.Diagnostics.CodeAnalysis;
     using System.IO;
     using Ivi.Driver;
-    using Ivi.Driver.Interop;
     using IVINET.Internal;
     
     /// <summary>CyroTro IVI.NET Driver module.</summary>

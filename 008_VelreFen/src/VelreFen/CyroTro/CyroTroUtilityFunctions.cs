@@ -7,7 +7,6 @@ namespace VelreFen.CyroTro
     using System.IO;
     using System.Threading;
     using Ivi.Driver;
-    using Ivi.Driver.Interop;
     using IVINET.Internal;
     
     /// <summary>CyroTro IVI.NET Driver module.</summary>

@@ -21,30 +21,3 @@ namespace VelreFen.CyroTro
         PNG = 1,
     }
 }
-
-namespace IVINET.Internal
-{
-    /// <summary>
-    /// Node of the driver hierarchy identified as a repeated capability
-    /// </summary>
-    public interface IRepCapValue : IIviRepeatedCapabilityIdentification
-    {
-        /// <summary>
-        /// Name of the repeated capability
-        /// </summary>
-        string RepCapName { get; set; }
-        /// <summary>
-        /// Key of the repeated capability
-        /// </summary>
-        string RepCapKey { get; set; }
-        /// <summary>
-        /// Parent node
-        /// </summary>
-        IRepCapValue Parent { get; set; }
-    }
-    
-    // delegates used in classes:
-
-    internal delegate IRepCapValue CreateClass(IRepCapValue parent, Core core);
-
-}
