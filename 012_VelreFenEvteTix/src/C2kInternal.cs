@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using IVINET = Ivi.Driver;
 
 namespace VelreFen.EvteTix
 {
@@ -9,7 +8,7 @@ namespace VelreFen.EvteTix
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     ///<summary>Instance wrapper class, providing properties for program access.</summary> 
-    public class EvteTixCDMA2000 : IEvteTixCDMA2000, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+    public class EvteTixCDMA2000 : IEvteTixCDMA2000, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Backing field for the lazily created C2kSaveRecall accessor; stays null until first use.
@@ -185,7 +184,7 @@ namespace VelreFen.EvteTix
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     ///<summary>Instance wrapper class, providing properties for program access.</summary> 
-    public class EvteTixC2kSaveRecall : IEvteTixC2kSaveRecall, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+    public class EvteTixC2kSaveRecall : IEvteTixC2kSaveRecall, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         /// <summary>Gets the names of all CDMA2000 setting files (*.c2k) in the default directory or in the directory specified by the command.</summary> 
@@ -308,7 +307,7 @@ namespace VelreFen.EvteTix
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     ///<summary>Instance wrapper class, providing properties for program access.</summary> 
-    public class EvteTixC2kFilterClippingARBSettings : IEvteTixC2kFilterClippingARBSettings, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+    public class EvteTixC2kFilterClippingARBSettings : IEvteTixC2kFilterClippingARBSettings, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         private IEvteTixC2kFilter _evteTixC2kFilter;
         ///<summary>Gets an IEvteTixC2kFilter instance for this repeated capability.</summary> 
@@ -391,7 +390,7 @@ namespace VelreFen.EvteTix
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     ///<summary>Instance wrapper class, providing properties for program access.</summary> 
-    public class EvteTixC2kFilter : IEvteTixC2kFilter, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+    public class EvteTixC2kFilter : IEvteTixC2kFilter, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         /// <summary>Sets / gets the type of digital baseband filter.
         /// <para>
@@ -645,7 +644,7 @@ namespace VelreFen.EvteTix
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     ///<summary>Instance wrapper class, providing properties for program access.</summary> 
-    public class EvteTixC2kClipping : IEvteTixC2kClipping, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+    public class EvteTixC2kClipping : IEvteTixC2kClipping, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         /// <summary>Sets / gets the clipping function is known as magnitude clipping. 
@@ -746,7 +745,7 @@ namespace VelreFen.EvteTix
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
     ///<summary>Instance wrapper class, providing properties for program access.</summary> 
-    public class EvteTixC2kTriggerMarkerClock : IEvteTixC2kTriggerMarkerClock, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+    public class EvteTixC2kTriggerMarkerClock : IEvteTixC2kTriggerMarkerClock, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         private IEvteTixC2kTriggerIn _evteTixC2kTriggerIn;
         ///<summary>Gets an IEvteTixC2kTriggerIn instance for this repeated capability.</summary> 
@@ -844,7 +843,7 @@ namespace VelreFen.EvteTix
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
     ///<summary>Instance wrapper class, providing properties for program access.</summary> 
-    public class EvteTixC2kTriggerIn : IEvteTixC2kTriggerIn, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+    public class EvteTixC2kTriggerIn : IEvteTixC2kTriggerIn, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         private IEvteTixC2kInternalTrigger _evteTixC2kInternalTrigger;
         ///<summary>Gets an IEvteTixC2kInternalTrigger instance for this repeated capability.</summary> 
@@ -1013,7 +1012,7 @@ namespace VelreFen.EvteTix
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     ///<summary>Instance wrapper class, providing properties for program access.</summary> 
-    public class EvteTixC2kInternalTrigger : IEvteTixC2kInternalTrigger, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+    public class EvteTixC2kInternalTrigger : IEvteTixC2kInternalTrigger, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         /// <summary>Sets / gets the delay between detection of the trigger event and the start of signal generation (must be a multiple of one chip). </summary> 
@@ -1078,7 +1077,7 @@ namespace VelreFen.EvteTix
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
     ///<summary>Instance wrapper class, providing properties for program access.</summary> 
-    public class EvteTixC2kExternalTrigger : IEvteTixC2kExternalTrigger, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+    public class EvteTixC2kExternalTrigger : IEvteTixC2kExternalTrigger, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         /// <summary>Sets / gets the delay between detection of the trigger event and the start of signal generation (must be a multiple of one chip). </summary> 
@@ -1142,7 +1141,7 @@ namespace VelreFen.EvteTix
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
     ///<summary>Instance wrapper class, providing properties for program access.</summary> 
-    public class EvteTixC2kMarkerMode : IEvteTixC2kMarkerMode, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+    public class EvteTixC2kMarkerMode : IEvteTixC2kMarkerMode, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         /// <summary>Sets / gets marker signal processed by the specified marker connector. </summary> 
@@ -1236,7 +1235,7 @@ namespace VelreFen.EvteTix
     }
     [EditorBrowsable(EditorBrowsableState.Never)]
     ///<summary>Instance wrapper class, providing properties for program access.</summary> 
-    public class EvteTixC2kMarkerDelay : IEvteTixC2kMarkerDelay, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+    public class EvteTixC2kMarkerDelay : IEvteTixC2kMarkerDelay, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         /// <summary>Sets / gets the time delay between the start of the clock period of the indicated marker and the actual marker signal 

@@ -1,7 +1,6 @@
 using System;
 using Ivi.Driver;
 using IVINET;
-using VelreFen.EvteTix.Extensibility;
 
 namespace VelreFen.EvteTix
 {

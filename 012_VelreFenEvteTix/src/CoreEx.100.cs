@@ -1,4 +1,3 @@
-using Ivi.ConfigServer.Interop;
 using IVINET.Internal;
 using System;
 using System.Collections.Generic;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using VelreFen.EvteTixerator500.Internal;
 using Ivi.Driver;
-using IVINET = VelreFen.EvteTixerator500;
 
 namespace VelreFen.EvteTix
 {

@@ -2,11 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using Ivi.Driver;
-using IVINET = Ivi.Driver;
 
 namespace VelreFen.EvteTix
 {
-	internal class CoreEx : IVINET.Internal.Core
+	internal partial class CoreEx : IVINET.Internal.Core
 	{
 	
 		/// <summary>

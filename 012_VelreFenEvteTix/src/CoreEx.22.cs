@@ -3,7 +3,6 @@ using Ivi.Driver;
 
 using System.IO;
 using IVINET.Internal;
-using IVINET.Helpers;
 using Ivi.RFSigGen;
 namespace VelreFen.EvteTix 
 {
@@ -11,7 +10,7 @@ namespace VelreFen.EvteTix
 	// Driver
 	//==============================================================================
  
-	internal class CoreEx : IVINET.Internal.Core {
+	internal partial class CoreEx : IVINET.Internal.Core {
 		/// <summary>
 		/// Builds the attribute for one id in the block 2100 to 2199 each time it is asked for. The
 		/// case index is the id minus 2100, so id 2137 gives case 37. Each case has to keep its own

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using Ivi.Driver;
 using Ivi.RFSigGen;
-using IVINET = Ivi.RFSigGen.Interop;
 
 namespace VelreFen.EvteTix
 {

@@ -5,7 +5,7 @@ using IVINET.Internal;
 
 namespace VelreFen.EvteTix
 {
-	internal class CoreEx : IVINET.Internal.Core
+	internal partial class CoreEx : IVINET.Internal.Core
 	{
 		/// <summary>
 		/// Builds the attribute descriptor for one ID in the 3400..3499 block. IDs 3400..3419 are

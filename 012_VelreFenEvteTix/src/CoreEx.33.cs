@@ -1,6 +1,5 @@
 using System;
 using Ivi.Driver;
-using IVINET = Ivi.Driver;
 
 #pragma warning disable 219
 

@@ -9,7 +9,7 @@ namespace VelreFen.EvteTix
 	/// Builds attribute descriptors on demand. Each factory method covers one block of 100 ids and
 	/// returns a new Attr for an id in that block.
 	/// </summary>
-	internal class CoreEx : IVINET.Internal.Core
+	internal partial class CoreEx : IVINET.Internal.Core
 	{
 		/// IVI Attribute declarations
 		

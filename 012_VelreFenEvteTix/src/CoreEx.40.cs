@@ -3,7 +3,6 @@ namespace VelreFen.EvteTix
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using IVINET = Ivi.Driver;
 
     internal partial class CoreEx : IVINET.Internal.Core
     {

@@ -1,7 +1,6 @@
 namespace VelreFen.EvteTix
 {
     using System;
-    using IVINET = Ivi.Driver;
 
         internal partial class CoreEx : IVINET.Internal.Core
         {

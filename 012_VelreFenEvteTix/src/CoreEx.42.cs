@@ -3,7 +3,7 @@ using IVINET.Internal;
 
 namespace VelreFen.EvteTix
 {
-    internal class CoreEx : IVINET.Internal.Core
+    internal partial class CoreEx : IVINET.Internal.Core
     {
         /// <summary>
         /// Builds the descriptor for one attribute ID in the block 4800 to 4899. Each call returns

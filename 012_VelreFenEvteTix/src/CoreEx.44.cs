@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Ivi.Driver;
 namespace VelreFen.EvteTix
 {
-    internal class CoreEx : IVINET.Internal.Core
+    internal partial class CoreEx : IVINET.Internal.Core
     {
         /// <summary>
         /// Builds the attribute definition for one ID in 5200..5299. The switch key is the ID minus

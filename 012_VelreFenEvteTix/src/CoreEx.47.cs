@@ -10,7 +10,7 @@ using iviInternal = IVINET.Internal;
 
 namespace VelreFen.EvteTix
 {
-    internal class CoreEx : IVINET.Internal.Core
+    internal partial class CoreEx : IVINET.Internal.Core
     {
         /// <summary>
         /// Builds one attribute definition for ids 5500 to 5599 inclusive. Each call returns a new

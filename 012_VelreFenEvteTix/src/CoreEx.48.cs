@@ -1,8 +1,6 @@
 using System;
 using IVINET;
 using IVINET.Internal;
-using IVIAuxIO;
-using IVIAuxIO.Internal;
 using SessionOwner = VelreFen.EvteTix.EvteTix;
 
 namespace VelreFen.EvteTix

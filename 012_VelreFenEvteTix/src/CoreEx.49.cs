@@ -6,7 +6,7 @@ namespace VelreFen.EvteTix
 	/// Partial view of the driver core: this factory builds attribute descriptors for IDs 5700 to
 	/// 5799 on demand, one switch case per ID.
 	/// </summary>
-	internal class CoreEx : IVINET.Internal.Core
+	internal partial class CoreEx : IVINET.Internal.Core
 	{
 
 		/// <summary>

@@ -5,7 +5,7 @@ namespace VelreFen.EvteTix
     /// that carries its display name, data type, access mode, default value, command template,
     /// optional range table, conversion callbacks and the instrument option it needs.
     /// </summary>
-    internal class CoreEx : IVINET.Internal.Core
+    internal partial class CoreEx : IVINET.Internal.Core
     {
         /// <summary>
         /// Handles only ids 200 through 299, and every id in that span has a case. Any other id

@@ -1,12 +1,7 @@
 using System;
 using Ivi.RFSigGen;
-using IVINET=Ivi.Driver;
-using SC=Ivi.IVIConfigurationServer;
 
 // Interop Assemblies that are automatically generated
-using IVIDLLIB = Ivi.DriverLib;
-using IATTRLIB = Ivi.DriverLib.AttributeLib;
-using IVIInterop = Ivi.Driver.Interop;
 
 namespace VelreFen.EvteTix
 {

@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using IVI.Driver.Interop;
-using RFSIGGEN_URFSIGGENLib;
-using IVI.Environment.Interop;
 
 namespace VelreFen.EvteTix
 {
@@ -10,7 +7,7 @@ namespace VelreFen.EvteTix
     /// Holds the per-block attribute factories for this driver. This method covers only identifiers
     /// 5900 through 5999, and all of them use the BeiDou command subtree.
     /// </summary>
-    internal class CoreEx : IVINET.Internal.Core
+    internal partial class CoreEx : IVINET.Internal.Core
     {
 		/// <summary>
 		/// Builds a fresh Attr description for one identifier in the 5900 block. Each call

@@ -2,9 +2,7 @@ using System;
 using System.IO;
 using System.Timers;
 
-using IVI.Interop.Shared.Attributes;
 
-using IVIATS_COMPONENT_INFO.Interop;
 using IVINET;
 using IVINET.Internal;
 

@@ -1,6 +1,5 @@
 using System;
 using Ivi.Driver;
-using EvteTix_Enums;
 
 namespace VelreFen.EvteTix
 {

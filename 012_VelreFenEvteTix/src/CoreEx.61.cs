@@ -11,7 +11,7 @@ namespace VelreFen.EvteTix
     /// Each definition pairs a numeric ID with a display name, data type or range, access mode,
     /// default value and a remote-control command template.
     /// </summary>
-    internal class CoreEx : global::IVINET.Internal.Core
+    internal partial class CoreEx : global::IVINET.Internal.Core
     {
         /// <summary>  
         /// Attributes for U_100_XXX group are created here.  

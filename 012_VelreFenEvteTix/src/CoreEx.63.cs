@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 
-using VelreFen.EvteTix.Internal;
 
 
 namespace VelreFen.EvteTix

@@ -1,5 +1,4 @@
 using System;
-using IVINET = Ivi.Driver;
 namespace VelreFen.EvteTix
 {
     internal partial class CoreEx : IVINET.Internal.Core
@@ -11,7 +10,7 @@ namespace VelreFen.EvteTix
         /// in every command lets the same definition address any frame block. The Path placeholder
         /// is filled in per output path.
         /// </summary>
-        private Ivi.Driver.Internal.Attr _CreateAttr_07700_07799(long id)
+        private IVINET.Internal.Attr _CreateAttr_07700_07799(long id)
         {
             // The offset selects the switch case, so each case number must equal its attribute id
             // minus 7700. Case 37 must build attribute 7737, and inserting or removing a case

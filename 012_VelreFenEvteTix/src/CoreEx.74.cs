@@ -2,8 +2,6 @@ namespace VelreFen.EvteTix
 {
     using System;
     using System.IO;
-    using IVINET = IVI.Driver.Interop;
-    using EvteTixLib;
 
     internal partial class CoreEx : IVINET.Internal.Core
     {

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Security.Cryptography;
-using IVINET.Interop;
 using IVINET.Internal;
-using IVINET.ArbTools;
 
 namespace VelreFen.EvteTix
 {

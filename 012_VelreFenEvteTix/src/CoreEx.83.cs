@@ -1,6 +1,6 @@
 namespace VelreFen.EvteTix
 {
-    internal class CoreEx : IVINET.Internal.Core
+    internal partial class CoreEx : IVINET.Internal.Core
     {
         /// <summary>
         /// This builds the attribute description for one ID in the 10300 to 10399 block. Each call

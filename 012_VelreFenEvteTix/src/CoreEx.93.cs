@@ -4,8 +4,6 @@
 using System;
 using System.Collections.Generic;
 using Ivi.Driver;
-using Ivi.Driver.Internal;
-using IVINET = Ivi.Driver;
 
 #endregion
 
@@ -14,7 +12,7 @@ namespace VelreFen.EvteTix
 {
     internal partial class CoreEx : IVINET.Internal.Core
     {
-       private Ivi.Driver.Internal.Attr _CreateAttr_11300_11399(long id)
+       private IVINET.Internal.Attr _CreateAttr_11300_11399(long id)
         {
             long tmp1_ = ( id - 11300);
 
@@ -24,7 +22,7 @@ namespace VelreFen.EvteTix
             switch ((uint) (tmp1_))
             {
                 case 0: 
-                    return new Ivi.Driver.Internal.Attr(11300, "AM Depth Total", (Ivi.Driver.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 30.0) {Command = ":SOUR{Path}:AM:DEPT:SUM" , RangeTableRanged = EvteTix_rngAMDepth};
+                    return new IVINET.Internal.Attr(11300, "AM Depth Total", (IVINET.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 30.0) {Command = ":SOUR{Path}:AM:DEPT:SUM" , RangeTableRanged = EvteTix_rngAMDepth};
 
                     // Property: AMExternalCoupling 
                 case 1: 
@@ -32,7 +30,7 @@ namespace VelreFen.EvteTix
 
                     // Property: AMSensitivity 
                 case 2: 
-                    return new IVINET.Internal.Attr(11302, "AM Sensitivity", (Ivi.Driver.Internal.AttrDataType.Real64), AttrAccess.ReadOnly, (object) 0.0) {Command = "SOUR{Path}:AM:SENS?"};
+                    return new IVINET.Internal.Attr(11302, "AM Sensitivity", (IVINET.Internal.AttrDataType.Real64), AttrAccess.ReadOnly, (object) 0.0) {Command = "SOUR{Path}:AM:SENS?"};
 
                     // Property: AMDeviationMode 
                 case 3: 
@@ -44,23 +42,23 @@ namespace VelreFen.EvteTix
 
                     // Property: AMChannelDepth 
                 case 5: 
-                    return new Ivi.Driver.Internal.Attr(11305, "AM Channel Depth", (Ivi.Driver.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 30.0) {Command = ":SOUR{Path}:AM{PMCH}" , RangeTableRanged = EvteTix_rngAMDepth};
+                    return new IVINET.Internal.Attr(11305, "AM Channel Depth", (IVINET.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 30.0) {Command = ":SOUR{Path}:AM{PMCH}" , RangeTableRanged = EvteTix_rngAMDepth};
 
                     // Property: AMChannelEnabled 
                 case 6: 
-                    return new Ivi.Driver.Internal.Attr(11306, "AM Channel Enabled", (Ivi.Driver.Internal.AttrDataType.Boolean), AttrAccess.ReadWrite, (object) false) {Command = ":SOUR{Path}:AM{PMCH}:STAT", InstrModels = "SMW"};
+                    return new IVINET.Internal.Attr(11306, "AM Channel Enabled", (IVINET.Internal.AttrDataType.Boolean), AttrAccess.ReadWrite, (object) false) {Command = ":SOUR{Path}:AM{PMCH}:STAT", InstrModels = "SMW"};
 
                     // Property: BBAMEnabled 
                 case 7: 
-                    return new Ivi.Driver.Internal.Attr(11307, "BB AM Enabled", (Ivi.Driver.Internal.AttrDataType.Boolean), AttrAccess.ReadWrite, (object) false) {Command = "AM:BBAN" , InstrModels = "SMU|SMATE|SMJ"};
+                    return new IVINET.Internal.Attr(11307, "BB AM Enabled", (IVINET.Internal.AttrDataType.Boolean), AttrAccess.ReadWrite, (object) false) {Command = "AM:BBAN" , InstrModels = "SMU|SMATE|SMJ"};
 
                     // Property: BBAMSensitivity 
                 case 8: 
-                    return new Ivi.Driver.Internal.Attr(11308, "BB AM Sensitivity", (Ivi.Driver.Internal.AttrDataType.Real64), AttrAccess.ReadOnly, (object) 0.0) {Command = "AM:BBAN:SENS?" , InstrModels = "SMU|SMATE|SMJ"};
+                    return new IVINET.Internal.Attr(11308, "BB AM Sensitivity", (IVINET.Internal.AttrDataType.Real64), AttrAccess.ReadOnly, (object) 0.0) {Command = "AM:BBAN:SENS?" , InstrModels = "SMU|SMATE|SMJ"};
 
                     // Property: FMEnabled 
                 case 9: 
-                    return new Ivi.Driver.Internal.Attr(11309, "FM Enabled", (Ivi.Driver.Internal.AttrDataType.Boolean), AttrAccess.ReadWrite, (object) false) {Command = ":SOUR{Path}:FM:STAT"};
+                    return new IVINET.Internal.Attr(11309, "FM Enabled", (IVINET.Internal.AttrDataType.Boolean), AttrAccess.ReadWrite, (object) false) {Command = ":SOUR{Path}:FM:STAT"};
 
                     // Property: FMSource 
                 case 10: 
@@ -72,7 +70,7 @@ namespace VelreFen.EvteTix
 
                     // Property: FMSourceRatio 
                 case 12: 
-                    return new Ivi.Driver.Internal.Attr(11312, "FM Source Ratio", (Ivi.Driver.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 0.0) {Command = ":SOUR{Path}:FM:RAT" , InstrModels = "SMW"};
+                    return new IVINET.Internal.Attr(11312, "FM Source Ratio", (IVINET.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 0.0) {Command = ":SOUR{Path}:FM:RAT" , InstrModels = "SMW"};
 
                     // Property: FMMode 
                 case 13: 
@@ -84,19 +82,19 @@ namespace VelreFen.EvteTix
 
                     // Property: FMDeviation 
                 case 15: 
-                    return new Ivi.Driver.Internal.Attr(11315, "FM Deviation", (Ivi.Driver.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 10000.0) {Command = ":SOUR{Path}:FM" , RangeTableRanged = EvteTix_rngFMDDeviation};
+                    return new IVINET.Internal.Attr(11315, "FM Deviation", (IVINET.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 10000.0) {Command = ":SOUR{Path}:FM" , RangeTableRanged = EvteTix_rngFMDDeviation};
 
                     // Property: FMDeviationInternal 
                 case 16: 
-                    return new Ivi.Driver.Internal.Attr(11316, "FM Deviation Internal", (Ivi.Driver.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 1000.0) {Command = ":SOUR{Path}:FM:INT:DEV" , InstrModels = "SMBV"};
+                    return new IVINET.Internal.Attr(11316, "FM Deviation Internal", (IVINET.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 1000.0) {Command = ":SOUR{Path}:FM:INT:DEV" , InstrModels = "SMBV"};
 
                     // Property: FMDeviationExternal 
                 case 17: 
-                    return new Ivi.Driver.Internal.Attr(11317, "FM Deviation External", (Ivi.Driver.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 1000.0) {Command = ":SOUR{Path}:FM:EXT:DEV" , InstrModels = "SMBV"};
+                    return new IVINET.Internal.Attr(11317, "FM Deviation External", (IVINET.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 1000.0) {Command = ":SOUR{Path}:FM:EXT:DEV" , InstrModels = "SMBV"};
 
                     // Property: FMDeviationTotal 
                 case 18: 
-                    return new Ivi.Driver.Internal.Attr(11318, "FM Deviation Total", (Ivi.Driver.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 1.0) {Command = ":SOUR{Path}:FM:DEV:SUM" , RangeTableRanged = EvteTix_rngFMDeviationTotal};
+                    return new IVINET.Internal.Attr(11318, "FM Deviation Total", (IVINET.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 1.0) {Command = ":SOUR{Path}:FM:DEV:SUM" , RangeTableRanged = EvteTix_rngFMDeviationTotal};
 
                     // Property: FMExternalCoupling 
                 case 19: 
@@ -104,7 +102,7 @@ namespace VelreFen.EvteTix
 
                     // Property: FMSensitivity 
                 case 20: 
-                    return new Ivi.Driver.Internal.Attr(11320, "FM Sensitivity", (Ivi.Driver.Internal.AttrDataType.Real64), AttrAccess.ReadOnly, (object) 0.0) {Command = ":SOUR{Path}:FM:SENS?"};
+                    return new IVINET.Internal.Attr(11320, "FM Sensitivity", (IVINET.Internal.AttrDataType.Real64), AttrAccess.ReadOnly, (object) 0.0) {Command = ":SOUR{Path}:FM:SENS?"};
 
                     // Property: FMChannelSource 
                 case 21: 
@@ -112,15 +110,15 @@ namespace VelreFen.EvteTix
 
                     // Property: FMChannelDeviation 
                 case 22: 
-                    return new Ivi.Driver.Internal.Attr(11322, "FM Channel Deviation", (Ivi.Driver.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 1.0) {Command = ":SOUR{Path}:FM{PMCH}" , RangeTableRanged = EvteTix_rngFMDDeviation};
+                    return new IVINET.Internal.Attr(11322, "FM Channel Deviation", (IVINET.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 1.0) {Command = ":SOUR{Path}:FM{PMCH}" , RangeTableRanged = EvteTix_rngFMDDeviation};
 
                     // Property: FMChannelEnabled 
                 case 23: 
-                    return new Ivi.Driver.Internal.Attr(11323, "FM Channel Enabled", (Ivi.Driver.Internal.AttrDataType.Boolean), AttrAccess.ReadWrite, (object) false) {Command = ":SOUR{Path}:FM{PMCH}:STAT", InstrModels = "SMW"} ;
+                    return new IVINET.Internal.Attr(11323, "FM Channel Enabled", (IVINET.Internal.AttrDataType.Boolean), AttrAccess.ReadWrite, (object) false) {Command = ":SOUR{Path}:FM{PMCH}:STAT", InstrModels = "SMW"} ;
 
                     // Property: PULMEnabled 
                 case 24: 
-                    return new Ivi.Driver.Internal.Attr(11324, "PULM Enabled", (Ivi.Driver.Internal.AttrDataType.Boolean), AttrAccess.ReadWrite, (object) false) {Command = "SOUR{Path}:PULM:STAT" , InstrModels = "SMU|SMATE|SMJ|SMBV|SMW|SMA|SMB|SMC|SMF"};
+                    return new IVINET.Internal.Attr(11324, "PULM Enabled", (IVINET.Internal.AttrDataType.Boolean), AttrAccess.ReadWrite, (object) false) {Command = "SOUR{Path}:PULM:STAT" , InstrModels = "SMU|SMATE|SMJ|SMBV|SMW|SMA|SMB|SMC|SMF"};
 
                     // Property: PULMPolarity 
                 case 25: 
@@ -200,55 +198,55 @@ namespace VelreFen.EvteTix
 
                     // Property: PULMTrainExecuteTrigger 
                 case 44: 
-                    return new IVINET.Internal.Attr(11344, "PULM Train Execute Trigger", (Ivi.Driver.Internal.AttrDataType.None)) {Command = ":PULM:TRIG:IMM"};
+                    return new IVINET.Internal.Attr(11344, "PULM Train Execute Trigger", (IVINET.Internal.AttrDataType.None)) {Command = ":PULM:TRIG:IMM"};
 
                     // Property: PULMTrainHoppingCatalog 
                 case 45: 
-                    return new Ivi.Driver.Internal.Attr(11345, "PULM Train Hopping Catalog", (Ivi.Driver.Internal.AttrDataType.String), AttrAccess.ReadOnly, new string[] {"catalog"}) { Command = "SOUR{Path}:PULM:TRA:HOPP:CAT?", DataTypeCollection = true, InstrModels = "SMW"};
+                    return new IVINET.Internal.Attr(11345, "PULM Train Hopping Catalog", (IVINET.Internal.AttrDataType.String), AttrAccess.ReadOnly, new string[] {"catalog"}) { Command = "SOUR{Path}:PULM:TRA:HOPP:CAT?", DataTypeCollection = true, InstrModels = "SMW"};
 
                     // Property: PULMTrainHoppingSelect 
                 case 46: 
-                    return new Ivi.Driver.Internal.Attr(11346, "PULM Train Hopping Select", (Ivi.Driver.Internal.AttrDataType.String), AttrAccess.WriteOnly, (object) "select") { Command = "SOUR{Path}:PULM:TRA:HOPP:SEL", InstrModels = "SMW"};
+                    return new IVINET.Internal.Attr(11346, "PULM Train Hopping Select", (IVINET.Internal.AttrDataType.String), AttrAccess.WriteOnly, (object) "select") { Command = "SOUR{Path}:PULM:TRA:HOPP:SEL", InstrModels = "SMW"};
 
                     // Property: PULMTrainHoppingFrequency 
                 case 47: 
-                    return new Ivi.Driver.Internal.Attr(11347, "PULM Train Hopping Frequency", (Ivi.Driver.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 0.0) { Command = "SOUR{Path}:PULM:TRA:HOPP:FREQ" , InstrModels = "SMW"};
+                    return new IVINET.Internal.Attr(11347, "PULM Train Hopping Frequency", (IVINET.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 0.0) { Command = "SOUR{Path}:PULM:TRA:HOPP:FREQ" , InstrModels = "SMW"};
 
                     // Property: PULMTrainHoppingFrequencyPoints 
                 case 48: 
-                    return new Ivi.Driver.Internal.Attr(11348, "PULM Train Hopping Frequency Points", (Ivi.Driver.Internal.AttrDataType.Int32), AttrAccess.ReadWrite, (object) 0) { Command = "SOUR{Path}:PULM:TRA:HOPP:FREQ:POIN" , InstrModels = "SMW"};
+                    return new IVINET.Internal.Attr(11348, "PULM Train Hopping Frequency Points", (IVINET.Internal.AttrDataType.Int32), AttrAccess.ReadWrite, (object) 0) { Command = "SOUR{Path}:PULM:TRA:HOPP:FREQ:POIN" , InstrModels = "SMW"};
 
                     // Property: PULMTrainHoppingOffTime 
                 case 49: 
-                    return new Ivi.Driver.Internal.Attr(11349, "PULM Train Hopping Off Time", (Ivi.Driver.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 0.0) { Command = "SOUR{Path}:PULM:TRA:HOPP:OFFT" , InstrModels = "SMW"};
+                    return new IVINET.Internal.Attr(11349, "PULM Train Hopping Off Time", (IVINET.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 0.0) { Command = "SOUR{Path}:PULM:TRA:HOPP:OFFT" , InstrModels = "SMW"};
 
                     // Property: PULMTrainHoppingOffTimePoints 
                 case 50: 
-                    return new Ivi.Driver.Internal.Attr(11350, "PULM Train Hopping Off Time Points", (Ivi.Driver.Internal.AttrDataType.Int32), AttrAccess.ReadWrite, (object) 0) { Command = "SOUR{Path}:PULM:TRA:HOPP:OFFT:POIN" , InstrModels = "SMW"};
+                    return new IVINET.Internal.Attr(11350, "PULM Train Hopping Off Time Points", (IVINET.Internal.AttrDataType.Int32), AttrAccess.ReadWrite, (object) 0) { Command = "SOUR{Path}:PULM:TRA:HOPP:OFFT:POIN" , InstrModels = "SMW"};
 
                     // Property: PULMTrainHoppingOnTime 
                 case 51: 
-                    return new Ivi.Driver.Internal.Attr(11351, "PULM Train Hopping On Time", (Ivi.Driver.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 0.0) { Command = "SOUR{Path}:PULM:TRA:HOPP:ONT" , InstrModels = "SMW"};
+                    return new IVINET.Internal.Attr(11351, "PULM Train Hopping On Time", (IVINET.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 0.0) { Command = "SOUR{Path}:PULM:TRA:HOPP:ONT" , InstrModels = "SMW"};
 
                     // Property: PULMTrainHoppingOnTimePoints 
                 case 52: 
-                    return new Ivi.Driver.Internal.Attr(11352, "PULM Train Hopping On Time Points", (Ivi.Driver.Internal.AttrDataType.Int32), AttrAccess.ReadWrite, (object) 0){ Command = "SOUR{Path}:PULM:TRA:HOPP:ONT:POIN", InstrModels = "SMW"};
+                    return new IVINET.Internal.Attr(11352, "PULM Train Hopping On Time Points", (IVINET.Internal.AttrDataType.Int32), AttrAccess.ReadWrite, (object) 0){ Command = "SOUR{Path}:PULM:TRA:HOPP:ONT:POIN", InstrModels = "SMW"};
 
                     // Property: PULMTrainHoppingPower 
                 case 53: 
-                    return new Ivi.Driver.Internal.Attr(11353, "PULM Train Hopping Power", (Ivi.Driver.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 0.0){ Command = "SOUR{Path}:PULM:TRA:HOPP:POW", InstrModels = "SMW"};
+                    return new IVINET.Internal.Attr(11353, "PULM Train Hopping Power", (IVINET.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 0.0){ Command = "SOUR{Path}:PULM:TRA:HOPP:POW", InstrModels = "SMW"};
 
                     // Property: PULMTrainHoppingPowerPoints 
                 case 54: 
-                    return new Ivi.Driver.Internal.Attr(11354, "PULM Train Hopping Power Points", (Ivi.Driver.Internal.AttrDataType.Int32), AttrAccess.ReadWrite, (object) 0){ Command = "SOUR{Path}:PULM:TRA:HOPP:POW:POIN", InstrModels = "SMW"};
+                    return new IVINET.Internal.Attr(11354, "PULM Train Hopping Power Points", (IVINET.Internal.AttrDataType.Int32), AttrAccess.ReadWrite, (object) 0){ Command = "SOUR{Path}:PULM:TRA:HOPP:POW:POIN", InstrModels = "SMW"};
 
                     // Property: PULMTrainHoppingRepetition 
                 case 55: 
-                    return new Ivi.Driver.Internal.Attr(11355, "PULM Train Hopping Repetition", (Ivi.Driver.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 0.0){ Command = "SOUR{Path}:PULM:TRA:HOPP:REP", InstrModels = "SMW"};
+                    return new IVINET.Internal.Attr(11355, "PULM Train Hopping Repetition", (IVINET.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 0.0){ Command = "SOUR{Path}:PULM:TRA:HOPP:REP", InstrModels = "SMW"};
 
                     // Property: PULMTrainHoppingRepetitionPoints 
                 case 56: 
-                    return new Ivi.Driver.Internal.Attr(11356, "PULM Train Hopping Repetition Points", (Ivi.Driver.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 0.0){ Command = "SOUR{Path}:PULM:TRA:HOPP:REP:POIN", InstrModels = "SMW"};
+                    return new IVINET.Internal.Attr(11356, "PULM Train Hopping Repetition Points", (IVINET.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 0.0){ Command = "SOUR{Path}:PULM:TRA:HOPP:REP:POIN", InstrModels = "SMW"};
 
                     // Property: CorrectionListMode 
                 case 57: 
@@ -256,15 +254,15 @@ namespace VelreFen.EvteTix
 
                     // Property: CorrectionListFile 
                 case 58: 
-                    return new Ivi.Driver.Internal.Attr(11358, "Correction List File", (Ivi.Driver.Internal.AttrDataType.String), AttrAccess.ReadWrite, (object) "file"){ Command = "SOUR{Path}:CORR:DEXC:SEL", InstrModels = "SMU|SMATE|SMJ|SMBV|SMW|SMA|SMB|SMC|SMF"};
+                    return new IVINET.Internal.Attr(11358, "Correction List File", (IVINET.Internal.AttrDataType.String), AttrAccess.ReadWrite, (object) "file"){ Command = "SOUR{Path}:CORR:DEXC:SEL", InstrModels = "SMU|SMATE|SMJ|SMBV|SMW|SMA|SMB|SMC|SMF"};
 
                     // Property: CorrectionExecute 
                 case 59: 
-                    return new Ivi.Driver.Internal.Attr(11359, "Correction Execute", (Ivi.Driver.Internal.AttrDataType.None)){ Command = "SOUR{Path}:CORR:DEXC:EXEC", InstrModels = "SMU|SMATE|SMJ|SMBV|SMW|SMA|SMB|SMC|SMF"};
+                    return new IVINET.Internal.Attr(11359, "Correction Execute", (IVINET.Internal.AttrDataType.None)){ Command = "SOUR{Path}:CORR:DEXC:EXEC", InstrModels = "SMU|SMATE|SMJ|SMBV|SMW|SMA|SMB|SMC|SMF"};
 
                     // Property: CorrectionASCIIFile 
                 case 60: 
-                    return new Ivi.Driver.Internal.Attr(11360, "Correction ASCII File", (Ivi.Driver.Internal.AttrDataType.String), AttrAccess.ReadWrite, (object) "file"){ Command = "SOUR{Path}:CORR:DEXC:AFIL:SEL", InstrModels = "SMU|SMATE|SMJ|SMBV|SMW|SMA|SMB|SMC|SMF"};
+                    return new IVINET.Internal.Attr(11360, "Correction ASCII File", (IVINET.Internal.AttrDataType.String), AttrAccess.ReadWrite, (object) "file"){ Command = "SOUR{Path}:CORR:DEXC:AFIL:SEL", InstrModels = "SMU|SMATE|SMJ|SMBV|SMW|SMA|SMB|SMC|SMF"};
 
                     // Property: CorrectionASCIIExtension 
                 case 61: 
@@ -280,23 +278,23 @@ namespace VelreFen.EvteTix
 
                     // Property: CorrectionImportExportCatalog 
                 case 64: 
-                    return new Ivi.Driver.Internal.Attr(11364, "Correction Import Export Catalog", (Ivi.Driver.Internal.AttrDataType.String), AttrAccess.ReadOnly, new string[] {"catalog"}){ Command = "SOUR{Path}:CORR:DEXC:AFIL:CAT?" , DataTypeCollection = true, InstrModels = "SMU|SMATE|SMJ|SMBV|SMW|SMA|SMB|SMC|SMF"};
+                    return new IVINET.Internal.Attr(11364, "Correction Import Export Catalog", (IVINET.Internal.AttrDataType.String), AttrAccess.ReadOnly, new string[] {"catalog"}){ Command = "SOUR{Path}:CORR:DEXC:AFIL:CAT?" , DataTypeCollection = true, InstrModels = "SMU|SMATE|SMJ|SMBV|SMW|SMA|SMB|SMC|SMF"};
 
                     // Property: CorrectionWithSensor 
                 case 65: 
-                    return new Ivi.Driver.Internal.Attr(11365, "Correction Data With Sensor", (Ivi.Driver.Internal.AttrDataType.Boolean), AttrAccess.ReadWrite, (object) true){Command = ":SOUR{Path}:CORR:ZER:STAT"};
+                    return new IVINET.Internal.Attr(11365, "Correction Data With Sensor", (IVINET.Internal.AttrDataType.Boolean), AttrAccess.ReadWrite, (object) true){Command = ":SOUR{Path}:CORR:ZER:STAT"};
 
                     // Property: CorrectionFrequencyEnabled 
                 case 66: 
-                    return new Ivi.Driver.Internal.Attr(11366, "Correction Frequency Enabled", (Ivi.Driver.Internal.AttrDataType.Boolean), AttrAccess.ReadWrite, (object) false){Command = ":SOUR{Path}:CORR:FRES:RF:USER"};
+                    return new IVINET.Internal.Attr(11366, "Correction Frequency Enabled", (IVINET.Internal.AttrDataType.Boolean), AttrAccess.ReadWrite, (object) false){Command = ":SOUR{Path}:CORR:FRES:RF:USER"};
 
                     // Property: CorrectionFrequencyPreset 
                 case 67: 
-                    return new Ivi.Driver.Internal.Attr(11367, "Correction Frequency Preset", (Ivi.Driver.Internal.AttrDataType.None)){Command = ":SOUR{Path}:CORR:FRES:RF:USER:PRES"};
+                    return new IVINET.Internal.Attr(11367, "Correction Frequency Preset", (IVINET.Internal.AttrDataType.None)){Command = ":SOUR{Path}:CORR:FRES:RF:USER:PRES"};
 
                     // Property: CorrectionFrequencyApply 
                 case 68: 
-                    return new Ivi.Driver.Internal.Attr(11368, "Correction Frequency Apply", (Ivi.Driver.Internal.AttrDataType.None)){ Command = ":SOUR{Path}:CORR:FRES:RF:USER:APPL"};
+                    return new IVINET.Internal.Attr(11368, "Correction Frequency Apply", (IVINET.Internal.AttrDataType.None)){ Command = ":SOUR{Path}:CORR:FRES:RF:USER:APPL"};
 
                     // Property: CorrectionFrequencyBandwidthMode 
                 case 69: 
@@ -304,7 +302,7 @@ namespace VelreFen.EvteTix
 
                     // Property: CorrectionFrequencyBandwidth 
                 case 70: 
-                    return new Ivi.Driver.Internal.Attr(11370, "Correction Frequency Bandwidth", (Ivi.Driver.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, 160000000.0){ Command = ":SOUR{Path}:CORR:FRES:RF:OPT:BAND"};
+                    return new IVINET.Internal.Attr(11370, "Correction Frequency Bandwidth", (IVINET.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, 160000000.0){ Command = ":SOUR{Path}:CORR:FRES:RF:OPT:BAND"};
 
                     // Property: CorrectionFrequencyOptimizationMode 
                 case 71: 
@@ -312,67 +310,67 @@ namespace VelreFen.EvteTix
 
                     // Property: CorrectionFrequencyHoldFilter 
                 case 72: 
-                    return new Ivi.Driver.Internal.Attr(11372, "Correction Frequency Hold Filter", (Ivi.Driver.Internal.AttrDataType.Boolean), AttrAccess.ReadWrite, false){Command = ":SOUR{Path}:CORR:FRES:RF:OPT:HOLD"};
+                    return new IVINET.Internal.Attr(11372, "Correction Frequency Hold Filter", (IVINET.Internal.AttrDataType.Boolean), AttrAccess.ReadWrite, false){Command = ":SOUR{Path}:CORR:FRES:RF:OPT:HOLD"};
 
                     // Property: CorrectionFrequencyOptimizeForCurrentSettings 
                 case 73: 
-                    return new Ivi.Driver.Internal.Attr(11373, "Correction Frequency Optimize For Current Settings", (Ivi.Driver.Internal.AttrDataType.None)){Command = ":SOUR{Path}:CORR:FRES:RF:OPT:LOC"};
+                    return new IVINET.Internal.Attr(11373, "Correction Frequency Optimize For Current Settings", (IVINET.Internal.AttrDataType.None)){Command = ":SOUR{Path}:CORR:FRES:RF:OPT:LOC"};
 
                     // Property: CorrectionFrequencyAbsoluteLevelEnabled 
                 case 74: 
-                    return new Ivi.Driver.Internal.Attr(11374, "Correction Frequency Absolute Level Enabled", (Ivi.Driver.Internal.AttrDataType.Boolean), AttrAccess.ReadWrite, false){ Command = ":SOUR{Path}:CORR:FRES:RF:USER:ALEV"};
+                    return new IVINET.Internal.Attr(11374, "Correction Frequency Absolute Level Enabled", (IVINET.Internal.AttrDataType.Boolean), AttrAccess.ReadWrite, false){ Command = ":SOUR{Path}:CORR:FRES:RF:USER:ALEV"};
 
                     // Property: CorrectionFrequencyAbsoluteLevel 
                 case 75: 
-                    return new Ivi.Driver.Internal.Attr(11375, "Correction Frequency Absolute Level", (Ivi.Driver.Internal.AttrDataType.Real64), AttrAccess.ReadOnly, 0.0){Command = ":SOUR{Path}:CORR:FRES:RF:USER:ALEV:VAL?"};
+                    return new IVINET.Internal.Attr(11375, "Correction Frequency Absolute Level", (IVINET.Internal.AttrDataType.Real64), AttrAccess.ReadOnly, 0.0){Command = ":SOUR{Path}:CORR:FRES:RF:USER:ALEV:VAL?"};
 
                     // Property: CorrectionFrequencyFRListEnabled 
                 case 76: 
-                    return new Ivi.Driver.Internal.Attr(11376, "Correction Frequency FR List Enabled", (Ivi.Driver.Internal.AttrDataType.Boolean), AttrAccess.ReadWrite, false){Command = ":SOUR{Path}:CORR:FRES:RF:USER:FLIS"};
+                    return new IVINET.Internal.Attr(11376, "Correction Frequency FR List Enabled", (IVINET.Internal.AttrDataType.Boolean), AttrAccess.ReadWrite, false){Command = ":SOUR{Path}:CORR:FRES:RF:USER:FLIS"};
 
                     // Property: CorrectionFrequencyFRListCatalog 
                 case 77: 
-                    return new Ivi.Driver.Internal.Attr(11377, "Correction Frequency FR List Catalog", (Ivi.Driver.Internal.AttrDataType.String), AttrAccess.ReadOnly, new string[] { "catalog" }){ Command = ":SOUR{Path}:CORR:FRES:RF:USER:FLIS:CAT?", DataTypeCollection = true};
+                    return new IVINET.Internal.Attr(11377, "Correction Frequency FR List Catalog", (IVINET.Internal.AttrDataType.String), AttrAccess.ReadOnly, new string[] { "catalog" }){ Command = ":SOUR{Path}:CORR:FRES:RF:USER:FLIS:CAT?", DataTypeCollection = true};
 
                     // Property: CorrectionFrequencyFRListClear 
                 case 78: 
-                    return new Ivi.Driver.Internal.Attr(11378, "Correction Frequency FR List Clear", (Ivi.Driver.Internal.AttrDataType.None)){ Command = ":SOUR{Path}:CORR:FRES:RF:USER:FLIS:CLE"};
+                    return new IVINET.Internal.Attr(11378, "Correction Frequency FR List Clear", (IVINET.Internal.AttrDataType.None)){ Command = ":SOUR{Path}:CORR:FRES:RF:USER:FLIS:CLE"};
 
                     // Property: CorrectionFrequencyFRListNumberOfFiles 
                 case 79: 
-                    return new Ivi.Driver.Internal.Attr(11379, "Correction Frequency FR List Number Of Files", (Ivi.Driver.Internal.AttrDataType.Int32), AttrAccess.ReadOnly, (object) 0){ Command = ":SOUR{Path}:CORR:FRES:RF:USER:FLIS:SIZE?"};
+                    return new IVINET.Internal.Attr(11379, "Correction Frequency FR List Number Of Files", (IVINET.Internal.AttrDataType.Int32), AttrAccess.ReadOnly, (object) 0){ Command = ":SOUR{Path}:CORR:FRES:RF:USER:FLIS:SIZE?"};
 
                     // Property: CorrectionFrequencySListCatalog 
                 case 80: 
-                    return new Ivi.Driver.Internal.Attr(11380, "Correction Frequency S List Catalog", (Ivi.Driver.Internal.AttrDataType.String), AttrAccess.ReadOnly, new string[] { "catalog" }){ Command = ":SOUR{Path}:CORR:FRES:RF:USER:SLIS:CAT?", DataTypeCollection = true};
+                    return new IVINET.Internal.Attr(11380, "Correction Frequency S List Catalog", (IVINET.Internal.AttrDataType.String), AttrAccess.ReadOnly, new string[] { "catalog" }){ Command = ":SOUR{Path}:CORR:FRES:RF:USER:SLIS:CAT?", DataTypeCollection = true};
 
                     // Property: CorrectionFrequencySListClear 
                 case 81: 
-                    return new Ivi.Driver.Internal.Attr(11381, "Correction Frequency S List Clear", (Ivi.Driver.Internal.AttrDataType.None)){ Command = ":SOUR{Path}:CORR:FRES:RF:USER:SLIS:CLE"};
+                    return new IVINET.Internal.Attr(11381, "Correction Frequency S List Clear", (IVINET.Internal.AttrDataType.None)){ Command = ":SOUR{Path}:CORR:FRES:RF:USER:SLIS:CLE"};
 
                     // Property: CorrectionFrequencySListNumberOfFiles 
                 case 82: 
-                    return new Ivi.Driver.Internal.Attr(11382, "Correction Frequency S List Number Of Files", (Ivi.Driver.Internal.AttrDataType.Int32), AttrAccess.ReadOnly, (object) 0){ Command = ":SOUR{Path}:CORR:FRES:RF:USER:SLIS:SIZE?"};
+                    return new IVINET.Internal.Attr(11382, "Correction Frequency S List Number Of Files", (IVINET.Internal.AttrDataType.Int32), AttrAccess.ReadOnly, (object) 0){ Command = ":SOUR{Path}:CORR:FRES:RF:USER:SLIS:SIZE?"};
 
                     // Property: CorrectionFrequencyFRListPhaseEnabled 
                 case 83: 
-                    return new Ivi.Driver.Internal.Attr(11383, "Correction Frequency FR List Phase Enabled", (Ivi.Driver.Internal.AttrDataType.Boolean), AttrAccess.ReadWrite, false){ Command = ":SOUR{Path}:CORR:FRES:RF:USER:FLIS{FList}:PHAS"};
+                    return new IVINET.Internal.Attr(11383, "Correction Frequency FR List Phase Enabled", (IVINET.Internal.AttrDataType.Boolean), AttrAccess.ReadWrite, false){ Command = ":SOUR{Path}:CORR:FRES:RF:USER:FLIS{FList}:PHAS"};
 
                     // Property: CorrectionFrequencyFRListMagnitudeEnabled 
                 case 84: 
-                    return new Ivi.Driver.Internal.Attr(11384, "Correction Frequency FR List Magnitude Enabled", (Ivi.Driver.Internal.AttrDataType.Boolean), AttrAccess.ReadWrite, false){ Command = ":SOUR{Path}:CORR:FRES:RF:USER:FLIS{FList}:MAGN"};
+                    return new IVINET.Internal.Attr(11384, "Correction Frequency FR List Magnitude Enabled", (IVINET.Internal.AttrDataType.Boolean), AttrAccess.ReadWrite, false){ Command = ":SOUR{Path}:CORR:FRES:RF:USER:FLIS{FList}:MAGN"};
 
                     // Property: CorrectionFrequencySListEnabled 
                 case 85: 
-                    return new Ivi.Driver.Internal.Attr(11385, "Correction Frequency S List Enabled", (Ivi.Driver.Internal.AttrDataType.Boolean), AttrAccess.ReadWrite, false){ Command = ":SOUR{Path}:CORR:FRES:RF:USER:SLIS{SList}"};
+                    return new IVINET.Internal.Attr(11385, "Correction Frequency S List Enabled", (IVINET.Internal.AttrDataType.Boolean), AttrAccess.ReadWrite, false){ Command = ":SOUR{Path}:CORR:FRES:RF:USER:SLIS{SList}"};
 
                     // Property: CorrectionFrequencySListPortsFrom 
                 case 86: 
-                    return new Ivi.Driver.Internal.Attr(11386, "Correction Frequency S List Ports From", (Ivi.Driver.Internal.AttrDataType.Int32), AttrAccess.ReadWrite, (object) 1){ Command = ":SOUR{Path}:CORR:FRES:RF:USER:SLIS{SList}:PORT:FROM" , RangeTableRanged = EvteTix_rngCorrectionFrequencyPorts};
+                    return new IVINET.Internal.Attr(11386, "Correction Frequency S List Ports From", (IVINET.Internal.AttrDataType.Int32), AttrAccess.ReadWrite, (object) 1){ Command = ":SOUR{Path}:CORR:FRES:RF:USER:SLIS{SList}:PORT:FROM" , RangeTableRanged = EvteTix_rngCorrectionFrequencyPorts};
 
                     // Property: CorrectionFrequencySListPortsTo 
                 case 87: 
-                    return new Ivi.Driver.Internal.Attr(11387, "Correction Frequency S List Ports To", (Ivi.Driver.Internal.AttrDataType.Int32), AttrAccess.ReadWrite, (object) 2){ Command = ":SOUR{Path}:CORR:FRES:RF:USER:SLIS{SList}:PORT:TO" , RangeTableRanged = EvteTix_rngCorrectionFrequencyPorts};
+                    return new IVINET.Internal.Attr(11387, "Correction Frequency S List Ports To", (IVINET.Internal.AttrDataType.Int32), AttrAccess.ReadWrite, (object) 2){ Command = ":SOUR{Path}:CORR:FRES:RF:USER:SLIS{SList}:PORT:TO" , RangeTableRanged = EvteTix_rngCorrectionFrequencyPorts};
 
                     // Property: RFNoiseDistribution 
                 case 88: 
@@ -380,19 +378,19 @@ namespace VelreFen.EvteTix
 
                     // Property: RFNoiseBandwidth 
                 case 89: 
-                    return new Ivi.Driver.Internal.Attr(11389, "RF Noise Bandwidth", (Ivi.Driver.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 100000.0){ Command = "SOUR{Path}:NOIS:BWID", RangeTableRanged = EvteTix_rngRFNoiseBandwidth, InstrModels = "SMW"};
+                    return new IVINET.Internal.Attr(11389, "RF Noise Bandwidth", (IVINET.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 100000.0){ Command = "SOUR{Path}:NOIS:BWID", RangeTableRanged = EvteTix_rngRFNoiseBandwidth, InstrModels = "SMW"};
 
                     // Property: RFNoiseBandwidthState 
                 case 90: 
-                    return new Ivi.Driver.Internal.Attr(11390, "RF Noise Bandwidth State", (Ivi.Driver.Internal.AttrDataType.Boolean), AttrAccess.ReadWrite, (object) false){ Command = ":SOUR{Path}:NOIS:BWID:STAT", InstrModels = "SMW"};
+                    return new IVINET.Internal.Attr(11390, "RF Noise Bandwidth State", (IVINET.Internal.AttrDataType.Boolean), AttrAccess.ReadWrite, (object) false){ Command = ":SOUR{Path}:NOIS:BWID:STAT", InstrModels = "SMW"};
 
                     // Property: RFNoiseDensity 
                 case 91: 
-                    return new Ivi.Driver.Internal.Attr(11391, "RF Noise Density", (Ivi.Driver.Internal.AttrDataType.Real64), AttrAccess.ReadOnly, (object) 0.0){ Command = "SOUR{Path}:NOIS:LEV:REL?", InstrModels = "SMW"};
+                    return new IVINET.Internal.Attr(11391, "RF Noise Density", (IVINET.Internal.AttrDataType.Real64), AttrAccess.ReadOnly, (object) 0.0){ Command = "SOUR{Path}:NOIS:LEV:REL?", InstrModels = "SMW"};
 
                     // Property: RFNoiseLevel 
                 case 92: 
-                    return new Ivi.Driver.Internal.Attr(11392, "RF Noise Level", (Ivi.Driver.Internal.AttrDataType.Real64), AttrAccess.ReadOnly, (object) 0.0){ Command = "SOUR{Path}:NOIS:LEV?", InstrModels = "SMW"};
+                    return new IVINET.Internal.Attr(11392, "RF Noise Level", (IVINET.Internal.AttrDataType.Real64), AttrAccess.ReadOnly, (object) 0.0){ Command = "SOUR{Path}:NOIS:LEV?", InstrModels = "SMW"};
 
                     // Property: LFOutputShape 
                 case 93: 
@@ -404,11 +402,11 @@ namespace VelreFen.EvteTix
 
                     // Property: LFGenFrequency 
                 case 95: 
-                    return new Ivi.Driver.Internal.Attr(11395, "LFGen Frequency", (Ivi.Driver.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 1000.0) { Command = "SOUR{Path}:LFO{LF}:FREQ"};
+                    return new IVINET.Internal.Attr(11395, "LFGen Frequency", (IVINET.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 1000.0) { Command = "SOUR{Path}:LFO{LF}:FREQ"};
 
                     // Property: LFGeneratorPeriod 
                 case 96: 
-                    return new Ivi.Driver.Internal.Attr(11396, "LF Generator Period", (Ivi.Driver.Internal.AttrDataType.Real64), AttrAccess.ReadOnly, (object) 0.0){ Command = ":SOUR{Path}:LFO{LF}:PER?"};
+                    return new IVINET.Internal.Attr(11396, "LF Generator Period", (IVINET.Internal.AttrDataType.Real64), AttrAccess.ReadOnly, (object) 0.0){ Command = ":SOUR{Path}:LFO{LF}:PER?"};
 
                     // Property: LFGenPulsePeriod 
                 case 97: 
@@ -420,7 +418,7 @@ namespace VelreFen.EvteTix
 
                     // Property: LFGenPulseDutyCycle 
                 case 99: 
-                    return new Ivi.Driver.Internal.Attr(11399, "LF Generator Pulse Duty Cycle", (Ivi.Driver.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 50.0){ Command = "SOUR{Path}:LFO{LF}:SHAP:PULS:DCYC", RangeTableRanged = EvteTix_rngLFGenPulseDutyCycle, InstrModels = "SMW"};
+                    return new IVINET.Internal.Attr(11399, "LF Generator Pulse Duty Cycle", (IVINET.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 50.0){ Command = "SOUR{Path}:LFO{LF}:SHAP:PULS:DCYC", RangeTableRanged = EvteTix_rngLFGenPulseDutyCycle, InstrModels = "SMW"};
 
             }
 

@@ -7,7 +7,7 @@ namespace VelreFen.EvteTix
 	/// display name to an instrument command, a data type, an access mode, a default value, and
 	/// optionally a range table, string conversion callbacks and model or option limits.
 	/// </summary>
-	internal class CoreEx : IVINET.Internal.Core
+	internal partial class CoreEx : IVINET.Internal.Core
 	{
 		/// <summary>
 		/// Returns a new descriptor on every call; nothing is cached here. The id must fall in the

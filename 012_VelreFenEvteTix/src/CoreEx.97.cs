@@ -5,11 +5,8 @@ namespace VelreFen.EvteTix
     using System.ComponentModel;
     using System.Threading;
     using IVI = Ivi.Driver;
-    using IVIS = Ivi.Driver.Specific;
     using IviRFSigGen = Ivi.RFSigGen;
     
-    using IVINET = IVI.IviFoundation.NET;
-    using IVICOM = IVI.IviFoundation.ComponentModel;
 
     internal partial class CoreEx : IVINET.Internal.Core
     {

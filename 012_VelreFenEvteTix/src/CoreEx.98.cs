@@ -1,7 +1,6 @@
 using System;
 using Ivi.Driver;
 
-using VelreFen.EvteTix.Ext;
 
 namespace VelreFen.EvteTix
 {

@@ -3,12 +3,10 @@ using System.Collections.Generic;
 
 using System.Runtime.Versioning;
 using Ivi.Driver;
-using Ivi.Driver.Internal;
-using IVINET = Ivi.Driver;
 
 namespace VelreFen.EvteTix
 {
-	internal partial class CoreEx : Ivi.Driver.Internal.Core
+	internal partial class CoreEx : IVINET.Internal.Core
 	{
 		/// <summary>
 		/// Builds the descriptor for one attribute id in the 11700..11799 block. It gives the

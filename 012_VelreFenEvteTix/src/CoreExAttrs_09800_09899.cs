@@ -14,7 +14,7 @@ namespace VelreFen.EvteTix
 		/// </summary>
 		/// <param name="id">Attribute id to create</param>
 		/// <returns>Attribute with id</returns>
-		private Internal.Attr _CreateAttr_09800_09899(Int64 id)
+		private IVINET.Internal.Attr _CreateAttr_09800_09899(Int64 id)
 		{
 			// The offset turns the global ID into a case index. For example, 9845 - 9800 = 45,
 			// which is case 0x2D.
@@ -37,7 +37,7 @@ namespace VelreFen.EvteTix
 				{
 					// The enum overload takes no AttrDataType. The type comes from the range
 					// table's Generic and the boxed enum default.
-					return new Internal.Attr(9800
+					return new IVINET.Internal.Attr(9800
 							,"5G NR Scheduling Allocation SRS Frequency Scaling Factor"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rngSRSFrequencyScalingFactor.Generic
@@ -51,7 +51,7 @@ namespace VelreFen.EvteTix
 				// and no range table is set.
 				case 0x01: // prIviRfSigGen_Attr5GNRSchedulingAllocationSRSStartRBIndex // 09801
 				{
-					return new Internal.Attr(9801
+					return new IVINET.Internal.Attr(9801
 							,"5G NR Scheduling Allocation Start RB Index"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -65,7 +65,7 @@ namespace VelreFen.EvteTix
 				// need K171 alone.
 				case 0x02: // prIviRfSigGen_Attr5GNRSchedulingAllocationSRSConfig // 09802
 				{
-					return new Internal.Attr(9802
+					return new IVINET.Internal.Attr(9802
 							,"5G NR Scheduling Allocation SRS Config"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRSchedulingAllocationSRSConfig.Generic
@@ -76,7 +76,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x03: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHType // 09803
 				{
-					return new Internal.Attr(9803
+					return new IVINET.Internal.Attr(9803
 							,"5G NR Scheduling Allocation PDSCH Type"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRSchedulingType.Generic
@@ -87,7 +87,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x04: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHNumberOfCodewords // 09804
 				{
-					return new Internal.Attr(9804
+					return new IVINET.Internal.Attr(9804
 							,"5G NR Scheduling Allocation PDSCH Number Of Codewords"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -101,7 +101,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x05: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHScheduledByCORESET0 // 09805
 				{
-					return new Internal.Attr(9805
+					return new IVINET.Internal.Attr(9805
 							,"5G NR Scheduling Allocation PDSCH Scheduled By CORESET 0"
 							,Internal.AttrDataType.Boolean
 							,Internal.AttrAccess.ReadWrite
@@ -112,7 +112,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x06: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHRateMatchPatternGroup // 09806
 				{
-					return new Internal.Attr(9806
+					return new IVINET.Internal.Attr(9806
 							,"5G NR Scheduling Allocation PDSCH Rate Match Pattern Group"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRRATMGrid.Generic
@@ -123,7 +123,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x07: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHResourceAllocation // 09807
 				{
-					return new Internal.Attr(9807
+					return new IVINET.Internal.Attr(9807
 							,"5G NR Scheduling Allocation PDSCH Resource Allocation"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRSchedulingResAlloc.Generic
@@ -137,7 +137,7 @@ namespace VelreFen.EvteTix
 				// to those callbacks affects ID 9855 as well.
 				case 0x08: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHResourceBlockGroupBitmap // 09808
 				{
-					return new Internal.Attr(9808
+					return new IVINET.Internal.Attr(9808
 							,"5G NR Scheduling Allocation PDSCH Resource Block Group Bitmap"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -152,7 +152,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x09: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHPrecodingGranularity // 09809
 				{
-					return new Internal.Attr(9809
+					return new IVINET.Internal.Attr(9809
 							,"5G NR Scheduling Allocation PDSCH Precoding Granularity"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRPDSCHPPrecodingGranularity.Generic
@@ -163,7 +163,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x0A: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHBurstModeRefAllocIdentifierEnabled // 09810
 				{
-					return new Internal.Attr(9810
+					return new IVINET.Internal.Attr(9810
 							,"5G NR Scheduling Allocation PDSCH Burst Mode Ref Alloc Identifier Enabled"
 							,Internal.AttrDataType.Boolean
 							,Internal.AttrAccess.ReadWrite
@@ -174,7 +174,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x0B: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHFrequencyDensity // 09811
 				{
-					return new Internal.Attr(9811
+					return new IVINET.Internal.Attr(9811
 							,"5G NR Scheduling Allocation PDSCH Frequency Density"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRSchedulingAllocationPDSCHFrequencyDensity.Generic
@@ -188,7 +188,7 @@ namespace VelreFen.EvteTix
 				// the other. Only this entry restricts InstrModels to SMW.
 				case 0x0C: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHTransportBlockModulation // 09812
 				{
-					return new Internal.Attr(9812
+					return new IVINET.Internal.Attr(9812
 							,"5G NR Scheduling Allocation PDSCH Transport Block Modulation"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRSchedulingPDSCHModulation.Generic
@@ -201,7 +201,7 @@ namespace VelreFen.EvteTix
 				// stands only until the instrument is read.
 				case 0x0D: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHTransportBlockPhysicalBits // 09813
 				{
-					return new Internal.Attr(9813
+					return new IVINET.Internal.Attr(9813
 							,"5G NR Scheduling Allocation PDSCH Transport Block Physical Bits"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadOnly
@@ -214,7 +214,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x0E: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHDMRSLength // 09814
 				{
-					return new Internal.Attr(9814
+					return new IVINET.Internal.Attr(9814
 							,"5G NR Scheduling Allocation PDSCH DMRS Length"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -230,7 +230,7 @@ namespace VelreFen.EvteTix
 				// whatever the instrument returns to the "?" query.
 				case 0x0F: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHDMRSSlotSymbols // 09815
 				{
-					return new Internal.Attr(9815
+					return new IVINET.Internal.Attr(9815
 							,"5G NR Scheduling Allocation PDSCH DMRS Slot Symbols"
 							,Internal.AttrDataType.String
 							,Internal.AttrAccess.ReadOnly
@@ -242,7 +242,7 @@ namespace VelreFen.EvteTix
 				// DMRS power shares its range table with PUSCH at ID 9871.
 				case 0x10: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHDMRSPower // 09816
 				{
-					return new Internal.Attr(9816
+					return new IVINET.Internal.Attr(9816
 							,"5G NR Scheduling Allocation PDSCH DMRS Power"
 							,Internal.AttrDataType.Real64
 							,Internal.AttrAccess.ReadWrite
@@ -256,7 +256,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x11: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHDMRSSequenceGeneration // 09817
 				{
-					return new Internal.Attr(9817
+					return new IVINET.Internal.Attr(9817
 							,"5G NR Scheduling Allocation PDSCH DMRS Sequence Generation"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRDMRSSequenceGeneration.Generic
@@ -267,7 +267,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x12: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHDMRSScramblingID // 09818
 				{
-					return new Internal.Attr(9818
+					return new IVINET.Internal.Attr(9818
 							,"5G NR Scheduling Allocation PDSCH DMRS Scrambling ID"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -282,7 +282,7 @@ namespace VelreFen.EvteTix
 				// Hopping defaults to Neither, and the range table is shared with ID 9875.
 				case 0x13: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHDMRSGroupOrSequenceHopping // 09819
 				{
-					return new Internal.Attr(9819
+					return new IVINET.Internal.Attr(9819
 							,"5G NR Scheduling Allocation PDSCH DMRS Group or Sequence Hopping"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRDMRSSeqHopping.Generic
@@ -293,7 +293,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x14: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHDMRSAdditionalPositionIndex // 09820
 				{
-					return new Internal.Attr(9820
+					return new IVINET.Internal.Attr(9820
 							,"5G NR Scheduling Allocation PDSCH DMRS Additional Position Index"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -307,7 +307,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x15: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHDMRSConfigurationType // 09821
 				{
-					return new Internal.Attr(9821
+					return new IVINET.Internal.Attr(9821
 							,"5G NR Scheduling Allocation PDSCH DMRS Configuration Type"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rngNRDMRSConfigurationType.Generic
@@ -318,7 +318,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x16: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHDMRSMode // 09822
 				{
-					return new Internal.Attr(9822
+					return new IVINET.Internal.Attr(9822
 							,"5G NR Scheduling Allocation PDSCH DMRS Mode"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rngNRDMRSConfigMode.Generic
@@ -329,7 +329,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x17: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHDMRSTypeAPosition // 09823
 				{
-					return new Internal.Attr(9823
+					return new IVINET.Internal.Attr(9823
 							,"5G NR Scheduling Allocation PDSCH DMRS Type A Position"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -346,7 +346,7 @@ namespace VelreFen.EvteTix
 				// different enum.
 				case 0x18: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHDMRSMapAntennaPort // 09824
 				{
-					return new Internal.Attr(9824
+					return new IVINET.Internal.Attr(9824
 							,"5G NR Scheduling Allocation PDSCH DMRS Map Antenna Port"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRDMRSPDSCHLayerAntennaPort.Generic
@@ -357,7 +357,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x19: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHPTRSMode // 09825
 				{
-					return new Internal.Attr(9825
+					return new IVINET.Internal.Attr(9825
 							,"5G NR Scheduling Allocation PDSCH PTRS Mode"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRPTRSMode.Generic
@@ -368,7 +368,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x1A: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHPTRSPhaseTrackingEnabled // 09826
 				{
-					return new Internal.Attr(9826
+					return new IVINET.Internal.Attr(9826
 							,"5G NR Scheduling Allocation PDSCH PTRS Phase Tracking Enabled"
 							,Internal.AttrDataType.Boolean
 							,Internal.AttrAccess.ReadWrite
@@ -379,7 +379,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x1B: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHPTRSTimeDensity // 09827
 				{
-					return new Internal.Attr(9827
+					return new IVINET.Internal.Attr(9827
 							,"5G NR Scheduling Allocation PDSCH PTRS Time Density"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRPTRSTimeDensity.Generic
@@ -390,7 +390,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x1C: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHPTRSFrequencyDensity // 09828
 				{
-					return new Internal.Attr(9828
+					return new IVINET.Internal.Attr(9828
 							,"5G NR Scheduling Allocation PDSCH PTRS Frequency Density"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRPTRSFrequencyDensity.Generic
@@ -401,7 +401,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x1D: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHPTRSResourceElementOffset // 09829
 				{
-					return new Internal.Attr(9829
+					return new IVINET.Internal.Attr(9829
 							,"5G NR Scheduling Allocation PDSCH PTRS Resource Element Offset"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRPTRSREOffset.Generic
@@ -412,7 +412,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x1E: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHPTRSEPRERatio // 09830
 				{
-					return new Internal.Attr(9830
+					return new IVINET.Internal.Attr(9830
 							,"5G NR Scheduling Allocation PDSCH PTRS EPRE Ratio"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNREPRERatio.Generic
@@ -425,7 +425,7 @@ namespace VelreFen.EvteTix
 				// tables with the PUSCH entries from ID 9894 to ID 9896.
 				case 0x1F: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHTxSchemeCDMGroupsWithoutData // 09831
 				{
-					return new Internal.Attr(9831
+					return new IVINET.Internal.Attr(9831
 							,"5G NR Scheduling Allocation PDSCH TxScheme CDM Groups Without Data"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -439,7 +439,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x20: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHTxSchemeNumberOfLayers // 09832
 				{
-					return new Internal.Attr(9832
+					return new IVINET.Internal.Attr(9832
 							,"5G NR Scheduling Allocation PDSCH TxScheme Number Of Layers"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -455,7 +455,7 @@ namespace VelreFen.EvteTix
 				// expected to accept.
 				case 0x21: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHTxSchemeAntennaPorts // 09833
 				{
-					return new Internal.Attr(9833
+					return new IVINET.Internal.Attr(9833
 							,"5G NR Scheduling Allocation PDSCH TxScheme Antenna Ports"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -469,7 +469,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x22: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHTxSchemeVRBToPRB // 09834
 				{
-					return new Internal.Attr(9834
+					return new IVINET.Internal.Attr(9834
 							,"5G NR Scheduling Allocation PDSCH TxScheme VRB to PRB"
 							,Internal.AttrDataType.Boolean
 							,Internal.AttrAccess.ReadWrite
@@ -480,7 +480,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x23: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHTxSchemeCSIRSAntennaPorts // 09835
 				{
-					return new Internal.Attr(9835
+					return new IVINET.Internal.Attr(9835
 							,"5G NR Scheduling Allocation PDSCH TxScheme CSI-RS Antenna Ports"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRSchedulingAllocationPDSCHTxSchemeCSIRSAntennaPorts.Generic
@@ -491,7 +491,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x24: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHTxSchemeCodebookMode // 09836
 				{
-					return new Internal.Attr(9836
+					return new IVINET.Internal.Attr(9836
 							,"5G NR Scheduling Allocation PDSCH TxScheme Codebook Mode"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRSchedulingAllocationPDSCHTxSchemeCodebookMode.Generic
@@ -504,7 +504,7 @@ namespace VelreFen.EvteTix
 				// ID 9836 is writable.
 				case 0x25: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHTxSchemeCodebookType // 09837
 				{
-					return new Internal.Attr(9837
+					return new IVINET.Internal.Attr(9837
 							,"5G NR Scheduling Allocation PDSCH TxScheme Codebook Type"
 							,Internal.AttrAccess.ReadOnly
 							,EvteTix_rng5GNRSchedulingAllocationPDSCHTxSchemeCodebookType.Generic
@@ -517,7 +517,7 @@ namespace VelreFen.EvteTix
 				// both.
 				case 0x26: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHTxSchemeN1 // 09838
 				{
-					return new Internal.Attr(9838
+					return new IVINET.Internal.Attr(9838
 							,"5G NR Scheduling Allocation PDSCH TxScheme N1"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRSchedulingAllocationPDSCHTxScheme.Generic
@@ -530,7 +530,7 @@ namespace VelreFen.EvteTix
 				// writable ID 9838.
 				case 0x27: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHTxSchemeN2 // 09839
 				{
-					return new Internal.Attr(9839
+					return new IVINET.Internal.Attr(9839
 							,"5G NR Scheduling Allocation PDSCH TxScheme N2"
 							,Internal.AttrAccess.ReadOnly
 							,EvteTix_rng5GNRSchedulingAllocationPDSCHTxScheme.Generic
@@ -544,7 +544,7 @@ namespace VelreFen.EvteTix
 				// parameter.
 				case 0x28: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHCodebook11Parameter // 09840
 				{
-					return new Internal.Attr(9840
+					return new IVINET.Internal.Attr(9840
 							,"5G NR Scheduling Allocation PDSCH Codebook 1_1 Parameter"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -558,7 +558,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x29: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHCodebook12Parameter // 09841
 				{
-					return new Internal.Attr(9841
+					return new IVINET.Internal.Attr(9841
 							,"5G NR Scheduling Allocation PDSCH Codebook 1_2 Parameter"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -572,7 +572,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x2A: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHCodebook13Parameter // 09842
 				{
-					return new Internal.Attr(9842
+					return new IVINET.Internal.Attr(9842
 							,"5G NR Scheduling Allocation PDSCH Codebook 1_3 Parameter"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -586,7 +586,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x2B: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHCodebook2Parameter // 09843
 				{
-					return new Internal.Attr(9843
+					return new IVINET.Internal.Attr(9843
 							,"5G NR Scheduling Allocation PDSCH Codebook 2 Parameter"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -602,7 +602,7 @@ namespace VelreFen.EvteTix
 				// restriction.
 				case 0x2C: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHManuallyDefinedCoderateEnabled // 09844
 				{
-					return new Internal.Attr(9844
+					return new IVINET.Internal.Attr(9844
 							,"5G NR Scheduling Allocation PDSCH Manually Defined Coderate Enabled"
 							,Internal.AttrDataType.Boolean
 							,Internal.AttrAccess.ReadWrite
@@ -613,7 +613,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x2D: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHChannelCodingIMSC // 09845
 				{
-					return new Internal.Attr(9845
+					return new IVINET.Internal.Attr(9845
 							,"5G NR Scheduling Allocation PDSCH Channel Coding I_MSC"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -628,7 +628,7 @@ namespace VelreFen.EvteTix
 				// The target code rate is a Real64 with no range table, defaulting to 0.0.
 				case 0x2E: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHChannelCodingTargetCodeRate // 09846
 				{
-					return new Internal.Attr(9846
+					return new IVINET.Internal.Attr(9846
 							,"5G NR Scheduling Allocation PDSCH Channel Coding Target Code Rate"
 							,Internal.AttrDataType.Real64
 							,Internal.AttrAccess.ReadWrite
@@ -641,7 +641,7 @@ namespace VelreFen.EvteTix
 				// here, because other coding settings such as ID 9845 and ID 9850 sit beside it.
 				case 0x2F: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHChannelCodingTransportBlockSize // 09847
 				{
-					return new Internal.Attr(9847
+					return new IVINET.Internal.Attr(9847
 							,"5G NR Scheduling Allocation PDSCH Channel Coding Transport Block Size"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadOnly
@@ -654,7 +654,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x30: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHChannelCodingRedundancyVersionIndex // 09848
 				{
-					return new Internal.Attr(9848
+					return new IVINET.Internal.Attr(9848
 							,"5G NR Scheduling Allocation PDSCH Channel Coding Redundancy Version Index"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -670,7 +670,7 @@ namespace VelreFen.EvteTix
 				// restriction. Keep the two entries in step if the allowed modulations change.
 				case 0x31: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHChannelCodingModulation // 09849
 				{
-					return new Internal.Attr(9849
+					return new IVINET.Internal.Attr(9849
 							,"5G NR Scheduling Allocation PDSCH Channel Coding Modulation"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRSchedulingPDSCHModulation.Generic
@@ -681,7 +681,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x32: // prIviRfSigGen_Attr5GNRSchedulingAllocationPDSCHChannelCodingTBSScalingFactor // 09850
 				{
-					return new Internal.Attr(9850
+					return new IVINET.Internal.Attr(9850
 							,"5G NR Scheduling Allocation PDSCH Channel Coding TBS Scaling Factor"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRSchedulingAllocationTBSScalingFactor.Generic
@@ -692,7 +692,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x33: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHType // 09851
 				{
-					return new Internal.Attr(9851
+					return new IVINET.Internal.Attr(9851
 							,"5G NR Scheduling Allocation PUSCH Type"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRSchedulingType.Generic
@@ -705,7 +705,7 @@ namespace VelreFen.EvteTix
 				// that table changes the allowed uplink values too.
 				case 0x34: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHModulation // 09852
 				{
-					return new Internal.Attr(9852
+					return new IVINET.Internal.Attr(9852
 							,"5G NR Scheduling Allocation PUSCH Modulation"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRSchedulingPDSCHModulation.Generic
@@ -718,7 +718,7 @@ namespace VelreFen.EvteTix
 				// has no CW{NR5GCodeword} segment in its path.
 				case 0x35: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHPhysicalBits // 09853
 				{
-					return new Internal.Attr(9853
+					return new IVINET.Internal.Attr(9853
 							,"5G NR Scheduling Allocation PUSCH Physical Bits"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadOnly
@@ -731,7 +731,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x36: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHResourceAllocation // 09854
 				{
-					return new Internal.Attr(9854
+					return new IVINET.Internal.Attr(9854
 							,"5G NR Scheduling Allocation PUSCH Resource Allocation"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRSchedulingResAlloc.Generic
@@ -744,7 +744,7 @@ namespace VelreFen.EvteTix
 				// only the PUSCH path segment differing.
 				case 0x37: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHResourceBlockGroupBitmap // 09855
 				{
-					return new Internal.Attr(9855
+					return new IVINET.Internal.Attr(9855
 							,"5G NR Scheduling Allocation PUSCH Resource Block Group Bitmap"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -759,7 +759,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x38: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHFrequencyHoppingEnabled // 09856
 				{
-					return new Internal.Attr(9856
+					return new IVINET.Internal.Attr(9856
 							,"5G NR Scheduling Allocation PUSCH Frequency Hopping Enabled"
 							,Internal.AttrDataType.Boolean
 							,Internal.AttrAccess.ReadWrite
@@ -771,7 +771,7 @@ namespace VelreFen.EvteTix
 				// No range table is attached, so this Int32 carries no RangeTableRanged limit.
 				case 0x39: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHIndexToFrequencyHoppingOffset // 09857
 				{
-					return new Internal.Attr(9857
+					return new IVINET.Internal.Attr(9857
 							,"5G NR Scheduling Allocation PUSCH Index to Frequency Hopping Offset"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -782,7 +782,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x3A: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHBurstModeRefAllocIdentifierEnabled // 09858
 				{
-					return new Internal.Attr(9858
+					return new IVINET.Internal.Attr(9858
 							,"5G NR Scheduling Allocation PUSCH Burst Mode Ref Alloc Identifier Enabled"
 							,Internal.AttrDataType.Boolean
 							,Internal.AttrAccess.ReadWrite
@@ -794,7 +794,7 @@ namespace VelreFen.EvteTix
 				// The HARQ process number is limited by the 4-bit range table.
 				case 0x3B: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHHARQProcessNumber // 09859
 				{
-					return new Internal.Attr(9859
+					return new IVINET.Internal.Attr(9859
 							,"5G NR Scheduling Allocation PUSCH HARQ Process Number"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -809,7 +809,7 @@ namespace VelreFen.EvteTix
 				// segment, even though the setting is PUSCH.
 				case 0x3C: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHTimeOffset // 09860
 				{
-					return new Internal.Attr(9860
+					return new IVINET.Internal.Attr(9860
 							,"5G NR Scheduling Allocation PUSCH Time Offset"
 							,Internal.AttrDataType.Real64
 							,Internal.AttrAccess.ReadWrite
@@ -825,7 +825,7 @@ namespace VelreFen.EvteTix
 				// K144 or K148.
 				case 0x3D: // prIviRfSigGen_Attr5GNRSchedulingAllocationNumberOfSlotsTBoMS // 09861
 				{
-					return new Internal.Attr(9861
+					return new IVINET.Internal.Attr(9861
 							,"5G NR Scheduling Allocation Number Of Slots TBoMS"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rngNRNumberofSlotsTBoMS.Generic
@@ -838,7 +838,7 @@ namespace VelreFen.EvteTix
 				// ID 9861, which sets the number of slots.
 				case 0x3E: // prIviRfSigGen_Attr5GNRSchedulingAllocationNumberOfSlotsTBoMSSlotOffset // 09862
 				{
-					return new Internal.Attr(9862
+					return new IVINET.Internal.Attr(9862
 							,"5G NR Scheduling Allocation TBoMS Slot Offset"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -851,7 +851,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x3F: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHInterlaces // 09863
 				{
-					return new Internal.Attr(9863
+					return new IVINET.Internal.Attr(9863
 							,"5G NR Scheduling Allocation PUSCH Interlaces"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -867,7 +867,7 @@ namespace VelreFen.EvteTix
 				// separately.
 				case 0x40: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHCGUCIBits // 09864
 				{
-					return new Internal.Attr(9864
+					return new IVINET.Internal.Attr(9864
 							,"5G NR Scheduling Allocation PUSCH CG-UCI Bits"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -883,7 +883,7 @@ namespace VelreFen.EvteTix
 				// hexPattern callbacks rather than sent unchanged.
 				case 0x41: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHCGUCIPattern // 09865
 				{
-					return new Internal.Attr(9865
+					return new IVINET.Internal.Attr(9865
 							,"5G NR Scheduling Allocation PUSCH CG-UCI Pattern"
 							,Internal.AttrDataType.String
 							,Internal.AttrAccess.ReadWrite
@@ -898,7 +898,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x42: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHAggregationFactor // 09866
 				{
-					return new Internal.Attr(9866
+					return new IVINET.Internal.Attr(9866
 							,"5G NR Scheduling Allocation PUSCH Aggregation Factor"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRSchedulingAllocationPUSCHAggregationFactor.Generic
@@ -909,7 +909,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x43: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHAggregationOffset // 09867
 				{
-					return new Internal.Attr(9867
+					return new IVINET.Internal.Attr(9867
 							,"5G NR Scheduling Allocation PUSCH Aggregation Offset"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -925,7 +925,7 @@ namespace VelreFen.EvteTix
 				// default.
 				case 0x44: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHFrequencyDensity // 09868
 				{
-					return new Internal.Attr(9868
+					return new IVINET.Internal.Attr(9868
 							,"5G NR Scheduling Allocation PUSCH Frequency Density"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRSchedulingAllocationPDSCHFrequencyDensity.Generic
@@ -936,7 +936,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x45: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHDMRSLength // 09869
 				{
-					return new Internal.Attr(9869
+					return new IVINET.Internal.Attr(9869
 							,"5G NR Scheduling Allocation PUSCH DMRS Length"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -951,7 +951,7 @@ namespace VelreFen.EvteTix
 				// This is the same read-only string as ID 9815, for the PUSCH path.
 				case 0x46: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHDMRSSlotSymbols // 09870
 				{
-					return new Internal.Attr(9870
+					return new IVINET.Internal.Attr(9870
 							,"5G NR Scheduling Allocation PUSCH DMRS Slot Symbols"
 							,Internal.AttrDataType.String
 							,Internal.AttrAccess.ReadOnly
@@ -962,7 +962,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x47: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHDMRSPower // 09871
 				{
-					return new Internal.Attr(9871
+					return new IVINET.Internal.Attr(9871
 							,"5G NR Scheduling Allocation PUSCH DMRS Power"
 							,Internal.AttrDataType.Real64
 							,Internal.AttrAccess.ReadWrite
@@ -976,7 +976,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x48: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHDMRSSequenceGeneration // 09872
 				{
-					return new Internal.Attr(9872
+					return new IVINET.Internal.Attr(9872
 							,"5G NR Scheduling Allocation PUSCH DMRS Sequence Generation"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRDMRSSequenceGeneration.Generic
@@ -987,7 +987,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x49: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHDMRSScramblingID // 09873
 				{
-					return new Internal.Attr(9873
+					return new IVINET.Internal.Attr(9873
 							,"5G NR Scheduling Allocation PUSCH DMRS Scrambling ID"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -1001,7 +1001,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x4A: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHDMRSSelectNID // 09874
 				{
-					return new Internal.Attr(9874
+					return new IVINET.Internal.Attr(9874
 							,"5G NR Scheduling Allocation PUSCH DMRS Select n_ID"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRDMRS_n_ID.Generic
@@ -1012,7 +1012,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x4B: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHDMRSGroupOrSequenceHopping // 09875
 				{
-					return new Internal.Attr(9875
+					return new IVINET.Internal.Attr(9875
 							,"5G NR Scheduling Allocation PUSCH DMRS Group or Sequence Hopping"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRDMRSSeqHopping.Generic
@@ -1023,7 +1023,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x4C: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHDMRSAdditionalPositionIndex // 09876
 				{
-					return new Internal.Attr(9876
+					return new IVINET.Internal.Attr(9876
 							,"5G NR Scheduling Allocation PUSCH DMRS Additional Position Index"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -1037,7 +1037,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x4D: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHDMRSConfigurationType // 09877
 				{
-					return new Internal.Attr(9877
+					return new IVINET.Internal.Attr(9877
 							,"5G NR Scheduling Allocation PUSCH DMRS Configuration Type"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rngNRDMRSConfigurationType.Generic
@@ -1048,7 +1048,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x4E: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHDMRSMode // 09878
 				{
-					return new Internal.Attr(9878
+					return new IVINET.Internal.Attr(9878
 							,"5G NR Scheduling Allocation PUSCH DMRS Mode"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rngNRDMRSConfigMode.Generic
@@ -1059,7 +1059,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x4F: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHDMRSTypeAPosition // 09879
 				{
-					return new Internal.Attr(9879
+					return new IVINET.Internal.Attr(9879
 							,"5G NR Scheduling Allocation PUSCH DMRS Type A Position"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -1075,7 +1075,7 @@ namespace VelreFen.EvteTix
 				// the PDSCH enum used by ID 9824.
 				case 0x50: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHDMRSMapAntennaPort // 09880
 				{
-					return new Internal.Attr(9880
+					return new IVINET.Internal.Attr(9880
 							,"5G NR Scheduling Allocation PUSCH DMRS Map Antenna Port"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRDMRSPUSCHLayerAntennaPort.Generic
@@ -1086,7 +1086,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x51: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHPTRSMode // 09881
 				{
-					return new Internal.Attr(9881
+					return new IVINET.Internal.Attr(9881
 							,"5G NR Scheduling Allocation PUSCH PTRS Mode"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRPTRSMode.Generic
@@ -1099,7 +1099,7 @@ namespace VelreFen.EvteTix
 				// that table also moves the limits here.
 				case 0x52: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHPTRSDMRS // 09882
 				{
-					return new Internal.Attr(9882
+					return new IVINET.Internal.Attr(9882
 							,"5G NR Scheduling Allocation PUSCH PTRS DMRS"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -1113,7 +1113,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x53: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHPTRSPhaseTrackingEnabled // 09883
 				{
-					return new Internal.Attr(9883
+					return new IVINET.Internal.Attr(9883
 							,"5G NR Scheduling Allocation PUSCH PTRS Phase Tracking Enabled"
 							,Internal.AttrDataType.Boolean
 							,Internal.AttrAccess.ReadWrite
@@ -1124,7 +1124,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x54: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHPTRSTimeDensity // 09884
 				{
-					return new Internal.Attr(9884
+					return new IVINET.Internal.Attr(9884
 							,"5G NR Scheduling Allocation PUSCH PTRS Time Density"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRPTRSTimeDensity.Generic
@@ -1135,7 +1135,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x55: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHPTRSResourceElementOffset // 09885
 				{
-					return new Internal.Attr(9885
+					return new IVINET.Internal.Attr(9885
 							,"5G NR Scheduling Allocation PUSCH PTRS Resource Element Offset"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRPTRSREOffset.Generic
@@ -1146,7 +1146,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x56: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHPTRSPower // 09886
 				{
-					return new Internal.Attr(9886
+					return new IVINET.Internal.Attr(9886
 							,"5G NR Scheduling Allocation PUSCH PTRS Power"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRPUSCHPTRSPower.Generic
@@ -1157,7 +1157,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x57: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHPTRSMaxPorts // 09887
 				{
-					return new Internal.Attr(9887
+					return new IVINET.Internal.Attr(9887
 							,"5G NR Scheduling Allocation PUSCH PTRS Max Ports"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRPUSCHPTRSMaxPorts.Generic
@@ -1169,7 +1169,7 @@ namespace VelreFen.EvteTix
 				// The TP mode reuses the PTRS mode enum and its Manual default from ID 9881.
 				case 0x58: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHPTRSTPMode // 09888
 				{
-					return new Internal.Attr(9888
+					return new IVINET.Internal.Attr(9888
 							,"5G NR Scheduling Allocation PUSCH PTRS TP Mode"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRPTRSMode.Generic
@@ -1180,7 +1180,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x59: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHPTRSTPEnabled // 09889
 				{
-					return new Internal.Attr(9889
+					return new IVINET.Internal.Attr(9889
 							,"5G NR Scheduling Allocation PUSCH PTRS TP Enabled"
 							,Internal.AttrDataType.Boolean
 							,Internal.AttrAccess.ReadWrite
@@ -1193,7 +1193,7 @@ namespace VelreFen.EvteTix
 				// ID 9884.
 				case 0x5A: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHPTRSTPTimeDensity // 09890
 				{
-					return new Internal.Attr(9890
+					return new IVINET.Internal.Attr(9890
 							,"5G NR Scheduling Allocation PUSCH PTRS TP Time Density"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRPTRSTPTimeDensity.Generic
@@ -1204,7 +1204,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x5B: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHPTRSGroups // 09891
 				{
-					return new Internal.Attr(9891
+					return new IVINET.Internal.Attr(9891
 							,"5G NR Scheduling Allocation PUSCH PTRS Groups"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRPTRSGroups.Generic
@@ -1217,7 +1217,7 @@ namespace VelreFen.EvteTix
 				// DMRS scrambling IDs in ID 9818 and ID 9873.
 				case 0x5C: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHPTRSScramblingID // 09892
 				{
-					return new Internal.Attr(9892
+					return new IVINET.Internal.Attr(9892
 							,"5G NR Scheduling Allocation PUSCH PTRS Scrambling ID"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRPUSCHPTRSScramblingID.Generic
@@ -1228,7 +1228,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x5D: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHPTRSSamplesPerGroup // 09893
 				{
-					return new Internal.Attr(9893
+					return new IVINET.Internal.Attr(9893
 							,"5G NR Scheduling Allocation PUSCH PTRS Samples Per Group"
 							,Internal.AttrAccess.ReadWrite
 							,EvteTix_rng5GNRPTRSSamplesPerGroup.Generic
@@ -1239,7 +1239,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x5E: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHTxSchemeCDMGroupsWithoutData // 09894
 				{
-					return new Internal.Attr(9894
+					return new IVINET.Internal.Attr(9894
 							,"5G NR Scheduling Allocation PUSCH TxScheme CDM Groups Without Data"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -1253,7 +1253,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x5F: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHTxSchemeNumberOfLayers // 09895
 				{
-					return new Internal.Attr(9895
+					return new IVINET.Internal.Attr(9895
 							,"5G NR Scheduling Allocation PUSCH TxScheme Number Of Layers"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -1267,7 +1267,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x60: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHTxSchemeAntennaPorts // 09896
 				{
-					return new Internal.Attr(9896
+					return new IVINET.Internal.Attr(9896
 							,"5G NR Scheduling Allocation PUSCH TxScheme Antenna Ports"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -1281,7 +1281,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x61: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHTxSchemeTPMI // 09897
 				{
-					return new Internal.Attr(9897
+					return new IVINET.Internal.Attr(9897
 							,"5G NR Scheduling Allocation PUSCH TxScheme TPMI"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -1295,7 +1295,7 @@ namespace VelreFen.EvteTix
 				}
 				case 0x62: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHTxSchemeSRS // 09898
 				{
-					return new Internal.Attr(9898
+					return new IVINET.Internal.Attr(9898
 							,"5G NR Scheduling Allocation PUSCH TxScheme SRS"
 							,Internal.AttrDataType.Int32
 							,Internal.AttrAccess.ReadWrite
@@ -1311,7 +1311,7 @@ namespace VelreFen.EvteTix
 				// but has PUSC after it.
 				case 0x63: // prIviRfSigGen_Attr5GNRSchedulingAllocationPUSCHManuallyDefinedCoderateEnabled // 09899
 				{
-					return new Internal.Attr(9899
+					return new IVINET.Internal.Attr(9899
 							,"5G NR Scheduling Allocation PUSCH Manually Defined Coderate Enabled"
 							,Internal.AttrDataType.Boolean
 							,Internal.AttrAccess.ReadWrite

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using Ivi.Driver;
-using Ivi.ConfigServer.Interop;
 using IVINET.Internal;
 
 namespace VelreFen.EvteTix
@@ -223,19 +222,6 @@ namespace VelreFen.EvteTix
         double CrestFactor { get; set; }
     }
 
-    public interface IEvteTixIQImp : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
-    {
-        bool Enabled { get; set; }
-        double IOffset { get; set; }
-        double QOffset { get; set; }
-        double GainImbalance { get; set; }
-        double QuadratureOffset { get; set; }
-        /// <summary>
-        /// Configure sets the same four values as the IOffset, QOffset, GainImbalance and
-        /// QuadratureOffset properties, in one call.
-        /// </summary>
-        void Configure(double iOffset, double qOffset, double gainImbalance, double quadratureOffset);
-    }
 
     public interface IEvteTixIQImpairments : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
@@ -456,27 +442,6 @@ namespace VelreFen.EvteTix
         double PeakLevel { get; set; }
     }
 
-    /// <summary>
-    /// The Fader output has the BBMM member set without MaximumSampleRate, SampleRateSum,
-    /// ApplySampleRateToAll, GroupDelayCompensation, SlowIQEnabled and the HSDIG channel group.
-    /// </summary>
-    public interface IEvteTixIQOutputDigitalFader : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
-    {
-        bool Enabled { get; set; }
-        string ConnectedDevice { get; }
-        void OverflowHold();
-        bool OverflowHoldQuery { get; }
-        bool Clipped { get; }
-        IQOutputDigitalPowerOnState PowerOnState { get; set; }
-        double PowerLevel { get; set; }
-        IQOutputDigitalPowerStepMode PowerStepMode { get; set; }
-        double PowerStep { get; set; }
-        double PeakLevel { get; set; }
-        IQOutputDigitalVIA VIA { get; set; }
-        IQOutputDigitalSampleRateSource SampleRateSource { get; set; }
-        double SampleRate { get; set; }
-        BBINDigitalInterface Interface { get; set; }
-    }
 
     public interface IEvteTixIQOutputRFEnvelope : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {

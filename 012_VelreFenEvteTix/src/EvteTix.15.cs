@@ -2253,16 +2253,6 @@ namespace VelreFen.EvteTix
     }
 
     /// <summary>
-    /// LD1 is 0 and LD2 is 1.
-    /// </summary>
-    public enum RepCapTETRALdir
-    {
-        LD1,
-
-        LD2,
-    }
-
-    /// <summary>
     /// TETRASlot1 to TETRASlot8 hold values 0 to 7.
     /// </summary>
     public enum RepCapTETRASlot

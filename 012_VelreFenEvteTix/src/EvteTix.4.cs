@@ -4,11 +4,9 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Xml.Serialization;
-using IVIC = Ivi.ConfigServer.Interop;
 
 using Ivi.Driver;
 using Ivi.RFSigGen;
-using IVINET = VelreFen.EvteTix.Internal;
 
 #pragma warning disable 1591
 
@@ -18,7 +16,7 @@ namespace VelreFen.EvteTix
     /// Represents the trigger output settings.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class EvteTixEVDOTriggerIn : IEvteTixEVDOTriggerIn, IVINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public class EvteTixEVDOTriggerIn : IEvteTixEVDOTriggerIn, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         private IEvteTixEVDOInternalTrigger _evteTixEVDOInternalTrigger;
 
@@ -128,7 +126,7 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Access repeated capabilities EVDO:TRIG:IN[:EXT]
         /// </summary>
-        public IVINET.RepCapGroup<IEvteTixEVDOExternalTrigger, RepCapExternalTrigger> EVDOExternalTrigger { get; }
+        public IVINET.Internal.RepCapGroup<IEvteTixEVDOExternalTrigger, RepCapExternalTrigger> EVDOExternalTrigger { get; }
         /// <summary>
         /// Implementation of IIviRepeatedCapabilityIdentification.RepCapName
         /// </summary>
@@ -140,11 +138,11 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Implementation of IIviRepeatedCapabilityIdentification.Parent
         /// </summary>
-        public IVINET.IRepCapValue Parent { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
         /// <summary>
         /// Implementation of IRepCapValue.Core
         /// </summary>
-        internal IVINET.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
         /// <summary>
         /// Implementation of IRepCapValue.Name
         /// </summary>
@@ -160,7 +158,7 @@ namespace VelreFen.EvteTix
         }
 
         /// <summary>Constructor (internal)</summary> 
-        internal EvteTixEVDOTriggerIn(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal EvteTixEVDOTriggerIn(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             // Core must be set before the group is built, because the same core instance is handed
             // to it.
@@ -169,13 +167,13 @@ namespace VelreFen.EvteTix
             // The external-trigger group is created eagerly in the constructor, unlike the lazily
             // created internal trigger. It is keyed by "ExternalTrigger", and
             // EvteTixEVDOExternalTrigger.Create builds each item.
-            EVDOExternalTrigger = new IVINET.RepCapGroup<IEvteTixEVDOExternalTrigger,RepCapExternalTrigger>("ExternalTrigger", this, EvteTixEVDOExternalTrigger.Create, core);
+            EVDOExternalTrigger = new IVINET.Internal.RepCapGroup<IEvteTixEVDOExternalTrigger,RepCapExternalTrigger>("ExternalTrigger", this, EvteTixEVDOExternalTrigger.Create, core);
         }
 
         /// <summary>
         /// Internal static creation function for repeated capability.
         /// </summary>
-        internal static IEvteTixEVDOTriggerIn Create(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal static IEvteTixEVDOTriggerIn Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new EvteTixEVDOTriggerIn(parent, core);
         }
@@ -256,7 +254,7 @@ namespace VelreFen.EvteTix
     /// Represents the trigger output settings.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class EvteTixEVDOInternalTrigger : IEvteTixEVDOInternalTrigger, IVINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public class EvteTixEVDOInternalTrigger : IEvteTixEVDOInternalTrigger, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Specifies a signal delay for the trigger signal.
@@ -305,11 +303,11 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Implementation of IIviRepeatedCapabilityIdentification.Parent
         /// </summary>
-        public IVINET.IRepCapValue Parent { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
         /// <summary>
         /// Implementation of IRepCapValue.Core
         /// </summary>
-        internal IVINET.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
         /// <summary>
         /// Implementation of IRepCapValue.Name
         /// </summary>
@@ -323,7 +321,7 @@ namespace VelreFen.EvteTix
         }
 
         /// <summary>Constructor (internal)</summary> 
-        internal EvteTixEVDOInternalTrigger(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal EvteTixEVDOInternalTrigger(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
@@ -332,7 +330,7 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Internal static creation function for repeated capability.
         /// </summary>
-        internal static IEvteTixEVDOInternalTrigger Create(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal static IEvteTixEVDOInternalTrigger Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new EvteTixEVDOInternalTrigger(parent, core);
         }
@@ -342,7 +340,7 @@ namespace VelreFen.EvteTix
     /// Represents the trigger output settings.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class EvteTixEVDOExternalTrigger : IEvteTixEVDOExternalTrigger, IVINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public class EvteTixEVDOExternalTrigger : IEvteTixEVDOExternalTrigger, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Specifies a signal delay for the trigger signal.
@@ -391,11 +389,11 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Implementation of IIviRepeatedCapabilityIdentification.Parent
         /// </summary>
-        public IVINET.IRepCapValue Parent { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
         /// <summary>
         /// Implementation of IRepCapValue.Core
         /// </summary>
-        internal IVINET.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
         /// <summary>
         /// Implementation of IRepCapValue.Name
         /// </summary>
@@ -409,7 +407,7 @@ namespace VelreFen.EvteTix
         }
 
         /// <summary>Constructor (internal)</summary> 
-        internal EvteTixEVDOExternalTrigger(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal EvteTixEVDOExternalTrigger(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
@@ -418,7 +416,7 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Internal static creation function for repeated capability.
         /// </summary>
-        internal static IEvteTixEVDOExternalTrigger Create(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal static IEvteTixEVDOExternalTrigger Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new EvteTixEVDOExternalTrigger(parent, core);
         }
@@ -428,7 +426,7 @@ namespace VelreFen.EvteTix
     /// Represents the marker out signals.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class EvteTixEVDOMarkerMode : IEvteTixEVDOMarkerMode, IVINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public class EvteTixEVDOMarkerMode : IEvteTixEVDOMarkerMode, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Selects waveform markers.
@@ -513,11 +511,11 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Implementation of IIviRepeatedCapabilityIdentification.Parent
         /// </summary>
-        public IVINET.IRepCapValue Parent { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
         /// <summary>
         /// Implementation of IRepCapValue.Core
         /// </summary>
-        internal IVINET.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
         /// <summary>
         /// Implementation of IRepCapValue.Name
         /// </summary>
@@ -531,7 +529,7 @@ namespace VelreFen.EvteTix
         }
 
         /// <summary>Constructor (internal)</summary> 
-        internal EvteTixEVDOMarkerMode(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal EvteTixEVDOMarkerMode(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
@@ -540,7 +538,7 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Internal static creation function for repeated capability.
         /// </summary>
-        internal static IEvteTixEVDOMarkerMode Create(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal static IEvteTixEVDOMarkerMode Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new EvteTixEVDOMarkerMode(parent, core);
         }
@@ -550,7 +548,7 @@ namespace VelreFen.EvteTix
     /// Represents the marker out signals.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class EvteTixEVDOMarkerDelay : IEvteTixEVDOMarkerDelay, IVINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public class EvteTixEVDOMarkerDelay : IEvteTixEVDOMarkerDelay, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Specifies a delay between the leading edge of the marker signal and the leading edge of the waveform.
@@ -626,11 +624,11 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Implementation of IIviRepeatedCapabilityIdentification.Parent
         /// </summary>
-        public IVINET.IRepCapValue Parent { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
         /// <summary>
         /// Implementation of IRepCapValue.Core
         /// </summary>
-        internal IVINET.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
         /// <summary>
         /// Implementation of IRepCapValue.Name
         /// </summary>
@@ -644,7 +642,7 @@ namespace VelreFen.EvteTix
         }
 
         /// <summary>Constructor (internal)</summary> 
-        internal EvteTixEVDOMarkerDelay(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal EvteTixEVDOMarkerDelay(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
@@ -653,7 +651,7 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Internal static creation function for repeated capability.
         /// </summary>
-        internal static IEvteTixEVDOMarkerDelay Create(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal static IEvteTixEVDOMarkerDelay Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new EvteTixEVDOMarkerDelay(parent, core);
         }
@@ -663,7 +661,7 @@ namespace VelreFen.EvteTix
     /// Represents the clock settings.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class EvteTixEVDOClockSettings : IEvteTixEVDOClockSettings, IVINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public class EvteTixEVDOClockSettings : IEvteTixEVDOClockSettings, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Defines the clock signal source.
@@ -745,11 +743,11 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Implementation of IIviRepeatedCapabilityIdentification.Parent
         /// </summary>
-        public IVINET.IRepCapValue Parent { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
         /// <summary>
         /// Implementation of IRepCapValue.Core
         /// </summary>
-        internal IVINET.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
         /// <summary>
         /// Implementation of IRepCapValue.Name
         /// </summary>
@@ -763,7 +761,7 @@ namespace VelreFen.EvteTix
         }
 
         /// <summary>Constructor (internal)</summary> 
-        internal EvteTixEVDOClockSettings(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal EvteTixEVDOClockSettings(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
@@ -772,7 +770,7 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Internal static creation function for repeated capability.
         /// </summary>
-        internal static IEvteTixEVDOClockSettings Create(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal static IEvteTixEVDOClockSettings Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new EvteTixEVDOClockSettings(parent, core);
         }
@@ -843,7 +841,7 @@ namespace VelreFen.EvteTix
     /// Represents the clock settings.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class EvteTixEVDOClockSynchronization : IEvteTixEVDOClockSynchronization, IVINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public class EvteTixEVDOClockSynchronization : IEvteTixEVDOClockSynchronization, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Executes the command synchronizatezclock.
@@ -904,11 +902,11 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Implementation of IIviRepeatedCapabilityIdentification.Parent
         /// </summary>
-        public IVINET.IRepCapValue Parent { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
         /// <summary>
         /// Implementation of IRepCapValue.Core
         /// </summary>
-        internal IVINET.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
         /// <summary>
         /// Implementation of IRepCapValue.Name
         /// </summary>
@@ -922,7 +920,7 @@ namespace VelreFen.EvteTix
         }
 
         /// <summary>Constructor (internal)</summary> 
-        internal EvteTixEVDOClockSynchronization(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal EvteTixEVDOClockSynchronization(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
@@ -931,7 +929,7 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Internal static creation function for repeated capability.
         /// </summary>
-        internal static IEvteTixEVDOClockSynchronization Create(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal static IEvteTixEVDOClockSynchronization Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new EvteTixEVDOClockSynchronization(parent, core);
         }
@@ -941,7 +939,7 @@ namespace VelreFen.EvteTix
     /// Represents the basic and coder settings for the baseband waveform.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class EvteTixIEEE80211WLAN : IEvteTixIEEE80211WLAN, IVINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public class EvteTixIEEE80211WLAN : IEvteTixIEEE80211WLAN, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         private IEvteTixWLANSaveRecall _evteTixWLANSaveRecall;
         private IEvteTixWLANSettings _evteTixWLANSettings;
@@ -1045,11 +1043,11 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Implementation of IIviRepeatedCapabilityIdentification.Parent
         /// </summary>
-        public IVINET.IRepCapValue Parent { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
         /// <summary>
         /// Implementation of IRepCapValue.Core
         /// </summary>
-        internal IVINET.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
         /// <summary>
         /// Implementation of IRepCapValue.Name
         /// </summary>
@@ -1063,7 +1061,7 @@ namespace VelreFen.EvteTix
         }
 
         /// <summary>Constructor (internal)</summary> 
-        internal EvteTixIEEE80211WLAN(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal EvteTixIEEE80211WLAN(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
@@ -1072,7 +1070,7 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Internal static creation function for repeated capability.
         /// </summary>
-        internal static IEvteTixIEEE80211WLAN Create(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal static IEvteTixIEEE80211WLAN Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new EvteTixIEEE80211WLAN(parent, core);
         }
@@ -1117,7 +1115,7 @@ namespace VelreFen.EvteTix
     /// Represents the basic and coder settings for the baseband waveform.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class EvteTixWLANSaveRecall : IEvteTixWLANSaveRecall, IVINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public class EvteTixWLANSaveRecall : IEvteTixWLANSaveRecall, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Queries whether dependent parameters are allowed to deviate from the used for WLAN standards. 
@@ -1167,11 +1165,11 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Implementation of IIviRepeatedCapabilityIdentification.Parent
         /// </summary>
-        public IVINET.IRepCapValue Parent { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
         /// <summary>
         /// Implementation of IRepCapValue.Core
         /// </summary>
-        internal IVINET.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
         /// <summary>
         /// Implementation of IRepCapValue.Name
         /// </summary>
@@ -1185,7 +1183,7 @@ namespace VelreFen.EvteTix
         }
 
         /// <summary>Constructor (internal)</summary> 
-        internal EvteTixWLANSaveRecall(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal EvteTixWLANSaveRecall(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
@@ -1194,7 +1192,7 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Internal static creation function for repeated capability.
         /// </summary>
-        internal static IEvteTixWLANSaveRecall Create(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal static IEvteTixWLANSaveRecall Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new EvteTixWLANSaveRecall(parent, core);
         }
@@ -1273,7 +1271,7 @@ namespace VelreFen.EvteTix
     /// Represents the basic and coder settings for the baseband waveform.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class EvteTixWLANSettings : IEvteTixWLANSettings, IVINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public class EvteTixWLANSettings : IEvteTixWLANSettings, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Selects the WLAN standard.
@@ -1410,11 +1408,11 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Implementation of IIviRepeatedCapabilityIdentification.Parent
         /// </summary>
-        public IVINET.IRepCapValue Parent { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
         /// <summary>
         /// Implementation of IRepCapValue.Core
         /// </summary>
-        internal IVINET.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
         /// <summary>
         /// Implementation of IRepCapValue.Name
         /// </summary>
@@ -1428,7 +1426,7 @@ namespace VelreFen.EvteTix
         }
 
         /// <summary>Constructor (internal)</summary> 
-        internal EvteTixWLANSettings(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal EvteTixWLANSettings(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
@@ -1437,7 +1435,7 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Internal static creation function for repeated capability.
         /// </summary>
-        internal static IEvteTixWLANSettings Create(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal static IEvteTixWLANSettings Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new EvteTixWLANSettings(parent, core);
         }
@@ -1447,7 +1445,7 @@ namespace VelreFen.EvteTix
     /// Represents the basic and coder settings for the baseband waveform.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class EvteTixWLANPPDUConfiguration : IEvteTixWLANPPDUConfiguration, IVINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public class EvteTixWLANPPDUConfiguration : IEvteTixWLANPPDUConfiguration, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         private IEvteTixWLANOFDMOnly _evteTixWLANOFDMOnly;
         private IEvteTixWLANCCKBPCCOnly _evteTixWLANCCKBPCCOnly;
@@ -1624,11 +1622,11 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Implementation of IIviRepeatedCapabilityIdentification.Parent
         /// </summary>
-        public IVINET.IRepCapValue Parent { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
         /// <summary>
         /// Implementation of IRepCapValue.Core
         /// </summary>
-        internal IVINET.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
         /// <summary>
         /// Implementation of IRepCapValue.Name
         /// </summary>
@@ -1642,7 +1640,7 @@ namespace VelreFen.EvteTix
         }
 
         /// <summary>Constructor (internal)</summary> 
-        internal EvteTixWLANPPDUConfiguration(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal EvteTixWLANPPDUConfiguration(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
@@ -1651,7 +1649,7 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Internal static creation function for repeated capability.
         /// </summary>
-        internal static IEvteTixWLANPPDUConfiguration Create(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal static IEvteTixWLANPPDUConfiguration Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new EvteTixWLANPPDUConfiguration(parent, core);
         }

@@ -1,4 +1,3 @@
-using IVINET = IVI.NET;
 using IVICL = Ivi.Driver;
 using IVIRFSG = Ivi.RFSigGen;
 using System;

@@ -7,7 +7,7 @@ namespace VelreFen.EvteTix
 	/// Extends Core with attribute factories; this part covers only the block of IDs from 6400 to
 	/// 6499, whose entries are orbit and position terms of satellite navigation messages.
 	/// </summary>
-	internal class CoreEx : Core
+	internal partial class CoreEx : Core
 	{
 		#region Extended instrument specific functions
 

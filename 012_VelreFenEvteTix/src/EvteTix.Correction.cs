@@ -2,7 +2,6 @@ namespace VelreFen.EvteTix
 {
     using System;
     using System.Collections.Generic;
-    using IVINET = IVINET;
     using Ivi.Driver;
 
     /// <summary>

@@ -4,10 +4,6 @@ namespace VelreFen.EvteTix
 	using System.Collections.Generic;
 	using System.Runtime.InteropServices;
 
-	using Def = IVINET.Internal.ExtensionDefinitionInternalHelpers;
-	using CA = IVINET.Internal.CoreAttribute;
-	using SV = IVINET.Internal.SourceValue;
-	using NamedBit = IVINET.Internal.ExtensionDefinitionInternalHelpers.NamedBit;
 
 	using AttrDataType = IVINET.Internal.AttrDataType;
 	using AttrAccess = IVINET.Internal.AttrAccess;
@@ -16,7 +12,7 @@ namespace VelreFen.EvteTix
 	using WriteDelegate = IVINET.Internal.WriteDelegate;
 
 
-	internal class CoreEx : IVINET.Internal.Core
+	internal partial class CoreEx : IVINET.Internal.Core
 	{
 		#region Attributes
 

@@ -2,7 +2,6 @@ namespace VelreFen.EvteTix
 {
     using System;
     using System.Collections.Generic;
-    using IVINET_1_6;
     using System.IO;
     using System.Diagnostics;
     using IVINET.Internal;

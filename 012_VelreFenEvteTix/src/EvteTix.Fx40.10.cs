@@ -4,7 +4,6 @@ using System.IO;
 using Ivi.RFSigGen;
 using Ivi.Driver;
 using IVINET.Internal;
-using Ivi.ConfigServer.Interop;
 using System.Security;
 
 namespace VelreFen.EvteTix

@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using IVINET = Ivi.Driver.Interop;
 
 namespace VelreFen.EvteTix
 {

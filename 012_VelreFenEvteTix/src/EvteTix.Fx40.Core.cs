@@ -2,7 +2,6 @@ using System;
 using System.IO;
 
 using Ivi.Driver;
-using Ivi.ConfigServer;
 using Ivi.RFSigGen;
 
 using IVINET.Internal;

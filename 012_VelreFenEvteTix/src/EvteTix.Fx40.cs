@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Security;
 using IVINET.Internal;
-using Ivi.Driver.Interop;
 using Ivi.Driver;
 
 namespace VelreFen.EvteTix

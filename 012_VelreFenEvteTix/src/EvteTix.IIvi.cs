@@ -633,34 +633,6 @@ namespace VelreFen.EvteTix
 
     }
     
-    /// <summary>
-    /// Defines an IVI command group.
-    /// </summary>
-    public interface IEvteTixOFDMOFDMNotchFilterNotch : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
-    {
-        #region Generated components
-
-        /// <summary>
-        /// Enables/disables a single notch filter in the OFDM Notch Filter.
-        /// </summary>
-        bool Enabled { get; set; }
-        
-        /// <summary>
-        /// Sets the bandwidth of the individual notch filter relative to the occupied bandwidth.
-        /// </summary>
-        double BandwidthRelative { get; set; }
-        
-        /// <summary>
-        /// Sets the bandwidth of the individual notch filter in hertz.
-        /// </summary>
-        double BandwidthAbsolute { get; set; }
-        
-        /// <summary>
-        /// Sets the frequency offset of the individual notch filter from the RF center frequency of the base station signal.
-        /// </summary>
-        double FrequencyOffset { get; set; }
-        #endregion
-    }
     
     /// <summary>
     /// Defines an IVI command group.

@@ -3,7 +3,6 @@
 using System.Collections.Generic;
 using System.Collections;
 using System.IO;
-using IVINET = Ivi.Driver.Internal.IVINET;
 
 namespace VelreFen.EvteTix
 {

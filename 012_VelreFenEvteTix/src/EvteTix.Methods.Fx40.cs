@@ -55,7 +55,6 @@ namespace VelreFen.EvteTix
 namespace VelreFen.EvteTix
 {
     using System;
-    using IVINET= IVINET;
 
     /// <summary>
     /// Pulse Train

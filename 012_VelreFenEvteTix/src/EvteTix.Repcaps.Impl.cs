@@ -457,13 +457,6 @@ namespace VelreFen.EvteTix {
 			}
 		}
 
-    /// <summary>The Ivi Specific IviRFSigGen RepCap NR5GTCWizardFrequencyAllocation </summary>
-	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public partial interface IEvteTixNR5GTestCaseWizardFrequencyAllocation : IVINET.Internal.IRepCapValue {
-		/// <summary>Sets the frequency allocation of the interfering signal regarding the wanted one - in or out of the wanted channel.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [I]</remarks>
-		NR5GTCWizardFreqAlloc FreqAllocOfTheInterferingSignal { get; set; }
-	}
 
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public class EvteTixNR5GTestCaseWizardFrequencyAllocation : IEvteTixNR5GTestCaseWizardFrequencyAllocation, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification {
@@ -511,89 +504,6 @@ namespace VelreFen.EvteTix {
 			}
 		}
 
-    /// <summary>The Ivi Specific IviRFSigGen RepCap NR5GTCWizardInterferingSignal </summary>
-	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public partial interface IEvteTixNR5GTestCaseWizardInterferingSignal : IVINET.Internal.IRepCapValue {
-		/// <summary>(read-only) Queries the band of the interfering signal.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [I]</remarks>
-		NR5GTCWizardISBand Band { get; }
-		
-		/// <summary>Sets the offset factor ?N? that defines the distance between the wanted and interfering signals.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [MD] [I]</remarks>
-		NR5GTestCaseWizardISOffsetFactor OffsetFactorN { get; set; }
-		
-		/// <summary>(read-only) Queries the duplexing scheme of the interfering signal.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [I]</remarks>
-		NR5GTCWizardDuplexing Duplexing { get; }
-		
-		/// <summary>(read-only) Queries the test model of the interfering signal.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [I]</remarks>
-		NR5GTCWizardISTestModel TestModel { get; }
-		
-		/// <summary>Sets the type of the first interfering signal in test models VII-4A and VIII-5A.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [MD] [I]</remarks>
-		NR5GTCWizardISInterfererType ISInterfererType { get; set; }
-		
-		/// <summary>Sets the type of the second interfering signal in test models VII-4A and VIII-5A.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [MD] [I]</remarks>
-		NR5GTCWizardIS2InterfererType IS2InterfererType { get; set; }
-		
-		/// <summary>Queries the ID number of the interfering signal.<br>This parameter is disabled if the test model of the interfering signal is VII-7.1 or above.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [MD] [I]</remarks>
-		NR5GTCWizardISTestReq TestRequirement { get; set; }
-		
-		/// <summary>Sets the frequency (channel) of the interfering signal.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [MD] [I]</remarks>
-		long ISRFFrequency { get; set; }
-		
-		/// <summary>(read-only) Queries the frequency (channel) of the second interfering signal.<br>The command is only applicable in test models VII-4A, VII-6.2 and VII-6.3 and...</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [I]</remarks>
-		long IS2RFFrequency { get; }
-		
-		/// <summary>(read-only) Queries the channel bandwidth of the interfering signal.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [I]</remarks>
-		NR5GTCWizardChannelBW ChannelBandwidth { get; }
-		
-		/// <summary>(read-only) Queries the subcarrier spacing of the interfering signal.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [I]</remarks>
-		NR5GTCWizardSCSpacing SubcarrierSpacing { get; }
-		
-		/// <summary>Sets the cell ID of the interfering signal.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [MD] [I]</remarks>
-		int CellID { get; set; }
-		
-		/// <summary>Sets the UE ID of the interfering signal.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [MD] [I]</remarks>
-		int UE_ID { get; set; }
-		
-		/// <summary>(read-only) Queries number of resource blocks that the interfering signal uses.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [I]</remarks>
-		int NumberOfResourceBlocks { get; }
-		
-		/// <summary>Sets the resource block offset that the interfering signal uses.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [MD] [I]</remarks>
-		int RBOffset { get; set; }
-		
-		/// <summary>(read-only) Queries the power level of the first interfering signal.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [I]</remarks>
-		double ISPowerLevel { get; }
-		
-		/// <summary>(read-only) Queries the power level of the second interfering signal.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [I]</remarks>
-		double IS2PowerLevel { get; }
-		
-		/// <summary>Sets the amount of subcarriers, by which the frequency of the interfering signal is shifted (M x 15 kHz).</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [MD] [I]</remarks>
-		NR5GTCWizardISFrequencyShift FrequencyShiftM { get; set; }
-		
-		/// <summary>(read-only) Queries the test model?s interfering signal channel map that has the interference signal configured.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [I]</remarks>
-		long InterferingRBCenterFreq { get; }
-		
-		/// <summary>Enables a second interfering signal that overlaps with the first one.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [MD] [I]</remarks>
-		int Distance { get; set; }
-	}
 
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public class EvteTixNR5GTestCaseWizardInterferingSignal : IEvteTixNR5GTestCaseWizardInterferingSignal, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification {
@@ -855,45 +765,6 @@ namespace VelreFen.EvteTix {
 			}
 		}
 
-    /// <summary>The Ivi Specific IviRFSigGen RepCap NR5GTCWizardFeedback </summary>
-	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public partial interface IEvteTixNR5GTestCaseWizardFeedback : IVINET.Internal.IRepCapValue {
-		/// <summary>Sets the realtime mode on or off to optimize the latency for faster CQI/MCS/TPC feedback.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [I]</remarks>
-		NR5GTCWizardFeedbackRealtimeMode RealtimeMode { get; set; }
-		
-		/// <summary>Sets the bit rate for the serial feedback between the analog and digital boards for configuration of the maximum serial rate.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [MD] [I]</remarks>
-		NR5GTCWizardFeedbackSerialRate SerialRate { get; set; }
-		
-		/// <summary>Sets an additional delay.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [MD] [I]</remarks>
-		double AdditionalUserDelay { get; set; }
-		
-		/// <summary>Sets the RF connector in the analog board that the UE is connected to.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [MD] [I]</remarks>
-		NR5GTCWizardFeedbackConnector Connector { get; set; }
-		
-		/// <summary>Sets the number of the baseband in the digital board that the UE is physically connected to.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [MD] [I]</remarks>
-		int BasebandSelector { get; set; }
-		
-		/// <summary>Sets a custom serial rate for the serial feedback between the analog and digital boards for the case that the channel table includes a default...</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [MD] [I]</remarks>
-		double CustomSerialRate { get; set; }
-		
-		/// <summary>Selects the baseband to which the general purpose digital board is connected to.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [MD] [I]</remarks>
-		int BBSelectorIndex { get; set; }
-		
-		/// <summary>(read-only) Queries the RF connector in the analog board that the SUE is connected to.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [I]</remarks>
-		NR5GTestCaseWizardFeedbackConnector SUEConnector { get; }
-		
-		/// <summary>(read-only) Queries if any SRS in the test is configured and the UE transmits it.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [I]</remarks>
-		bool TransmitSRS { get; }
-	}
 
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public class EvteTixNR5GTestCaseWizardFeedback : IEvteTixNR5GTestCaseWizardFeedback, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification {
@@ -1042,13 +913,6 @@ namespace VelreFen.EvteTix {
 			}
 		}
 
-    /// <summary>The Ivi Specific IviRFSigGen RepCap NR5GTCWizardAWGN </summary>
-	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public partial interface IEvteTixNR5GTestCaseWizardAWGN : IVINET.Internal.IRepCapValue {
-		/// <summary>Returns the power level of the generated noise. InDevice=Power level of the generated noise in the allocated bandwidth. InBand=Power level of...</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [I]</remarks>
-		string PowerLevel { get; }
-	}
 
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public class EvteTixNR5GTestCaseWizardAWGN : IEvteTixNR5GTestCaseWizardAWGN, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification {
@@ -1093,41 +957,6 @@ namespace VelreFen.EvteTix {
 			}
 		}
 
-    /// <summary>The Ivi Specific IviRFSigGen RepCap NR5GFilterTestModels </summary>
-	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public partial interface IEvteTixNR5GFilterTestModels : IVINET.Internal.IRepCapValue {
-		/// <summary>Selects the standard to which the filter test model belongs to.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [I]</remarks>
-		NR5GFilterTestModelStandard Standard { get; set; }
-		
-		/// <summary>(read-only) Queries the names of the selected filter test models as AAAAAA-xx. The command without parameters queries the test models available...</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [I]</remarks>
-		System.Collections.Generic.IEnumerable<string> Catalog { get; }
-		
-		/// <summary>Selects the filter test model. Use the command :NR5G:TCWizzard:FILTer:CATalog? to query the available test models.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [MD] [I]</remarks>
-		NR5GFilterTestModel FilterTestModel { get; set; }
-		
-		/// <summary>Selects the test case for the filter test model.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [MD] [I]</remarks>
-		NR5GFilterTestCase FilterTestCase { get; set; }
-		
-		/// <summary>Selets the frequency band of the filter test model. The parameter is relevant only for filter test models, common for all frequency bands.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [MD] [I]</remarks>
-		NR5GFilterTestModelFreq Frequency { get; set; }
-		
-		/// <summary>Sets the duplexing scheme for filter test models of only one frequency. If single duplexing scheme of the test model is selected, the value...</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [MD] [I]</remarks>
-		NR5GFilterTestModelDuplexing Duplexing { get; set; }
-		
-		/// <summary>Selects downlink transmission bandwidth.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [MD] [I]</remarks>
-		NR5GFilterTestModelBandwidth Bandwidth { get; set; }
-		
-		/// <summary>Sets the subcarrier spacing.</summary>
-		/// <remarks>Model is inferred by the class type that this capability belongs to. [MD] [I]</remarks>
-		NR5GFilterTestModelSCS SCS { get; set; }
-	}
 
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
     public class EvteTixNR5GFilterTestModels : IEvteTixNR5GFilterTestModels, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification {

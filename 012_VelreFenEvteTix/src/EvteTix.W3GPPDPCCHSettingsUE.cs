@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Runtime.InteropServices;
 using Ivi.Driver;
 using IVINET.Internal;
-using VelreFen.EvteTix.EnumsW3GPP;
 
 namespace VelreFen.EvteTix
 {

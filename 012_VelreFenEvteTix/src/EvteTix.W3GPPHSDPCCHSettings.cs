@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using Ivi.Driver;
 using IVINET.Internal;
-using VelreFen.EvteTix.EnumsW3GPP;
 
 namespace VelreFen.EvteTix
 {

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using Ivi.Driver;
 using IVINET.Internal;
-using VelreFen.EvteTix.EnumsW3GPP;
 
 namespace VelreFen.EvteTix
 {

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.ComponentModel;
 using Ivi.Driver;
-using IVINET = Ivi.Driver;
 using Ivi.RFSigGen;
 
 namespace VelreFen.EvteTix

@@ -1,5 +1,4 @@
 using IVINET.Internal;
-using IVINET.Internal.Attributes;
 
 namespace VelreFen.EvteTix
 {

@@ -1,14 +1,12 @@
 namespace VelreFen.EvteTix
 {
 	using System.ComponentModel;
-	using IVINET = Ivi.Driver.Interop;
-	using INT = Ivi.Driver.Interop.Internal;
 
 	/// <summary>
 	/// Defines abstraction for the Bluetooth (EvteTixBluetooth) Repeated Capability Class. 
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class EvteTixBTClipping : IEvteTixBTClipping, INT.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+	public class EvteTixBTClipping : IEvteTixBTClipping, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		/// <summary>
 		/// Activates / deactivates clipping. This parameter corresponds to the setting 'Clipping/State' in the ' Baseband 'Bluetooth' menu.
@@ -76,12 +74,12 @@ namespace VelreFen.EvteTix
 		/// <summary>
 		/// Gets the parent.
 		/// </summary>
-		public INT.IRepCapValue Parent { get; set; }
+		public IVINET.Internal.IRepCapValue Parent { get; set; }
 	
 		/// <summary>
 		/// Gets the core.
 		/// </summary>
-		internal INT.Core Core { get; set; }
+		internal IVINET.Internal.Core Core { get; set; }
 	
 		/// <summary>
 		/// Gets the name as defined in Core.
@@ -97,7 +95,7 @@ namespace VelreFen.EvteTix
 		/// <summary>
 		/// Initializes a new instance of EvteTixBTClipping.
 		/// </summary>
-		internal EvteTixBTClipping(INT.IRepCapValue parent, INT.Core core)
+		internal EvteTixBTClipping(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			Core = core;
 			// Holds only its Core and parent; all values are read from the instrument on each
@@ -108,7 +106,7 @@ namespace VelreFen.EvteTix
 		/// <summary>
 		/// Creates a new instance of EvteTixBTClipping.
 		/// </summary>
-		internal static IEvteTixBTClipping Create(INT.IRepCapValue parent, INT.Core core)
+		internal static IEvteTixBTClipping Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			return new EvteTixBTClipping(parent, core);
 		}	

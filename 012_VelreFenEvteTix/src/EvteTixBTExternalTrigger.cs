@@ -1,14 +1,12 @@
 namespace VelreFen.EvteTix
 {
 	using System.ComponentModel;
-	using IVINET = Ivi.Driver.Interop;
-	using INT = Ivi.Driver.Interop.Internal;
 
 	/// <summary>
 	/// Defines abstraction for the Bluetooth (EvteTixBluetooth) Repeated Capability Class. 
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class EvteTixBTExternalTrigger : IEvteTixBTExternalTrigger, INT.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+	public class EvteTixBTExternalTrigger : IEvteTixBTExternalTrigger, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		/// <summary>
 		/// Sets a trigger delay,  which applies to all trigger events. This applies to all trigger events and means that the trigger has no immediate effect but be shifted by the defined trigger delay value. The trigger inhibit parameter is set in number of symbols. When setting the value, the unit is changed automatically to symbols. This parameter corresponds to the setting 'Trigger/ Trigger Delay' in the Baseband 'Bluetooth' menu.
@@ -58,12 +56,12 @@ namespace VelreFen.EvteTix
 		/// <summary>
 		/// Gets the parent.
 		/// </summary>
-		public INT.IRepCapValue Parent { get; set; }
+		public IVINET.Internal.IRepCapValue Parent { get; set; }
 	
 		/// <summary>
 		/// Gets the core.
 		/// </summary>
-		internal INT.Core Core { get; set; }
+		internal IVINET.Internal.Core Core { get; set; }
 	
 		/// <summary>
 		/// Gets the name as defined in Core.
@@ -79,7 +77,7 @@ namespace VelreFen.EvteTix
 		/// <summary>
 		/// Initializes a new instance of EvteTixBTExternalTrigger.
 		/// </summary>
-		internal EvteTixBTExternalTrigger(INT.IRepCapValue parent, INT.Core core)
+		internal EvteTixBTExternalTrigger(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			Core = core;
 			// The parent gives this object the path of its trigger branch.
@@ -89,7 +87,7 @@ namespace VelreFen.EvteTix
 		/// <summary>
 		/// Creates a new instance of EvteTixBTExternalTrigger.
 		/// </summary>
-		internal static IEvteTixBTExternalTrigger Create(INT.IRepCapValue parent, INT.Core core)
+		internal static IEvteTixBTExternalTrigger Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			return new EvteTixBTExternalTrigger(parent, core);
 		}	

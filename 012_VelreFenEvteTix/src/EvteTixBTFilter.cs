@@ -1,14 +1,12 @@
 namespace VelreFen.EvteTix
 {
 	using System.ComponentModel;
-	using IVINET = Ivi.Driver.Interop;
-	using INT = Ivi.Driver.Interop.Internal;
 
 	/// <summary>
 	/// Defines abstraction for the Bluetooth (EvteTixBluetooth) Repeated Capability Class. 
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class EvteTixBTFilter : IEvteTixBTFilter, INT.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+	public class EvteTixBTFilter : IEvteTixBTFilter, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		/// <summary>
 		/// Specifies the filter type. This parameter corresponds to the setting 'Pulse Shape/ Gauss Filter' in the Baseband 'Bluetooth' menu.
@@ -286,12 +284,12 @@ namespace VelreFen.EvteTix
 		/// <summary>
 		/// Gets the parent.
 		/// </summary>
-		public INT.IRepCapValue Parent { get; set; }
+		public IVINET.Internal.IRepCapValue Parent { get; set; }
 	
 		/// <summary>
 		/// Gets the core.
 		/// </summary>
-		internal INT.Core Core { get; set; }
+		internal IVINET.Internal.Core Core { get; set; }
 	
 		/// <summary>
 		/// Gets the name as defined in Core.
@@ -307,7 +305,7 @@ namespace VelreFen.EvteTix
 		/// <summary>
 		/// Initializes a new instance of EvteTixBTFilter.
 		/// </summary>
-		internal EvteTixBTFilter(INT.IRepCapValue parent, INT.Core core)
+		internal EvteTixBTFilter(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			Core = core;
 			// Parent is stored so the repeated capability path can be collected through the chain
@@ -318,7 +316,7 @@ namespace VelreFen.EvteTix
 		/// <summary>
 		/// Creates a new instance of EvteTixBTFilter.
 		/// </summary>
-		internal static IEvteTixBTFilter Create(INT.IRepCapValue parent, INT.Core core)
+		internal static IEvteTixBTFilter Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			return new EvteTixBTFilter(parent, core);
 		}	

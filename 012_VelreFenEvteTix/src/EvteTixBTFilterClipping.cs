@@ -1,14 +1,12 @@
 namespace VelreFen.EvteTix
 {
 	using System.ComponentModel;
-	using IVINET = Ivi.Driver.Interop;
-	using INT = Ivi.Driver.Interop.Internal;
 
 	/// <summary>
 	/// Defines abstraction for the Bluetooth (EvteTixBluetooth) Repeated Capability Class. 
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class EvteTixBTFilterClipping : IEvteTixBTFilterClipping, INT.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+	public class EvteTixBTFilterClipping : IEvteTixBTFilterClipping, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		/// <summary>
 		/// Used to access nested properties.
@@ -64,12 +62,12 @@ namespace VelreFen.EvteTix
 		/// <summary>
 		/// Gets the parent.
 		/// </summary>
-		public INT.IRepCapValue Parent { get; set; }
+		public IVINET.Internal.IRepCapValue Parent { get; set; }
 	
 		/// <summary>
 		/// Gets the core.
 		/// </summary>
-		internal INT.Core Core { get; set; }
+		internal IVINET.Internal.Core Core { get; set; }
 	
 		/// <summary>
 		/// Gets the name as defined in Core.
@@ -85,7 +83,7 @@ namespace VelreFen.EvteTix
 		/// <summary>
 		/// Initializes a new instance of EvteTixBTFilterClipping.
 		/// </summary>
-		internal EvteTixBTFilterClipping(INT.IRepCapValue parent, INT.Core core)
+		internal EvteTixBTFilterClipping(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			// Both the Core and the parent must be supplied here because nested objects receive
 			// this instance and use its Core.
@@ -96,7 +94,7 @@ namespace VelreFen.EvteTix
 		/// <summary>
 		/// Creates a new instance of EvteTixBTFilterClipping.
 		/// </summary>
-		internal static IEvteTixBTFilterClipping Create(INT.IRepCapValue parent, INT.Core core)
+		internal static IEvteTixBTFilterClipping Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			return new EvteTixBTFilterClipping(parent, core);
 		}	

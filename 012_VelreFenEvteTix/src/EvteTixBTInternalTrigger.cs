@@ -1,14 +1,12 @@
 namespace VelreFen.EvteTix
 {
 	using System.ComponentModel;
-	using IVINET = Ivi.Driver.Interop;
-	using INT = Ivi.Driver.Interop.Internal;
 
 	/// <summary>
 	/// Defines abstraction for the Bluetooth (EvteTixBluetooth) Repeated Capability Class. 
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class EvteTixBTInternalTrigger : IEvteTixBTInternalTrigger, INT.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+	public class EvteTixBTInternalTrigger : IEvteTixBTInternalTrigger, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		/// <summary>
 		/// Sets a trigger delay,  which applies to all trigger events. This applies to all trigger events and means that the trigger has no immediate effect but be shifted by the defined trigger delay value. The trigger inhibit parameter is set in number of symbols. When setting the value, the unit is changed automatically to symbols. This parameter corresponds to the setting 'Trigger/Trigger Delay' in the Baseband 'Bluetooth' menu.
@@ -59,12 +57,12 @@ namespace VelreFen.EvteTix
 		/// <summary>
 		/// Gets the parent.
 		/// </summary>
-		public INT.IRepCapValue Parent { get; set; }
+		public IVINET.Internal.IRepCapValue Parent { get; set; }
 	
 		/// <summary>
 		/// Gets the core.
 		/// </summary>
-		internal INT.Core Core { get; set; }
+		internal IVINET.Internal.Core Core { get; set; }
 	
 		/// <summary>
 		/// Gets the name as defined in Core.
@@ -80,7 +78,7 @@ namespace VelreFen.EvteTix
 		/// <summary>
 		/// Initializes a new instance of EvteTixBTInternalTrigger.
 		/// </summary>
-		internal EvteTixBTInternalTrigger(INT.IRepCapValue parent, INT.Core core)
+		internal EvteTixBTInternalTrigger(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			Core = core;
 			// No state besides Core and parent; every value is read live.
@@ -90,7 +88,7 @@ namespace VelreFen.EvteTix
 		/// <summary>
 		/// Creates a new instance of EvteTixBTInternalTrigger.
 		/// </summary>
-		internal static IEvteTixBTInternalTrigger Create(INT.IRepCapValue parent, INT.Core core)
+		internal static IEvteTixBTInternalTrigger Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			return new EvteTixBTInternalTrigger(parent, core);
 		}	

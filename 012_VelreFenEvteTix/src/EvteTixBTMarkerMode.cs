@@ -1,14 +1,12 @@
 namespace VelreFen.EvteTix
 {
 	using System.ComponentModel;
-	using IVINET = Ivi.Driver.Interop;
-	using INT = Ivi.Driver.Interop.Internal;
 
 	/// <summary>
 	/// Defines abstraction for the Bluetooth (EvteTixBluetooth) Repeated Capability Class. 
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class EvteTixBTMarkerMode : IEvteTixBTMarkerMode, INT.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+	public class EvteTixBTMarkerMode : IEvteTixBTMarkerMode, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		/// <summary>
 		/// Selects a marker mode for the selected Marker. This parameter corresponds to the settings Marker #1, Marker #2 and Marker #3 in the Baseband 'Bluetooth' menu.
@@ -174,12 +172,12 @@ namespace VelreFen.EvteTix
 		/// <summary>
 		/// Gets the parent.
 		/// </summary>
-		public INT.IRepCapValue Parent { get; set; }
+		public IVINET.Internal.IRepCapValue Parent { get; set; }
 	
 		/// <summary>
 		/// Gets the core.
 		/// </summary>
-		internal INT.Core Core { get; set; }
+		internal IVINET.Internal.Core Core { get; set; }
 	
 		/// <summary>
 		/// Gets the name as defined in Core.
@@ -195,7 +193,7 @@ namespace VelreFen.EvteTix
 		/// <summary>
 		/// Initializes a new instance of EvteTixBTMarkerMode.
 		/// </summary>
-		internal EvteTixBTMarkerMode(INT.IRepCapValue parent, INT.Core core)
+		internal EvteTixBTMarkerMode(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			Core = core;
 			Parent = parent; 
@@ -204,7 +202,7 @@ namespace VelreFen.EvteTix
 		/// <summary>
 		/// Creates a new instance of EvteTixBTMarkerMode.
 		/// </summary>
-		internal static IEvteTixBTMarkerMode Create(INT.IRepCapValue parent, INT.Core core)
+		internal static IEvteTixBTMarkerMode Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			return new EvteTixBTMarkerMode(parent, core);
 		}	

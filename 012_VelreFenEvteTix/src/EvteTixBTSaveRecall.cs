@@ -2,14 +2,12 @@ namespace VelreFen.EvteTix
 {
 	using System.ComponentModel;
 	using System;
-	using IVINET = Ivi.Driver.Interop;
-	using INT = Ivi.Driver.Interop.Internal;
 
 	/// <summary>
 	/// Defines abstraction for the Bluetooth (EvteTixBluetooth) Repeated Capability Class. 
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class EvteTixBTSaveRecall : IEvteTixBTSaveRecall, INT.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+	public class EvteTixBTSaveRecall : IEvteTixBTSaveRecall, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		/// <summary>
 		/// Queries a list of allowed values for recall. This string always returns the content of the current (mostly internal) directory.
@@ -54,12 +52,12 @@ namespace VelreFen.EvteTix
 		/// <summary>
 		/// Gets the parent.
 		/// </summary>
-		public INT.IRepCapValue Parent { get; set; }
+		public IVINET.Internal.IRepCapValue Parent { get; set; }
 	
 		/// <summary>
 		/// Gets the core.
 		/// </summary>
-		internal INT.Core Core { get; set; }
+		internal IVINET.Internal.Core Core { get; set; }
 	
 		/// <summary>
 		/// Gets the name as defined in Core.
@@ -75,7 +73,7 @@ namespace VelreFen.EvteTix
 		/// <summary>
 		/// Initializes a new instance of EvteTixBTSaveRecall.
 		/// </summary>
-		internal EvteTixBTSaveRecall(INT.IRepCapValue parent, INT.Core core)
+		internal EvteTixBTSaveRecall(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			Core = core;
 			Parent = parent; 
@@ -84,7 +82,7 @@ namespace VelreFen.EvteTix
 		/// <summary>
 		/// Creates a new instance of EvteTixBTSaveRecall.
 		/// </summary>
-		internal static IEvteTixBTSaveRecall Create(INT.IRepCapValue parent, INT.Core core)
+		internal static IEvteTixBTSaveRecall Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			return new EvteTixBTSaveRecall(parent, core);
 		}

@@ -2,14 +2,12 @@ namespace VelreFen.EvteTix
 {
 	using System.ComponentModel;
 	using System;
-	using IVINET = Ivi.Driver.Interop;
-	using INT = Ivi.Driver.Interop.Internal;
 
 	/// <summary>
 	/// Defines abstraction for the Bluetooth (EvteTixBluetooth) Repeated Capability Class. 
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class EvteTixBTTriggerIn : IEvteTixBTTriggerIn, INT.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+	public class EvteTixBTTriggerIn : IEvteTixBTTriggerIn, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		/// <summary>
 		/// Used to access nested properties.
@@ -221,12 +219,12 @@ namespace VelreFen.EvteTix
 		/// <summary>
 		/// Gets the parent.
 		/// </summary>
-		public INT.IRepCapValue Parent { get; set; }
+		public IVINET.Internal.IRepCapValue Parent { get; set; }
 	
 		/// <summary>
 		/// Gets the core.
 		/// </summary>
-		internal INT.Core Core { get; set; }
+		internal IVINET.Internal.Core Core { get; set; }
 	
 		/// <summary>
 		/// Gets the name as defined in Core.
@@ -242,7 +240,7 @@ namespace VelreFen.EvteTix
 		/// <summary>
 		/// Initializes a new instance of EvteTixBTTriggerIn.
 		/// </summary>
-		internal EvteTixBTTriggerIn(INT.IRepCapValue parent, INT.Core core)
+		internal EvteTixBTTriggerIn(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			Core = core;
 			Parent = parent; 
@@ -251,7 +249,7 @@ namespace VelreFen.EvteTix
 		/// <summary>
 		/// Creates a new instance of EvteTixBTTriggerIn.
 		/// </summary>
-		internal static IEvteTixBTTriggerIn Create(INT.IRepCapValue parent, INT.Core core)
+		internal static IEvteTixBTTriggerIn Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			return new EvteTixBTTriggerIn(parent, core);
 		}

@@ -1,14 +1,12 @@
 namespace VelreFen.EvteTix
 {
 	using System.ComponentModel;
-	using IVINET = Ivi.Driver.Interop;
-	using INT = Ivi.Driver.Interop.Internal;
 
 	/// <summary>
 	/// Defines abstraction for the Bluetooth (EvteTixBluetooth) Repeated Capability Class. 
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class EvteTixBTTriggerMarkerClock : IEvteTixBTTriggerMarkerClock, INT.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+	public class EvteTixBTTriggerMarkerClock : IEvteTixBTTriggerMarkerClock, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		/// <summary>
 		/// Used to access nested properties.
@@ -72,12 +70,12 @@ namespace VelreFen.EvteTix
 		/// <summary>
 		/// Provides access to the marker mode settings per marker.
 		/// </summary>
-		public INT.RepCapGroup<IEvteTixBTMarkerMode, RepCapMarker> BTMarkerMode { get; }
+		public IVINET.Internal.RepCapGroup<IEvteTixBTMarkerMode, RepCapMarker> BTMarkerMode { get; }
 
 		/// <summary>
 		/// Provides access to the marker delay settings per marker.
 		/// </summary>
-		public INT.RepCapGroup<IEvteTixBTMarkerDelay, RepCapMarker> BTMarkerDelay { get; }
+		public IVINET.Internal.RepCapGroup<IEvteTixBTMarkerDelay, RepCapMarker> BTMarkerDelay { get; }
 	
 		/// <summary>
 		/// Gets the repeated capability name.
@@ -92,12 +90,12 @@ namespace VelreFen.EvteTix
 		/// <summary>
 		/// Gets the parent.
 		/// </summary>
-		public INT.IRepCapValue Parent { get; set; }
+		public IVINET.Internal.IRepCapValue Parent { get; set; }
 	
 		/// <summary>
 		/// Gets the core.
 		/// </summary>
-		internal INT.Core Core { get; set; }
+		internal IVINET.Internal.Core Core { get; set; }
 	
 		/// <summary>
 		/// Gets the name as defined in Core.
@@ -113,22 +111,22 @@ namespace VelreFen.EvteTix
 		/// <summary>
 		/// Initializes a new instance of EvteTixBTTriggerMarkerClock.
 		/// </summary>
-		internal EvteTixBTTriggerMarkerClock(INT.IRepCapValue parent, INT.Core core)
+		internal EvteTixBTTriggerMarkerClock(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			Core = core;
 			Parent = parent; 
 			// The group is built eagerly in the constructor, not lazily, because the property has
 			// no setter. Both groups use the same "Marker" capability name.
-			this.BTMarkerMode = new INT.RepCapGroup<IEvteTixBTMarkerMode, RepCapMarker>("Marker", this, EvteTixBTMarkerMode.Create, core);
+			this.BTMarkerMode = new IVINET.Internal.RepCapGroup<IEvteTixBTMarkerMode, RepCapMarker>("Marker", this, EvteTixBTMarkerMode.Create, core);
 			// Shares the "Marker" name with the mode group, so a marker selected in one refers to
 			// the same marker in the other.
-			this.BTMarkerDelay = new INT.RepCapGroup<IEvteTixBTMarkerDelay, RepCapMarker>("Marker", this, EvteTixBTMarkerDelay.Create, core);
+			this.BTMarkerDelay = new IVINET.Internal.RepCapGroup<IEvteTixBTMarkerDelay, RepCapMarker>("Marker", this, EvteTixBTMarkerDelay.Create, core);
 		}
 	
 		/// <summary>
 		/// Creates a new instance of EvteTixBTTriggerMarkerClock.
 		/// </summary>
-		internal static IEvteTixBTTriggerMarkerClock Create(INT.IRepCapValue parent, INT.Core core)
+		internal static IEvteTixBTTriggerMarkerClock Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			return new EvteTixBTTriggerMarkerClock(parent, core);
 		}	

@@ -14,7 +14,7 @@ namespace VelreFen.EvteTix
         /// Only the marker group is built eagerly here; the other sub-objects are created on first
         /// access by their property getters. The constructor therefore does no instrument I/O.
         /// </summary>
-        internal EvteTixBasebandSignalHRPUWB(IRepCapValue parent, Internal.Core core) : base()
+        internal EvteTixBasebandSignalHRPUWB(IRepCapValue parent, IVINET.Internal.Core core) : base()
         {
             Core = core;
             Parent = parent;
@@ -27,7 +27,7 @@ namespace VelreFen.EvteTix
         /// This is a factory with the signature the repeated-capability plumbing expects. It lets a
         /// parent group construct this object without calling the internal constructor directly.
         /// </summary>
-        internal static IEvteTixBasebandSignalHRPUWB Create(IRepCapValue parent, Internal.Core core)
+        internal static IEvteTixBasebandSignalHRPUWB Create(IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new EvteTixBasebandSignalHRPUWB(parent, core);
         }
@@ -264,6 +264,6 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// This object is a reference to a EvteTix driver object, which holds all data and can directly interact with the instrument. 
         /// </summary>
-        internal Internal.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
     }
 }

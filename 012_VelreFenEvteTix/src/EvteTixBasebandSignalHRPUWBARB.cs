@@ -13,13 +13,13 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// This object has no state of its own beyond Core and Parent.
         /// </summary>
-        internal EvteTixBasebandSignalHRPUWBARB(IRepCapValue parent, Internal.Core core) : base()
+        internal EvteTixBasebandSignalHRPUWBARB(IRepCapValue parent, IVINET.Internal.Core core) : base()
         {
             Core = core;
             Parent = parent;
         }
 
-        internal static IEvteTixBasebandSignalHRPUWBARB Create(IRepCapValue parent, Internal.Core core)
+        internal static IEvteTixBasebandSignalHRPUWBARB Create(IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new EvteTixBasebandSignalHRPUWBARB(parent, core);
         }
@@ -71,6 +71,6 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// This object is a reference to a EvteTix driver object, which holds all data and can directly interact with the instrument. 
         /// </summary>
-        internal Internal.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
     }
 }

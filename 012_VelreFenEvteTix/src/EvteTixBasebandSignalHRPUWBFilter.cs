@@ -10,13 +10,13 @@ namespace VelreFen.EvteTix
     public class EvteTixBasebandSignalHRPUWBFilter : IEvteTixBasebandSignalHRPUWBFilter, IRepCapValue
     {
         #region Consructor
-        internal EvteTixBasebandSignalHRPUWBFilter(IRepCapValue parent, Internal.Core core) : base()
+        internal EvteTixBasebandSignalHRPUWBFilter(IRepCapValue parent, IVINET.Internal.Core core) : base()
         {
             Core = core;
             Parent = parent;
         }
 
-        internal static IEvteTixBasebandSignalHRPUWBFilter Create(IRepCapValue parent, Internal.Core core)
+        internal static IEvteTixBasebandSignalHRPUWBFilter Create(IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new EvteTixBasebandSignalHRPUWBFilter(parent, core);
         }
@@ -326,6 +326,6 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// This object is a reference to a EvteTix driver object, which holds all data and can directly interact with the instrument. 
         /// </summary>
-        internal Internal.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
     }
 }

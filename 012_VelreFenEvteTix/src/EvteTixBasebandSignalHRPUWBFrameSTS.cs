@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 using Ivi.Driver;
-using Ivi.Driver.Interop;
 using IVINET;
 using IVINET.Internal;
 using System.ComponentModel;

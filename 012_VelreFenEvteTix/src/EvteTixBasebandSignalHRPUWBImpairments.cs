@@ -1,5 +1,4 @@
 using Ivi.Driver;
-using Ivi.Driver.Interop;
 using IVINET;
 using IVINET.Internal;
 using System.ComponentModel;

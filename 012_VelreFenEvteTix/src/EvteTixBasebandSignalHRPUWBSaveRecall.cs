@@ -10,13 +10,13 @@ namespace VelreFen.EvteTix
     public class EvteTixBasebandSignalHRPUWBSaveRecall : IEvteTixBasebandSignalHRPUWBSaveRecall, IRepCapValue
     {
         #region Consructor
-        internal EvteTixBasebandSignalHRPUWBSaveRecall(IRepCapValue parent, Internal.Core core) : base()
+        internal EvteTixBasebandSignalHRPUWBSaveRecall(IRepCapValue parent, IVINET.Internal.Core core) : base()
         {
             Core = core;
             Parent = parent;
         }
 
-        internal static IEvteTixBasebandSignalHRPUWBSaveRecall Create(IRepCapValue parent, Internal.Core core)
+        internal static IEvteTixBasebandSignalHRPUWBSaveRecall Create(IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new EvteTixBasebandSignalHRPUWBSaveRecall(parent, core);
         }
@@ -129,6 +129,6 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// This object is a reference to a EvteTix driver object, which holds all data and can directly interact with the instrument. 
         /// </summary>
-        internal Internal.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
     }
 }

@@ -14,13 +14,13 @@ namespace VelreFen.EvteTix
         /// The internal and external trigger sub-objects are created lazily by their getters, not
         /// here.
         /// </summary>
-        internal EvteTixBasebandSignalHRPUWBTriggerInput(IRepCapValue parent, Internal.Core core) : base()
+        internal EvteTixBasebandSignalHRPUWBTriggerInput(IRepCapValue parent, IVINET.Internal.Core core) : base()
         {
             Core = core;
             Parent = parent;
         }
 
-        internal static IEvteTixBasebandSignalHRPUWBTriggerInput Create(IRepCapValue parent, Internal.Core core)
+        internal static IEvteTixBasebandSignalHRPUWBTriggerInput Create(IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new EvteTixBasebandSignalHRPUWBTriggerInput(parent, core);
         }
@@ -225,6 +225,6 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// This object is a reference to a EvteTix driver object, which holds all data and can directly interact with the instrument. 
         /// </summary>
-        internal Internal.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
     }
 }

@@ -10,13 +10,13 @@ namespace VelreFen.EvteTix
     public class EvteTixBasebandSignalHRPUWBTriggerInputExternalTrigger : IEvteTixBasebandSignalHRPUWBTriggerInputExternalTrigger, IRepCapValue
     {
         #region Consructor
-        internal EvteTixBasebandSignalHRPUWBTriggerInputExternalTrigger(IRepCapValue parent, Internal.Core core) : base()
+        internal EvteTixBasebandSignalHRPUWBTriggerInputExternalTrigger(IRepCapValue parent, IVINET.Internal.Core core) : base()
         {
             Core = core;
             Parent = parent;
         }
 
-        internal static IEvteTixBasebandSignalHRPUWBTriggerInputExternalTrigger Create(IRepCapValue parent, Internal.Core core)
+        internal static IEvteTixBasebandSignalHRPUWBTriggerInputExternalTrigger Create(IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new EvteTixBasebandSignalHRPUWBTriggerInputExternalTrigger(parent, core);
         }
@@ -128,6 +128,6 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// This object is a reference to a EvteTix driver object, which holds all data and can directly interact with the instrument. 
         /// </summary>
-        internal Internal.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
     }
 }

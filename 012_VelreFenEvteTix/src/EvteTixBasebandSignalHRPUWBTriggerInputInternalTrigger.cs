@@ -13,13 +13,13 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// This class wraps only the internal-trigger attributes of the parent trigger input.
         /// </summary>
-        internal EvteTixBasebandSignalHRPUWBTriggerInputInternalTrigger(IRepCapValue parent, Internal.Core core) : base()
+        internal EvteTixBasebandSignalHRPUWBTriggerInputInternalTrigger(IRepCapValue parent, IVINET.Internal.Core core) : base()
         {
             Core = core;
             Parent = parent;
         }
 
-        internal static IEvteTixBasebandSignalHRPUWBTriggerInputInternalTrigger Create(IRepCapValue parent, Internal.Core core)
+        internal static IEvteTixBasebandSignalHRPUWBTriggerInputInternalTrigger Create(IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new EvteTixBasebandSignalHRPUWBTriggerInputInternalTrigger(parent, core);
         }
@@ -115,6 +115,6 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// This object is a reference to a EvteTix driver object, which holds all data and can directly interact with the instrument. 
         /// </summary>
-        internal Internal.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
     }
 }

@@ -2,14 +2,12 @@ namespace VelreFen.EvteTix
 {
 	using System.ComponentModel;
 	using System;
-	using IVINET = Ivi.Driver.Interop;
-	using INT = Ivi.Driver.Interop.Internal;
 
 	/// <summary>
 	/// Defines abstraction for the Bluetooth (EvteTixBluetooth) Repeated Capability Class. 
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class EvteTixBluetooth : IEvteTixBluetooth, INT.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+	public class EvteTixBluetooth : IEvteTixBluetooth, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		/// <summary>
 		/// Used to access nested properties.
@@ -332,12 +330,12 @@ namespace VelreFen.EvteTix
 		/// <summary>
 		/// Gets the parent.
 		/// </summary>
-		public INT.IRepCapValue Parent { get; set; }
+		public IVINET.Internal.IRepCapValue Parent { get; set; }
 	
 		/// <summary>
 		/// Gets the core.
 		/// </summary>
-		internal INT.Core Core { get; set; }
+		internal IVINET.Internal.Core Core { get; set; }
 	
 		/// <summary>
 		/// Gets the name as defined in Core.
@@ -355,7 +353,7 @@ namespace VelreFen.EvteTix
 		/// <summary>
 		/// Initializes a new instance of EvteTixBluetooth.
 		/// </summary>
-		internal EvteTixBluetooth(INT.IRepCapValue parent, INT.Core core)
+		internal EvteTixBluetooth(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			// Core must be set before any property is read, since every accessor goes through it.
 			Core = core;
@@ -365,7 +363,7 @@ namespace VelreFen.EvteTix
 		/// <summary>
 		/// Creates a new instance of EvteTixBluetooth.
 		/// </summary>
-		internal static IEvteTixBluetooth Create(INT.IRepCapValue parent, INT.Core core)
+		internal static IEvteTixBluetooth Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			return new EvteTixBluetooth(parent, core);
 		}

@@ -4,7 +4,6 @@ using IVINET.Internal;
 
 namespace VelreFen.EvteTix
 {
-    using static Native;
     #pragma warning disable 1591
 
     [EditorBrowsable( EditorBrowsableState.Never )]

@@ -1,7 +1,6 @@
 using Ivi.Driver;
 using System;
 using System.ComponentModel;
-using IVINET = Ivi.Driver.Interop;
 
 
 namespace VelreFen.EvteTix

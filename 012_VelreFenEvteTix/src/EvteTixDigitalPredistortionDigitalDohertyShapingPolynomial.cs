@@ -2,7 +2,6 @@ using Ivi.Driver;
 using System;
 using System.ComponentModel;
 using System.Linq;
-using IVINET = Ivi.Driver.Interop;
 
 
 namespace VelreFen.EvteTix

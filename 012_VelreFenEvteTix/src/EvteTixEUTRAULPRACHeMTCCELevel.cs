@@ -1,5 +1,4 @@
 using Ivi.Driver;
-using IVINET = Ivi.Driver.Interop;
 
 namespace VelreFen.EvteTix
 {

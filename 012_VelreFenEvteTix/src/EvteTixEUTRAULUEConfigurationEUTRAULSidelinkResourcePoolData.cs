@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.Diagnostics.CodeAnalysis;
 using System.ComponentModel;
 using Ivi.Driver;
-using IVINET = Ivi.Driver.Interop;
 
 namespace VelreFen.EvteTix
 {

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using IVINET.Internal;
-using Ivi.Driver.Interop;
 using Ivi.Driver;
 namespace VelreFen.EvteTix
 {

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using IVINET.Internal;
-using Ivi.Driver.Interop;
 using Ivi.Driver;
 namespace VelreFen.EvteTix
 {

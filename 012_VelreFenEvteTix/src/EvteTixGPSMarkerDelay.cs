@@ -6,7 +6,7 @@ namespace VelreFen.EvteTix
     /// Marker delay settings. The fixed maximum and minimum can only be read.
     /// </summary>
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class EvteTixGPSMarkerDelay : global::VelreFen.EvteTix.IEvteTixGPSMarkerDelay, VelreFen.EvteTix.IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class EvteTixGPSMarkerDelay : global::VelreFen.EvteTix.IEvteTixGPSMarkerDelay, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         public Int32 MarkerDelay
@@ -66,18 +66,18 @@ namespace VelreFen.EvteTix
         
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
-        public VelreFen.EvteTix.IVINET.Internal.IRepCapValue Parent { get; set; }
-        internal VelreFen.EvteTix.IVINET.Internal.Core Core { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
 
         public string Name { get { return RepCapKey; } }
 
-        internal EvteTixGPSMarkerDelay(VelreFen.EvteTix.IVINET.Internal.IRepCapValue parent, VelreFen.EvteTix.IVINET.Internal.Core core)
+        internal EvteTixGPSMarkerDelay(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
         }
 
-        internal static global::VelreFen.EvteTix.IEvteTixGPSMarkerDelay Create(VelreFen.EvteTix.IVINET.Internal.IRepCapValue parent, VelreFen.EvteTix.IVINET.Internal.Core core)
+        internal static global::VelreFen.EvteTix.IEvteTixGPSMarkerDelay Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new EvteTixGPSMarkerDelay(parent, core);
         }

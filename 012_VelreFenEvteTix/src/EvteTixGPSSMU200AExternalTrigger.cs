@@ -7,7 +7,7 @@ namespace VelreFen.EvteTix
     /// RepCapGroup set up in the trigger-input constructor.
     /// </summary>
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class EvteTixGPSSMU200AExternalTrigger : global::VelreFen.EvteTix.IEvteTixGPSSMU200AExternalTrigger, VelreFen.EvteTix.IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class EvteTixGPSSMU200AExternalTrigger : global::VelreFen.EvteTix.IEvteTixGPSSMU200AExternalTrigger, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         /// <summary>
@@ -42,21 +42,21 @@ namespace VelreFen.EvteTix
         
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
-        public VelreFen.EvteTix.IVINET.Internal.IRepCapValue Parent { get; set; }
-        internal VelreFen.EvteTix.IVINET.Internal.Core Core { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
 
         /// <summary>
         /// Returns RepCapKey, so it is null until the group assigns the key.
         /// </summary>
         public string Name { get { return RepCapKey; } }
 
-        internal EvteTixGPSSMU200AExternalTrigger(VelreFen.EvteTix.IVINET.Internal.IRepCapValue parent, VelreFen.EvteTix.IVINET.Internal.Core core)
+        internal EvteTixGPSSMU200AExternalTrigger(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
         }
 
-        internal static global::VelreFen.EvteTix.IEvteTixGPSSMU200AExternalTrigger Create(VelreFen.EvteTix.IVINET.Internal.IRepCapValue parent, VelreFen.EvteTix.IVINET.Internal.Core core)
+        internal static global::VelreFen.EvteTix.IEvteTixGPSSMU200AExternalTrigger Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new EvteTixGPSSMU200AExternalTrigger(parent, core);
         }

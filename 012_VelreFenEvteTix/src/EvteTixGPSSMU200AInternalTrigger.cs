@@ -7,7 +7,7 @@ namespace VelreFen.EvteTix
     /// and write instrument attributes through Core, and nothing is stored locally.
     /// </summary>
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class EvteTixGPSSMU200AInternalTrigger : global::VelreFen.EvteTix.IEvteTixGPSSMU200AInternalTrigger, VelreFen.EvteTix.IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class EvteTixGPSSMU200AInternalTrigger : global::VelreFen.EvteTix.IEvteTixGPSSMU200AInternalTrigger, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         /// <summary>
@@ -42,8 +42,8 @@ namespace VelreFen.EvteTix
         
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
-        public VelreFen.EvteTix.IVINET.Internal.IRepCapValue Parent { get; set; }
-        internal VelreFen.EvteTix.IVINET.Internal.Core Core { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
 
         public string Name { get { return RepCapKey; } }
 
@@ -51,13 +51,13 @@ namespace VelreFen.EvteTix
         /// Only the parent's lazy getter or Create builds this, and Core must not be null,
         /// otherwise every property access fails.
         /// </summary>
-        internal EvteTixGPSSMU200AInternalTrigger(VelreFen.EvteTix.IVINET.Internal.IRepCapValue parent, VelreFen.EvteTix.IVINET.Internal.Core core)
+        internal EvteTixGPSSMU200AInternalTrigger(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
         }
 
-        internal static global::VelreFen.EvteTix.IEvteTixGPSSMU200AInternalTrigger Create(VelreFen.EvteTix.IVINET.Internal.IRepCapValue parent, VelreFen.EvteTix.IVINET.Internal.Core core)
+        internal static global::VelreFen.EvteTix.IEvteTixGPSSMU200AInternalTrigger Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new EvteTixGPSSMU200AInternalTrigger(parent, core);
         }

@@ -6,7 +6,7 @@ namespace VelreFen.EvteTix
     /// Navigation-data source settings, with a lazily created child for real navigation data.
     /// </summary>
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class EvteTixGPSSMU200ANavigationData : global::VelreFen.EvteTix.IEvteTixGPSSMU200ANavigationData, VelreFen.EvteTix.IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class EvteTixGPSSMU200ANavigationData : global::VelreFen.EvteTix.IEvteTixGPSSMU200ANavigationData, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         #region ========== Repeated Cap Groups ==========
         
@@ -73,18 +73,18 @@ namespace VelreFen.EvteTix
         
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
-        public VelreFen.EvteTix.IVINET.Internal.IRepCapValue Parent { get; set; }
-        internal VelreFen.EvteTix.IVINET.Internal.Core Core { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
 
         public string Name { get { return RepCapKey; } }
 
-        internal EvteTixGPSSMU200ANavigationData(VelreFen.EvteTix.IVINET.Internal.IRepCapValue parent, VelreFen.EvteTix.IVINET.Internal.Core core)
+        internal EvteTixGPSSMU200ANavigationData(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
         }
 
-        internal static global::VelreFen.EvteTix.IEvteTixGPSSMU200ANavigationData Create(VelreFen.EvteTix.IVINET.Internal.IRepCapValue parent, VelreFen.EvteTix.IVINET.Internal.Core core)
+        internal static global::VelreFen.EvteTix.IEvteTixGPSSMU200ANavigationData Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new EvteTixGPSSMU200ANavigationData(parent, core);
         }

@@ -7,7 +7,7 @@ namespace VelreFen.EvteTix
     /// Time can be written.
     /// </summary>
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class EvteTixGPSSMU200ARealNavigationData : global::VelreFen.EvteTix.IEvteTixGPSSMU200ARealNavigationData, VelreFen.EvteTix.IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class EvteTixGPSSMU200ARealNavigationData : global::VelreFen.EvteTix.IEvteTixGPSSMU200ARealNavigationData, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         /// <summary>
@@ -139,18 +139,18 @@ namespace VelreFen.EvteTix
         
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
-        public VelreFen.EvteTix.IVINET.Internal.IRepCapValue Parent { get; set; }
-        internal VelreFen.EvteTix.IVINET.Internal.Core Core { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
 
         public string Name { get { return RepCapKey; } }
 
-        internal EvteTixGPSSMU200ARealNavigationData(VelreFen.EvteTix.IVINET.Internal.IRepCapValue parent, VelreFen.EvteTix.IVINET.Internal.Core core)
+        internal EvteTixGPSSMU200ARealNavigationData(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
         }
 
-        internal static global::VelreFen.EvteTix.IEvteTixGPSSMU200ARealNavigationData Create(VelreFen.EvteTix.IVINET.Internal.IRepCapValue parent, VelreFen.EvteTix.IVINET.Internal.Core core)
+        internal static global::VelreFen.EvteTix.IEvteTixGPSSMU200ARealNavigationData Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new EvteTixGPSSMU200ARealNavigationData(parent, core);
         }

@@ -7,15 +7,15 @@ namespace VelreFen.EvteTix
     /// "GPSSVID".
     /// </summary>
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class EvteTixGPSSMU200ASatelliteConfigurations : global::VelreFen.EvteTix.IEvteTixGPSSMU200ASatelliteConfigurations, VelreFen.EvteTix.IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class EvteTixGPSSMU200ASatelliteConfigurations : global::VelreFen.EvteTix.IEvteTixGPSSMU200ASatelliteConfigurations, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         #region ========== Repeated Cap Groups ==========
    
         /// <summary>
         /// Assigned in the constructor, so never null afterward.
         /// </summary>
-        public VelreFen.EvteTix.IVINET.Internal.RepCapGroup<VelreFen.EvteTix.IEvteTixGPSSMU200ASatelliteLowLevel, RepCapGPSSat> GPSSMU200ASatelliteLowLevel { get; }
-        public VelreFen.EvteTix.IVINET.Internal.RepCapGroup<VelreFen.EvteTix.IEvteTixGPSSMU200ANavigationMessage, RepCapGPSSVID> GPSSMU200ANavigationMessage { get; }
+        public IVINET.Internal.RepCapGroup<VelreFen.EvteTix.IEvteTixGPSSMU200ASatelliteLowLevel, RepCapGPSSat> GPSSMU200ASatelliteLowLevel { get; }
+        public IVINET.Internal.RepCapGroup<VelreFen.EvteTix.IEvteTixGPSSMU200ANavigationMessage, RepCapGPSSVID> GPSSMU200ANavigationMessage { get; }
         
         #endregion
 
@@ -77,24 +77,24 @@ namespace VelreFen.EvteTix
         
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
-        public VelreFen.EvteTix.IVINET.Internal.IRepCapValue Parent { get; set; }
-        internal VelreFen.EvteTix.IVINET.Internal.Core Core { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
 
         public string Name { get { return RepCapKey; } }
 
-        internal EvteTixGPSSMU200ASatelliteConfigurations(VelreFen.EvteTix.IVINET.Internal.IRepCapValue parent, VelreFen.EvteTix.IVINET.Internal.Core core)
+        internal EvteTixGPSSMU200ASatelliteConfigurations(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
             // The "GPSSat" name is used to resolve the low-level entries. Renaming it breaks
             // lookup.
-            GPSSMU200ASatelliteLowLevel = new VelreFen.EvteTix.IVINET.Internal.RepCapGroup<VelreFen.EvteTix.IEvteTixGPSSMU200ASatelliteLowLevel, RepCapGPSSat>("GPSSat", this, new VelreFen.EvteTix.IVINET.Internal.CreateClass(EvteTixGPSSMU200ASatelliteLowLevel.Create), core);
+            GPSSMU200ASatelliteLowLevel = new IVINET.Internal.RepCapGroup<VelreFen.EvteTix.IEvteTixGPSSMU200ASatelliteLowLevel, RepCapGPSSat>("GPSSat", this, new IVINET.Internal.CreateClass(EvteTixGPSSMU200ASatelliteLowLevel.Create), core);
             // This group uses "GPSSVID" and a different key type from the one above, so its keys
             // are separate from the low-level satellite keys.
-            GPSSMU200ANavigationMessage = new VelreFen.EvteTix.IVINET.Internal.RepCapGroup<VelreFen.EvteTix.IEvteTixGPSSMU200ANavigationMessage, RepCapGPSSVID>("GPSSVID", this, new VelreFen.EvteTix.IVINET.Internal.CreateClass(EvteTixGPSSMU200ANavigationMessage.Create), core);
+            GPSSMU200ANavigationMessage = new IVINET.Internal.RepCapGroup<VelreFen.EvteTix.IEvteTixGPSSMU200ANavigationMessage, RepCapGPSSVID>("GPSSVID", this, new IVINET.Internal.CreateClass(EvteTixGPSSMU200ANavigationMessage.Create), core);
         }
 
-        internal static global::VelreFen.EvteTix.IEvteTixGPSSMU200ASatelliteConfigurations Create(VelreFen.EvteTix.IVINET.Internal.IRepCapValue parent, VelreFen.EvteTix.IVINET.Internal.Core core)
+        internal static global::VelreFen.EvteTix.IEvteTixGPSSMU200ASatelliteConfigurations Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new EvteTixGPSSMU200ASatelliteConfigurations(parent, core);
         }

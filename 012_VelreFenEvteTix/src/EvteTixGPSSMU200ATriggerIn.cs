@@ -8,7 +8,7 @@ namespace VelreFen.EvteTix
     /// this object.
     /// </summary>
     [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class EvteTixGPSSMU200ATriggerIn : global::VelreFen.EvteTix.IEvteTixGPSSMU200ATriggerIn, VelreFen.EvteTix.IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class EvteTixGPSSMU200ATriggerIn : global::VelreFen.EvteTix.IEvteTixGPSSMU200ATriggerIn, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         #region ========== Repeated Cap Groups ==========
    
@@ -22,7 +22,7 @@ namespace VelreFen.EvteTix
         /// Assigned once in the constructor and read-only afterward, so it is never null after
         /// construction.
         /// </summary>
-        public VelreFen.EvteTix.IVINET.Internal.RepCapGroup<VelreFen.EvteTix.IEvteTixGPSSMU200AExternalTrigger, RepCapExternalTrigger> GPSSMU200AExternalTrigger { get; }
+        public IVINET.Internal.RepCapGroup<VelreFen.EvteTix.IEvteTixGPSSMU200AExternalTrigger, RepCapExternalTrigger> GPSSMU200AExternalTrigger { get; }
         
         #endregion
 
@@ -84,8 +84,8 @@ namespace VelreFen.EvteTix
         
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
-        public VelreFen.EvteTix.IVINET.Internal.IRepCapValue Parent { get; set; }
-        internal VelreFen.EvteTix.IVINET.Internal.Core Core { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
 
         /// <summary>
         /// The IVI identification name is the repeated-capability key, and it stays null until
@@ -93,20 +93,20 @@ namespace VelreFen.EvteTix
         /// </summary>
         public string Name { get { return RepCapKey; } }
 
-        internal EvteTixGPSSMU200ATriggerIn(VelreFen.EvteTix.IVINET.Internal.IRepCapValue parent, VelreFen.EvteTix.IVINET.Internal.Core core)
+        internal EvteTixGPSSMU200ATriggerIn(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
             // The "ExternalTrigger" string is the repeated-capability name that the group resolves
             // against. Renaming it breaks lookup of the external-trigger entries.
-            GPSSMU200AExternalTrigger = new VelreFen.EvteTix.IVINET.Internal.RepCapGroup<VelreFen.EvteTix.IEvteTixGPSSMU200AExternalTrigger, RepCapExternalTrigger>("ExternalTrigger", this, new VelreFen.EvteTix.IVINET.Internal.CreateClass(EvteTixGPSSMU200AExternalTrigger.Create), core);
+            GPSSMU200AExternalTrigger = new IVINET.Internal.RepCapGroup<VelreFen.EvteTix.IEvteTixGPSSMU200AExternalTrigger, RepCapExternalTrigger>("ExternalTrigger", this, new IVINET.Internal.CreateClass(EvteTixGPSSMU200AExternalTrigger.Create), core);
         }
 
         /// <summary>
         /// Factory matching the CreateClass delegate shape, so a RepCapGroup can build instances
         /// without calling the internal constructor directly.
         /// </summary>
-        internal static global::VelreFen.EvteTix.IEvteTixGPSSMU200ATriggerIn Create(VelreFen.EvteTix.IVINET.Internal.IRepCapValue parent, VelreFen.EvteTix.IVINET.Internal.Core core)
+        internal static global::VelreFen.EvteTix.IEvteTixGPSSMU200ATriggerIn Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new EvteTixGPSSMU200ATriggerIn(parent, core);
         }

@@ -1,6 +1,5 @@
 using Ivi.Driver;
 using System.ComponentModel;
-using IVINET.Internal.Attributes;
 using System.Linq.Expressions;
 using System.IO;
 

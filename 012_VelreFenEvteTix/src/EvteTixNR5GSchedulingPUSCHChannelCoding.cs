@@ -12,16 +12,6 @@ namespace VelreFen.EvteTix
 	[
 	EditorBrowsable(EditorBrowsableState.Never)
 	]
-	public interface IEvteTixNR5GSchedulingPUSCHChannelCoding : IVINET.Internal.IRepCapValue
-	{
-		bool ManuallyDefinedCoderateEnabled { get; set; }
-		int I_MSC { get; set; }
-		double TargetCodeRate { get; set; }
-		int TransportBlockSize { get; }
-		int RedundancyVersionIndex { get; set; }
-		NR5GSchedulingPDSCHModulation Modulation { get; set; }
-		NR5GSchedulingAllocationTBSScalingFactor TBSScalingFactor { get; set; }
-	}
 	#endregion
 
 	#region Implementation

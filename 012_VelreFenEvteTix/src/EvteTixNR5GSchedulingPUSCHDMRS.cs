@@ -12,22 +12,6 @@ namespace VelreFen.EvteTix
 	[
 	EditorBrowsable(EditorBrowsableState.Never)
 	]
-	public interface IEvteTixNR5GSchedulingPUSCHDMRS : IVINET.Internal.IRepCapValue
-	{
-		int Length { get; set; }
-		string SlotSymbols { get; }
-		double Power { get; set; }
-		NR5GDMRSSequenceGeneration SequenceGeneration { get; set; }
-		int ScramblingID { get; set; }
-		NR5GDMRSC_n_ID Select_n_ID { get; set; }
-		NR5GDMRSSeqHopping GroupOrSequenceHopping { get; set; }
-		int AdditionalPositionIndex { get; set; }
-		NRDMRSConfigurationType ConfigurationType { get; set; }
-		NRDMRSConfigMode Mode { get; set; }
-		int TypeAPosition { get; set; }
-
-		IVINET.Internal.RepCapGroup<IEvteTixNR5GSchedulingPUSCHDMRSAntennaPortMapping, RepCapNR5GLayer> AntennaPortMapping { get; }
-	}
 	#endregion
 
 	#region Implementation

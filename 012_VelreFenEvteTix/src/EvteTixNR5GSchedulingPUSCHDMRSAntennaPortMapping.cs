@@ -12,11 +12,6 @@ namespace VelreFen.EvteTix
 	[
 	EditorBrowsable(EditorBrowsableState.Never)
 	]
-	public interface IEvteTixNR5GSchedulingPUSCHDMRSAntennaPortMapping : IVINET.Internal.IRepCapValue
-	{
-
-		NR5GDMRSPUSCHLayerAntennaPort MapAntennaPort { get; set; }
-	}
 	#endregion
 
 	#region Implementation

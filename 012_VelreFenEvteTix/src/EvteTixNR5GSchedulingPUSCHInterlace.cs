@@ -12,10 +12,6 @@ namespace VelreFen.EvteTix
 	[
 	EditorBrowsable(EditorBrowsableState.Never)
 	]
-	public interface IEvteTixNR5GSchedulingPUSCHInterlace : IVINET.Internal.IRepCapValue
-	{
-		int Interlace { get; set; }
-	}
 	#endregion
 
 	#region Implementation

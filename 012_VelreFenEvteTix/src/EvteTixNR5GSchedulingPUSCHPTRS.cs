@@ -12,22 +12,6 @@ namespace VelreFen.EvteTix
 	[
 	EditorBrowsable(EditorBrowsableState.Never)
 	]
-	public interface IEvteTixNR5GSchedulingPUSCHPTRS : IVINET.Internal.IRepCapValue
-	{
-		NR5GPTRSMode Mode { get; set; }
-		int DMRS { get; set; }
-		bool PhaseTrackingEnabled { get; set; }
-		NR5GPTRSTimeDensity TimeDensity { get; set; }
-		NR5GPTRSREOffset ResourceElementOffset { get; set; }
-		NR5GPUSCHPTRSPower Power { get; set; }
-		NR5GPUSCHPTRSMaxPorts MaxPorts { get; set; }
-		NR5GPTRSMode TPMode { get; set; }
-		bool TPEnabled { get; set; }
-		NR5GPTRSTPTimeDensity TPTimeDensity { get; set; }
-		NR5GPTRSGroups Groups { get; set; }
-		NR5GPUSCHPTRSScramblingID ScramblingID { get; set; }
-		NR5GPTRSSamplesPerGroup SamplesPerGroup { get; set; }
-	}
 	#endregion
 
 	#region Implementation

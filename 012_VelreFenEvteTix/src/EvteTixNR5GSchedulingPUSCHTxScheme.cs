@@ -12,14 +12,6 @@ namespace VelreFen.EvteTix
 	[
 	EditorBrowsable(EditorBrowsableState.Never)
 	]
-	public interface IEvteTixNR5GSchedulingPUSCHTxScheme : IVINET.Internal.IRepCapValue
-	{
-		int CDMGroupsWithoutData { get; set; }
-		int NumberOfLayers { get; set; }
-		int AntennaPorts { get; set; }
-		int TPMI { get; set; }
-		int SRS { get; set; }
-	}
 	#endregion
 
 	#region Implementation

@@ -12,15 +12,6 @@ namespace VelreFen.EvteTix
 	[
 	EditorBrowsable(EditorBrowsableState.Never)
 	]
-	public interface IEvteTixNR5GSchedulingPUSCHUCI : IVINET.Internal.IRepCapValue
-	{
-		int NumberOfACKBits { get; set; }
-		string ACKPattern { get; set; }
-		int NumberOfCSI1Bits { get; set; }
-		string CSI1Pattern { get; set; }
-		int NumberOfCSI2Bits { get; set; }
-		string CSI2Pattern { get; set; }
-	}
 	#endregion
 
 	#region Implementation

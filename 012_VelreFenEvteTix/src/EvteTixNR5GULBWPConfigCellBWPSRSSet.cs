@@ -1,4 +1,3 @@
-using IVI.RFSigGen.Ranges;
 using System;
 using System.ComponentModel;
 using System.Linq;

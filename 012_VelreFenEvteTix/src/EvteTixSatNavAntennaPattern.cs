@@ -11,7 +11,7 @@ namespace VelreFen.EvteTix
     /// status after the command.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class EvteTixSatNavAntennaPattern : IEvteTixSatNavAntennaPattern, IInternal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class EvteTixSatNavAntennaPattern : IEvteTixSatNavAntennaPattern, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Gets or sets the name of the repetaed capability.
@@ -31,13 +31,13 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Gets or sets the Parent of the repetaed capability.
         /// </summary>
-        public IInternal.IRepCapValue Parent { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
         /// <summary>
         /// Shared driver core that supplies the simulation flag, the model check, the
         /// command-string tables and the I/O session.
         /// </summary>
-        internal IInternal.Core Core { get; set; }
-        internal EvteTixSatNavAntennaPattern(IInternal.IRepCapValue parent, IInternal.Core core)
+        internal IVINET.Internal.Core Core { get; set; }
+        internal EvteTixSatNavAntennaPattern(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
@@ -47,7 +47,7 @@ namespace VelreFen.EvteTix
         /// Factory used in place of the internal constructor so that callers receive the interface
         /// type.
         /// </summary>
-        internal static IEvteTixSatNavAntennaPattern Create(IInternal.IRepCapValue parent, IInternal.Core core)
+        internal static IEvteTixSatNavAntennaPattern Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new EvteTixSatNavAntennaPattern(parent, core);
         }

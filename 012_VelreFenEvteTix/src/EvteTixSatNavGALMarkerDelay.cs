@@ -1,5 +1,4 @@
 using IVINET.Internal;
-using IVINET.Internal.WrappedTypes;
 using Ivi.Driver;
 
 namespace VelreFen.EvteTix

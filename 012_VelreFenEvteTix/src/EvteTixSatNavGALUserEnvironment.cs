@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using IVINET.Internal;
-using IVINET.Internal.WrappedTypes;
 using Ivi.Driver;
 
 namespace VelreFen.EvteTix

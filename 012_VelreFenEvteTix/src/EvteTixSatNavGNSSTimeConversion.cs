@@ -7,10 +7,8 @@ namespace VelreFen.EvteTix
 	using System.ComponentModel;
 	
 	using Ivi.Driver;
-	using IVINET = Ivi.Driver.Interop;
 	
 	using Ivi.RFSigGen;
-	using Ivi.RFSigGen.Interop;
 	
 	/// <summary>
 	/// The time conversion model for satellite navigation is based equally on the simulation time and three correction values.

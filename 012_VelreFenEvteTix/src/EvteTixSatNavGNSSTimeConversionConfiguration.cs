@@ -4,7 +4,6 @@ namespace VelreFen.EvteTix
     using System.ComponentModel;
     using Ivi.Driver;
     using IVINET.Internal;
-    using Ivi.Driver.Interop;
 
     /// <summary>
     /// One node of the repeated-capability tree under the GNSS baseband. Every instrument command

@@ -3,7 +3,6 @@ namespace VelreFen.EvteTix
     using System.ComponentModel;
     using Ivi.Driver;
     using IVINET.Internal;
-    using Ivi.Driver.Interop;
 
     /// <summary>
     /// Holds inter-signal correction values per signal for QZSS and GPS. Each signal has a scaled

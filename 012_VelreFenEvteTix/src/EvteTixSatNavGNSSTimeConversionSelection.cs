@@ -3,7 +3,6 @@ namespace VelreFen.EvteTix
     using System.ComponentModel;
     using Ivi.Driver;
     using IVINET.Internal;
-    using Ivi.Driver.Interop;
 
     /// <summary>
     /// Satellite-selection limits for each navigation standard, under the SV:SEL branch. Queries

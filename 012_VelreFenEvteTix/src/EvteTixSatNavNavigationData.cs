@@ -10,7 +10,7 @@ namespace VelreFen.EvteTix
     /// access and shares this object's Core.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class EvteTixSatNavNavigationData : IEvteTixSatNavNavigationData, IInternal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class EvteTixSatNavNavigationData : IEvteTixSatNavNavigationData, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Gets or sets the name of the repetaed capability.
@@ -30,8 +30,8 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Gets or sets the Parent of the repetaed capability.
         /// </summary>
-        public IInternal.IRepCapValue Parent { get; set; }
-        internal IInternal.Core Core { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
         private IEvteTixSatNavTimeConversion _evteTixSatNavTimeConversion;
         /// <summary>
         /// Gets the time conversion settings.
@@ -46,13 +46,13 @@ namespace VelreFen.EvteTix
             }
         }
 
-        internal EvteTixSatNavNavigationData(IInternal.IRepCapValue parent, IInternal.Core core)
+        internal EvteTixSatNavNavigationData(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
         }
 
-        internal static IEvteTixSatNavNavigationData Create(IInternal.IRepCapValue parent, IInternal.Core core)
+        internal static IEvteTixSatNavNavigationData Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new EvteTixSatNavNavigationData(parent, core);
         }

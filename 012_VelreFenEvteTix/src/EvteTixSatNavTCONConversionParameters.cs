@@ -9,7 +9,7 @@ namespace VelreFen.EvteTix
     /// command node (GPS, GAL, GLON) under the selected standard.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class EvteTixSatNavTCONConversionParameters : IEvteTixSatNavTCONConversionParameters, IInternal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class EvteTixSatNavTCONConversionParameters : IEvteTixSatNavTCONConversionParameters, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Gets or sets the name of the repetaed capability.
@@ -29,15 +29,15 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Gets or sets the Parent of the repetaed capability.
         /// </summary>
-        public IInternal.IRepCapValue Parent { get; set; }
-        internal IInternal.Core Core { get; set; }
-        internal EvteTixSatNavTCONConversionParameters(IInternal.IRepCapValue parent, IInternal.Core core)
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
+        internal EvteTixSatNavTCONConversionParameters(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
         }
 
-        internal static IEvteTixSatNavTCONConversionParameters Create(IInternal.IRepCapValue parent, IInternal.Core core)
+        internal static IEvteTixSatNavTCONConversionParameters Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new EvteTixSatNavTCONConversionParameters(parent, core);
         }

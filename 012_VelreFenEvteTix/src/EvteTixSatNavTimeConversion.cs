@@ -9,7 +9,7 @@ namespace VelreFen.EvteTix
     /// access and shares this object's Core.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class EvteTixSatNavTimeConversion : IEvteTixSatNavTimeConversion, IInternal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class EvteTixSatNavTimeConversion : IEvteTixSatNavTimeConversion, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Gets or sets the name of the repetaed capability.
@@ -29,8 +29,8 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Gets or sets the Parent of the repetaed capability.
         /// </summary>
-        public IInternal.IRepCapValue Parent { get; set; }
-        internal IInternal.Core Core { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
         private IEvteTixSatNavTCONConversionParameters _evteTixSatNavTCONConversionParameters;
         /// <summary>
         /// Gets the parameters of the time conversion.
@@ -44,13 +44,13 @@ namespace VelreFen.EvteTix
             }
         }
 
-        internal EvteTixSatNavTimeConversion(IInternal.IRepCapValue parent, IInternal.Core core)
+        internal EvteTixSatNavTimeConversion(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
         }
 
-        internal static IEvteTixSatNavTimeConversion Create(IInternal.IRepCapValue parent, IInternal.Core core)
+        internal static IEvteTixSatNavTimeConversion Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new EvteTixSatNavTimeConversion(parent, core);
         }

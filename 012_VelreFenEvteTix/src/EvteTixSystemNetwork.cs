@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using IVINET.Internal.Assertions;
 using IVINET.Internal;
 using Ivi.Driver;
 

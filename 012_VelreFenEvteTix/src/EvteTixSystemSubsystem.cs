@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using IVINET.Internal.Assertions;
 using IVINET.Internal;
 using Ivi.Driver;
 

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using IVINET.Internal.Assertions;
 using IVINET.Internal;
 using Ivi.Driver;
 

@@ -5,7 +5,6 @@ namespace VelreFen.EvteTix
 	using System.Collections.Generic;
 	using System.ComponentModel;
 	using System.ComponentModel.Design;
-	using IVINET = IVI.Driver.Internal;
 	
 
 

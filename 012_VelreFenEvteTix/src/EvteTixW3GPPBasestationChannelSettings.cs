@@ -1,5 +1,4 @@
 namespace VelreFen.EvteTix {
-	using RsInstrument;
 
 	/// <summary>
 	/// Container for the per-channel group of one base station; it has no settings of its own.

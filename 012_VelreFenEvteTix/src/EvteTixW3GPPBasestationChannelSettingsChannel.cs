@@ -1,5 +1,4 @@
 namespace VelreFen.EvteTix {
-	using RsInstrument;
 	using System.Linq;
 
 	/// <summary>

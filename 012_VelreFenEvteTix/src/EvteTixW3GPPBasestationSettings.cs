@@ -1,7 +1,6 @@
 namespace VelreFen.EvteTix {
 	using System;
 
-	using RsInstrument;
 
 	/// <summary>
 	/// Root of the per-base-station tree; sub-groups hang from it and reach the instrument through

@@ -1,7 +1,6 @@
 namespace VelreFen.EvteTix {
 	using System.Runtime.InteropServices;
 
-	using RsInstrument;
 
 	/// <summary>
 	/// Base-station-wide settings for one GPPBS index; all members map directly to instrument

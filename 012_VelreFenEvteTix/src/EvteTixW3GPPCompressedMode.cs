@@ -1,5 +1,4 @@
 namespace VelreFen.EvteTix {
-	using RsInstrument;
 
 	/// <summary>
 	/// Compressed-mode settings for one base station, with transmission-gap patterns as a nested

@@ -1,5 +1,4 @@
 namespace VelreFen.EvteTix {
-	using RsInstrument;
 
 	/// <summary>
 	/// One gap within a transmission-gap pattern; the length is counted in slots.

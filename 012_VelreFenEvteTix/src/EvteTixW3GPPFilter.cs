@@ -125,7 +125,7 @@ namespace VelreFen.EvteTix
 		public string RepCapKey { get; set; }
 		/// <summary>Returns upper RepCap-type object</summary>
 		public IRepCapValue Parent { get; set; }
-		/// <summary>Returns underlying <see cref="Internal.Core">Core object</see></summary>
+		/// <summary>Returns underlying <see cref="IVINET.Internal.Core">Core object</see></summary>
 		internal Core Core { get; set; }
 		/// <inheritdoc cref="Ivi.Driver.IIviRepeatedCapabilityIdentification"/>
 		public string Name { get { return RepCapKey; } }

@@ -1,5 +1,4 @@
 namespace VelreFen.EvteTix {
-	using RsInstrument;
 
 	/// <summary>
 	/// Staging values for a predefined channel setup; the instrument builds the channel table only

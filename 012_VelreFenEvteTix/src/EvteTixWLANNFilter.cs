@@ -184,70 +184,6 @@ namespace VelreFen.EvteTix
         internal static IEvteTixWLANNClipping Create(IRepCapValue parent, Core core) => new EvteTixWLANNClipping(parent, core);
     }
 
-    /// <summary>
-    /// Repeated capability class.
-    /// </summary>
-    public interface IEvteTixWLANNFrameBlock: Ivi.Driver.IIviRepeatedCapabilityIdentification
-    {
-        /// <summary>Reads the root element for the PPDU description</summary>
-        IEvteTixWLANNPPDU WLANNPPDU { get; }
-        /// <summary>Configures the WLAN Beacon Frames - S1G</summary>
-        IEvteTixWLANNBeacon WLANNBeacon { get; }
-        /// <summary>Defines an external trigger event, that starts the sequence of frames starting with the currently selected frameblock</summary>
-        IVelreFenEvteTixTriggerFraeSettings TriggerFraeSettings { get; }
-        /// <summary>Defines the MPDU sequences in one frame</summary>
-        IEvteTixWLANNMPDUSettings WLANNMPDUSettings { get; }
-        /// <summary>Selects the type of frame, that should be generated. EHT features are part of release 2. Therefore setting an EHT frame, or changing to another standard, that does not use EHT, switches from EHT type to BE (as default for EHT). To change to another frame type or from EHT to another standard, please set the frame block type first and then the standard.</summary>
-        WLANNFrameBlockType FrameBlock { get; set; }
-        /// <summary>Establishes the type of FrameSubblock that is inserted, with WLAN STANDARD NEXT (WLANN) PROTOCOL NONHT Data, WLAN STANDARD NEXT (WLANN) PROTOCOL HT MIX Data, WLANN HEW SU Data, WLANN HEW ER SU Data, WLANN HEW MU Data, WLANN HEW Trigger, WLANN EHTM Data WLANN EHTM Trigger, WLANN EHTM MU-SU Data, WLANN EHTM ER-SU Data or WLANN EHTM TB Data.</summary>
-        void Insert();
-        /// <summary>Copies the current frame block to the clipboard.</summary>
-        void Copy();
-        /// <summary>Pastes the frame block from the clipboard to the end of the frame block list.</summary>
-        void Paste();
-        /// <summary>Deletes the specified frame block from the frame block list. For delete all Frame Blocks: Type a command with parameter &apos;ALL&apos;</summary>
-        void Delete();
-        /// <summary>Selects the PLCP format for the current FrameBlock., [HT-OF, VHT, HE-SU, HE-MU, HE-TB, TRIG] [EHTM-OF, EHTM-TB], Enables or disables the Locked Clock Bit for the current WLAN PPDU frame block with WLAN STANDARD (WLAN) PLCP format HE-SU, HE-MU, HE-TB.</summary>
-        WLANNPLCPFormat PLCPFormat { get; set; }
-        /// <summary>Enables or disables the Locked Clock Bit for the current WLAN PPDU frame block with WLAN STANDARD (WLAN) PLCP format HE-SU, HE-MU, HE-TB.</summary>
-        bool LockedClockBitEnabled { get; set; }
-        /// <summary>Selects the physical mode for the given parameters.</summary>
-        WLANNPhysicalMode PhysicalMode { get; set; }
-        /// <summary>Chooses the transmission mode for the current WLAN PDU frame block. Selection of WLANN STANDARD (WLAN) PROTOCOL options: WLANN STANDARD (WLAN) PROTOCOL SU VHT, WLANN STANDARD (WLAN) PROTOCOL MU VHT, WLANN STANDARD (WLAN) PROTOCOL HE SU, WLANN STANDARD (WLAN) PROTOCOL HE ER SU, WLANN STANDARD (WLAN) PROTOCOL HE MU, WLANN STANDARD (WLAN) PROTOCOL HE Trigger Based., Selection of EHT STANDARD options: WLANN STANDARD (WLAN) PROTOCOL EHT MU SU, WLANN STANDARD (WLAN) PROTOCOL EHT ER SU, WLANN PROTOCOL EHT TB</summary>
-        WLANNTxMode TxMode { get; set; }
-        /// <summary>Chooses the transmission mode for the current frame block if the PlcpFormat is &apos;Non HT&apos;.</summary>
-        WLANNTxModeLegacy TxModeLegacy { get; set; }
-        /// <summary>Sets the number of frames, that are sent, before the upper layer triggers new stimulus.</summary>
-        int Frames { get; set; }
-        /// <summary>Sets the idle time between two successive frames.</summary>
-        Ivi.Driver.PrecisionTimeSpan IdleTime { get; set; }
-        /// <summary>Selects the data source of the current frame block.</summary>
-        DataSource Data { get; set; }
-        /// <summary>If enabled, all data bit set to &apos;1&apos; is used., Specifies the bit pattern /PN9, PN11, PN15, PN16, PN20, PN21, PN23 that is used as data payload type Pattern.</summary>
-        string Pattern { get; set; }
-        /// <summary>Specifies the data list file according to the &apos;Import File Type String&apos; (File System/General) that is used as data payload type DLIST.</summary>
-        string DataList { get; set; }
-        /// <summary>Adjusts the output power of each frame block, relative to the output power of the other frame blocks.</summary>
-        double Boost { get; set; }
-        /// <summary>Activates or deactivates generation of the current frame block, during stimulus of all frame blocks.</summary>
-        bool FrameBlockEnabled { get; set; }
-        /// <summary>Report if (OFDMA) mode is enabled (true) or not (false) for the addressed frame block.</summary>
-        bool OFDMAMode { get; }
-        /// <summary>Chooses the PSDU bit rate for the IEEE 802.11b PDU frame block., Chooses the PSDU bit rate for the IEEE 802.11b PDU frame block.</summary>
-        WLANNPSDUBitRate PSDUBitRate { get; set; }
-        /// <summary>Selects if Barker spreading is used on the selected PSDU. Read access (query) is only available for DSSS_PSDU_MODULATION CCK signal. , Chooses if preamble is used for the IEEE 802.11b PDU frame block.</summary>
-        bool BarkerSpreading { get; set; }
-        /// <summary>Queries the modulation of the IEEE 802.11b PDU frame block depending on the selected bit rate. Only query is possible.</summary>
-        WLANPSDUModulation PSDUModulation { get; }
-        /// <summary>Selects the used standard for this frame: VHT (WLAN STANDARD (WLAN) PROTOCOL SU/MU VHT), HT (WLAN STANDARD (WLAN) PLCP format HT-Mixed), Non-HT (WLAN STANDARD (WLAN) PLCP format Non-HT-Mixed), HE (WLAN STANDARD (WLAN) PROTOCOL HE SU/HE MU/HE ER SU/HE Trigger Based), EHT (EHTM PROTOCOL EHT MU-SU/ER-SU/TB), DSSS802.11b (WLAN STANDARD (WLAN) PLCP format Non-HT-Mixed).</summary>
-        WLANNFrameBlockStandard Standard { get; set; }
-        /// <summary>If disabled and when waveforms generated with changed Spatial Mapping Type (SM_D) or Spatial Mapping Matrix (SMAT) values, the waveform has partly the old and the new values. As long as the transition period is not over, then the modified matrix and type values are not effective.</summary>
-        bool BeamChangeAndSmoothingEnabled { get; set; }
-        /// <summary>Defines the bandwidth of the 320 MHz frame for WLAN EHT PROTOCOL options: TX_BW_320C1 (Chanl 320 MHz), TX_BW_320C2 (Chanl 320 MHz  2  160 MHz), TX_BW_320C3 (Chanl 320 MHz  2  160 MHz  2  80 MHz), TX_BW_320C4 (Chanl 320 MHz  4  80 MHz), TX_BW_320C5 (Chanl 320 MHz  4  80 MHz  2  40 MHz), TX_BW_320C6 (Chanl 320 MHz  8  40 MHz).</summary>
-        WLANNFrame320MHzTypeBW WLANNFrame320MHzTypeBW { get; set; }
-        /// <summary>Define a delay between two successive frames.</summary>
-        double WLANNFrameDelay { get; set; }
-    }
 
     /// <summary>
     /// Repeated capability class.
@@ -538,14 +474,6 @@ namespace VelreFen.EvteTix
         internal static IEvteTixWLANNStreamSettings Create(IRepCapValue parent, Core core) => new EvteTixWLANNStreamSettings(parent, core);
     }
 
-    /// <summary>
-    /// Repeated capability class.
-    /// </summary>
-    public interface IEvteTixWLANNUser: Ivi.Driver.IIviRepeatedCapabilityIdentification
-    {
-        /// <summary>Selects the user to edit in the Multi User Table.</summary>
-        WLANNUserIndex Index { get; set; }
-    }
 
     /// <summary>
     /// Repeated capability class.

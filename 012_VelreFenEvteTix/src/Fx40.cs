@@ -1,6 +1,5 @@
 using IVINET;
 using IVINET.Internal;
-using Ivi.ConfigServer;
 using Ivi.Driver;
 using Ivi.RFSigGen;
 using System;
@@ -2264,41 +2263,11 @@ namespace VelreFen.EvteTix
 
 	#region IEvteTixWLANClockSettings
 
-	/// <summary>
-	/// Defines the extended methods available for the RF Signal Generator Instrument Class driver.
-	/// </summary>
-	public partial interface IEvteTixWLANClockSettings
-	{
-
-		#region Properties
-
-		#endregion
-
-		#region Methods
-
-		#endregion
-
-	}
 
 	#endregion
 
 	#region IEvteTixWLANClockSynchronization
 
-	/// <summary>
-	/// Defines the extended methods available for the RF Signal Generator Instrument Class driver.
-	/// </summary>
-	public partial interface IEvteTixWLANClockSynchronization
-	{
-
-		#region Properties
-
-		#endregion
-
-		#region Methods
-
-		#endregion
-
-	}
 
 	#endregion
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Ivi.Driver;
-using Interop = Ivi.Driver.Interop;
 namespace VelreFen.EvteTix
 {
 	/// <summary>

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Ivi.Driver;
-using Interop = Ivi.Driver.Interop;
 namespace VelreFen.EvteTix
 {
 	/// <summary>

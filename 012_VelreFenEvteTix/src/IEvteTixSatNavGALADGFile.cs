@@ -1,5 +1,4 @@
 using Ivi.Driver;
-using Interop = Ivi.Driver.Interop;
 namespace VelreFen.EvteTix
 {
 	/// <summary>

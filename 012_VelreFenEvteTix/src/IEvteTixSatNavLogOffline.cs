@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Ivi.Driver;
-using ivi.rfsiggen;
 
 namespace VelreFen.EvteTix
 {

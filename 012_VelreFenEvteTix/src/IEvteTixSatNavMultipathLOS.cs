@@ -1,5 +1,4 @@
 using Ivi.Driver;
-using ivi.rfsiggen;
 
 namespace VelreFen.EvteTix
 {

@@ -1,6 +1,5 @@
 using Ivi.Driver;
 using System.Collections.ObjectModel;
-using ivi.rfsiggen;
 
 namespace VelreFen.EvteTix
 {

@@ -1,6 +1,5 @@
 using System.Linq;
 using Ivi.Driver;
-using ivi.rfsiggen;
 
 namespace VelreFen.EvteTix
 {

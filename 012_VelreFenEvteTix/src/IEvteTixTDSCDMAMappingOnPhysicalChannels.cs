@@ -2,8 +2,6 @@ namespace VelreFen.EvteTix
 {
     using IVINET.Internal;
 
-    using Foundation;
-    using Foundation.PInvoke;
     using InteropServices = System.Runtime.InteropServices;
 
     

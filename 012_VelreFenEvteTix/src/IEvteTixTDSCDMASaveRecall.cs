@@ -3,8 +3,6 @@ namespace VelreFen.EvteTix
     using System.Collections.Generic;
     
 
-    using Foundation;
-    using Foundation.PInvoke;
     using InteropServices = System.Runtime.InteropServices;
 
     

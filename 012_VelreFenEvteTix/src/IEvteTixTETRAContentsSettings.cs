@@ -1,7 +1,5 @@
 namespace VelreFen.EvteTix
 {
-    using Foundation;
-    using Foundation.PInvoke;
     using InteropServices = System.Runtime.InteropServices;
 
     

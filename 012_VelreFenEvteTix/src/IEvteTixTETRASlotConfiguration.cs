@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using Ivi.Driver;
-using IVIComType;
 using IVINET;
 
 namespace VelreFen.EvteTix

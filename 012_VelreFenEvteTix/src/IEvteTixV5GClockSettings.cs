@@ -2,7 +2,6 @@ using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using Ivi.Driver;
-using IVIComType;
 using IVINET;
 
 namespace VelreFen.EvteTix

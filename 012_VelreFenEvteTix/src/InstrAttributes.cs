@@ -2,7 +2,6 @@
 
 using Ivi;
 using Ivi.Driver;
-using Ivi.Driver.Interop;
 using IVINET.Internal;
 
 namespace VelreFen.EvteTix

@@ -140,16 +140,6 @@ namespace VelreFen.EvteTix
 		double SampleRate { get; }
 	}
 	
-	/// <summary>
-	/// The common-info and user-info groups share the key type RepCapWLANNUser, while frame block
-	/// info uses RepCapWLANNStation, so a user key and a station key are not interchangeable.
-	/// </summary>
-	public interface IVelreFenEvteTixTriggerFraeSettings : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
-	{
-		IVINET.Internal.RepCapGroup<IEvteTixWLANNCommonInfoField, RepCapWLANNUser> WLANNCommonInfoField { get; }
-		IVINET.Internal.RepCapGroup<IEvteTixWLANNUserInfoField, RepCapWLANNUser> WLANNUserInfoField { get; }
-		IVINET.Internal.RepCapGroup<IRFSigGenWLANNFrameBlockInfo, RepCapWLANNStation> WLANNFrameBlockInfo { get; }
-	}
 	
 	/// <summary>
 	/// The root driver interface: the repeated-capability groups Path and PowerMeasurement are

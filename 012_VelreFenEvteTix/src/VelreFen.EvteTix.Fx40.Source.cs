@@ -3,7 +3,6 @@ using System.IO;
 using Ivi.RFSigGen;
 using IVINET;
 using IVINET.Internal;
-using IVINET.Internal.Rfsg;
 
 namespace VelreFen.EvteTix
 {
