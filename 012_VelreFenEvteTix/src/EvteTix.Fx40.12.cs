@@ -261,17 +261,12 @@ namespace VelreFen.EvteTix
 
     public interface IEvteTixXMRSatelliteTriggerIn : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
-        EvteTix.IEvteTixXMRSatelliteInternalTrigger XMRSatelliteInternalTrigger { get; }
-        EvteTix.TriggerMode TriggerMode { get; set; }
+        IEvteTixXMRSatelliteInternalTrigger XMRSatelliteInternalTrigger { get; }
+        TriggerMode TriggerMode { get; set; }
         void SatelliteExecuteTrigger();
-        /// <summary>
-        /// The members in this interface are written with the EvteTix namespace prefix, unlike the
-        /// terrestrial trigger interface. Both forms resolve to the same types within this
-        /// namespace.
-        /// </summary>
-        EvteTix.SMUTriggerSour TriggerSource { get; set; }
+        SMUTriggerSour TriggerSource { get; set; }
         int SignalDuration { get; set; }
-        IVINET.Internal.RepCapGroup<EvteTix.IEvteTixXMRSatelliteExternalTrigger, EvteTix.RepCapExternalTrigger> XMRSatelliteExternalTrigger { get; }
+        IVINET.Internal.RepCapGroup<IEvteTixXMRSatelliteExternalTrigger, RepCapExternalTrigger> XMRSatelliteExternalTrigger { get; }
     }
 
     public interface IEvteTixXMRSatelliteTriggerMarkerClock : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification

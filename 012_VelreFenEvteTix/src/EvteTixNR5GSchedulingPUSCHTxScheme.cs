@@ -3,17 +3,6 @@ using System.ComponentModel;
 
 namespace VelreFen.EvteTix
 {
-	#region Interface
-
-	/// <summary>
-	/// EditorBrowsable(EditorBrowsableState.Never) prevents the private/internal interface from being visible in
-	/// the code hinting of Microsoft Visual Studio.
-	/// </summary>
-	[
-	EditorBrowsable(EditorBrowsableState.Never)
-	]
-	#endregion
-
 	#region Implementation
 
 	/// <summary>

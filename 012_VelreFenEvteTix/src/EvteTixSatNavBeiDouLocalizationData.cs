@@ -257,13 +257,13 @@ namespace VelreFen.EvteTix
 		#endregion // Methods
 		#region IRepCapValue
 
-		string Ivi.Driver.IIviRepeatedCapabilityIdentification.RepCapName
+		string IVINET.Internal.IRepCapValue.RepCapName
 		{
 			get { return RepCapName; }
 			set { RepCapName = value; }
 		}
 
-		string Ivi.Driver.IIviRepeatedCapabilityIdentification.RepCapKey
+		string IVINET.Internal.IRepCapValue.RepCapKey
 		{
 			get { return RepCapKey; }
 			set { RepCapKey = value; }
@@ -275,11 +275,6 @@ namespace VelreFen.EvteTix
 			set { Parent = value; }
 		}
 
-		IVINET.Internal.Core IVINET.Internal.IRepCapValue.Core
-		{
-			get { return Core; }
-			set { Core = value; }
-		}
 		
 		#endregion
 

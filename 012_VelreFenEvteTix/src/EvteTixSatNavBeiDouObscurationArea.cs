@@ -89,13 +89,13 @@ namespace VelreFen.EvteTix
 		#endregion // Methods
 		#region IRepCapValue
 
-		string Ivi.Driver.IIviRepeatedCapabilityIdentification.RepCapName
+		string IVINET.Internal.IRepCapValue.RepCapName
 		{
 			get { return RepCapName; }
 			set { RepCapName = value; }
 		}
 
-		string Ivi.Driver.IIviRepeatedCapabilityIdentification.RepCapKey
+		string IVINET.Internal.IRepCapValue.RepCapKey
 		{
 			get { return RepCapKey; }
 			set { RepCapKey = value; }
@@ -107,11 +107,6 @@ namespace VelreFen.EvteTix
 			set { Parent = value; }
 		}
 
-		IVINET.Internal.Core IVINET.Internal.IRepCapValue.Core
-		{
-			get { return Core; }
-			set { Core = value; }
-		}
 		
 		#endregion
 

@@ -34,7 +34,7 @@ namespace VelreFen.EvteTix {
 		/// <summary>
 		/// Streams are reached through a repeated capability group keyed by stream.
 		/// </summary>
-		IVINET.Internal.RepCapGroup<EvteTix.IEvteTixSatNavGNSSStreamStream, RepCapStream> Stream { get; }
+		IVINET.Internal.RepCapGroup<IEvteTixSatNavGNSSStreamStream, RepCapStream> Stream { get; }
 
 		#endregion
 	}
@@ -76,7 +76,7 @@ namespace VelreFen.EvteTix {
 		/// <summary>
 		/// Sets the RF band for the selected simulation. Available only if single static simulation mode is selected.
 		/// </summary>
-		EvteTix.SatNavGNSSStreamRFBand RFBand { get; set; }
+		SatNavGNSSStreamRFBand RFBand { get; set; }
 
 		/// <summary>
 		/// Queries the maximum number of channels that can be occupied by the generated signals.
@@ -126,7 +126,7 @@ namespace VelreFen.EvteTix {
 		/// <summary>
 		/// BBMM modules are repeated per stream, so enabling one does not touch the others.
 		/// </summary>
-		IVINET.Internal.RepCapGroup<EvteTix.IEvteTixSatNavGNSSStreamBBMM, RepCapBBMM> BBMM { get; }
+		IVINET.Internal.RepCapGroup<IEvteTixSatNavGNSSStreamBBMM, RepCapBBMM> BBMM { get; }
 
 		#endregion
 	}

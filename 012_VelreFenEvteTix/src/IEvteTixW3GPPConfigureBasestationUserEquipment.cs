@@ -5,7 +5,7 @@ namespace VelreFen.EvteTix
     /// </summary>
     public interface IEvteTixW3GPPConfigureBasestationUserEquipment : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
-        IVINET.Internal.RepCapGroup<VelreFen.EvteTix.IEvteTixW3GPPTestSetupsModels, VelreFen.EvteTix.RepCapGPPBS> W3GPPTestSetupsModels { get; }
+        VelreFen.EvteTix.IEvteTixW3GPPTestSetupsModels W3GPPTestSetupsModels { get; }
         VelreFen.EvteTix.IEvteTixW3GPPBasestationSettings W3GPPBasestationSettings { get; }
         VelreFen.EvteTix.IEvteTixW3GPPConfigureUE W3GPPConfigureUE { get; }
         bool OCNSEnabled { get; set; }

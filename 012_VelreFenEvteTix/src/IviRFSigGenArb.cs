@@ -64,7 +64,7 @@ namespace VelreFen.EvteTix
             throw new OperationNotSupportedException();
         }
 
-        public Slope ExternalTriggerSlope
+        public Ivi.RFSigGen.Slope ExternalTriggerSlope
         {
             get
             {

@@ -184,7 +184,7 @@ namespace VelreFen.EvteTix
             }
         }
 
-        public Slope ExternalTriggerSlope
+        public Ivi.RFSigGen.Slope ExternalTriggerSlope
         {
             get
             {

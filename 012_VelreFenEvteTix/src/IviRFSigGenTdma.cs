@@ -203,7 +203,7 @@ namespace VelreFen.EvteTix
             }
         }
 
-        public Slope ExternalTriggerSlope
+        public Ivi.RFSigGen.Slope ExternalTriggerSlope
         {
             get
             {
