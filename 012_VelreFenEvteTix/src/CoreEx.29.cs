@@ -32,11 +32,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBNotchFilterClockFrequency - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBNotchFilterClockFrequency,
-                            name:    "ARB Notch Filter Clock Frequency",
+                            (long)EvteTixAttr.AttrARBNotchFilterClockFrequency,
+                            "ARB Notch Filter Clock Frequency",
                             dataType: AttrDataType.Real64,
-                            access:  AttrAccess.ReadOnly,
-                            defaultValue: (System.Double)(1000000)
+                            AttrAccess.ReadOnly,
+                            (System.Double)(1000000)
                             ){
                             Command = ":SOUR{Path}:BB:ARB:NOTC:CLOC?",
                             InstrOptions = "(K811)",
@@ -52,11 +52,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBNotchFilterNumberOfNotches - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBNotchFilterNumberOfNotches,
-                            name:    "ARB Notch Filter Number Of Notches",
+                            (long)EvteTixAttr.AttrARBNotchFilterNumberOfNotches,
+                            "ARB Notch Filter Number Of Notches",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Int32)(1)
+                            AttrAccess.ReadWrite,
+                            (System.Int32)(1)
                             ){
                             Command = ":SOUR{Path}:BB:ARB:NOTC:COUN",
                             RangeTableRanged = EvteTix_rngNumberOfNotches,
@@ -72,8 +72,8 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBNotchFilterApply - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBNotchFilterApply,
-                            name:    "ARB Notch Filter Apply",
+                            (long)EvteTixAttr.AttrARBNotchFilterApply,
+                            "ARB Notch Filter Apply",
                             dataType: AttrDataType.None
                             ){
                             Command = ":SOUR{Path}:BB:ARB:NOTC:APPL",
@@ -89,11 +89,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBNotchFilterNotchEnabled - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBNotchFilterNotchEnabled,
-                            name:    "ARB Notch Filter Notch Enabled",
+                            (long)EvteTixAttr.AttrARBNotchFilterNotchEnabled,
+                            "ARB Notch Filter Notch Enabled",
                             dataType: AttrDataType.Boolean,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Boolean)(false)
+                            AttrAccess.ReadWrite,
+                            (System.Boolean)(false)
                             ){
                             Command = ":SOUR{Path}:BB:ARB:NOTC{NotchNumber}:STAT",
                             InstrOptions = "(K811)",
@@ -108,11 +108,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBNotchFilterNotchBandwidthRelative - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBNotchFilterNotchBandwidthRelative,
-                            name:    "ARB Notch Filter Notch Bandwidth Relative",
+                            (long)EvteTixAttr.AttrARBNotchFilterNotchBandwidthRelative,
+                            "ARB Notch Filter Notch Bandwidth Relative",
                             dataType: AttrDataType.Real64,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Double)(5.0)
+                            AttrAccess.ReadWrite,
+                            (System.Double)(5.0)
                             ){
                             Command = ":SOUR{Path}:BB:ARB:NOTC{NotchNumber}:BWID:REL",
                             RangeTableRanged = EvteTix_rngNotchBandwidthRelative,
@@ -128,11 +128,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBNotchFilterNotchBandwidthAbsolute - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBNotchFilterNotchBandwidthAbsolute,
-                            name:    "ARB Notch Filter Notch Bandwidth Absolute",
+                            (long)EvteTixAttr.AttrARBNotchFilterNotchBandwidthAbsolute,
+                            "ARB Notch Filter Notch Bandwidth Absolute",
                             dataType: AttrDataType.Real64,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Double)(0)
+                            AttrAccess.ReadWrite,
+                            (System.Double)(0)
                             ){
                             Command = ":SOUR{Path}:BB:ARB:NOTC{NotchNumber}:BWID",
                             InstrOptions = "(K811)",
@@ -146,11 +146,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBNotchFilterNotchFrequencyOffset - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBNotchFilterNotchFrequencyOffset,
-                            name:    "ARB Notch Filter Notch Frequency Offset",
+                            (long)EvteTixAttr.AttrARBNotchFilterNotchFrequencyOffset,
+                            "ARB Notch Filter Notch Frequency Offset",
                             dataType: AttrDataType.Real64,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Double)(0)
+                            AttrAccess.ReadWrite,
+                            (System.Double)(0)
                             ){
                             Command = ":SOUR{Path}:BB:ARB:NOTC{NotchNumber}:FREQ:OFFS",
                             InstrOptions = "(K811)",
@@ -164,11 +164,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBCFREnabled - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBCFREnabled,
-                            name:    "ARB CFR Enabled",
+                            (long)EvteTixAttr.AttrARBCFREnabled,
+                            "ARB CFR Enabled",
                             dataType: AttrDataType.Boolean,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Boolean)(false)
+                            AttrAccess.ReadWrite,
+                            (System.Boolean)(false)
                             ){
                             Command = ":SOUR{Path}:BB:ARB:CFR",
                         };
@@ -183,11 +183,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBCFRAlgorithm - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBCFRAlgorithm,
-                            name:    "ARB CFR Algorithm",
-                            access:  AttrAccess.ReadWrite,
-                            valueMap: EvteTix_rngARBCFRAlgorithm.Generic,
-                            defaultValue: (System.Enum)ARBCFRAlgorithm.ClippingAndFiltering
+                            (long)EvteTixAttr.AttrARBCFRAlgorithm,
+                            "ARB CFR Algorithm",
+                            AttrAccess.ReadWrite,
+                            EvteTix_rngARBCFRAlgorithm.Generic,
+                            (System.Enum)ARBCFRAlgorithm.ClippingAndFiltering
                             ){
                             Command = ":SOUR{Path}:BB:ARB:CFR:ALG",
                         };
@@ -200,11 +200,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBCFRDCFDelta - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBCFRDCFDelta,
-                            name:    "ARB CFR DCF Delta",
+                            (long)EvteTixAttr.AttrARBCFRDCFDelta,
+                            "ARB CFR DCF Delta",
                             dataType: AttrDataType.Real64,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Double)(-3.0)
+                            AttrAccess.ReadWrite,
+                            (System.Double)(-3.0)
                             ){
                             Command = ":SOUR{Path}:BB:ARB:CFR:DCFD",
                             RangeTableRanged = EvteTix_rngARBCFRDCFDelta,
@@ -219,11 +219,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBCFROCF - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBCFROCF,
-                            name:    "ARB CFR OCF",
+                            (long)EvteTixAttr.AttrARBCFROCF,
+                            "ARB CFR OCF",
                             dataType: AttrDataType.Real64,
-                            access:  AttrAccess.ReadOnly,
-                            defaultValue: (System.Double)(6.0)
+                            AttrAccess.ReadOnly,
+                            (System.Double)(6.0)
                             ){
                             Command = ":SOUR{Path}:BB:ARB:CFR:OCF?",
                             RangeTableRanged = EvteTix_rngARBCFROCF,
@@ -237,11 +237,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBCFRFilteringMode - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBCFRFilteringMode,
-                            name:    "ARB CFR Filtering Mode",
-                            access:  AttrAccess.ReadWrite,
-                            valueMap: EvteTix_rngARBCFRFilteringMode.Generic,
-                            defaultValue: (System.Enum)CFRFilteringMode.SIMP
+                            (long)EvteTixAttr.AttrARBCFRFilteringMode,
+                            "ARB CFR Filtering Mode",
+                            AttrAccess.ReadWrite,
+                            EvteTix_rngARBCFRFilteringMode.Generic,
+                            (System.Enum)CFRFilteringMode.SIMP
                             ){
                             Command = ":SOUR{Path}:BB:ARB:CFR:FILT",
                         };
@@ -254,11 +254,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBCFRMaximumFilterOrder - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBCFRMaximumFilterOrder,
-                            name:    "ARB CFR Maximum Filter Order",
+                            (long)EvteTixAttr.AttrARBCFRMaximumFilterOrder,
+                            "ARB CFR Maximum Filter Order",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Int32)(100)
+                            AttrAccess.ReadWrite,
+                            (System.Int32)(100)
                             ){
                             Command = ":SOUR{Path}:BB:ARB:CFR:FORD",
                             RangeTableRanged = EvteTix_rngARBCFRMaximumFilterOrder,
@@ -272,11 +272,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBCFRChannelSpacing - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBCFRChannelSpacing,
-                            name:    "ARB CFR Channel Spacing",
+                            (long)EvteTixAttr.AttrARBCFRChannelSpacing,
+                            "ARB CFR Channel Spacing",
                             dataType: AttrDataType.Real64,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Double)(250000000)
+                            AttrAccess.ReadWrite,
+                            (System.Double)(250000000)
                             ){
                             Command = ":SOUR{Path}:BB:ARB:CFR:CSP",
                         };
@@ -289,11 +289,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBCFRStopBandFrequency - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBCFRStopBandFrequency,
-                            name:    "ARB CFR Stop Band Frequency",
+                            (long)EvteTixAttr.AttrARBCFRStopBandFrequency,
+                            "ARB CFR Stop Band Frequency",
                             dataType: AttrDataType.Real64,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Double)(250000000)
+                            AttrAccess.ReadWrite,
+                            (System.Double)(250000000)
                             ){
                             Command = ":SOUR{Path}:BB:ARB:CFR:SFR",
                         };
@@ -306,11 +306,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBCFRMaxIterations - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBCFRMaxIterations,
-                            name:    "ARB CFR Max Iterations",
+                            (long)EvteTixAttr.AttrARBCFRMaxIterations,
+                            "ARB CFR Max Iterations",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Int32)(5)
+                            AttrAccess.ReadWrite,
+                            (System.Int32)(5)
                             ){
                             Command = ":SOUR{Path}:BB:ARB:CFR:ITER",
                             RangeTableRanged = EvteTix_rngARBCFRMaxIterations,
@@ -324,11 +324,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBCFRRCF - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBCFRRCF,
-                            name:    "ARB CFR RCF",
+                            (long)EvteTixAttr.AttrARBCFRRCF,
+                            "ARB CFR RCF",
                             dataType: AttrDataType.Real64,
-                            access:  AttrAccess.ReadOnly,
-                            defaultValue: (System.Double)(6.0)
+                            AttrAccess.ReadOnly,
+                            (System.Double)(6.0)
                             ){
                             Command = ":SOUR{Path}:BB:ARB:CFR:RCF?",
                             RangeTableRanged = EvteTix_rngARBCFRRCF,
@@ -342,11 +342,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBCFRSignalBandwith - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBCFRSignalBandwith,
-                            name:    "ARB CFR Signal Bandwith",
+                            (long)EvteTixAttr.AttrARBCFRSignalBandwith,
+                            "ARB CFR Signal Bandwith",
                             dataType: AttrDataType.Real64,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Double)(1.0)
+                            AttrAccess.ReadWrite,
+                            (System.Double)(1.0)
                             ){
                             Command = ":SOUR{Path}:BB:ARB:CFR:SBAN",
                         };
@@ -359,11 +359,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBCFRCancellationPulseBandwidth - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBCFRCancellationPulseBandwidth,
-                            name:    "ARB CFR Cancellation Pulse Bandwidth",
+                            (long)EvteTixAttr.AttrARBCFRCancellationPulseBandwidth,
+                            "ARB CFR Cancellation Pulse Bandwidth",
                             dataType: AttrDataType.Real64,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Double)(0)
+                            AttrAccess.ReadWrite,
+                            (System.Double)(0)
                             ){
                             Command = ":SOUR{Path}:BB:ARB:CFR:CPB",
                         };
@@ -374,11 +374,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBCFRTransitionBandwidth - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBCFRTransitionBandwidth,
-                            name:    "ARB CFR Transition Bandwidth",
+                            (long)EvteTixAttr.AttrARBCFRTransitionBandwidth,
+                            "ARB CFR Transition Bandwidth",
                             dataType: AttrDataType.Real64,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Double)(0)
+                            AttrAccess.ReadWrite,
+                            (System.Double)(0)
                             ){
                             Command = ":SOUR{Path}:BB:ARB:CFR:TBAN",
                         };
@@ -389,11 +389,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBCFRPFReq - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBCFRPFReq,
-                            name:    "ARB CFR PF Req",
+                            (long)EvteTixAttr.AttrARBCFRPFReq,
+                            "ARB CFR PF Req",
                             dataType: AttrDataType.Real64,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Double)(1.0)
+                            AttrAccess.ReadWrite,
+                            (System.Double)(1.0)
                             ){
                             Command = ":SOUR{Path}:BB:ARB:CFR:PFR",
                         };
@@ -406,11 +406,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBCFRMeasureEnabled - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBCFRMeasureEnabled,
-                            name:    "ARB CFR Measure Enabled",
+                            (long)EvteTixAttr.AttrARBCFRMeasureEnabled,
+                            "ARB CFR Measure Enabled",
                             dataType: AttrDataType.Boolean,
-                            access:  AttrAccess.ReadOnly,
-                            defaultValue: (System.Boolean)(false)
+                            AttrAccess.ReadOnly,
+                            (System.Boolean)(false)
                             ){
                             Command = ":SOUR{Path}:BB:ARB:CFR:MEAS?",
                         };
@@ -423,10 +423,10 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBCFRWaveformCreate - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBCFRWaveformCreate,
-                            name:    "ARB CFR Waveform Create",
+                            (long)EvteTixAttr.AttrARBCFRWaveformCreate,
+                            "ARB CFR Waveform Create",
                             dataType: AttrDataType.String,
-                            access:  AttrAccess.WriteOnly
+                            AttrAccess.WriteOnly
                             ){
                             Command = ":SOUR{Path}:BB:ARB:CFR:WAV:CRE",
                         };
@@ -439,11 +439,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBEthernetUploadMode - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBEthernetUploadMode,
-                            name:    "ARB Ethernet Upload Mode",
-                            access:  AttrAccess.ReadWrite,
-                            valueMap: EvteTix_rngARBEthernetUploadMode.Generic,
-                            defaultValue: (System.Enum)ARBEthernetUploadMode.Gbit10
+                            (long)EvteTixAttr.AttrARBEthernetUploadMode,
+                            "ARB Ethernet Upload Mode",
+                            AttrAccess.ReadWrite,
+                            EvteTix_rngARBEthernetUploadMode.Generic,
+                            (System.Enum)ARBEthernetUploadMode.Gbit10
                             ){
                             Command = ":SOUR{Path}:BB:ARB:ETH:MODE",
                             InstrOptions = "(K507)",
@@ -457,11 +457,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBEthernetUploadStatus - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBEthernetUploadStatus,
-                            name:    "ARB Ethernet Upload Status",
+                            (long)EvteTixAttr.AttrARBEthernetUploadStatus,
+                            "ARB Ethernet Upload Status",
                             dataType: AttrDataType.String,
-                            access:  AttrAccess.ReadOnly,
-                            defaultValue: "No Waveform"
+                            AttrAccess.ReadOnly,
+                            "No Waveform"
                             ){
                             Command = ":SOUR{Path}:BB:ARB:ETH:STAT?",
                             InstrOptions = "(K507)",
@@ -476,11 +476,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBEthernetUploadStatisticAll - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBEthernetUploadStatisticAll,
-                            name:    "Hidden ARB Ethernet Upload Statistic All",
+                            (long)EvteTixAttr.AttrARBEthernetUploadStatisticAll,
+                            "Hidden ARB Ethernet Upload Statistic All",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadOnly,
-                            defaultValue: new System.Int32[]{0,1,2}
+                            AttrAccess.ReadOnly,
+                            new System.Int32[]{0,1,2}
                             ){
                             // A single query here returns all the statistics at once. The separate
                             // ERR, RXCF, RXDB, RXDF, RXUS and TXRF queries below each return one
@@ -498,11 +498,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBEthernetUploadStatisticOccuredErrors - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBEthernetUploadStatisticOccuredErrors,
-                            name:    "ARB Ethernet Upload Statistic Occured Errors",
+                            (long)EvteTixAttr.AttrARBEthernetUploadStatisticOccuredErrors,
+                            "ARB Ethernet Upload Statistic Occured Errors",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadOnly,
-                            defaultValue: (System.Int32)(0)
+                            AttrAccess.ReadOnly,
+                            (System.Int32)(0)
                             ){
                             Command = ":SOUR{Path}:BB:ARB:ETH:STAT:ERR?",
                             InstrOptions = "(K507)",
@@ -514,11 +514,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBEthernetUploadStatisticRXControlFrames - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBEthernetUploadStatisticRXControlFrames,
-                            name:    "ARB Ethernet Upload Statistic RX Control Frames",
+                            (long)EvteTixAttr.AttrARBEthernetUploadStatisticRXControlFrames,
+                            "ARB Ethernet Upload Statistic RX Control Frames",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadOnly,
-                            defaultValue: (System.Int32)(0)
+                            AttrAccess.ReadOnly,
+                            (System.Int32)(0)
                             ){
                             Command = ":SOUR{Path}:BB:ARB:ETH:STAT:RXCF?",
                             InstrOptions = "(K507)",
@@ -533,10 +533,10 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBEthernetUploadStatisticRXDataBytes - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBEthernetUploadStatisticRXDataBytes,
-                            name:    "ARB Ethernet Upload Statistic RX Data Bytes",
+                            (long)EvteTixAttr.AttrARBEthernetUploadStatisticRXDataBytes,
+                            "ARB Ethernet Upload Statistic RX Data Bytes",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadOnly
+                            AttrAccess.ReadOnly
                             ){
                             Command = ":SOUR{Path}:BB:ARB:ETH:STAT:RXDB?",
                             InstrOptions = "(K507)",
@@ -548,10 +548,10 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBEthernetUploadStatisticRXDataFrames - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBEthernetUploadStatisticRXDataFrames,
-                            name:    "ARB Ethernet Upload Statistic RX Data Frames",
+                            (long)EvteTixAttr.AttrARBEthernetUploadStatisticRXDataFrames,
+                            "ARB Ethernet Upload Statistic RX Data Frames",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadOnly
+                            AttrAccess.ReadOnly
                             ){
                             Command = ":SOUR{Path}:BB:ARB:ETH:STAT:RXDF?",
                             InstrOptions = "(K507)",
@@ -563,11 +563,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBEthernetUploadStatisticRXUploadSegments - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBEthernetUploadStatisticRXUploadSegments,
-                            name:    "ARB Ethernet Upload Statistic RX Upload Segments",
+                            (long)EvteTixAttr.AttrARBEthernetUploadStatisticRXUploadSegments,
+                            "ARB Ethernet Upload Statistic RX Upload Segments",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadOnly,
-                            defaultValue: (System.Int32)(0)
+                            AttrAccess.ReadOnly,
+                            (System.Int32)(0)
                             ){
                             Command = ":SOUR{Path}:BB:ARB:ETH:STAT:RXUS?",
                             InstrOptions = "(K507)",
@@ -579,11 +579,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBEthernetUploadStatisticTXReplyFrames - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBEthernetUploadStatisticTXReplyFrames,
-                            name:    "ARB Ethernet Upload Statistic TX Reply Frames",
+                            (long)EvteTixAttr.AttrARBEthernetUploadStatisticTXReplyFrames,
+                            "ARB Ethernet Upload Statistic TX Reply Frames",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadOnly,
-                            defaultValue: (System.Int32)(0)
+                            AttrAccess.ReadOnly,
+                            (System.Int32)(0)
                             ){
                             Command = ":SOUR{Path}:BB:ARB:ETH:STAT:TXRF?",
                             InstrOptions = "(K507)",
@@ -596,11 +596,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBEthernetUploadWaveformCounter - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBEthernetUploadWaveformCounter,
-                            name:    "ARB Ethernet Upload Waveform Counter",
+                            (long)EvteTixAttr.AttrARBEthernetUploadWaveformCounter,
+                            "ARB Ethernet Upload Waveform Counter",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadOnly,
-                            defaultValue: (System.Int32)(0)
+                            AttrAccess.ReadOnly,
+                            (System.Int32)(0)
                             ){
                             Command = ":SOUR{Path}:BB:ARB:ETH:WAV:COUN?",
                             InstrOptions = "(K507)",
@@ -614,11 +614,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBEthernetUploadWaveformInfo - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBEthernetUploadWaveformInfo,
-                            name:    "ARB Ethernet Upload Waveform Info",
+                            (long)EvteTixAttr.AttrARBEthernetUploadWaveformInfo,
+                            "ARB Ethernet Upload Waveform Info",
                             dataType: AttrDataType.String,
-                            access:  AttrAccess.ReadOnly,
-                            defaultValue: "waveformInfo"
+                            AttrAccess.ReadOnly,
+                            "waveformInfo"
                             ){
                             Command = ":SOUR{Path}:BB:ARB:ETH:WAV:INFO?",
                             InstrOptions = "(K507)",
@@ -633,11 +633,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrARBEthernetUploadWaveformTag - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrARBEthernetUploadWaveformTag,
-                            name:    "Hidden ARB Ethernet Upload Waveform Tag",
+                            (long)EvteTixAttr.AttrARBEthernetUploadWaveformTag,
+                            "Hidden ARB Ethernet Upload Waveform Tag",
                             dataType: AttrDataType.RawString,
-                            access:  AttrAccess.ReadOnly,
-                            defaultValue: "tagValue"
+                            AttrAccess.ReadOnly,
+                            "tagValue"
                             ){
                             Command = ":SOUR{Path}:BB:ARB:ETH:WAV:TAG?",
                             InstrOptions = "(K507)",
@@ -653,11 +653,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSEnabled - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSEnabled,
-                            name:    "GPS Enabled",
+                            (long)EvteTixAttr.AttrGPSEnabled,
+                            "GPS Enabled",
                             dataType: AttrDataType.Boolean,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Boolean)(false)
+                            AttrAccess.ReadWrite,
+                            (System.Boolean)(false)
                             ){
                             Command = "SOUR{Path}:BB:GPS:STAT",
                             OpcSync = true,
@@ -671,8 +671,8 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSSetToDefault - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSSetToDefault,
-                            name:    "GPS Set To Default",
+                            (long)EvteTixAttr.AttrGPSSetToDefault,
+                            "GPS Set To Default",
                             dataType: AttrDataType.None
                             ){
                             Command = "SOUR{Path}:BB:GPS:PRES",
@@ -688,8 +688,8 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSSetToDefaultRFAndLevel - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSSetToDefaultRFAndLevel,
-                            name:    "GPS Set To Default RF And Level",
+                            (long)EvteTixAttr.AttrGPSSetToDefaultRFAndLevel,
+                            "GPS Set To Default RF And Level",
                             dataType: AttrDataType.None
                             ){
                             Command = "SOUR{Path}:BB:GPS:PRFL",
@@ -704,11 +704,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSRFBand - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSRFBand,
-                            name:    "GPS RF Band",
-                            access:  AttrAccess.ReadWrite,
-                            valueMap: EvteTix_rngGPSRFBand.Generic,
-                            defaultValue: (System.Enum)GPSRFBand.L1E1
+                            (long)EvteTixAttr.AttrGPSRFBand,
+                            "GPS RF Band",
+                            AttrAccess.ReadWrite,
+                            EvteTix_rngGPSRFBand.Generic,
+                            (System.Enum)GPSRFBand.L1E1
                             ){
                             Command = "SOUR{Path}:BB:GPS:RFB",
                             InstrOptions = "(K44)",
@@ -720,11 +720,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSFilter - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSFilter,
-                            name:    "GPS Filter",
-                            access:  AttrAccess.ReadWrite,
-                            valueMap: EvteTix_rngGPSFilter.Generic,
-                            defaultValue: (System.Enum)GPSFilter.Gauss
+                            (long)EvteTixAttr.AttrGPSFilter,
+                            "GPS Filter",
+                            AttrAccess.ReadWrite,
+                            EvteTix_rngGPSFilter.Generic,
+                            (System.Enum)GPSFilter.Gauss
                             ){
                             Command = "SOUR{Path}:BB:GPS:FILT:TYPE",
                             InstrOptions = "(K44)",
@@ -738,11 +738,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSAGPSTestScenario - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSAGPSTestScenario,
-                            name:    "GPS AGPS Test Scenario",
-                            access:  AttrAccess.ReadWrite,
-                            valueMap: EvteTix_rngGPSAGPSTestScenario.Generic,
-                            defaultValue: (System.Enum)GPSAGPSTestScenario.User
+                            (long)EvteTixAttr.AttrGPSAGPSTestScenario,
+                            "GPS AGPS Test Scenario",
+                            AttrAccess.ReadWrite,
+                            EvteTix_rngGPSAGPSTestScenario.Generic,
+                            (System.Enum)GPSAGPSTestScenario.User
                             ){
                             Command = "SOUR{Path}:BB:GPS:ATSC",
                             OpcSync = true,
@@ -755,11 +755,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSUseBasebandAB - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSUseBasebandAB,
-                            name:    "GPS Use Baseband AB",
+                            (long)EvteTixAttr.AttrGPSUseBasebandAB,
+                            "GPS Use Baseband AB",
                             dataType: AttrDataType.Boolean,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Boolean)(false)
+                            AttrAccess.ReadWrite,
+                            (System.Boolean)(false)
                             ){
                             Command = "SOUR{Path}:BB:GPS:BAB",
                             InstrOptions = "(K44)",
@@ -771,11 +771,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSSimulationMode - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSSimulationMode,
-                            name:    "GPS Simulation Mode",
-                            access:  AttrAccess.ReadWrite,
-                            valueMap: EvteTix_rngGPSSimulationMode.Generic,
-                            defaultValue: (System.Enum)GPSSimulationMode.Generic
+                            (long)EvteTixAttr.AttrGPSSimulationMode,
+                            "GPS Simulation Mode",
+                            AttrAccess.ReadWrite,
+                            EvteTix_rngGPSSimulationMode.Generic,
+                            (System.Enum)GPSSimulationMode.Generic
                             ){
                             Command = "SOUR{Path}:BB:GPS:SMOD",
                             InstrOptions = "(K44)",
@@ -787,11 +787,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSLocalizationMode - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSLocalizationMode,
-                            name:    "GPS Localization Mode",
-                            access:  AttrAccess.ReadWrite,
-                            valueMap: EvteTix_rngGPSLocalizationMode.Generic,
-                            defaultValue: (System.Enum)GPSLocalizationMode.Auto
+                            (long)EvteTixAttr.AttrGPSLocalizationMode,
+                            "GPS Localization Mode",
+                            AttrAccess.ReadWrite,
+                            EvteTix_rngGPSLocalizationMode.Generic,
+                            (System.Enum)GPSLocalizationMode.Auto
                             ){
                             Command = "SOUR{Path}:BB:GPS:LMOD",
                             InstrOptions = "(K44)",
@@ -803,11 +803,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSPDOP - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSPDOP,
-                            name:    "GPS PDOP",
+                            (long)EvteTixAttr.AttrGPSPDOP,
+                            "GPS PDOP",
                             dataType: AttrDataType.Real64,
-                            access:  AttrAccess.ReadOnly,
-                            defaultValue: (System.Double)(0.0)
+                            AttrAccess.ReadOnly,
+                            (System.Double)(0.0)
                             ){
                             Command = "SOUR{Path}:BB:GPS:PDOP?",
                             InstrOptions = "(K44)",
@@ -822,11 +822,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSNextHandoverTime - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSNextHandoverTime,
-                            name:    "GPS Next Handover Time",
+                            (long)EvteTixAttr.AttrGPSNextHandoverTime,
+                            "GPS Next Handover Time",
                             dataType: AttrDataType.PrecisionTimeSpan,
-                            access:  AttrAccess.ReadOnly,
-                            defaultValue: new PrecisionTimeSpan(0m)
+                            AttrAccess.ReadOnly,
+                            new PrecisionTimeSpan(0m)
                             ){
                             Command = "SOUR{Path}:BB:GPS:SPOT:NHOT?",
                             FromStringCallback = evtetix_FromDoubleStringSecondsToPrecisionTimeSpan,
@@ -842,11 +842,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSSettingsCatalog - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSSettingsCatalog,
-                            name:    "GPS Settings Catalog",
+                            (long)EvteTixAttr.AttrGPSSettingsCatalog,
+                            "GPS Settings Catalog",
                             dataType: AttrDataType.String,
-                            access:  AttrAccess.ReadOnly,
-                            defaultValue: new System.String[]{"catalog"}
+                            AttrAccess.ReadOnly,
+                            new System.String[]{"catalog"}
                             ){
                             Command = "SOUR{Path}:BB:GPS:SETT:CAT?",
                             DataTypeCollection = true,
@@ -861,11 +861,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSTriggerStatus - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSTriggerStatus,
-                            name:    "GPS Trigger Status",
+                            (long)EvteTixAttr.AttrGPSTriggerStatus,
+                            "GPS Trigger Status",
                             dataType: AttrDataType.String,
-                            access:  AttrAccess.ReadOnly,
-                            defaultValue: "STOP"
+                            AttrAccess.ReadOnly,
+                            "STOP"
                             ){
                             Command = "SOUR{Path}:BB:GPS:TRIG:RMOD?",
                             InstrOptions = "(K44)",
@@ -879,8 +879,8 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSTriggerArm - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSTriggerArm,
-                            name:    "GPS Trigger Arm",
+                            (long)EvteTixAttr.AttrGPSTriggerArm,
+                            "GPS Trigger Arm",
                             dataType: AttrDataType.None
                             ){
                             Command = "SOUR{Path}:BB:GPS:TRIG:ARM:EXEC",
@@ -893,8 +893,8 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSTriggerExecute - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSTriggerExecute,
-                            name:    "GPS Trigger Execute",
+                            (long)EvteTixAttr.AttrGPSTriggerExecute,
+                            "GPS Trigger Execute",
                             dataType: AttrDataType.None
                             ){
                             Command = "SOUR{Path}:BB:GPS:TRIG:EXEC",
@@ -909,11 +909,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSTriggerMode - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSTriggerMode,
-                            name:    "GPS Trigger Mode",
-                            access:  AttrAccess.ReadWrite,
-                            valueMap: EvteTix_rngTriggerMode.Generic,
-                            defaultValue: (System.Enum)TriggerMode.Auto
+                            (long)EvteTixAttr.AttrGPSTriggerMode,
+                            "GPS Trigger Mode",
+                            AttrAccess.ReadWrite,
+                            EvteTix_rngTriggerMode.Generic,
+                            (System.Enum)TriggerMode.Auto
                             ){
                             Command = "SOUR{Path}:BB:GPS:SEQ",
                             InstrOptions = "(K44)",
@@ -927,11 +927,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSTriggerSource - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSTriggerSource,
-                            name:    "GPS Trigger Source",
-                            access:  AttrAccess.ReadWrite,
-                            valueMap: EvteTix_rngSMUTriggerSour.Generic,
-                            defaultValue: (System.Enum)SMUTriggerSour.Internal
+                            (long)EvteTixAttr.AttrGPSTriggerSource,
+                            "GPS Trigger Source",
+                            AttrAccess.ReadWrite,
+                            EvteTix_rngSMUTriggerSour.Generic,
+                            (System.Enum)SMUTriggerSour.Internal
                             ){
                             Command = "SOUR{Path}:BB:GPS:TRIG:SOUR",
                             InstrOptions = "(K44)",
@@ -943,11 +943,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSTriggerSignalDurationUnit - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSTriggerSignalDurationUnit,
-                            name:    "GPS Trigger Signal Duration Unit",
-                            access:  AttrAccess.ReadWrite,
-                            valueMap: EvteTix_rngGPSTriggerSignalDurationUnit.Generic,
-                            defaultValue: (System.Enum)GPSTriggerSignalDurationUnit.Subframe
+                            (long)EvteTixAttr.AttrGPSTriggerSignalDurationUnit,
+                            "GPS Trigger Signal Duration Unit",
+                            AttrAccess.ReadWrite,
+                            EvteTix_rngGPSTriggerSignalDurationUnit.Generic,
+                            (System.Enum)GPSTriggerSignalDurationUnit.Subframe
                             ){
                             Command = "SOUR{Path}:BB:GPS:TRIG:SLUN",
                             InstrOptions = "(K44)",
@@ -961,11 +961,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSTriggerSequenceLength - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSTriggerSequenceLength,
-                            name:    "GPS Trigger Sequence Length",
+                            (long)EvteTixAttr.AttrGPSTriggerSequenceLength,
+                            "GPS Trigger Sequence Length",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Int32)(32768)
+                            AttrAccess.ReadWrite,
+                            (System.Int32)(32768)
                             ){
                             Command = "SOUR{Path}:BB:GPS:TRIG:SLEN",
                             InstrOptions = "(K44)",
@@ -979,11 +979,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSInternalTriggerDelay - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSInternalTriggerDelay,
-                            name:    "GPS Internal Trigger Delay",
+                            (long)EvteTixAttr.AttrGPSInternalTriggerDelay,
+                            "GPS Internal Trigger Delay",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Int32)(0)
+                            AttrAccess.ReadWrite,
+                            (System.Int32)(0)
                             ){
                             Command = "SOUR{Path}:BB:GPS:TRIG:OBAS:DEL",
                             InstrOptions = "(K44)",
@@ -995,11 +995,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSInternalTriggerInhibit - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSInternalTriggerInhibit,
-                            name:    "GPS Internal Trigger Inhibit",
+                            (long)EvteTixAttr.AttrGPSInternalTriggerInhibit,
+                            "GPS Internal Trigger Inhibit",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Int32)(0)
+                            AttrAccess.ReadWrite,
+                            (System.Int32)(0)
                             ){
                             Command = "SOUR{Path}:BB:GPS:TRIG:OBAS:INH",
                             InstrOptions = "(K44)",
@@ -1013,11 +1013,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSExternalTriggerDelay - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSExternalTriggerDelay,
-                            name:    "GPS External Trigger Delay",
+                            (long)EvteTixAttr.AttrGPSExternalTriggerDelay,
+                            "GPS External Trigger Delay",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Int32)(0)
+                            AttrAccess.ReadWrite,
+                            (System.Int32)(0)
                             ){
                             Command = "SOUR{Path}:BB:GPS:TRIGger:EXT{ExternalTrigger}:DEL",
                             InstrOptions = "(K44)",
@@ -1029,11 +1029,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSExternalTriggerInhibit - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSExternalTriggerInhibit,
-                            name:    "GPS External Trigger Inhibit",
+                            (long)EvteTixAttr.AttrGPSExternalTriggerInhibit,
+                            "GPS External Trigger Inhibit",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Int32)(0)
+                            AttrAccess.ReadWrite,
+                            (System.Int32)(0)
                             ){
                             Command = "SOUR{Path}:BB:GPS:TRIGger:EXT{ExternalTrigger}:INH",
                             InstrOptions = "(K44)",
@@ -1047,11 +1047,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSMarkerMode - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSMarkerMode,
-                            name:    "GPS Marker Mode",
-                            access:  AttrAccess.ReadWrite,
-                            valueMap: EvteTix_rngGPSMarkerMode.Generic,
-                            defaultValue: (System.Enum)GPSMarkerMode.NavigationBit
+                            (long)EvteTixAttr.AttrGPSMarkerMode,
+                            "GPS Marker Mode",
+                            AttrAccess.ReadWrite,
+                            EvteTix_rngGPSMarkerMode.Generic,
+                            (System.Enum)GPSMarkerMode.NavigationBit
                             ){
                             Command = "SOUR{Path}:BB:GPS:TRIG:OUTP{Marker}:MODE",
                             InstrOptions = "(K44)",
@@ -1065,11 +1065,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSMarkerPulseDivider - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSMarkerPulseDivider,
-                            name:    "GPS Marker Pulse Divider",
+                            (long)EvteTixAttr.AttrGPSMarkerPulseDivider,
+                            "GPS Marker Pulse Divider",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Int32)(2)
+                            AttrAccess.ReadWrite,
+                            (System.Int32)(2)
                             ){
                             Command = "SOUR{Path}:BB:GPS:TRIG:OUTP{Marker}:PULS:DIV",
                             RangeTableRanged = EvteTix_rngMarkerPulseDivider,
@@ -1082,11 +1082,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSMarkerPulseFrequency - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSMarkerPulseFrequency,
-                            name:    "GPS Marker Pulse Frequency",
+                            (long)EvteTixAttr.AttrGPSMarkerPulseFrequency,
+                            "GPS Marker Pulse Frequency",
                             dataType: AttrDataType.Real64,
-                            access:  AttrAccess.ReadOnly,
-                            defaultValue: (System.Double)(0)
+                            AttrAccess.ReadOnly,
+                            (System.Double)(0)
                             ){
                             Command = "SOUR{Path}:BB:GPS:TRIG:OUTP{Marker}:PULS:FREQ?",
                             InstrOptions = "(K44)",
@@ -1100,11 +1100,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSMarkerPattern - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSMarkerPattern,
-                            name:    "GPS Marker Pattern",
+                            (long)EvteTixAttr.AttrGPSMarkerPattern,
+                            "GPS Marker Pattern",
                             dataType: AttrDataType.String,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: "#H2,2"
+                            AttrAccess.ReadWrite,
+                            "#H2,2"
                             ){
                             Command = "SOUR{Path}:BB:GPS:TRIG:OUTP{Marker}:PATT",
                             WriteCallback = evtetix_noQuotedString_WriteCallback,
@@ -1119,11 +1119,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSMarkerOFFTime - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSMarkerOFFTime,
-                            name:    "GPS Marker OFF Time",
+                            (long)EvteTixAttr.AttrGPSMarkerOFFTime,
+                            "GPS Marker OFF Time",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Int32)(1)
+                            AttrAccess.ReadWrite,
+                            (System.Int32)(1)
                             ){
                             Command = "SOUR{Path}:BB:GPS:TRIG:OUTP{Marker}:OFFT",
                             RangeTableRanged = EvteTix_rngMarkerOnTime,
@@ -1136,11 +1136,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSMarkerONTime - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSMarkerONTime,
-                            name:    "GPS Marker ON Time",
+                            (long)EvteTixAttr.AttrGPSMarkerONTime,
+                            "GPS Marker ON Time",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Int32)(1)
+                            AttrAccess.ReadWrite,
+                            (System.Int32)(1)
                             ){
                             Command = "SOUR{Path}:BB:GPS:TRIG:OUTP{Marker}:ONT",
                             RangeTableRanged = EvteTix_rngMarkerOnTime,
@@ -1155,11 +1155,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSMarkerPulseWidth - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSMarkerPulseWidth,
-                            name:    "GPS Marker Pulse Width",
+                            (long)EvteTixAttr.AttrGPSMarkerPulseWidth,
+                            "GPS Marker Pulse Width",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Int32)(1)
+                            AttrAccess.ReadWrite,
+                            (System.Int32)(1)
                             ){
                             Command = "SOUR{Path}:BB:GPS:TRIG:OUTP{Marker}:PULS:WIDT",
                             RangeTableRanged = EvteTix_rngGPSMarkerPulseWidth,
@@ -1172,11 +1172,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSMarkerDelay - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSMarkerDelay,
-                            name:    "GPS Marker Delay",
+                            (long)EvteTixAttr.AttrGPSMarkerDelay,
+                            "GPS Marker Delay",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Int32)(0)
+                            AttrAccess.ReadWrite,
+                            (System.Int32)(0)
                             ){
                             Command = "SOUR{Path}:BB:GPS:TRIG:OUTP{Marker}:DEL",
                             InstrOptions = "(K44)",
@@ -1190,11 +1190,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSFixMarkerDelayToCurrentRange - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSFixMarkerDelayToCurrentRange,
-                            name:    "GPS Fix Marker Delay To Current Range",
+                            (long)EvteTixAttr.AttrGPSFixMarkerDelayToCurrentRange,
+                            "GPS Fix Marker Delay To Current Range",
                             dataType: AttrDataType.Boolean,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Boolean)(false)
+                            AttrAccess.ReadWrite,
+                            (System.Boolean)(false)
                             ){
                             Command = "SOUR{Path}:BB:GPS:TRIG:OUTP:DEL:FIX",
                             InstrOptions = "(K44)",
@@ -1208,11 +1208,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSFixedMarkerDelayMaximum - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSFixedMarkerDelayMaximum,
-                            name:    "GPS Fixed Marker Delay Maximum",
+                            (long)EvteTixAttr.AttrGPSFixedMarkerDelayMaximum,
+                            "GPS Fixed Marker Delay Maximum",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadOnly,
-                            defaultValue: (System.Int32)(2000)
+                            AttrAccess.ReadOnly,
+                            (System.Int32)(2000)
                             ){
                             Command = "SOUR{Path}:BB:GPS:TRIG:OUTP{Marker}:DEL:MAX?",
                             InstrOptions = "(K44)",
@@ -1224,11 +1224,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSFixedMarkerDelayMinimum - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSFixedMarkerDelayMinimum,
-                            name:    "GPS Fixed Marker Delay Minimum",
+                            (long)EvteTixAttr.AttrGPSFixedMarkerDelayMinimum,
+                            "GPS Fixed Marker Delay Minimum",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadOnly,
-                            defaultValue: (System.Int32)(0)
+                            AttrAccess.ReadOnly,
+                            (System.Int32)(0)
                             ){
                             Command = "SOUR{Path}:BB:GPS:TRIG:OUTP{Marker}:DEL:MIN?",
                             InstrOptions = "(K44)",
@@ -1242,11 +1242,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSClockSource - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSClockSource,
-                            name:    "GPS Clock Source",
-                            access:  AttrAccess.ReadWrite,
-                            valueMap: EvteTix_rngSMUClockSource.Generic,
-                            defaultValue: (System.Enum)SMUClockSource.Internal
+                            (long)EvteTixAttr.AttrGPSClockSource,
+                            "GPS Clock Source",
+                            AttrAccess.ReadWrite,
+                            EvteTix_rngSMUClockSource.Generic,
+                            (System.Enum)SMUClockSource.Internal
                             ){
                             Command = "SOUR{Path}:BB:GPS:CLOC:SOUR",
                             InstrOptions = "(K44)",
@@ -1258,11 +1258,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSClockMode - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSClockMode,
-                            name:    "GPS Clock Mode",
-                            access:  AttrAccess.ReadWrite,
-                            valueMap: EvteTix_rngSatNavClockMode.Generic,
-                            defaultValue: (System.Enum)SatNavClockMode.Chip
+                            (long)EvteTixAttr.AttrGPSClockMode,
+                            "GPS Clock Mode",
+                            AttrAccess.ReadWrite,
+                            EvteTix_rngSatNavClockMode.Generic,
+                            (System.Enum)SatNavClockMode.Chip
                             ){
                             Command = "SOUR{Path}:BB:GPS:CLOC:MODE",
                             InstrOptions = "(K44)",
@@ -1275,11 +1275,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSChipClockMultiplier - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSChipClockMultiplier,
-                            name:    "GPS Chip Clock Multiplier",
+                            (long)EvteTixAttr.AttrGPSChipClockMultiplier,
+                            "GPS Chip Clock Multiplier",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Int32)(4)
+                            AttrAccess.ReadWrite,
+                            (System.Int32)(4)
                             ){
                             Command = "SOUR{Path}:BB:GPS:CLOC:MULT",
                             RangeTableRanged = EvteTix_rngClockMultiplier,
@@ -1294,8 +1294,8 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSClockSynchronisationExecute - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSClockSynchronisationExecute,
-                            name:    "GPS Clock Synchronisation Execute",
+                            (long)EvteTixAttr.AttrGPSClockSynchronisationExecute,
+                            "GPS Clock Synchronisation Execute",
                             dataType: AttrDataType.None
                             ){
                             Command = "SOUR:BB:GPS:CLOC:SYNC:EXEC",
@@ -1310,11 +1310,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSClockSynchronisationMode - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSClockSynchronisationMode,
-                            name:    "GPS Clock Synchronisation Mode",
-                            access:  AttrAccess.ReadWrite,
-                            valueMap: EvteTix_rngClockSynchronisationMode.Generic,
-                            defaultValue: (System.Enum)SynchronisationMode.None
+                            (long)EvteTixAttr.AttrGPSClockSynchronisationMode,
+                            "GPS Clock Synchronisation Mode",
+                            AttrAccess.ReadWrite,
+                            EvteTix_rngClockSynchronisationMode.Generic,
+                            (System.Enum)SynchronisationMode.None
                             ){
                             Command = "SOUR{Path}:BB:GPS:CLOC:SYNC:MODE",
                             InstrOptions = "(K44)",
@@ -1328,11 +1328,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSClockSynchronizationOutputToExternalTrigger - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSClockSynchronizationOutputToExternalTrigger,
-                            name:    "GPS Clock Synchronization Output to External Trigger",
+                            (long)EvteTixAttr.AttrGPSClockSynchronizationOutputToExternalTrigger,
+                            "GPS Clock Synchronization Output to External Trigger",
                             dataType: AttrDataType.Boolean,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Boolean)(false)
+                            AttrAccess.ReadWrite,
+                            (System.Boolean)(false)
                             ){
                             Command = "SOUR{Path}:BB:GPS:TRIG:EXT:SYNC:OUTP",
                             InstrModels  = "SMBV|SMA|SMB|SMC|SMF",
@@ -1347,11 +1347,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSLocalizationGeographicLocation - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSLocalizationGeographicLocation,
-                            name:    "GPS Localization Geographic Location",
+                            (long)EvteTixAttr.AttrGPSLocalizationGeographicLocation,
+                            "GPS Localization Geographic Location",
                             dataType: AttrDataType.String,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: "User Defined"
+                            AttrAccess.ReadWrite,
+                            "User Defined"
                             ){
                             Command = "SOUR{Path}:BB:GPS:LOC",
                             InstrOptions = "(K44)",
@@ -1365,11 +1365,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSLocalizationWaypointFile - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSLocalizationWaypointFile,
-                            name:    "GPS Localization Waypoint File",
+                            (long)EvteTixAttr.AttrGPSLocalizationWaypointFile,
+                            "GPS Localization Waypoint File",
                             dataType: AttrDataType.String,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: "file"
+                            AttrAccess.ReadWrite,
+                            "file"
                             ){
                             Command = "SOUR{Path}:BB:GPS:LOC:WAYP",
                             InstrOptions = "(K44)",
@@ -1381,11 +1381,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSLocalizationReadOutMode - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSLocalizationReadOutMode,
-                            name:    "GPS Localization Read Out Mode",
-                            access:  AttrAccess.ReadWrite,
-                            valueMap: EvteTix_rngGPSLocalizationReadOutMode.Generic,
-                            defaultValue: (System.Enum)GPSLocalizationReadOutMode.Oneway
+                            (long)EvteTixAttr.AttrGPSLocalizationReadOutMode,
+                            "GPS Localization Read Out Mode",
+                            AttrAccess.ReadWrite,
+                            EvteTix_rngGPSLocalizationReadOutMode.Generic,
+                            (System.Enum)GPSLocalizationReadOutMode.Oneway
                             ){
                             Command = "SOUR{Path}:BB:GPS:LOC:ROM",
                             InstrOptions = "(K44)",
@@ -1400,11 +1400,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSLocalizationPositionFormat - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSLocalizationPositionFormat,
-                            name:    "GPS Localization Position Format",
-                            access:  AttrAccess.ReadWrite,
-                            valueMap: EvteTix_rngGPSPositionFormat.Generic,
-                            defaultValue: (System.Enum)GPSPositionFormat.DMS
+                            (long)EvteTixAttr.AttrGPSLocalizationPositionFormat,
+                            "GPS Localization Position Format",
+                            AttrAccess.ReadWrite,
+                            EvteTix_rngGPSPositionFormat.Generic,
+                            (System.Enum)GPSPositionFormat.DMS
                             ){
                             Command = "SOUR{Path}:BB:GPS:LOC:PFOR",
                             InstrOptions = "(K44)",
@@ -1417,11 +1417,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSLocalizationAltitude - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSLocalizationAltitude,
-                            name:    "GPS Localization Altitude",
+                            (long)EvteTixAttr.AttrGPSLocalizationAltitude,
+                            "GPS Localization Altitude",
                             dataType: AttrDataType.Real64,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Double)(0.0)
+                            AttrAccess.ReadWrite,
+                            (System.Double)(0.0)
                             ){
                             Command = "SOUR{Path}:BB:GPS:LOC:ALT",
                             RangeTableRanged = EvteTix_rngGPSAltitude,
@@ -1437,11 +1437,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSLocalizationLatitudeDegrees - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSLocalizationLatitudeDegrees,
-                            name:    "GPS Localization Latitude Degrees",
+                            (long)EvteTixAttr.AttrGPSLocalizationLatitudeDegrees,
+                            "GPS Localization Latitude Degrees",
                             dataType: AttrDataType.Real64,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Double)(0.0)
+                            AttrAccess.ReadWrite,
+                            (System.Double)(0.0)
                             ){
                             Command = "SOUR{Path}:BB:GPS:LOC:LAT:DEGR",
                             RangeTableRanged = EvteTix_rngGPSDegrees,
@@ -1456,11 +1456,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSLocalizationLatitudeMinutes - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSLocalizationLatitudeMinutes,
-                            name:    "GPS Localization Latitude Minutes",
+                            (long)EvteTixAttr.AttrGPSLocalizationLatitudeMinutes,
+                            "GPS Localization Latitude Minutes",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Int32)(0)
+                            AttrAccess.ReadWrite,
+                            (System.Int32)(0)
                             ){
                             Command = "SOUR{Path}:BB:GPS:LOC:LAT:MIN",
                             RangeTableRanged = EvteTix_rngGPSMinutes,
@@ -1473,11 +1473,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSLocalizationLatitudeSeconds - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSLocalizationLatitudeSeconds,
-                            name:    "GPS Localization Latitude Seconds",
+                            (long)EvteTixAttr.AttrGPSLocalizationLatitudeSeconds,
+                            "GPS Localization Latitude Seconds",
                             dataType: AttrDataType.Real64,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Double)(0.0)
+                            AttrAccess.ReadWrite,
+                            (System.Double)(0.0)
                             ){
                             Command = "SOUR{Path}:BB:GPS:LOC:LAT:SEC",
                             RangeTableRanged = EvteTix_rngGPSSeconds,
@@ -1492,11 +1492,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSLocalizationLatitudeDirection - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSLocalizationLatitudeDirection,
-                            name:    "GPS Localization Latitude Direction",
-                            access:  AttrAccess.ReadWrite,
-                            valueMap: EvteTix_rngGPSLatitudeDirection.Generic,
-                            defaultValue: (System.Enum)GPSLatitudeDirection.North
+                            (long)EvteTixAttr.AttrGPSLocalizationLatitudeDirection,
+                            "GPS Localization Latitude Direction",
+                            AttrAccess.ReadWrite,
+                            EvteTix_rngGPSLatitudeDirection.Generic,
+                            (System.Enum)GPSLatitudeDirection.North
                             ){
                             Command = "SOUR{Path}:BB:GPS:LOC:LAT:DIR",
                             InstrOptions = "(K44)",
@@ -1508,11 +1508,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSLocalizationLongitudeDegrees - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSLocalizationLongitudeDegrees,
-                            name:    "GPS Localization Longitude Degrees",
+                            (long)EvteTixAttr.AttrGPSLocalizationLongitudeDegrees,
+                            "GPS Localization Longitude Degrees",
                             dataType: AttrDataType.Real64,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Double)(0.0)
+                            AttrAccess.ReadWrite,
+                            (System.Double)(0.0)
                             ){
                             Command = "SOUR{Path}:BB:GPS:LOC:LONG:DEGR",
                             RangeTableRanged = EvteTix_rngGPSDegrees,
@@ -1525,11 +1525,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSLocalizationLongitudeMinutes - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSLocalizationLongitudeMinutes,
-                            name:    "GPS Localization Longitude Minutes",
+                            (long)EvteTixAttr.AttrGPSLocalizationLongitudeMinutes,
+                            "GPS Localization Longitude Minutes",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Int32)(0)
+                            AttrAccess.ReadWrite,
+                            (System.Int32)(0)
                             ){
                             Command = "SOUR{Path}:BB:GPS:LOC:LONG:MIN",
                             RangeTableRanged = EvteTix_rngGPSMinutes,
@@ -1542,11 +1542,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSLocalizationLongitudeSeconds - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSLocalizationLongitudeSeconds,
-                            name:    "GPS Localization Longitude Seconds",
+                            (long)EvteTixAttr.AttrGPSLocalizationLongitudeSeconds,
+                            "GPS Localization Longitude Seconds",
                             dataType: AttrDataType.Real64,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Double)(0.0)
+                            AttrAccess.ReadWrite,
+                            (System.Double)(0.0)
                             ){
                             Command = "SOUR{Path}:BB:GPS:LOC:LONG:SEC",
                             RangeTableRanged = EvteTix_rngGPSSeconds,
@@ -1559,11 +1559,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSLocalizationLongitudeDirection - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSLocalizationLongitudeDirection,
-                            name:    "GPS Localization Longitude Direction",
-                            access:  AttrAccess.ReadWrite,
-                            valueMap: EvteTix_rngGPSLongitudeDirection.Generic,
-                            defaultValue: (System.Enum)GPSLongitudeDirection.East
+                            (long)EvteTixAttr.AttrGPSLocalizationLongitudeDirection,
+                            "GPS Localization Longitude Direction",
+                            AttrAccess.ReadWrite,
+                            EvteTix_rngGPSLongitudeDirection.Generic,
+                            (System.Enum)GPSLongitudeDirection.East
                             ){
                             Command = "SOUR{Path}:BB:GPS:LOC:LONG:DIR",
                             InstrOptions = "(K44)",
@@ -1576,11 +1576,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSLocalizationSatelliteElevationMask - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSLocalizationSatelliteElevationMask,
-                            name:    "GPS Localization Satellite Elevation Mask",
+                            (long)EvteTixAttr.AttrGPSLocalizationSatelliteElevationMask,
+                            "GPS Localization Satellite Elevation Mask",
                             dataType: AttrDataType.Real64,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: (System.Double)(7.5)
+                            AttrAccess.ReadWrite,
+                            (System.Double)(7.5)
                             ){
                             Command = "SOUR{Path}:BB:GPS:SEM",
                             RangeTableRanged = EvteTix_rngGPSElevationMask,
@@ -1593,11 +1593,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSDataSource - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSDataSource,
-                            name:    "GPS Data Source",
-                            access:  AttrAccess.ReadWrite,
-                            valueMap: EvteTix_rngGPSDataSource.Generic,
-                            defaultValue: (System.Enum)GPSDataSource.RealNavigationData
+                            (long)EvteTixAttr.AttrGPSDataSource,
+                            "GPS Data Source",
+                            AttrAccess.ReadWrite,
+                            EvteTix_rngGPSDataSource.Generic,
+                            (System.Enum)GPSDataSource.RealNavigationData
                             ){
                             Command = "SOUR{Path}:BB:GPS:NAV:DATA",
                             InstrOptions = "(K44)",
@@ -1609,11 +1609,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSDataList - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSDataList,
-                            name:    "GPS Data List",
+                            (long)EvteTixAttr.AttrGPSDataList,
+                            "GPS Data List",
                             dataType: AttrDataType.String,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: "dataList"
+                            AttrAccess.ReadWrite,
+                            "dataList"
                             ){
                             Command = "SOUR{Path}:BB:GPS:NAV:DATA:DSEL",
                             InstrOptions = "(K44)",
@@ -1627,11 +1627,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSPattern - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSPattern,
-                            name:    "GPS Pattern",
+                            (long)EvteTixAttr.AttrGPSPattern,
+                            "GPS Pattern",
                             dataType: AttrDataType.String,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: "#H0,1"
+                            AttrAccess.ReadWrite,
+                            "#H0,1"
                             ){
                             Command = "SOUR{Path}:BB:GPS:NAV:DATA:PATT",
                             WriteCallback = evtetix_noQuotedString_WriteCallback,
@@ -1644,11 +1644,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSAlmanacFile - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSAlmanacFile,
-                            name:    "GPS Almanac File",
+                            (long)EvteTixAttr.AttrGPSAlmanacFile,
+                            "GPS Almanac File",
                             dataType: AttrDataType.String,
-                            access:  AttrAccess.ReadWrite,
-                            defaultValue: "file"
+                            AttrAccess.ReadWrite,
+                            "file"
                             ){
                             Command = "SOUR{Path}:BB:GPS:NAV:ALM",
                             InstrOptions = "(K44)",
@@ -1662,11 +1662,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSAlmanacFileBeginningWeek - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSAlmanacFileBeginningWeek,
-                            name:    "GPS Almanac File Beginning Week",
+                            (long)EvteTixAttr.AttrGPSAlmanacFileBeginningWeek,
+                            "GPS Almanac File Beginning Week",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadOnly,
-                            defaultValue: (System.Int32)(1)
+                            AttrAccess.ReadOnly,
+                            (System.Int32)(1)
                             ){
                             Command = "SOUR{Path}:BB:GPS:NAV:ALM:BEG:WNUM?",
                             InstrOptions = "(K44)",
@@ -1678,11 +1678,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSAlmanacFileBeginningDay - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSAlmanacFileBeginningDay,
-                            name:    "GPS Almanac File Beginning Day",
+                            (long)EvteTixAttr.AttrGPSAlmanacFileBeginningDay,
+                            "GPS Almanac File Beginning Day",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadOnly,
-                            defaultValue: (System.Int32)(1)
+                            AttrAccess.ReadOnly,
+                            (System.Int32)(1)
                             ){
                             Command = "SOUR{Path}:BB:GPS:NAV:ALM:BEG:DAY?",
                             InstrOptions = "(K44)",
@@ -1694,11 +1694,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSAlmanacFileBeginningMonth - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSAlmanacFileBeginningMonth,
-                            name:    "GPS Almanac File Beginning Month",
+                            (long)EvteTixAttr.AttrGPSAlmanacFileBeginningMonth,
+                            "GPS Almanac File Beginning Month",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadOnly,
-                            defaultValue: (System.Int32)(1)
+                            AttrAccess.ReadOnly,
+                            (System.Int32)(1)
                             ){
                             Command = "SOUR{Path}:BB:GPS:NAV:ALM:BEG:MONT?",
                             InstrOptions = "(K44)",
@@ -1710,11 +1710,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSAlmanacFileBeginningYear - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSAlmanacFileBeginningYear,
-                            name:    "GPS Almanac File Beginning Year",
+                            (long)EvteTixAttr.AttrGPSAlmanacFileBeginningYear,
+                            "GPS Almanac File Beginning Year",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadOnly,
-                            defaultValue: (System.Int32)(1980)
+                            AttrAccess.ReadOnly,
+                            (System.Int32)(1980)
                             ){
                             Command = "SOUR{Path}:BB:GPS:NAV:ALM:BEG:YEAR?",
                             InstrOptions = "(K44)",
@@ -1728,11 +1728,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSAlmanacFileEndDay - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSAlmanacFileEndDay,
-                            name:    "GPS Almanac File End Day",
+                            (long)EvteTixAttr.AttrGPSAlmanacFileEndDay,
+                            "GPS Almanac File End Day",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadOnly,
-                            defaultValue: (System.Int32)(1)
+                            AttrAccess.ReadOnly,
+                            (System.Int32)(1)
                             ){
                             Command = "SOUR{Path}:BB:GPS:NAV:ALM:END:DAY?",
                             InstrOptions = "(K44)",
@@ -1744,11 +1744,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSAlmanacFileEndMonth - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSAlmanacFileEndMonth,
-                            name:    "GPS Almanac File End Month",
+                            (long)EvteTixAttr.AttrGPSAlmanacFileEndMonth,
+                            "GPS Almanac File End Month",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadOnly,
-                            defaultValue: (System.Int32)(1)
+                            AttrAccess.ReadOnly,
+                            (System.Int32)(1)
                             ){
                             Command = "SOUR{Path}:BB:GPS:NAV:ALM:END:MONT?",
                             InstrOptions = "(K44)",
@@ -1760,11 +1760,11 @@ namespace VelreFen.EvteTix
                 case (int)((int)EvteTixAttr.AttrGPSAlmanacFileEndYear - 3100):
                     {
                         return new Attr(
-                            id:      (long)EvteTixAttr.AttrGPSAlmanacFileEndYear,
-                            name:    "GPS Almanac File End Year",
+                            (long)EvteTixAttr.AttrGPSAlmanacFileEndYear,
+                            "GPS Almanac File End Year",
                             dataType: AttrDataType.Int32,
-                            access:  AttrAccess.ReadOnly,
-                            defaultValue: (System.Int32)(1980)
+                            AttrAccess.ReadOnly,
+                            (System.Int32)(1980)
                             ){
                             Command = "SOUR{Path}:BB:GPS:NAV:ALM:END:YEAR?",
                             InstrOptions = "(K44)",

@@ -29,7 +29,7 @@ namespace VelreFen.EvteTix
                 // both indices must be supplied before the command is sent.
                 case 9000: // V5G DL Frame xPDCCH DCI New Data Indicator
                     return new Attr(9000, "V5G DL Frame xPDCCH DCI New Data Indicator",
-                    dt: AttrDataType.Boolean, access: AttrAccess.ReadWrite, dv: false)
+                    AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = ":SOUR{Path}:BB:V5G:DL:SUBF{V5GSubframe}:ENCC:XPDC:EXTC:ITEM{V5GItem}:DCIC:NDI",
                         InstrModels = "SMW",
@@ -41,7 +41,7 @@ namespace VelreFen.EvteTix
                 // setting must keep these two on the same enum type.
                 case 9001: // V5G DL Frame xPDCCH DCI CSI/BSI/BRI Request
                     return new Attr(9001, "V5G DL Frame xPDCCH DCI CSI/BSI/BRI Request",
-                    access: AttrAccess.ReadWrite, rangeTableRanged: EvteTix_rngV5GDLFramexPDCCHDCICSIBSIBRIRequest.Generic, dv: V5GDLFramexPDCCHDCICSIBSIBRIRequest.None)
+                    AttrAccess.ReadWrite, EvteTix_rngV5GDLFramexPDCCHDCICSIBSIBRIRequest.Generic, V5GDLFramexPDCCHDCICSIBSIBRIRequest.None)
                     {
                         Command = ":SOUR{Path}:BB:V5G:DL:SUBF{V5GSubframe}:ENCC:XPDC:EXTC:ITEM{V5GItem}:DCIC:CBBR",
                         InstrModels = "SMW",
@@ -53,7 +53,7 @@ namespace VelreFen.EvteTix
                 // that table.
                 case 9002: // V5G DL Frame xPDCCH DCI Transmission Timing of CSI-RS/BRRS
                     return new Attr(9002, "V5G DL Frame xPDCCH DCI Transmission Timing of CSI-RS/BRRS",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadWrite, dv: 0)
+                    AttrDataType.Int32, AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:DL:SUBF{V5GSubframe}:ENCC:XPDC:EXTC:ITEM{V5GItem}:DCIC:CTRT",
                         RangeTableRanged = EvteTix_rngV5GDLFramexPDCCHDCITransmissionTimingofCSIRSBRRS,
@@ -66,7 +66,7 @@ namespace VelreFen.EvteTix
                 // explicitly.
                 case 9003: // V5G DL Frame xPDCCH DCI CSI-RS/BRRS Symbol
                     return new Attr(9003, "V5G DL Frame xPDCCH DCI CSI-RS/BRRS Symbol",
-                    access: AttrAccess.ReadWrite, rangeTableRanged: EvteTix_rngV5GDLFramexPDCCHDCICSI_RS_BRRS_Symbol.Generic, dv: V5GDLFramexPDCCHDCICSI_RS_BRRS_Symbol.S12)
+                    AttrAccess.ReadWrite, EvteTix_rngV5GDLFramexPDCCHDCICSI_RS_BRRS_Symbol.Generic, V5GDLFramexPDCCHDCICSI_RS_BRRS_Symbol.S12)
                     {
                         Command = ":SOUR{Path}:BB:V5G:DL:SUBF{V5GSubframe}:ENCC:XPDC:EXTC:ITEM{V5GItem}:DCIC:CBSY",
                         InstrModels = "SMW",
@@ -75,7 +75,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9004: // V5G DL Frame xPDCCH DCI CSI-RS/BRRS Process
                     return new Attr(9004, "V5G DL Frame xPDCCH DCI CSI-RS/BRRS Process",
-                    access: AttrAccess.ReadWrite, rangeTableRanged: EvteTix_rngV5GDLFramexPDCCHDCICSI_RS_BRRS_Process.Generic, dv: V5GDLFramexPDCCHDCICSI_RS_BRRS_Process.P0)
+                    AttrAccess.ReadWrite, EvteTix_rngV5GDLFramexPDCCHDCICSI_RS_BRRS_Process.Generic, V5GDLFramexPDCCHDCICSI_RS_BRRS_Process.P0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:DL:SUBF{V5GSubframe}:ENCC:XPDC:EXTC:ITEM{V5GItem}:DCIC:CBPR",
                         InstrModels = "SMW",
@@ -84,7 +84,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9005: // V5G DL Frame xPDCCH DCI UCI on xPUSCH w/o xUL-SCH Data
                     return new Attr(9005, "V5G DL Frame xPDCCH DCI UCI on xPUSCH w/o xUL-SCH Data",
-                    dt: AttrDataType.Boolean, access: AttrAccess.ReadWrite, dv: false)
+                    AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = ":SOUR{Path}:BB:V5G:DL:SUBF{V5GSubframe}:ENCC:XPDC:EXTC:ITEM{V5GItem}:DCIC:UCI",
                         InstrModels = "SMW",
@@ -93,7 +93,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9006: // V5G DL Frame xPDCCH DCI Beam Switch Indication
                     return new Attr(9006, "V5G DL Frame xPDCCH DCI Beam Switch Indication",
-                    dt: AttrDataType.Boolean, access: AttrAccess.ReadWrite, dv: false)
+                    AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = ":SOUR{Path}:BB:V5G:DL:SUBF{V5GSubframe}:ENCC:XPDC:EXTC:ITEM{V5GItem}:DCIC:BSI",
                         InstrModels = "SMW",
@@ -102,7 +102,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9007: // V5G DL Frame xPDCCH DCI SRS Request
                     return new Attr(9007, "V5G DL Frame xPDCCH DCI SRS Request",
-                    access: AttrAccess.ReadWrite, rangeTableRanged: EvteTix_rngV5GDLFramexPDCCHDCISRSRequest.Generic, dv: V5GDLFramexPDCCHDCISRSRequest.None)
+                    AttrAccess.ReadWrite, EvteTix_rngV5GDLFramexPDCCHDCISRSRequest.Generic, V5GDLFramexPDCCHDCISRSRequest.None)
                     {
                         Command = ":SOUR{Path}:BB:V5G:DL:SUBF{V5GSubframe}:ENCC:XPDC:EXTC:ITEM{V5GItem}:DCIC:SRSR",
                         InstrModels = "SMW",
@@ -113,7 +113,7 @@ namespace VelreFen.EvteTix
                 // it is checked against its own range table.
                 case 9008: // V5G DL Frame xPDCCH DCI SRS Symbol
                     return new Attr(9008, "V5G DL Frame xPDCCH DCI SRS Symbol",
-                    access: AttrAccess.ReadWrite, rangeTableRanged: EvteTix_rngV5GDLFramexPDCCHDCISRSSymbol.Generic, dv: V5GDLFramexPDCCHDCISRSSymbol.S12)
+                    AttrAccess.ReadWrite, EvteTix_rngV5GDLFramexPDCCHDCISRSSymbol.Generic, V5GDLFramexPDCCHDCISRSSymbol.S12)
                     {
                         Command = ":SOUR{Path}:BB:V5G:DL:SUBF{V5GSubframe}:ENCC:XPDC:EXTC:ITEM{V5GItem}:DCIC:SRSS",
                         InstrModels = "SMW",
@@ -122,7 +122,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9009: // V5G DL Frame xPDCCH DCI RE Mapping Index for DMRS/PCRS
                     return new Attr(9009, "V5G DL Frame xPDCCH DCI RE Mapping Index for DMRS/PCRS",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadWrite, dv: 0)
+                    AttrDataType.Int32, AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:DL:SUBF{V5GSubframe}:ENCC:XPDC:EXTC:ITEM{V5GItem}:DCIC:REM",
                         RangeTableRanged = EvteTix_rngV5GDLFramexPDCCHDCIREMappingIndexforDMRS_PCRS,
@@ -132,7 +132,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9010: // V5G DL Frame xPDCCH DCI N_SCID
                     return new Attr(9010, "V5G DL Frame xPDCCH DCI N_SCID",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadWrite, dv: 0)
+                    AttrDataType.Int32, AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:DL:SUBF{V5GSubframe}:ENCC:XPDC:EXTC:ITEM{V5GItem}:DCIC:NSC",
                         RangeTableRanged = EvteTix_rngV5GDLFramexPDCCHDCIN_SCID,
@@ -142,7 +142,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9011: // V5G DL Frame xPDCCH DCI Precoding Matrix Indicator
                     return new Attr(9011, "V5G DL Frame xPDCCH DCI Precoding Matrix Indicator",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadWrite, dv: 0)
+                    AttrDataType.Int32, AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:DL:SUBF{V5GSubframe}:ENCC:XPDC:EXTC:ITEM{V5GItem}:DCIC:PMI",
                         RangeTableRanged = EvteTix_rngV5GDLFramexPDCCHDCIPrecodingMatrixIndicator,
@@ -152,7 +152,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9012: // V5G DL Frame xPDCCH DCI TPC Command for xPUCCH
                     return new Attr(9012, "V5G DL Frame xPDCCH DCI TPC Command for xPUCCH",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadWrite, dv: 0)
+                    AttrDataType.Int32, AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:DL:SUBF{V5GSubframe}:ENCC:XPDC:EXTC:ITEM{V5GItem}:DCIC:TPC",
                         RangeTableRanged = EvteTix_rngV5GDLFramexPDCCHDCITPCCommandforxPUCCH,
@@ -162,7 +162,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9013: // V5G DL Frame xPDCCH DCI UL Dual PCRS
                     return new Attr(9013, "V5G DL Frame xPDCCH DCI UL Dual PCRS",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadWrite, dv: 0)
+                    AttrDataType.Int32, AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:DL:SUBF{V5GSubframe}:ENCC:XPDC:EXTC:ITEM{V5GItem}:DCIC:ULPC",
                         RangeTableRanged = EvteTix_rngV5GDLFramexPDCCHDCIULDualPCRS,
@@ -175,7 +175,7 @@ namespace VelreFen.EvteTix
                 // after the end.
                 case 9014: // V5G DL Frame xPDCCH DCI xPDSCH Start
                     return new Attr(9014, "V5G DL Frame xPDCCH DCI xPDSCH Start",
-                    access: AttrAccess.ReadWrite, rangeTableRanged: EvteTix_rngV5GDLFramexPDCCHDCIxPDSCHStart.Generic, dv: V5GDLFramexPDCCHDCIxPDSCHStart.S1)
+                    AttrAccess.ReadWrite, EvteTix_rngV5GDLFramexPDCCHDCIxPDSCHStart.Generic, V5GDLFramexPDCCHDCIxPDSCHStart.S1)
                     {
                         Command = ":SOUR{Path}:BB:V5G:DL:SUBF{V5GSubframe}:ENCC:XPDC:EXTC:ITEM{V5GItem}:DCIC:XPST",
                         InstrModels = "SMW",
@@ -184,7 +184,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9015: // V5G DL Frame xPDCCH DCI xPDSCH End
                     return new Attr(9015, "V5G DL Frame xPDCCH DCI xPDSCH End",
-                    access: AttrAccess.ReadWrite, rangeTableRanged: EvteTix_rngV5GDLFramexPDCCHDCIxPDSCHEnd.Generic, dv: V5GDLFramexPDCCHDCIxPDSCHEnd.S11)
+                    AttrAccess.ReadWrite, EvteTix_rngV5GDLFramexPDCCHDCIxPDSCHEnd.Generic, V5GDLFramexPDCCHDCIxPDSCHEnd.S11)
                     {
                         Command = ":SOUR{Path}:BB:V5G:DL:SUBF{V5GSubframe}:ENCC:XPDC:EXTC:ITEM{V5GItem}:DCIC:XPEN",
                         InstrModels = "SMW",
@@ -193,7 +193,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9016: // V5G DL Frame xPDCCH DCI Redundancy Version
                     return new Attr(9016, "V5G DL Frame xPDCCH DCI Redundancy Version",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadWrite, dv: 0)
+                    AttrDataType.Int32, AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:DL:SUBF{V5GSubframe}:ENCC:XPDC:EXTC:ITEM{V5GItem}:DCIC:RV",
                         RangeTableRanged = EvteTix_rngV5GDLFramexPDCCHDCIRedundancyVersion,
@@ -203,7 +203,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9017: // V5G DL Frame xPDCCH DCI BMI for HARQ-ACK
                     return new Attr(9017, "V5G DL Frame xPDCCH DCI BMI for HARQ-ACK",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadWrite, dv: 0)
+                    AttrDataType.Int32, AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:DL:SUBF{V5GSubframe}:ENCC:XPDC:EXTC:ITEM{V5GItem}:DCIC:BMI",
                         RangeTableRanged = EvteTix_rngV5GDLFramexPDCCHDCIBMIforHARQ_ACK,
@@ -213,7 +213,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9018: // V5G DL Frame xPDCCH DCI Transmission Timing of xPUCCH
                     return new Attr(9018, "V5G DL Frame xPDCCH DCI Transmission Timing of xPUCCH",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadWrite, dv: 0)
+                    AttrDataType.Int32, AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:DL:SUBF{V5GSubframe}:ENCC:XPDC:EXTC:ITEM{V5GItem}:DCIC:UTRT",
                         RangeTableRanged = EvteTix_rngV5GDLFramexPDCCHDCITransmissionTimingofxPUCCH,
@@ -223,7 +223,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9019: // V5G DL Frame xPDCCH DCI Frequency Resource Index of xPUCCH
                     return new Attr(9019, "V5G DL Frame xPDCCH DCI Frequency Resource Index of xPUCCH",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadWrite, dv: 0)
+                    AttrDataType.Int32, AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:DL:SUBF{V5GSubframe}:ENCC:XPDC:EXTC:ITEM{V5GItem}:DCIC:UFRI",
                         RangeTableRanged = EvteTix_rngV5GDLFramexPDCCHDCIFrequencyResourceIndexofxPUCCH,
@@ -233,7 +233,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9020: // V5G DL Frame xPDCCH DCI AP and Number of Layers Indication
                     return new Attr(9020, "V5G DL Frame xPDCCH DCI AP and Number of Layers Indication",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadWrite, dv: 0)
+                    AttrDataType.Int32, AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:DL:SUBF{V5GSubframe}:ENCC:XPDC:EXTC:ITEM{V5GItem}:DCIC:APNL",
                         RangeTableRanged = EvteTix_rngV5GDLFramexPDCCHDCIAPandNumberofLayersIndication,
@@ -243,7 +243,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9021: // V5G DL Frame xPDCCH DCI DL PCRS
                     return new Attr(9021, "V5G DL Frame xPDCCH DCI DL PCRS",
-                    access: AttrAccess.ReadWrite, rangeTableRanged: EvteTix_rngV5GDLFramexPDCCHDCIDL_PCRS.Generic, dv: V5GDLFramexPDCCHDCIDL_PCRS.None)
+                    AttrAccess.ReadWrite, EvteTix_rngV5GDLFramexPDCCHDCIDL_PCRS.Generic, V5GDLFramexPDCCHDCIDL_PCRS.None)
                     {
                         Command = ":SOUR{Path}:BB:V5G:DL:SUBF{V5GSubframe}:ENCC:XPDC:EXTC:ITEM{V5GItem}:DCIC:DLPC",
                         InstrModels = "SMW",
@@ -254,7 +254,7 @@ namespace VelreFen.EvteTix
                 // 9021, although the name still says DCI.
                 case 9022: // V5G DL Frame xPDCCH DCI xPDCCH Format
                     return new Attr(9022, "V5G DL Frame xPDCCH DCI xPDCCH Format",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadWrite, dv: 0)
+                    AttrDataType.Int32, AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:DL:SUBF{V5GSubframe}:ENCC:XPDC:EXTC:ITEM{V5GItem}:PFMT",
                         RangeTableRanged = EvteTix_rngV5GDLFramexPDCCHDCIxPDCCHFormat,
@@ -266,7 +266,7 @@ namespace VelreFen.EvteTix
                 // default of 1 is only the value assumed before the instrument is read.
                 case 9023: // V5G DL Frame xPDCCH DCI Number CCEs
                     return new Attr(9023, "V5G DL Frame xPDCCH DCI Number CCEs",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadOnly, dv: 1)
+                    AttrDataType.Int32, AttrAccess.ReadOnly, 1)
                     {
                         Command = ":SOUR{Path}:BB:V5G:DL:SUBF{V5GSubframe}:ENCC:XPDC:EXTC:ITEM{V5GItem}:NCC?",
                         InstrModels = "SMW",
@@ -275,7 +275,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9024: // V5G DL Frame xPDCCH DCI xPDCCH Symbol
                     return new Attr(9024, "V5G DL Frame xPDCCH DCI xPDCCH Symbol",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadWrite, dv: 0)
+                    AttrDataType.Int32, AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:DL:SUBF{V5GSubframe}:ENCC:XPDC:EXTC:ITEM{V5GItem}:SYMB",
                         RangeTableRanged = EvteTix_rngV5GDLFramexPDCCHDCIxPDCCHSymbol,
@@ -285,7 +285,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9025: // V5G DL Frame xPDCCH DCI CCE Index
                     return new Attr(9025, "V5G DL Frame xPDCCH DCI CCE Index",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadWrite, dv: 0)
+                    AttrDataType.Int32, AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:DL:SUBF{V5GSubframe}:ENCC:XPDC:EXTC:ITEM{V5GItem}:CIND",
                         RangeTableRanged = EvteTix_rngV5GDLFramexPDCCHDCICCEIndex,
@@ -297,7 +297,7 @@ namespace VelreFen.EvteTix
                 // writable CCE index in 9025.
                 case 9026: // V5G DL Frame xPDCCH DCI Dummy CCEs
                     return new Attr(9026, "V5G DL Frame xPDCCH DCI Dummy CCEs",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadOnly, dv: 25)
+                    AttrDataType.Int32, AttrAccess.ReadOnly, 25)
                     {
                         Command = ":SOUR{Path}:BB:V5G:DL:SUBF{V5GSubframe}:ENCC:XPDC:EXTC:ITEM{V5GItem}:NDCC?",
                         InstrModels = "SMW",
@@ -308,7 +308,7 @@ namespace VelreFen.EvteTix
                 // is assumed until the instrument is queried.
                 case 9027: // V5G DL Frame xPDCCH DCI Conflict
                     return new Attr(9027, "V5G DL Frame xPDCCH DCI Conflict",
-                    dt: AttrDataType.Boolean, access: AttrAccess.ReadOnly, dv: false)
+                    AttrDataType.Boolean, AttrAccess.ReadOnly, false)
                     {
                         Command = ":SOUR{Path}:BB:V5G:DL:SUBF{V5GSubframe}:ENCC:XPDC:EXTC:ITEM{V5GItem}:CONF?",
                         InstrModels = "SMW",
@@ -319,7 +319,7 @@ namespace VelreFen.EvteTix
                 // per-cell entries that follow.
                 case 9028: // V5G UL Carrier Aggregation Enabled
                     return new Attr(9028, "V5G UL Carrier Aggregation Enabled",
-                    dt: AttrDataType.Boolean, access: AttrAccess.ReadWrite, dv: false)
+                    AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:CA:STAT",
                         InstrModels = "SMW",
@@ -330,7 +330,7 @@ namespace VelreFen.EvteTix
                 // named CellID, while the display name says Physical Cell ID.
                 case 9029: // V5G UL Carrier Aggregation Physical Cell ID
                     return new Attr(9029, "V5G UL Carrier Aggregation Physical Cell ID",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadWrite, dv: 0)
+                    AttrDataType.Int32, AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:CA:CELL{V5GCell}:ID",
                         RangeTableRanged = EvteTix_rngV5GULCarrierAggregationCellID,
@@ -340,7 +340,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9030: // V5G UL Carrier Aggregation Cell Enabled
                     return new Attr(9030, "V5G UL Carrier Aggregation Cell Enabled",
-                    dt: AttrDataType.Boolean, access: AttrAccess.ReadWrite, dv: false)
+                    AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:CA:CELL{V5GCell}:STAT",
                         InstrModels = "SMW",
@@ -352,7 +352,7 @@ namespace VelreFen.EvteTix
                 // and 9091.
                 case 9031: // V5G UL Frame Reset All Subframes
                     return new Attr(9031, "V5G UL Frame Reset All Subframes",
-                    dt: AttrDataType.None)
+                    AttrDataType.None)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:RSTF",
                         InstrModels = "SMW",
@@ -363,7 +363,7 @@ namespace VelreFen.EvteTix
                 // counts for both the xPUCCH and the xPUSCH configuration counts.
                 case 9032: // V5G UL Frame Number of xPUCCH Configurations
                     return new Attr(9032, "V5G UL Frame Number of xPUCCH Configurations",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadWrite, dv: 1)
+                    AttrDataType.Int32, AttrAccess.ReadWrite, 1)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:UE{UserEquipment}:CONS:XPUC",
                         RangeTableRanged = EvteTix_rngV5GULNumberOfConfigurableSubframes,
@@ -373,7 +373,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9033: // V5G UL Frame Number of xPUSCH Configurations
                     return new Attr(9033, "V5G UL Frame Number of xPUSCH Configurations",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadWrite, dv: 1)
+                    AttrDataType.Int32, AttrAccess.ReadWrite, 1)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:UE{UserEquipment}:CONS:XPUS",
                         RangeTableRanged = EvteTix_rngV5GULNumberOfConfigurableSubframes,
@@ -385,7 +385,7 @@ namespace VelreFen.EvteTix
                 // in this block defaults to false.
                 case 9034: // V5G UL Frame UE Enabled
                     return new Attr(9034, "V5G UL Frame UE Enabled",
-                    dt: AttrDataType.Boolean, access: AttrAccess.ReadWrite, dv: true)
+                    AttrDataType.Boolean, AttrAccess.ReadWrite, true)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:UE{UserEquipment}:STAT",
                         InstrModels = "SMW",
@@ -394,7 +394,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9035: // V5G UL Frame UE UE ID/n_RNTI
                     return new Attr(9035, "V5G UL Frame UE UE ID/n_RNTI",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadWrite, dv: 0)
+                    AttrDataType.Int32, AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:UE{UserEquipment}:ID",
                         RangeTableRanged = EvteTix_rngV5GULFrameUE_UE_ID_n_RNTI,
@@ -406,7 +406,7 @@ namespace VelreFen.EvteTix
                 // power range table.
                 case 9036: // V5G UL Frame UE Power
                     return new Attr(9036, "V5G UL Frame UE Power",
-                    dt: AttrDataType.Real64, access: AttrAccess.ReadWrite, dv: 0.0)
+                    AttrDataType.Real64, AttrAccess.ReadWrite, 0.0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:UE{UserEquipment}:POW",
                         RangeTableRanged = EvteTix_rngV5GULFrameUEPower,
@@ -416,7 +416,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9037: // V5G UL Frame UE Mode
                     return new Attr(9037, "V5G UL Frame UE Mode",
-                    access: AttrAccess.ReadWrite, rangeTableRanged: EvteTix_rngV5GULFrameUEMode.Generic, dv: V5GULFrameUEMode.Standard)
+                    AttrAccess.ReadWrite, EvteTix_rngV5GULFrameUEMode.Generic, V5GULFrameUEMode.Standard)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:UE{UserEquipment}:MODE",
                         InstrModels = "SMW",
@@ -427,7 +427,7 @@ namespace VelreFen.EvteTix
                 // the instrument's reply to an enum member, not to check writes.
                 case 9038: // V5G UL Frame UE Number of Antenna Ports for xPUCCH
                     return new Attr(9038, "V5G UL Frame UE Number of Antenna Ports for xPUCCH",
-                    access: AttrAccess.ReadOnly, rangeTableRanged: EvteTix_rngV5GULFrameUENumberofAntennaPortsforxPUCCH.Generic, dv: V5GULFrameUENumberOfAntennaPortsForxPUCCH.AP1)
+                    AttrAccess.ReadOnly, EvteTix_rngV5GULFrameUENumberofAntennaPortsforxPUCCH.Generic, V5GULFrameUENumberOfAntennaPortsForxPUCCH.AP1)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:UE{UserEquipment}:XPUC:NAP?",
                         InstrModels = "SMW",
@@ -438,7 +438,7 @@ namespace VelreFen.EvteTix
                 // Changes to that shared table reach every attribute that uses it.
                 case 9039: // V5G UL Frame UE Cells Data Source
                     return new Attr(9039, "V5G UL Frame UE Cells Data Source",
-                    access: AttrAccess.ReadWrite, rangeTableRanged: EvteTix_rngDataSource.Generic, dv: DataSource.PN9)
+                    AttrAccess.ReadWrite, EvteTix_rngDataSource.Generic, DataSource.PN9)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:UE{UserEquipment}:CELL{V5GCell}:XPUS:DATA",
                         InstrModels = "SMW",
@@ -450,7 +450,7 @@ namespace VelreFen.EvteTix
                 // accept.
                 case 9040: // V5G UL Frame UE Cells Data Pattern
                     return new Attr(9040, "V5G UL Frame UE Cells Data Pattern",
-                    dt: AttrDataType.String, access: AttrAccess.ReadWrite, dv: "1010101")
+                    AttrDataType.String, AttrAccess.ReadWrite, "1010101")
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:UE{UserEquipment}:CELL{V5GCell}:XPUS:PATT",
                         ReadCallback = evtetix_binPattern_ReadCallback,
@@ -463,7 +463,7 @@ namespace VelreFen.EvteTix
                 // default must allow for null.
                 case 9041: // V5G UL Frame UE Cells Data List
                     return new Attr(9041, "V5G UL Frame UE Cells Data List",
-                    dt: AttrDataType.String, access: AttrAccess.ReadWrite, dv: null)
+                    AttrDataType.String, AttrAccess.ReadWrite, null)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:UE{UserEquipment}:CELL{V5GCell}:XPUS:DSEL",
                         InstrModels = "SMW",
@@ -472,7 +472,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9042: // V5G UL Frame UE Cells Transmission Mode
                     return new Attr(9042, "V5G UL Frame UE Cells Transmission Mode",
-                    access: AttrAccess.ReadWrite, rangeTableRanged: EvteTix_rngV5GULFrameUECellsTransmissionMode.Generic, dv: V5GULFrameUECellsTransmissionMode.M1)
+                    AttrAccess.ReadWrite, EvteTix_rngV5GULFrameUECellsTransmissionMode.Generic, V5GULFrameUECellsTransmissionMode.M1)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:UE{UserEquipment}:CELL{V5GCell}:XPUS:TXM",
                         InstrModels = "SMW",
@@ -481,7 +481,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9043: // V5G UL Frame UE Cells Scrambling Enabled
                     return new Attr(9043, "V5G UL Frame UE Cells Scrambling Enabled",
-                    dt: AttrDataType.Boolean, access: AttrAccess.ReadWrite, dv: false)
+                    AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:UE{UserEquipment}:CELL{V5GCell}:XPUS:SCR:STAT",
                         InstrModels = "SMW",
@@ -490,7 +490,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9044: // V5G UL Frame UE Cells Channel Coding and Multiplexing Enabled
                     return new Attr(9044, "V5G UL Frame UE Cells Channel Coding and Multiplexing Enabled",
-                    dt: AttrDataType.Boolean, access: AttrAccess.ReadWrite, dv: false)
+                    AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:UE{UserEquipment}:CELL{V5GCell}:XPUS:CCOD:STAT",
                         InstrModels = "SMW",
@@ -499,7 +499,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9045: // V5G UL Frame UE Cells Channel Coding and Multiplexing Mode
                     return new Attr(9045, "V5G UL Frame UE Cells Channel Coding and Multiplexing Mode",
-                    access: AttrAccess.ReadWrite, rangeTableRanged: EvteTix_rngV5GULFrameUECellsChannelCodingAndMultiplexingMode.Generic, dv: V5GULFrameUECellsChannelCodingAndMultiplexingMode.UL_SCH_Only)
+                    AttrAccess.ReadWrite, EvteTix_rngV5GULFrameUECellsChannelCodingAndMultiplexingMode.Generic, V5GULFrameUECellsChannelCodingAndMultiplexingMode.UL_SCH_Only)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:UE{UserEquipment}:CELL{V5GCell}:XPUS:CCOD:MODE",
                         InstrModels = "SMW",
@@ -510,7 +510,7 @@ namespace VelreFen.EvteTix
                 // tokens must be filled.
                 case 9046: // V5G UL Frame UE Cells Antenna Port Mapping Power Offset
                     return new Attr(9046, "V5G UL Frame UE Cells Antenna Port Mapping Power Offset",
-                    dt: AttrDataType.Real64, access: AttrAccess.ReadWrite, dv: 0.0)
+                    AttrDataType.Real64, AttrAccess.ReadWrite, 0.0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:UE{UserEquipment}:CELL{V5GCell}:ROW{V5GBB}:POFF",
                         RangeTableRanged = EvteTix_rngV5GULFrameUECellsAntennaPortMappingPowerOffset,
@@ -522,7 +522,7 @@ namespace VelreFen.EvteTix
                 // command path and in the name. Each is a per-row boolean that defaults to false.
                 case 9047: // V5G UL Frame UE Antenna Port Mapping 40
                     return new Attr(9047, "V5G UL Frame UE Antenna Port Mapping 40",
-                    dt: AttrDataType.Boolean, access: AttrAccess.ReadWrite, dv: false)
+                    AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:UE{UserEquipment}:APM:AP40M:ROW{V5GBB}",
                         InstrModels = "SMW",
@@ -531,7 +531,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9048: // V5G UL Frame UE Antenna Port Mapping 41
                     return new Attr(9048, "V5G UL Frame UE Antenna Port Mapping 41",
-                    dt: AttrDataType.Boolean, access: AttrAccess.ReadWrite, dv: false)
+                    AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:UE{UserEquipment}:APM:AP41M:ROW{V5GBB}",
                         InstrModels = "SMW",
@@ -540,7 +540,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9049: // V5G UL Frame UE Antenna Port Mapping 100
                     return new Attr(9049, "V5G UL Frame UE Antenna Port Mapping 100",
-                    dt: AttrDataType.Boolean, access: AttrAccess.ReadWrite, dv: false)
+                    AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:UE{UserEquipment}:APM:AP100M:ROW{V5GBB}",
                         InstrModels = "SMW",
@@ -549,7 +549,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9050: // V5G UL Frame UE Antenna Port Mapping 200
                     return new Attr(9050, "V5G UL Frame UE Antenna Port Mapping 200",
-                    dt: AttrDataType.Boolean, access: AttrAccess.ReadWrite, dv: false)
+                    AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:UE{UserEquipment}:APM:AP200M:ROW{V5GBB}",
                         InstrModels = "SMW",
@@ -558,7 +558,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9051: // V5G UL Frame UE Antenna Port Mapping 201
                     return new Attr(9051, "V5G UL Frame UE Antenna Port Mapping 201",
-                    dt: AttrDataType.Boolean, access: AttrAccess.ReadWrite, dv: false)
+                    AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:UE{UserEquipment}:APM:AP201M:ROW{V5GBB}",
                         InstrModels = "SMW",
@@ -567,7 +567,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9052: // V5G UL Subframe Allocation Content
                     return new Attr(9052, "V5G UL Subframe Allocation Content",
-                    access: AttrAccess.ReadWrite, rangeTableRanged: EvteTix_rngV5GULSubframeAllocationContent.Generic, dv: V5GULSubframeAllocationContent.xPUSCH)
+                    AttrAccess.ReadWrite, EvteTix_rngV5GULSubframeAllocationContent.Generic, V5GULSubframeAllocationContent.xPUSCH)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:SUBF{V5GSubframe}:ALL{V5GAllocations}:CONT",
                         InstrModels = "SMW",
@@ -576,7 +576,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9053: // V5G UL Subframe Allocation Modulation
                     return new Attr(9053, "V5G UL Subframe Allocation Modulation",
-                    access: AttrAccess.ReadWrite, rangeTableRanged: EvteTix_rngV5GULSubframeAllocationModulation.Generic, dv: V5GULSubframeAllocationModulation.QPSK)
+                    AttrAccess.ReadWrite, EvteTix_rngV5GULSubframeAllocationModulation.Generic, V5GULSubframeAllocationModulation.QPSK)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:SUBF{V5GSubframe}:ALL{V5GAllocations}:MOD",
                         InstrModels = "SMW",
@@ -586,7 +586,7 @@ namespace VelreFen.EvteTix
                 // This is read-only, so the command ends in "?" and no range table is given.
                 case 9054: // V5G UL Subframe Allocation Format
                     return new Attr(9054, "V5G UL Subframe Allocation Format",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadOnly, dv: 0)
+                    AttrDataType.Int32, AttrAccess.ReadOnly, 0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:SUBF{V5GSubframe}:ALL{V5GAllocations}:FORM?",
                         InstrModels = "SMW",
@@ -597,7 +597,7 @@ namespace VelreFen.EvteTix
                 // xPUCCH precoding entry in 9057.
                 case 9055: // V5G UL Subframe Allocation n_xPUCCH^2
                     return new Attr(9055, "V5G UL Subframe Allocation n_xPUCCH^2",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadWrite, dv: 0)
+                    AttrDataType.Int32, AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:SUBF{V5GSubframe}:ALL{V5GAllocations}:XPUC:NXP",
                         RangeTableRanged = EvteTix_rngV5GULSubframeAllocation_n_xPUCCH_2,
@@ -609,7 +609,7 @@ namespace VelreFen.EvteTix
                 // only bounds or checks the reported value, since the driver never writes it.
                 case 9056: // V5G UL Subframe Allocation Number of Used Antenna Ports
                     return new Attr(9056, "V5G UL Subframe Allocation Number of Used Antenna Ports",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadOnly, dv: 1)
+                    AttrDataType.Int32, AttrAccess.ReadOnly, 1)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:SUBF{V5GSubframe}:ALL{V5GAllocations}:XPUC:NAP?",
                         RangeTableRanged = EvteTix_rngV5GULSubframeAllocationNumberOfUsedAntennaPorts,
@@ -621,7 +621,7 @@ namespace VelreFen.EvteTix
                 // cell index is needed in addition to the subframe and allocation.
                 case 9057: // V5G UL Subframe Allocation xPUCCH Precoding Scheme
                     return new Attr(9057, "V5G UL Subframe Allocation xPUCCH Precoding Scheme",
-                    access: AttrAccess.ReadWrite, rangeTableRanged: EvteTix_rngV5GULSubframeAllocationPrecodingScheme.Generic, dv: V5GULSubframeAllocationPrecodingScheme.None)
+                    AttrAccess.ReadWrite, EvteTix_rngV5GULSubframeAllocationPrecodingScheme.Generic, V5GULSubframeAllocationPrecodingScheme.None)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:CELL{V5GCell}:SUBF{V5GSubframe}:ALL{V5GAllocations}:XPUC:PREC:SCH",
                         InstrModels = "SMW",
@@ -630,7 +630,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9058: // V5G UL Subframe Allocation xPUSCH Precoding Scheme
                     return new Attr(9058, "V5G UL Subframe Allocation xPUSCH Precoding Scheme",
-                    access: AttrAccess.ReadWrite, rangeTableRanged: EvteTix_rngV5GULSubframeAllocationPrecodingScheme.Generic, dv: V5GULSubframeAllocationPrecodingScheme.None)
+                    AttrAccess.ReadWrite, EvteTix_rngV5GULSubframeAllocationPrecodingScheme.Generic, V5GULSubframeAllocationPrecodingScheme.None)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:CELL{V5GCell}:SUBF{V5GSubframe}:ALL{V5GAllocations}:XPUS:PREC:SCH",
                         InstrModels = "SMW",
@@ -639,7 +639,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9059: // V5G UL Subframe Allocation RE Mapping Index k_i
                     return new Attr(9059, "V5G UL Subframe Allocation RE Mapping Index k_i",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadWrite, dv: 0)
+                    AttrDataType.Int32, AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:CELL{V5GCell}:SUBF{V5GSubframe}:ALL{V5GAllocations}:XPUS:RMIN",
                         RangeTableRanged = EvteTix_rngV5GULSubframeAllocationREMappingIndexk_i,
@@ -649,7 +649,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9060: // V5G UL Subframe Allocation N_SCID
                     return new Attr(9060, "V5G UL Subframe Allocation N_SCID",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadWrite, dv: 0)
+                    AttrDataType.Int32, AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:CELL{V5GCell}:SUBF{V5GSubframe}:ALL{V5GAllocations}:XPUS:NSC",
                         RangeTableRanged = EvteTix_rngV5GULSubframeAllocationN_SCID,
@@ -662,7 +662,7 @@ namespace VelreFen.EvteTix
                 // tables also changes these uplink limits.
                 case 9061: // V5G UL Subframe Allocation DMRS N_ID Source
                     return new Attr(9061, "V5G UL Subframe Allocation DMRS N_ID Source",
-                    access: AttrAccess.ReadWrite, rangeTableRanged: EvteTix_rngV5GDLSubframeAllocationReferenceSignalDMRSN_IDSource.Generic, dv: V5GSubframeReferenceSignalDMRSN_IDSource.CELL)
+                    AttrAccess.ReadWrite, EvteTix_rngV5GDLSubframeAllocationReferenceSignalDMRSN_IDSource.Generic, V5GSubframeReferenceSignalDMRSN_IDSource.CELL)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:CELL{V5GCell}:SUBF{V5GSubframe}:ALL{V5GAllocations}:XPUS:DMRS:NID",
                         InstrModels = "SMW",
@@ -671,7 +671,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9062: // V5G UL Subframe Allocation DMRS N_ID^DMRS
                     return new Attr(9062, "V5G UL Subframe Allocation DMRS N_ID^DMRS",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadWrite, dv: 0)
+                    AttrDataType.Int32, AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:CELL{V5GCell}:SUBF{V5GSubframe}:ALL{V5GAllocations}:XPUS:DMRS:NIDD",
                         RangeTableRanged = EvteTix_rngV5GDLSubframeAllocationReferenceSignalDMRSN_ID_DMRS,
@@ -681,7 +681,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9063: // V5G UL Subframe Allocation PCRS Enabled
                     return new Attr(9063, "V5G UL Subframe Allocation PCRS Enabled",
-                    dt: AttrDataType.Boolean, access: AttrAccess.ReadWrite, dv: false)
+                    AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:CELL{V5GCell}:SUBF{V5GSubframe}:ALL{V5GAllocations}:XPUS:PCRS:STAT",
                         InstrModels = "SMW",
@@ -692,7 +692,7 @@ namespace VelreFen.EvteTix
                 // PCRS relative power range table.
                 case 9064: // V5G UL Subframe Allocation PCRS Relative Power
                     return new Attr(9064, "V5G UL Subframe Allocation PCRS Relative Power",
-                    dt: AttrDataType.Real64, access: AttrAccess.ReadWrite, dv: 3.0)
+                    AttrDataType.Real64, AttrAccess.ReadWrite, 3.0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:CELL{V5GCell}:SUBF{V5GSubframe}:ALL{V5GAllocations}:XPUS:PCRS:RPOW",
                         RangeTableRanged = EvteTix_rngV5GULSubframeAllocationPCRSRelativePower,
@@ -702,7 +702,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9065: // V5G UL Subframe Allocation PCRS N_ID Source
                     return new Attr(9065, "V5G UL Subframe Allocation PCRS N_ID Source",
-                    access: AttrAccess.ReadWrite, rangeTableRanged: EvteTix_rngV5GDLSubframeAllocationReferenceSignalPCRSN_IDSource.Generic, dv: V5GSubframeReferenceSignalPCRSN_IDSource.CELL)
+                    AttrAccess.ReadWrite, EvteTix_rngV5GDLSubframeAllocationReferenceSignalPCRSN_IDSource.Generic, V5GSubframeReferenceSignalPCRSN_IDSource.CELL)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:CELL{V5GCell}:SUBF{V5GSubframe}:ALL{V5GAllocations}:XPUS:PCRS:NID",
                         InstrModels = "SMW",
@@ -711,7 +711,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9066: // V5G UL Subframe Allocation PCRS N_ID^PCRS
                     return new Attr(9066, "V5G UL Subframe Allocation PCRS N_ID^PCRS",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadWrite, dv: 0)
+                    AttrDataType.Int32, AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:CELL{V5GCell}:SUBF{V5GSubframe}:ALL{V5GAllocations}:XPUS:PCRS:NIDP",
                         RangeTableRanged = EvteTix_rngV5GDLSubframeAllocationReferenceSignalPCRSN_ID_PCRS,
@@ -722,7 +722,7 @@ namespace VelreFen.EvteTix
                 // The default is the R12 member of the code rate enum.
                 case 9067: // V5G UL Subframe Allocation Channel Coding Code Rate
                     return new Attr(9067, "V5G UL Subframe Allocation Channel Coding Code Rate",
-                    access: AttrAccess.ReadWrite, rangeTableRanged: EvteTix_rngV5GULSubframeAllocationChannelCodingCodeRate.Generic, dv: V5GULSubframeAllocationChannelCodingCodeRate.R12)
+                    AttrAccess.ReadWrite, EvteTix_rngV5GULSubframeAllocationChannelCodingCodeRate.Generic, V5GULSubframeAllocationChannelCodingCodeRate.R12)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:CELL{V5GCell}:SUBF{V5GSubframe}:ALL{V5GAllocations}:XPUS:CCOD:CRAT",
                         InstrModels = "SMW",
@@ -733,7 +733,7 @@ namespace VelreFen.EvteTix
                 // table.
                 case 9068: // V5G UL Subframe Allocation Channel Coding Transport Block Size
                     return new Attr(9068, "V5G UL Subframe Allocation Channel Coding Transport Block Size",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadWrite, dv: 2500)
+                    AttrDataType.Int32, AttrAccess.ReadWrite, 2500)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:CELL{V5GCell}:SUBF{V5GSubframe}:ALL{V5GAllocations}:XPUS:CCOD:TBS",
                         RangeTableRanged = EvteTix_rngV5GULSubframeAllocationChannelCodingTransportBlockSize,
@@ -743,7 +743,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9069: // V5G UL Subframe Allocation xPUSCH Conflict
                     return new Attr(9069, "V5G UL Subframe Allocation xPUSCH Conflict",
-                    dt: AttrDataType.Boolean, access: AttrAccess.ReadOnly, dv: false)
+                    AttrDataType.Boolean, AttrAccess.ReadOnly, false)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:CELL{V5GCell}:SUBF{V5GSubframe}:ALL{V5GAllocations}:XPUS:CONF?",
                         InstrModels = "SMW",
@@ -754,7 +754,7 @@ namespace VelreFen.EvteTix
                 // subframe and allocation.
                 case 9070: // V5G UL Subframe Allocation xPUSCH Resource Blocks
                     return new Attr(9070, "V5G UL Subframe Allocation xPUSCH Resource Blocks",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadWrite, dv: 12)
+                    AttrDataType.Int32, AttrAccess.ReadWrite, 12)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:SUBF{V5GSubframe}:ALL{V5GAllocations}:XPUS:RBC",
                         RangeTableRanged = EvteTix_rngV5GULSubframeAllocationxPUSCHResourceBlocks,
@@ -764,7 +764,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9071: // V5G UL Subframe Allocation xPUCCH Resource Blocks
                     return new Attr(9071, "V5G UL Subframe Allocation xPUCCH Resource Blocks",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadOnly, dv: 6)
+                    AttrDataType.Int32, AttrAccess.ReadOnly, 6)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:SUBF{V5GSubframe}:ALL{V5GAllocations}:XPUC:RBC?",
                         InstrModels = "SMW",
@@ -773,7 +773,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9072: // V5G UL Subframe Allocation xPUSCH Resource Blocks Offset
                     return new Attr(9072, "V5G UL Subframe Allocation xPUSCH Resource Blocks Offset",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadWrite, dv: 0)
+                    AttrDataType.Int32, AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:SUBF{V5GSubframe}:ALL{V5GAllocations}:XPUS:RBOF",
                         RangeTableRanged = EvteTix_rngV5GULSubframeAllocationxPUSCHResourceBlocksOffset,
@@ -783,7 +783,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9073: // V5G UL Subframe Allocation xPUCCH Resource Blocks Offset
                     return new Attr(9073, "V5G UL Subframe Allocation xPUCCH Resource Blocks Offset",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadWrite, dv: 0)
+                    AttrDataType.Int32, AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:SUBF{V5GSubframe}:ALL{V5GAllocations}:XPUC:RBOF",
                         RangeTableRanged = EvteTix_rngV5GULSubframeAllocationxPUCCHResourceBlocksOffset,
@@ -795,7 +795,7 @@ namespace VelreFen.EvteTix
                 // both channels.
                 case 9074: // V5G UL Subframe Allocation xPUSCH Physical Bits
                     return new Attr(9074, "V5G UL Subframe Allocation xPUSCH Physical Bits",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadOnly, dv: 0)
+                    AttrDataType.Int32, AttrAccess.ReadOnly, 0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:SUBF{V5GSubframe}:ALL{V5GAllocations}:XPUS:PHYS?",
                         RangeTableRanged = EvteTix_rngV5GULSubframeAllocationPhysicalBits,
@@ -805,7 +805,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9075: // V5G UL Subframe Allocation xPUCCH Physical Bits
                     return new Attr(9075, "V5G UL Subframe Allocation xPUCCH Physical Bits",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadOnly, dv: 0)
+                    AttrDataType.Int32, AttrAccess.ReadOnly, 0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:SUBF{V5GSubframe}:ALL{V5GAllocations}:XPUC:PHYS?",
                         RangeTableRanged = EvteTix_rngV5GULSubframeAllocationPhysicalBits,
@@ -817,7 +817,7 @@ namespace VelreFen.EvteTix
                 // channels.
                 case 9076: // V5G UL Subframe Allocation xPUSCH Rho Power
                     return new Attr(9076, "V5G UL Subframe Allocation xPUSCH Rho Power",
-                    dt: AttrDataType.Real64, access: AttrAccess.ReadWrite, dv: 0.0)
+                    AttrDataType.Real64, AttrAccess.ReadWrite, 0.0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:SUBF{V5GSubframe}:ALL{V5GAllocations}:XPUS:POW",
                         RangeTableRanged = EvteTix_rngV5GULSubframeAllocationRhoPower,
@@ -827,7 +827,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9077: // V5G UL Subframe Allocation xPUCCH Rho Power
                     return new Attr(9077, "V5G UL Subframe Allocation xPUCCH Rho Power",
-                    dt: AttrDataType.Real64, access: AttrAccess.ReadWrite, dv: 0.0)
+                    AttrDataType.Real64, AttrAccess.ReadWrite, 0.0)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:SUBF{V5GSubframe}:ALL{V5GAllocations}:XPUC:POW",
                         RangeTableRanged = EvteTix_rngV5GULSubframeAllocationRhoPower,
@@ -837,7 +837,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9078: // V5G UL Subframe Allocation xPUSCH State
                     return new Attr(9078, "V5G UL Subframe Allocation xPUSCH State",
-                    dt: AttrDataType.Boolean, access: AttrAccess.ReadWrite, dv: false)
+                    AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:SUBF{V5GSubframe}:ALL{V5GAllocations}:XPUS:STAT",
                         InstrModels = "SMW",
@@ -846,7 +846,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9079: // V5G UL Subframe Allocation xPUCCH State
                     return new Attr(9079, "V5G UL Subframe Allocation xPUCCH State",
-                    dt: AttrDataType.Boolean, access: AttrAccess.ReadWrite, dv: false)
+                    AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:SUBF{V5GSubframe}:ALL{V5GAllocations}:XPUC:STAT",
                         InstrModels = "SMW",
@@ -855,7 +855,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9080: // V5G UL Subframe Allocation xPUCCH Conflict
                     return new Attr(9080, "V5G UL Subframe Allocation xPUCCH Conflict",
-                    dt: AttrDataType.Boolean, access: AttrAccess.ReadOnly, dv: false)
+                    AttrDataType.Boolean, AttrAccess.ReadOnly, false)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:SUBF{V5GSubframe}:ALL{V5GAllocations}:XPUC:CONF?",
                         InstrModels = "SMW",
@@ -866,7 +866,7 @@ namespace VelreFen.EvteTix
                 // flags in 9069 and 9080.
                 case 9081: // V5G UL Subframe Allocation Conflict
                     return new Attr(9081, "V5G UL Subframe Allocation Conflict",
-                    dt: AttrDataType.Boolean, access: AttrAccess.ReadOnly, dv: false)
+                    AttrDataType.Boolean, AttrAccess.ReadOnly, false)
                     {
                         Command = ":SOUR{Path}:BB:V5G:UL:SUBF{V5GSubframe}:ALL{V5GAllocations}:CONF?",
                         InstrModels = "SMW",
@@ -878,7 +878,7 @@ namespace VelreFen.EvteTix
                 // commands run before the state change completes.
                 case 9082: // 5G NR Enabled
                     return new Attr(9082, "5G NR Enabled",
-                    dt: AttrDataType.Boolean, access: AttrAccess.ReadWrite, dv: false)
+                    AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:STAT",
                         OpcSync = true,
@@ -890,7 +890,7 @@ namespace VelreFen.EvteTix
                 // command only.
                 case 9083: // 5G NR Set To Default
                     return new Attr(9083, "5G NR Set To Default",
-                    dt: AttrDataType.None)
+                    AttrDataType.None)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:PRES",
                         InstrModels = "SMW",
@@ -901,7 +901,7 @@ namespace VelreFen.EvteTix
                 // string literal.
                 case 9084: // Hidden 5G NR Export Settings to Analyzer File
                     return new Attr(9084, "Hidden 5G NR Export Settings to Analyzer File",
-                    dt: AttrDataType.String, access: AttrAccess.WriteOnly, dv: @"FileName.allocation")
+                    AttrDataType.String, AttrAccess.WriteOnly, @"FileName.allocation")
                     {
                         Command = ":SOUR{Path}:BB:NR5G:ANAL:CONT",
                         InstrOptions = "(K144|K148)"
@@ -911,7 +911,7 @@ namespace VelreFen.EvteTix
                 // Both spellings must be kept as written.
                 case 9085: // 5G NR Link Direction
                     return new Attr(9085, "5G NR Link Direction",
-                    access: AttrAccess.ReadWrite, rangeTableRanged: EvteTix_rng5GNRLinkDirection.Generic, dv: NR5GLinkDirection.Downlink)
+                    AttrAccess.ReadWrite, EvteTix_rng5GNRLinkDirection.Generic, NR5GLinkDirection.Downlink)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:LINK",
                         InstrModels = "SMW",
@@ -922,7 +922,7 @@ namespace VelreFen.EvteTix
                 // "SMW".
                 case 9086: // 5G NR U-Plane Generation Enabled
                     return new Attr(9086, "5G NR U-Plane Generation Enabled",
-                    dt: AttrDataType.Boolean, access: AttrAccess.ReadWrite, dv: false)
+                    AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UPL:STAT",
                         InstrOptions = "(K144|K148)"
@@ -932,7 +932,7 @@ namespace VelreFen.EvteTix
                 // string is only the value assumed before the instrument is read.
                 case 9087: // 5G NR Version
                     return new Attr(9087, "5G NR Version",
-                    dt: AttrDataType.String, access: AttrAccess.ReadOnly, dv: "Release 15")
+                    AttrDataType.String, AttrAccess.ReadOnly, "Release 15")
                     {
                         Command = ":BB:NR5G:VERS?",
                         InstrModels = "SMW",
@@ -943,7 +943,7 @@ namespace VelreFen.EvteTix
                 // default must allow for null.
                 case 9088: // 5G NR Application Version
                     return new Attr(9088, "5G NR Application Version",
-                    dt: AttrDataType.String, access: AttrAccess.ReadOnly, dv: null)
+                    AttrDataType.String, AttrAccess.ReadOnly, null)
                     {
                         Command = ":BB:NR5G:PLV?",
                         InstrOptions = "(K144|K148)"
@@ -951,7 +951,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9089: // 5G NR Simple Mode
                     return new Attr(9089, "5G NR Simple Mode",
-                    dt: AttrDataType.Boolean, access: AttrAccess.ReadWrite, dv: false)
+                    AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SIMP",
                         InstrOptions = "(K144|K148)"
@@ -961,7 +961,7 @@ namespace VelreFen.EvteTix
                 // value, like the other None-typed entries.
                 case 9090: // 5G NR Quick Settings Apply
                     return new Attr(9090, "5G NR Quick Settings Apply",
-                    dt: AttrDataType.None)
+                    AttrDataType.None)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:QCKS:APPL",
                         InstrOptions = "(K144|K148)"
@@ -969,7 +969,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9091: // 5G NR Quick Settings Discard
                     return new Attr(9091, "5G NR Quick Settings Discard",
-                    dt: AttrDataType.None)
+                    AttrDataType.None)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:QCKS:DISC",
                         InstrOptions = "(K144|K148)"
@@ -977,7 +977,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9092: // 5G NR Quick Settings General Duplexing
                     return new Attr(9092, "5G NR Quick Settings General Duplexing",
-                    access: AttrAccess.ReadWrite, rangeTableRanged: EvteTix_rng5GNRQuickDuplexing.Generic, dv: NR5GQuickDuplexing.FrequencyDivision)
+                    AttrAccess.ReadWrite, EvteTix_rng5GNRQuickDuplexing.Generic, NR5GQuickDuplexing.FrequencyDivision)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:QCKS:GEN:DUPL",
                         InstrOptions = "(K144|K148)"
@@ -987,7 +987,7 @@ namespace VelreFen.EvteTix
                 // carrier range table.
                 case 9093: // 5G NR Quick Settings General Number of Carriers
                     return new Attr(9093, "5G NR Quick Settings General Number of Carriers",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadWrite, dv: 1)
+                    AttrDataType.Int32, AttrAccess.ReadWrite, 1)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:QCKS:GEN:NCAR",
                         RangeTableRanged = EvteTix_rng5GNRQuickNoOfCarriers,
@@ -996,7 +996,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9094: // 5G NR Quick Settings General Copy Carrier With Selected Test Model Enabled
                     return new Attr(9094, "5G NR Quick Settings General Copy Carrier With Selected Test Model Enabled",
-                    dt: AttrDataType.Boolean, access: AttrAccess.ReadWrite, dv: false)
+                    AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:QCKS:GEN:CCTM",
                         InstrOptions = "(K144|K148)"
@@ -1005,7 +1005,7 @@ namespace VelreFen.EvteTix
                 // The default is the FR1LT3 member of the deployment enum.
                 case 9095: // 5G NR Quick Settings General Deployment
                     return new Attr(9095, "5G NR Quick Settings General Deployment",
-                    access: AttrAccess.ReadWrite, rangeTableRanged: EvteTix_rng5GNRQuickDeployment.Generic, dv: NR5GQuickDeployment.FR1LT3)
+                    AttrAccess.ReadWrite, EvteTix_rng5GNRQuickDeployment.Generic, NR5GQuickDeployment.FR1LT3)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:QCKS:GEN:CARD",
                         InstrOptions = "(K144|K148)"
@@ -1015,7 +1015,7 @@ namespace VelreFen.EvteTix
                 // cell channel bandwidth. Editing that table also changes this setting.
                 case 9096: // 5G NR Quick Settings General Channel Bandwidth
                     return new Attr(9096, "5G NR Quick Settings General Channel Bandwidth",
-                    access: AttrAccess.ReadWrite, rangeTableRanged: EvteTix_rng5GNRNodeCarrierCellChannelBW.Generic, dv: NR5GCarrierCellChannelBW.BW100)
+                    AttrAccess.ReadWrite, EvteTix_rng5GNRNodeCarrierCellChannelBW.Generic, NR5GCarrierCellChannelBW.BW100)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:QCKS:GEN:CBW",
                         InstrOptions = "(K144|K148)"
@@ -1023,7 +1023,7 @@ namespace VelreFen.EvteTix
                                                 
                 case 9097: // 5G NR Quick Settings General Channel Raster
                     return new Attr(9097, "5G NR Quick Settings General Channel Raster",
-                    access: AttrAccess.ReadWrite, rangeTableRanged: EvteTix_rng5GNRQuickRaster.Generic, dv: NR5GQuickRaster.kHz100)
+                    AttrAccess.ReadWrite, EvteTix_rng5GNRQuickRaster.Generic, NR5GQuickRaster.kHz100)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:QCKS:GEN:CHR",
                         InstrOptions = "(K144|K148)"
@@ -1033,7 +1033,7 @@ namespace VelreFen.EvteTix
                 // quick settings around it.
                 case 9098: // 5G NR Quick Settings General Channel Spacing
                     return new Attr(9098, "5G NR Quick Settings General Channel Spacing",
-                    dt: AttrDataType.Int32, access: AttrAccess.ReadWrite, dv: 0)
+                    AttrDataType.Int32, AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:QCKS:GEN:CHSP",
                         RangeTableRanged = EvteTix_rng5GNRQuickChannelSpacing,
@@ -1044,7 +1044,7 @@ namespace VelreFen.EvteTix
                 // the SCSpacing name.
                 case 9099: // 5G NR Quick Settings General Subcarrier Spacing
                     return new Attr(9099, "5G NR Quick Settings General Subcarrier Spacing",
-                    access: AttrAccess.ReadWrite, rangeTableRanged: EvteTix_rng5GNRSCSpacing.Generic, dv: NR5GSCSpacing.kHz30)
+                    AttrAccess.ReadWrite, EvteTix_rng5GNRSCSpacing.Generic, NR5GSCSpacing.kHz30)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:QCKS:GEN:SCSP",
                         InstrOptions = "(K144|K148)"
