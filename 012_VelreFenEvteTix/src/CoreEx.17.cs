@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using IVINET.Internal;
 using Ivi.Driver;
 
 namespace VelreFen.EvteTix

@@ -3,6 +3,7 @@
 
 using System;
 using System.Collections.Generic;
+using IVINET.Internal;
 using Ivi.Driver;
 
 #endregion

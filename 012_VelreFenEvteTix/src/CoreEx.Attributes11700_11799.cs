@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using System.Runtime.Versioning;
+using IVINET.Internal;
 using Ivi.Driver;
 
 namespace VelreFen.EvteTix
@@ -36,7 +37,7 @@ namespace VelreFen.EvteTix
 						// range of both settings.
 						return new IVINET.Internal.Attr (11701L, "Control Input Clock Level", AttrDataType.Real64, IVINET.Internal.AttrAccess.ReadWrite, (object) 1.0) { Command = ":INP:USER:CLOC:LEV", RangeTableRanged = EvteTix_rngControlInputClockLevel };
 					case 2:
-						return new IVINET.Internal.Attr (11702L, "Global Control Input Clock Slope", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rngSlope.Generic, (Enum) EvteTix.Slope.Positive) { Command = ":INP:USER:CLOC:SLOP" };
+						return new IVINET.Internal.Attr (11702L, "Global Control Input Clock Slope", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rngSlope.Generic, (Enum) Slope.Positive) { Command = ":INP:USER:CLOC:SLOP" };
 					case 3:
 						return new IVINET.Internal.Attr (11703L, "Control Input PULM Level", AttrDataType.Real64, IVINET.Internal.AttrAccess.ReadWrite, (object) 1.0) { Command = ":INP:USER:PULM:LEV", RangeTableRanged = EvteTix_rngControlInputClockLevel };
 					case 4:
@@ -48,9 +49,9 @@ namespace VelreFen.EvteTix
 					case 7:
 						return new IVINET.Internal.Attr (11707L, "Local Control Input Trigger Impedance", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rngInputImpedance.Generic, (Enum) InputImpedance.G1K) { Command = ":SOUR{Path}:INP:TM:TRIG:IMP" };
 					case 8:
-						return new IVINET.Internal.Attr (11708L, "Control Input Clock Slope", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rngSlope.Generic, (Enum) EvteTix.Slope.Positive) { Command = ":SOUR{Path}:INP:TM:CLOC:SLOP" };
+						return new IVINET.Internal.Attr (11708L, "Control Input Clock Slope", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rngSlope.Generic, (Enum) Slope.Positive) { Command = ":SOUR{Path}:INP:TM:CLOC:SLOP" };
 					case 9:
-						return new IVINET.Internal.Attr (11709L, "Local Control Input Trigger Slope", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rngSlope.Generic, (Enum) EvteTix.Slope.Positive) { Command = ":SOUR{Path}:INP:TM:TRIG:SLOP" };
+						return new IVINET.Internal.Attr (11709L, "Local Control Input Trigger Slope", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rngSlope.Generic, (Enum) Slope.Positive) { Command = ":SOUR{Path}:INP:TM:TRIG:SLOP" };
 					case 10:
 						return new IVINET.Internal.Attr (11710L, "Connector Input Direction", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rngTMCInputConnectorDirection.Generic, (Enum) TMCInputConnDirection.Output) { Command = ":SOUR{Path}:INP:TM{TMC}:DIR" };
 					case 11:
@@ -63,7 +64,7 @@ namespace VelreFen.EvteTix
 						// This shares the slope range with 11718 but targets a different command
 						// and model list. Both default to Negative, while the other slope settings
 						// here default to Positive.
-						return new IVINET.Internal.Attr (11714L, "Legacy Clock Input Slope", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rngSlope.Generic, (Enum) EvteTix.Slope.Negative) { Command = "CLOC:INP:SLOP", InstrModels = "SMU|SMATE|SMJ|AMU|SMBV|SMA|SMB|SMC|SMF" };
+						return new IVINET.Internal.Attr (11714L, "Legacy Clock Input Slope", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rngSlope.Generic, (Enum) Slope.Negative) { Command = "CLOC:INP:SLOP", InstrModels = "SMU|SMATE|SMJ|AMU|SMBV|SMA|SMB|SMC|SMF" };
 					case 15:
 						return new IVINET.Internal.Attr (11715L, "Clock Source", AttrDataType.String, IVINET.Internal.AttrAccess.ReadOnly, (object) "source") { Command = "CLOC:OUTP:SOUR?" };
 					case 16:
@@ -73,7 +74,7 @@ namespace VelreFen.EvteTix
 					case 18:
 						// This is the per-path, per-connector form of the clock input slope,
 						// limited to SMW. Models listed at 11714 use the global command instead.
-						return new IVINET.Internal.Attr (11718L, "Clock Input Slope", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rngSlope.Generic, (Enum) EvteTix.Slope.Negative) { Command = "SOUR{Path}:INP:USER{UserSMW}:CLOC:SLOP", InstrModels = "SMW" };
+						return new IVINET.Internal.Attr (11718L, "Clock Input Slope", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rngSlope.Generic, (Enum) Slope.Negative) { Command = "SOUR{Path}:INP:USER{UserSMW}:CLOC:SLOP", InstrModels = "SMW" };
 					case 19:
 						return new IVINET.Internal.Attr (11719L, "Output Connector User Mapping", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rngOutputConnectorUserMapping.Generic, (Enum) OutputConnectorUserMapping.Marker4A) { Command = "OUTP:USER{Connector}:SOUR" };
 					case 20:

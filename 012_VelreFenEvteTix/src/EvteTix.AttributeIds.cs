@@ -4,6 +4,22 @@ namespace VelreFen.EvteTix
     // that stands for the name: from its case label in the attribute table where the table names it,
     // else the attribute of the same name and place (properties follow their attributes in order).
 
+    internal static class CommandIds
+    {
+        internal const long SystemErrHistoryClear = 11895;
+        internal const long SystemHelpExport = 11900;
+        internal const long SystemNetworkCommon = 11919;
+        internal const long SystemNetworkDns = 11924;
+        internal const long SystemNetworkIpAddress = 11916;
+        internal const long SystemNetworkRestart = 11911;
+        internal const long SystemPreset = 12141;
+        internal const long SystemPresetIdentification = 11870;
+        internal const long SystemReboot = 11846;
+        internal const long SystemReleaseAllLocks = 11880;
+        internal const long SystemRestart = 11847;
+        internal const long SystemShutdown = 11848;
+    }
+
     internal static class EvteTixAttr
     {
         internal const long AttrARBNotchFilterClockFrequency = 3100;
@@ -825,6 +841,11 @@ namespace VelreFen.EvteTix
             internal const long BB_Impairments_InPhase_I_Offset = 11574;
             internal const long BB_Impairments_InPhase_Q_Offset = 11575;
         }
+    }
+
+    internal static class IVIUtility
+    {
+        internal static bool BtwIncl(long value, long low, long high) => value >= low && value <= high;
     }
 
     internal partial class CoreEx

@@ -312,7 +312,7 @@ public class EvteTixDVBTInnerInterleaver : IEvteTixDVBTInnerInterleaver
 	public DVBInnerTxMode TxMode {
 		// This type is written without the VelreFen prefix, unlike the other enum properties. It
 		// resolves through the enclosing namespace.
-		get { return Core.GetAttributeEnum<EvteTix.DVBInnerTxMode>(this, 2503 ); }
+		get { return Core.GetAttributeEnum<DVBInnerTxMode>(this, 2503 ); }
 		set { Core.SetAttributeEnum(this, 2503 , value);  }
 	}
 	

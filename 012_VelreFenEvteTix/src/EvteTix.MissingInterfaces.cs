@@ -8,7 +8,7 @@ namespace VelreFen.EvteTix
     // Interfaces this driver uses and declares nowhere, written from the classes that implement them
     // (their public members).
 
-    public interface IEvteTixEUTRAULUserEquipmentConfiguration : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEUTRAULUserEquipmentConfiguration : IRepCapValue
     {
         IEvteTixEUTRAULFRC EUTRAULFRC { get; }
         IEvteTixEUTRAULUserEquipmentConfigurationEUTRAULNBIoTFRC EUTRAULNBIoTFRC { get; }
@@ -33,7 +33,7 @@ namespace VelreFen.EvteTix
         IVINET.Internal.RepCapGroup<IEvteTixEUTRAULAntennaPortMapping, RepCapBaseband> EUTRAULAntennaPortMapping { get; }
     }
 
-    public interface IEvteTixEUTRAULUserEquipmentConfigurationEUTRAULNBIoTFRC : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEUTRAULUserEquipmentConfigurationEUTRAULNBIoTFRC : IRepCapValue
     {
         bool Enabled { get; set; }
         EUTRAULNIoTFRCType Type { get; set; }
@@ -47,7 +47,7 @@ namespace VelreFen.EvteTix
         int TotalNumberOfBits { get; }
     }
 
-    public interface IEvteTixEUTRAULUserEquipmentConfigurationEUTRAULSidelinkAllocationSettings : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEUTRAULUserEquipmentConfigurationEUTRAULSidelinkAllocationSettings : IRepCapValue
     {
         IEvteTixEUTRAULUserEquipmentConfigurationEUTRAULSidelinkAllocationSettingsEnhanced Enhanced { get; }
         int NumberOfRetransmissions { get; set; }
@@ -63,7 +63,7 @@ namespace VelreFen.EvteTix
         bool Conflict { get; }
     }
 
-    public interface IEvteTixEUTRAULUserEquipmentConfigurationEUTRAULSidelinkAllocationSettingsEnhanced : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEUTRAULUserEquipmentConfigurationEUTRAULSidelinkAllocationSettingsEnhanced : IRepCapValue
     {
         int DRSCyclicShift { get; set; }
         bool ScramblingState { get; set; }
@@ -72,7 +72,7 @@ namespace VelreFen.EvteTix
         int TransportBlockSize { get; }
     }
 
-    public interface IEvteTixEUTRAULUserEquipmentConfigurationEUTRAULSidelinkCommon : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEUTRAULUserEquipmentConfigurationEUTRAULSidelinkCommon : IRepCapValue
     {
         bool Enabled { get; set; }
         EUTRAULSidelinkMode Mode { get; set; }
@@ -82,13 +82,13 @@ namespace VelreFen.EvteTix
         bool RestartAtEachSLTransmissionEnabled { get; set; }
     }
 
-    public interface IEvteTixEUTRAULUserEquipmentConfigurationEUTRAULSidelinkSCIConfiguration : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEUTRAULUserEquipmentConfigurationEUTRAULSidelinkSCIConfiguration : IRepCapValue
     {
         int NumberOfSCIConfig { get; set; }
         IVINET.Internal.RepCapGroup<IEvteTixEUTRAULUserEquipmentConfigurationEUTRAULSidelinkSCIConfigurationSCITable, RepCapEUTRASCI> SCITable { get; }
     }
 
-    public interface IEvteTixEUTRAULUserEquipmentConfigurationEUTRAULSidelinkSCIConfigurationSCITable : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEUTRAULUserEquipmentConfigurationEUTRAULSidelinkSCIConfigurationSCITable : IRepCapValue
     {
         IEvteTixEUTRAULUEConfigurationSidelinkSCIConfigurationSCITableFormat0 Format0 { get; }
         IEvteTixEUTRAULUEConfigurationEUTRAULSidelinkSCIConfigurationSCITableFormat1 Format1 { get; }
@@ -103,7 +103,7 @@ namespace VelreFen.EvteTix
         int ModulationAndCodingScheme { get; set; }
     }
 
-    public interface IEvteTixEUTRAULUserEquipmentConfigurationEUTRAULSidelinkSynchronizationSettings : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEUTRAULUserEquipmentConfigurationEUTRAULSidelinkSynchronizationSettings : IRepCapValue
     {
         bool State { get; set; }
         bool PSBCHMIBSLInCoverageFlag { get; set; }
@@ -111,24 +111,24 @@ namespace VelreFen.EvteTix
         int SLSSSyncOffsetIndicator { get; set; }
     }
 
-    public interface IEvteTixEUTRAULUserEquipmentSlot : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEUTRAULUserEquipmentSlot : IRepCapValue
     {
         int PhysicalResourceBlockOffset { get; }
     }
 
-    public interface IEvteTixEUTRAUplink
+    public interface IEvteTixEUTRAUplink : IRepCapValue
     {
-        IEvteTixEUTRAGeneralSettingsUL EUTRAGeneralSettingsUL => _evteTixEUTRAGeneralSettingsUL ?? (_evteTixEUTRAGeneralSettingsUL = new EvteTixEUTRAGeneralSettingsUL(this, Core));
-        IEvteTixEUTRAULFrameConfiguration EUTRAULFrameConfiguration => _evteTixEUTRAULFrameConfiguration ?? (_evteTixEUTRAULFrameConfiguration = new EvteTixEUTRAULFrameConfiguration(this, Core));
+        IEvteTixEUTRAGeneralSettingsUL EUTRAGeneralSettingsUL { get; }
+        IEvteTixEUTRAULFrameConfiguration EUTRAULFrameConfiguration { get; }
     }
 
-    public interface IEvteTixEUTRAWizardWSAntennaPort : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEUTRAWizardWSAntennaPort : IRepCapValue
     {
         string CQIPatternPort { get; set; }
         int PortOrthogonalCover { get; }
     }
 
-    public interface IEvteTixEVDOACKChannel : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDOACKChannel : IRepCapValue
     {
         bool Enabled { get; set; }
         EVDOChannelMode Mode { get; set; }
@@ -137,12 +137,12 @@ namespace VelreFen.EvteTix
         string Gating { get; set; }
     }
 
-    public interface IEvteTixEVDOARBSettings : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDOARBSettings : IRepCapValue
     {
         int SequenceLength { get; set; }
     }
 
-    public interface IEvteTixEVDOAccessNetwork : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDOAccessNetwork : IRepCapValue
     {
         IEvteTixEVDOControlChannel EVDOControlChannel { get; }
         IEvteTixEVDOReverseActivityBit EVDOReverseActivityBit { get; }
@@ -152,21 +152,21 @@ namespace VelreFen.EvteTix
         Int32 OtherUsersCount { get; set; }
     }
 
-    public interface IEvteTixEVDOAuxiliaryPilotChannel : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDOAuxiliaryPilotChannel : IRepCapValue
     {
         bool Enabled { get; set; }
         EVDOPayload MinimumPayload { get; set; }
         double RelativeGain { get; set; }
     }
 
-    public interface IEvteTixEVDOClipping : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDOClipping : IRepCapValue
     {
         bool ClippingEnabled { get; set; }
         int ClippingLevel { get; set; }
         ClippingMode ClippingMode { get; set; }
     }
 
-    public interface IEvteTixEVDOClockSettings : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDOClockSettings : IRepCapValue
     {
         ClockSource ClockSource { get; }
         SMUClockSource ClockSourceLegacy { get; }
@@ -175,14 +175,14 @@ namespace VelreFen.EvteTix
         void EVDOClockSource(ClockSource triggerSource, SMUClockSource triggerSourceLegacy);
     }
 
-    public interface IEvteTixEVDOClockSynchronization : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDOClockSynchronization : IRepCapValue
     {
         void EVDOClockSynchronisationExecute();
         SynchronisationMode ClockSynchronisationMode { get; set; }
         bool ClockSynchronizationOutputtoExternalTrigger { get; set; }
     }
 
-    public interface IEvteTixEVDOConfigureAccessTerminal : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDOConfigureAccessTerminal : IRepCapValue
     {
         IEvteTixEVDOPilotChannel EVDOPilotChannel { get; }
         IEvteTixEVDOAuxiliaryPilotChannel EVDOAuxiliaryPilotChannel { get; }
@@ -204,7 +204,7 @@ namespace VelreFen.EvteTix
         RepCapGroup<IEvteTixEVDOTrafficMode, RepCapEVDOPacket> EVDOTrafficMode { get; }
     }
 
-    public interface IEvteTixEVDOConfigureTrafficChannels : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDOConfigureTrafficChannels : IRepCapValue
     {
         IEvteTixEVDORPC EVDORPC { get; }
         IEvteTixEVDODRCLock EVDODRCLock { get; }
@@ -223,7 +223,7 @@ namespace VelreFen.EvteTix
         int InterleaveFactor { get; set; }
     }
 
-    public interface IEvteTixEVDOControlChannel : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDOControlChannel : IRepCapValue
     {
         Boolean Enabled { get; set; }
         EVDOChannelRate Rate { get; set; }
@@ -232,7 +232,7 @@ namespace VelreFen.EvteTix
         Int32 RevisionMaximum { get; set; }
     }
 
-    public interface IEvteTixEVDODRCChannel : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDODRCChannel : IRepCapValue
     {
         bool Enabled { get; set; }
         EVDODRCChannelLength ChannelLength { get; set; }
@@ -242,7 +242,7 @@ namespace VelreFen.EvteTix
         bool GatingActive { get; set; }
     }
 
-    public interface IEvteTixEVDODRCLock : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDODRCLock : IRepCapValue
     {
         bool Enabled { get; set; }
         EVDOLockPeriod LockPeriod { get; set; }
@@ -250,7 +250,7 @@ namespace VelreFen.EvteTix
         int FrameOffset { get; set; }
     }
 
-    public interface IEvteTixEVDODSCChannel : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDODSCChannel : IRepCapValue
     {
         bool Enabled { get; set; }
         int ChannelLength { get; set; }
@@ -258,7 +258,7 @@ namespace VelreFen.EvteTix
         string Values { get; set; }
     }
 
-    public interface IEvteTixEVDODataChannel : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDODataChannel : IRepCapValue
     {
         bool Enabled { get; set; }
         int CapsuleLength { get; set; }
@@ -270,13 +270,13 @@ namespace VelreFen.EvteTix
         string Pattern { get; set; }
     }
 
-    public interface IEvteTixEVDOExternalTrigger : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDOExternalTrigger : IRepCapValue
     {
         double ExternalTriggerDelay { get; set; }
         int ExternalTriggerInhibit { get; set; }
     }
 
-    public interface IEvteTixEVDOFilter : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDOFilter : IRepCapValue
     {
         FilterType FilterType { get; set; }
         double ParameterRootCosine { get; set; }
@@ -290,7 +290,7 @@ namespace VelreFen.EvteTix
         double ChipRateVariation { get; set; }
     }
 
-    public interface IEvteTixEVDOFilterClippingARBIQ : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDOFilterClippingARBIQ : IRepCapValue
     {
         IEvteTixEVDOFilter EVDOFilter { get; }
         IEvteTixEVDOClipping EVDOClipping { get; }
@@ -298,23 +298,23 @@ namespace VelreFen.EvteTix
         IEvteTixEVDOIQSettings EVDOIQSettings { get; }
     }
 
-    public interface IEvteTixEVDOHARQ : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDOHARQ : IRepCapValue
     {
         EVDOHARQMode HARQMode { get; set; }
     }
 
-    public interface IEvteTixEVDOIQSettings : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDOIQSettings : IRepCapValue
     {
         bool InvertQ { get; set; }
     }
 
-    public interface IEvteTixEVDOInternalTrigger : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDOInternalTrigger : IRepCapValue
     {
         double TriggerDelay { get; set; }
         int TriggerInhibit { get; set; }
     }
 
-    public interface IEvteTixEVDOMarkerDelay : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDOMarkerDelay : IRepCapValue
     {
         int MarkerDelay { get; set; }
         bool FixMarkerDelayToCurrentRange { get; set; }
@@ -322,7 +322,7 @@ namespace VelreFen.EvteTix
         int FixedMarkerDelayMinimum { get; }
     }
 
-    public interface IEvteTixEVDOMarkerMode : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDOMarkerMode : IRepCapValue
     {
         EVDOMarkerMode MarkerMode { get; set; }
         int Period { get; set; }
@@ -330,7 +330,7 @@ namespace VelreFen.EvteTix
         int OFFTime { get; set; }
     }
 
-    public interface IEvteTixEVDOMultiCarrierConfiguration : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDOMultiCarrierConfiguration : IRepCapValue
     {
         bool EnabledUp { get; set; }
         bool EnabledDown { get; set; }
@@ -343,7 +343,7 @@ namespace VelreFen.EvteTix
         RepCapGroup<IEvteTixEVDOMultiCarrierConfigurationCarrier, RepCapEVDOCarrier> EVDOMultiCarrierConfigurationCarrier { get; }
     }
 
-    public interface IEvteTixEVDOMultiCarrierConfigurationCarrier : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDOMultiCarrierConfigurationCarrier : IRepCapValue
     {
         bool EnabledUp { get; set; }
         bool EnabledDown { get; set; }
@@ -353,13 +353,13 @@ namespace VelreFen.EvteTix
         double CenterFrequencyDown { get; set; }
     }
 
-    public interface IEvteTixEVDOPilotChannel : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDOPilotChannel : IRepCapValue
     {
         bool Enabled { get; }
         double Gain { get; set; }
     }
 
-    public interface IEvteTixEVDORPC : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDORPC : IRepCapValue
     {
         EVDORPCMode RPCMode { get; set; }
         int RangeCount { get; set; }
@@ -367,19 +367,19 @@ namespace VelreFen.EvteTix
         RepCapGroup<IEvteTixEVDORPCZone, RepCapEVDOZone> EVDORPCZone { get; }
     }
 
-    public interface IEvteTixEVDORPCZone : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDORPCZone : IRepCapValue
     {
         int RPCBit { get; set; }
         int RPCCount { get; set; }
     }
 
-    public interface IEvteTixEVDORRIChannel : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDORRIChannel : IRepCapValue
     {
         bool Enabled { get; set; }
         double RelativeGain { get; set; }
     }
 
-    public interface IEvteTixEVDOReverseActivityBit : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDOReverseActivityBit : IRepCapValue
     {
         bool Enabled { get; set; }
         double RABLevel { get; set; }
@@ -388,7 +388,7 @@ namespace VelreFen.EvteTix
         int MACIndex { get; set; }
     }
 
-    public interface IEvteTixEVDOSaveRecall : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDOSaveRecall : IRepCapValue
     {
         IEnumerable<String> Catalog { get; }
         Boolean FastStore { get; set; }
@@ -397,7 +397,7 @@ namespace VelreFen.EvteTix
         void SaveSettings(String fileName);
     }
 
-    public interface IEvteTixEVDOTrafficMode : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDOTrafficMode : IRepCapValue
     {
         bool Enabled { get; set; }
         double RelativeGain { get; set; }
@@ -414,7 +414,7 @@ namespace VelreFen.EvteTix
         bool FCS { get; set; }
     }
 
-    public interface IEvteTixEVDOTriggerIn : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDOTriggerIn : IRepCapValue
     {
         IEvteTixEVDOInternalTrigger EVDOInternalTrigger { get; }
         TriggerMode TriggerMode { get; set; }
@@ -426,7 +426,7 @@ namespace VelreFen.EvteTix
         void EVDOTriggerSource(TriggerSour triggerSource, SMUTriggerSour triggerSourceLegacy);
     }
 
-    public interface IEvteTixEVDOTriggerMarkerClock : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixEVDOTriggerMarkerClock : IRepCapValue
     {
         IEvteTixEVDOTriggerIn EVDOTriggerIn { get; }
         IEvteTixEVDOClockSettings EVDOClockSettings { get; }
@@ -438,13 +438,13 @@ namespace VelreFen.EvteTix
         RepCapGroup<IEvteTixEVDOMarkerDelay, RepCapMarker> EVDOMarkerDelay { get; }
     }
 
-    public interface IEvteTixExtSeqClock : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixExtSeqClock : IRepCapValue
     {
         ExtSeqClockMode Mode { get; set; }
         ExtSeqClockSource Source { get; set; }
     }
 
-    public interface IEvteTixExtSeqDirectionFindingMode
+    public interface IEvteTixExtSeqDirectionFindingMode : IRepCapValue
     {
         IEnumerable<string> Catalog { get; }
         string FileComment { get; }
@@ -455,7 +455,7 @@ namespace VelreFen.EvteTix
         void ExtSeqDirectionFindingFileSelect(string fileName);
     }
 
-    public interface IEvteTixExtSeqExternalTrigger : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixExtSeqExternalTrigger : IRepCapValue
     {
         System.Boolean Disable { get; set; }
         System.Double Delay { get; set; }
@@ -464,7 +464,7 @@ namespace VelreFen.EvteTix
         System.Double TimeDelay { get; set; }
     }
 
-    public interface IEvteTixExtSeqMarker : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixExtSeqMarker : IRepCapValue
     {
         System.Double XDelay { get; set; }
         System.Int32 Duration { get; set; }
@@ -473,7 +473,7 @@ namespace VelreFen.EvteTix
         ExtSeqMarkerMode Mode { get; set; }
     }
 
-    public interface IEvteTixExtSeqNetwork
+    public interface IEvteTixExtSeqNetwork : IRepCapValue
     {
         bool Busy { get; }
         string IPAddress { get; set; }
@@ -493,7 +493,7 @@ namespace VelreFen.EvteTix
         bool SequencerSocketState { get; }
     }
 
-    public interface IEvteTixExtSeqPulseSequencerMode : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixExtSeqPulseSequencerMode : IRepCapValue
     {
         IEnumerable<string> Catalog { get; }
         string FileComment { get; }
@@ -504,7 +504,7 @@ namespace VelreFen.EvteTix
         void ExtSeqPulseFileSelect(string fileName);
     }
 
-    public interface IEvteTixExtSeqRTCI
+    public interface IEvteTixExtSeqRTCI : IRepCapValue
     {
         IEvteTixExtSeqRTCIWaveform ExtSeqRTCIWaveform { get; }
         void Restart();
@@ -520,7 +520,7 @@ namespace VelreFen.EvteTix
         string Catalog { get; }
     }
 
-    public interface IEvteTixExtSeqRTCIWaveform
+    public interface IEvteTixExtSeqRTCIWaveform : IRepCapValue
     {
         IEnumerable<string> Catalog { get; }
         string File { set; }
@@ -535,7 +535,7 @@ namespace VelreFen.EvteTix
         void WaveformListSave(string fileName);
     }
 
-    public interface IEvteTixExtSeqSaveRecall : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixExtSeqSaveRecall : IRepCapValue
     {
         IEnumerable<string> ArchiveCatalog { get; }
         IEnumerable<string> CatalogSettings { get; }
@@ -546,7 +546,7 @@ namespace VelreFen.EvteTix
         void ExtSeqDeleteSettings(string fileName);
     }
 
-    public interface IEvteTixExtSeqTriggerIn
+    public interface IEvteTixExtSeqTriggerIn : IRepCapValue
     {
         IEvteTixExtSeqExternalTrigger ExtSeqExternalTrigger { get; }
         ExtSeqTriggerDelayUnit DelayUnit { get; set; }
@@ -562,7 +562,7 @@ namespace VelreFen.EvteTix
         void Time(int hour, int minute, int second);
     }
 
-    public interface IEvteTixExtSeqTriggerMarkerClock
+    public interface IEvteTixExtSeqTriggerMarkerClock : IRepCapValue
     {
         IEvteTixExtSeqTriggerIn ExtSeqTriggerIn { get; }
         IEvteTixExtSeqClock ExtSeqClock { get; }
@@ -572,36 +572,40 @@ namespace VelreFen.EvteTix
         RepCapGroup<IEvteTixExtSeqMarker, RepCapMarker> ExtSeqMarker { get; }
     }
 
-    public interface IEvteTixOneWebULAllocationPUSCH : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixOneWebULAllocationPUSCH : IRepCapValue
     {
-        IEvteTixOneWebULAllocationPUSCHCQI CQI => _evteTixOneWebULAllocationPUSCHCQI ?? (_evteTixOneWebULAllocationPUSCHCQI = new EvteTixOneWebULAllocationPUSCHCQI(this, Core));
-        IEvteTixOneWebULAllocationPUSCHHARQ HARQ => _evteTixOneWebULAllocationPUSCHHARQ ?? (_evteTixOneWebULAllocationPUSCHHARQ = new EvteTixOneWebULAllocationPUSCHHARQ(this, Core));
+        IEvteTixOneWebULAllocationPUSCHCQI CQI { get; }
+        IEvteTixOneWebULAllocationPUSCHHARQ HARQ { get; }
         RepCapGroup<IEvteTixOneWebULAllocationPUSCHUser, RepCapOneWebUser> User { get; }
         bool Enabled { get; set; }
+        int NumOfCodewords { get; }
         double Power { get; set; }
+        bool Conflict { get; }
         int CyclicShiftField { get; set; }
         int nDMRS { get; set; }
     }
 
-    public interface IEvteTixOneWebULAllocationPUSCHCQI : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixOneWebULAllocationPUSCHCQI : IRepCapValue
     {
         int Bits { get; set; }
+        int CodedBits { get; }
         string Pattern { get; set; }
     }
 
-    public interface IEvteTixOneWebULAllocationPUSCHHARQ : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixOneWebULAllocationPUSCHHARQ : IRepCapValue
     {
         int Bits { get; set; }
+        OneWebHARQMode Mode { get; }
         string Pattern { get; set; }
     }
 
-    public interface IEvteTixOneWebULAllocationPUSCHUser : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixOneWebULAllocationPUSCHUser : IRepCapValue
     {
         int VRBOffset { get; set; }
         int NumberOfResourceBlocks { get; set; }
     }
 
-    public interface IEvteTixOneWebULPRACH : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixOneWebULPRACH : IRepCapValue
     {
         int FrequencyOffset { get; set; }
         int Configuration { get; set; }
@@ -609,7 +613,7 @@ namespace VelreFen.EvteTix
         RepCapGroup<IEvteTixOneWebULUEPRACH, RepCapUE> ULUEPRACH { get; }
     }
 
-    public interface IEvteTixOneWebULPUACH : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixOneWebULPUACH : IRepCapValue
     {
         bool Enabled { get; set; }
         DataSource Data { get; set; }
@@ -622,7 +626,7 @@ namespace VelreFen.EvteTix
         void OneWebULUEPUACHDataList(string fileName);
     }
 
-    public interface IEvteTixOneWebULPUCCH : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixOneWebULPUCCH : IRepCapValue
     {
         int DeltaShift { get; set; }
         int N1Cs { get; set; }
@@ -633,7 +637,7 @@ namespace VelreFen.EvteTix
         int RBCount { get; set; }
     }
 
-    public interface IEvteTixOneWebULPUSCH : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixOneWebULPUSCH : IRepCapValue
     {
         bool Enabled { get; set; }
         DataSource Data { get; set; }
@@ -646,7 +650,7 @@ namespace VelreFen.EvteTix
         void OneWebULUEPUSCHDataList(string fileName);
     }
 
-    public interface IEvteTixOneWebULReferenceSignal : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixOneWebULReferenceSignal : IRepCapValue
     {
         int DMRS { get; set; }
         int DeltaSequenceShift { get; set; }
@@ -654,10 +658,12 @@ namespace VelreFen.EvteTix
         bool SequenceHopping { get; set; }
         bool TxEnabled { get; set; }
         int Csrs { get; set; }
+        string DeltaSFC { get; }
         int SubframeConfig { get; set; }
+        string TSFC { get; }
     }
 
-    public interface IEvteTixOneWebULReferenceSignalStructureSRSSet : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixOneWebULReferenceSignalStructureSRSSet : IRepCapValue
     {
         int BandwidthConfigurationBSRS { get; set; }
         int SRSCyclicShift { get; set; }
@@ -670,26 +676,30 @@ namespace VelreFen.EvteTix
         IVINET.Internal.RepCapGroup<IEvteTixOneWebULReferenceSignalStructureTransmission, RepCapOneWebTransmission> OneWebULTransmission { get; }
     }
 
-    public interface IEvteTixOneWebULReferenceSignalStructureTransmission : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixOneWebULReferenceSignalStructureTransmission : IRepCapValue
     {
         int SRSSubframesForTransmission { get; set; }
     }
 
-    public interface IEvteTixOneWebULSubframeSlot : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixOneWebULSubframeSlot : IRepCapValue
     {
         RepCapGroup<IEvteTixOneWebULSubframeSlotAllocation, RepCapUE> ULAllocation { get; }
     }
 
-    public interface IEvteTixOneWebULSubframeSlotAllocation : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixOneWebULSubframeSlotAllocation : IRepCapValue
     {
+        int ResourceBlockOffset { get; }
+        int PUCCHResourceBlockOffset { get; }
         RepCapGroup<IEvteTixOneWebULSubframeSlotAllocationSet, RepCapSet> Set { get; }
     }
 
-    public interface IEvteTixOneWebULSubframeSlotAllocationSet : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixOneWebULSubframeSlotAllocationSet : IRepCapValue
     {
+        int PUSCHResourceBlocksOffset { get; }
+        int PUACHResourceBlocksOffset { get; }
     }
 
-    public interface IEvteTixOneWebULUE : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixOneWebULUE : IRepCapValue
     {
         bool Enabled { get; set; }
         int ID { get; set; }
@@ -703,14 +713,15 @@ namespace VelreFen.EvteTix
         IVINET.Internal.RepCapGroup<IEvteTixOneWebULUEReferenceSignal, RepCapCell> ULReferenceSignal { get; }
     }
 
-    public interface IEvteTixOneWebULUEPRACH : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixOneWebULUEPRACH : IRepCapValue
     {
+        int PreambleFormat { get; }
         bool PowerRamping { get; set; }
         double TransitionTime { get; set; }
         RepCapGroup<IEvteTixOneWebULUESubframePRACH, RepCapSubframe> ULUESubframePRACH { get; }
     }
 
-    public interface IEvteTixOneWebULUEReferenceSignal : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixOneWebULUEReferenceSignal : IRepCapValue
     {
         bool SRSEnabled { get; set; }
         bool TransmitTriggerType0 { get; set; }
@@ -720,24 +731,25 @@ namespace VelreFen.EvteTix
         IVINET.Internal.RepCapGroup<IEvteTixOneWebULReferenceSignalStructureSRSSet, RepCapOneWebSRSSet> OneWebULSRSSet { get; }
     }
 
-    public interface IEvteTixOneWebULUESubframePRACH : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixOneWebULUESubframePRACH : IRepCapValue
     {
         bool Enabled { get; set; }
         double DeltaTime { get; set; }
         int NcsConfiguration { get; set; }
         double Power { get; set; }
+        int RBOffset { get; }
         int RootSequence { get; set; }
         int SequenceIndex { get; set; }
     }
 
-    public interface IEvteTixPGENPath : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixPGENPath : IRepCapValue
     {
         PGENMode Mode { get; set; }
         bool Output { get; set; }
         PGENOutputPolarity OutputPolarity { get; set; }
     }
 
-    public interface IEvteTixPath : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixPath : IRepCapValue
     {
         IEvteTixBasebandSignal BasebandSignal { get; }
         IEvteTixFadingSimulator FadingSimulator { get; }
@@ -748,7 +760,7 @@ namespace VelreFen.EvteTix
         IVINET.Internal.RepCapGroup<IEvteTixRFModulationSource, RepCapExternalTrigger> RFModulationSource { get; }
     }
 
-    public interface IEvteTixPowerBaseband
+    public interface IEvteTixPowerBaseband : IRepCapValue
     {
         void AddMeasurement();
         void ChangeMeasurement();
@@ -768,7 +780,7 @@ namespace VelreFen.EvteTix
         double[] RMSMeasurement();
     }
 
-    public interface IEvteTixPowerFilter
+    public interface IEvteTixPowerFilter : IRepCapValue
     {
         int FilterLength { get; set; }
         PowerFilterMode FilterMode { get; set; }
@@ -778,7 +790,7 @@ namespace VelreFen.EvteTix
         void SearchOnce();
     }
 
-    public interface IEvteTixPowerLevelControl
+    public interface IEvteTixPowerLevelControl : IRepCapValue
     {
         bool SPCState { get; set; }
         PowerSPCSensorSelect SensorSelect { get; set; }
@@ -792,7 +804,7 @@ namespace VelreFen.EvteTix
         bool Warning { get; }
     }
 
-    public interface IEvteTixPowerMeasurement
+    public interface IEvteTixPowerMeasurement : IRepCapValue
     {
         PowerUnit Unit { get; set; }
         double Frequency { get; set; }
@@ -814,7 +826,7 @@ namespace VelreFen.EvteTix
         IEvteTixPowerSensorMapping PowerSensorMapping { get; }
     }
 
-    public interface IEvteTixPowerReadSensorInformation
+    public interface IEvteTixPowerReadSensorInformation : IRepCapValue
     {
         int Device { get; }
         string Type { get; }
@@ -825,7 +837,7 @@ namespace VelreFen.EvteTix
         double ApertureTime { get; set; }
     }
 
-    public interface IEvteTixPowerSensorMapping
+    public interface IEvteTixPowerSensorMapping : IRepCapValue
     {
         bool ScanEnabled { get; set; }
         string List { get; }
@@ -841,7 +853,7 @@ namespace VelreFen.EvteTix
         void Clear(PowerSensorMappingClear type);
     }
 
-    public interface IEvteTixPowerSweep : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixPowerSweep : IRepCapValue
     {
         IEvteTixPowerSweepSaveRecall SaveRecall { get; }
         IEvteTixPowerSweepTriggerMarkerClock PowerSweepTriggerMarkerClock { get; }
@@ -851,32 +863,32 @@ namespace VelreFen.EvteTix
         void GenerateWaveformFile(string fileName);
     }
 
-    public interface IEvteTixPowerSweepClockSettings : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixPowerSweepClockSettings : IRepCapValue
     {
         ClockSource Source { get; set; }
         PSweepClockMode Mode { get; set; }
         int Multiplier { get; set; }
     }
 
-    public interface IEvteTixPowerSweepClockSynchronization : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixPowerSweepClockSynchronization : IRepCapValue
     {
         void Execute();
         SynchronisationMode Mode { get; set; }
     }
 
-    public interface IEvteTixPowerSweepExternalTrigger : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixPowerSweepExternalTrigger : IRepCapValue
     {
         double Delay { get; set; }
         int Inhibit { get; set; }
     }
 
-    public interface IEvteTixPowerSweepInternalBasebandABTrigger : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixPowerSweepInternalBasebandABTrigger : IRepCapValue
     {
         double Delay { get; set; }
         int Inhibit { get; set; }
     }
 
-    public interface IEvteTixPowerSweepMarkerDelay : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixPowerSweepMarkerDelay : IRepCapValue
     {
         long Delay { get; set; }
         bool DelayToCurrentRange { get; set; }
@@ -884,12 +896,12 @@ namespace VelreFen.EvteTix
         long DelayMinimum { get; }
     }
 
-    public interface IEvteTixPowerSweepMarkerMode : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixPowerSweepMarkerMode : IRepCapValue
     {
         PSweepMarkerMode Mode { get; set; }
     }
 
-    public interface IEvteTixPowerSweepSaveRecall : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixPowerSweepSaveRecall : IRepCapValue
     {
         IEnumerable<string> Catalog { get; }
         bool FastStore { get; set; }
@@ -898,7 +910,7 @@ namespace VelreFen.EvteTix
         void SaveSettings(string fileName);
     }
 
-    public interface IEvteTixPowerSweepSettings : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixPowerSweepSettings : IRepCapValue
     {
         double Attenuation { get; set; }
         bool RFBlankingEnabled { get; set; }
@@ -923,7 +935,7 @@ namespace VelreFen.EvteTix
         double Time { get; set; }
     }
 
-    public interface IEvteTixPowerSweepTriggerIn : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixPowerSweepTriggerIn : IRepCapValue
     {
         IEvteTixPowerSweepInternalBasebandABTrigger PowerSweepInternalBasebandABTrigger { get; }
         TriggerMode Mode { get; set; }
@@ -934,7 +946,7 @@ namespace VelreFen.EvteTix
         RepCapGroup<IEvteTixPowerSweepExternalTrigger,RepCapExternalTrigger> PowerSweepExternalTrigger { get; }
     }
 
-    public interface IEvteTixPowerSweepTriggerMarkerClock : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixPowerSweepTriggerMarkerClock : IRepCapValue
     {
         IEvteTixPowerSweepTriggerIn PowerSweepTriggerIn { get; }
         IEvteTixPowerSweepClockSettings PowerSweepClockSettings { get; }
@@ -946,7 +958,7 @@ namespace VelreFen.EvteTix
         RepCapGroup<IEvteTixPowerSweepMarkerDelay,RepCapMarker> PowerSweepMarkerDelay { get; }
     }
 
-    public interface IEvteTixProgress : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixProgress : IRepCapValue
     {
         int MultiCoder { get; }
         int Carrier { get; }
@@ -954,20 +966,20 @@ namespace VelreFen.EvteTix
         int DigitalModulationFilter { get; }
     }
 
-    public interface IEvteTixREGObjectChannelUserList : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixREGObjectChannelUserList : IRepCapValue
     {
         bool Enabled { get; set; }
         string Catalog { get; }
         string Selected { get; set; }
     }
 
-    public interface IEvteTixREGObjectPreview : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixREGObjectPreview : IRepCapValue
     {
         bool DiagramEnabled { get; set; }
         REGObjectPreviewDiagramType DiagramType { get; set; }
     }
 
-    public interface IEvteTixREGObjectRCS : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixREGObjectRCS : IRepCapValue
     {
         REGObjectRCSModel RCSModel { get; set; }
         double RCSMean { get; set; }
@@ -977,13 +989,13 @@ namespace VelreFen.EvteTix
         double UpdateInterval { get; }
     }
 
-    public interface IEvteTixREGObjectSaveRecall : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixREGObjectSaveRecall : IRepCapValue
     {
         IEnumerable<string> ObjectCatalog { get; }
         RepCapGroup<IEvteTixREGObjectSaveRecallChannel, RepCapObject> REGObjectChannel { get; }
     }
 
-    public interface IEvteTixREGObjectSaveRecallChannel : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixREGObjectSaveRecallChannel : IRepCapValue
     {
         void RecallObject(string fileName);
         void SaveObject(string fileName);

@@ -212,7 +212,7 @@ namespace VelreFen.EvteTix
             // The argument count depends on the security level: no-auth sends 3 fields, auth-only
             // adds the auth password, and any other level adds both passwords. Unused passwords
             // are never sent.
-            if (level == HUMSSNMPSecurityLevel.NoAuthenticationNoPrivacy) { input = $"'{pName}',{pAccess},{pLevel}"; }
+            if (level == HUMSSNMPSecurityLevel.NoAuthenticationAndNoPrivacy) { input = $"'{pName}',{pAccess},{pLevel}"; }
             else if (level == HUMSSNMPSecurityLevel.AuthenticationAndNoPrivacy) { input = $"'{pName}',{pAccess},{pLevel},'{pAuth}'"; }
             else { input = $"'{pName}',{pAccess},{pLevel},'{pAuth}','{pPrivacy}'"; }
             Core.SetAttributeRawString(this, 11769L, input);

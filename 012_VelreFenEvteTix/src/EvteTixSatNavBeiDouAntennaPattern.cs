@@ -114,7 +114,7 @@ namespace VelreFen.EvteTix
 		private string repCapPath
 		{
 			get {
-				return this.Core.RepCapManager.CollectRCItems(this).GetItemByName("Path", caseInsensitive: true).Value;
+				return this.Core.RepCapManager.CollectRCItems(this).GetItemByName("Path", true).Value;
 			}
 		}
 

@@ -133,7 +133,7 @@ namespace VelreFen.EvteTix
 			get {
 				// The "Path" repeated capability item is looked up case-insensitively each time a
 				// command is built.
-				return this.Core.RepCapManager.CollectRCItems(this).GetItemByName("Path", caseInsensitive: true).Value;
+				return this.Core.RepCapManager.CollectRCItems(this).GetItemByName("Path", true).Value;
 			}
 		}
 

@@ -43,7 +43,7 @@ namespace VelreFen.EvteTix
 		{
 			// Reads RepCapKey through the interface, so Name is always the key under which this
 			// repeated capability instance was registered.
-			get { return ((IIviRepeatedCapabilityIdentification)this).RepCapKey; }
+			get { return ((IVINET.Internal.IRepCapValue)this).RepCapKey; }
 		}
 
 		/// <summary>
@@ -53,7 +53,7 @@ namespace VelreFen.EvteTix
 		internal EvteTixSatNavSBAS(IRepCapValue parent, Core core)
 		{
 			Core = core;
-			((IIviRepeatedCapabilityIdentification)this).Parent = parent;
+			((IRepCapValue)this).Parent = parent;
 			// The PRN group uses EvteTixSBASPRN.Create as its factory and shares the same Core, so
 			// every PRN child talks to the same session and simulation flag.
 			PRN = new RepCapGroup<IEvteTixSBASPRN, RepCapPRN>("PRN", this, EvteTixSBASPRN.Create, core);

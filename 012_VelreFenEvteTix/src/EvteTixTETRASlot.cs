@@ -39,7 +39,7 @@ namespace VelreFen.EvteTix
     /// Defines the interface for repeated capability class <see cref="VelreFen.EvteTix.EvteTixTETRASlot"/>.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public interface IEvteTixTETRASlot : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixTETRASlot : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         RepCapGroup<IEvteTixTETRASlotLDIR, RepCapTETRALdir> TETRASlotLDIR { get; }
     }
@@ -48,7 +48,7 @@ namespace VelreFen.EvteTix
     /// Defines the interface for repeated capability class <see cref="VelreFen.EvteTix.EvteTixTETRASlotLDIR"/>.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public interface IEvteTixTETRASlotLDIR : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixTETRASlotLDIR : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         IEvteTixTETRAAACHConfiguration TETRAAACHConfiguration { get; }
         /// <summary>
@@ -133,7 +133,7 @@ namespace VelreFen.EvteTix
     /// Defines the interface for repeated capability class <see cref="VelreFen.EvteTix.EvteTixTETRASlotSettings"/>.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public interface IEvteTixTETRASlotSettings : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixTETRASlotSettings : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Sets the value for the TN mapping settings specified by the [:SOURce<hw>]:BB:TETRa:STSLot:SLIDx:*
@@ -399,7 +399,7 @@ namespace VelreFen.EvteTix
     /// Defines the interface for repeated capability class <see cref="VelreFen.EvteTix.EvteTixTETRAExternalTrigger"/>.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public interface IEvteTixTETRAExternalTrigger : IIviRepeatedCapabilityIdentification
+    public interface IEvteTixTETRAExternalTrigger : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Sets the delay of the external trigger signal from receipt at the instrument to output of the first trigger signal.

@@ -516,7 +516,7 @@ namespace VelreFen.EvteTix
     /// <summary>
     /// Repeated capability class.
     /// </summary>
-    public interface IEvteTixWLANNMultiUserTable: Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixWLANNMultiUserTable: IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         /// <summary>Sets the NSTS user field of the multi user table. NSTS value corresponds to spatial reuse for SIG field.</summary>
         int UserN_STS { get; set; }

@@ -592,7 +592,7 @@ namespace VelreFen.EvteTix
 	/// <summary>
 	/// Defines the extended methods available for the RF Signal Generator Instrument Class driver.
 	/// </summary>
-	public partial interface IEvteTixWLANMACAddress
+	public partial interface IEvteTixWLANMACAddress : IVINET.Internal.IRepCapValue
 	{
 		#region Properties
 		/// <summary>

@@ -16,7 +16,7 @@ namespace VelreFen.EvteTix
 	[VersionAttribute("5.30.0.0")]
 	[CLSCompliant(false)]
 	[ComVisible(true)]
-	public interface IEvteTixEUTRADLAntennaPortMapping : Ivi.Driver.IIviRepeatedCapabilityIdentification
+	public interface IEvteTixEUTRADLAntennaPortMapping : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		
 		/// <summary>

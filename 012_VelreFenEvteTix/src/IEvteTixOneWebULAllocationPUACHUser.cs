@@ -10,7 +10,7 @@ namespace VelreFen.EvteTix
     /// <summary>
     /// Defines the interface for controlling the OneWeb uplink functionality of the PUCCH user equipment
     /// </summary>
-    public partial interface IEvteTixOneWebULAllocationPUACHUser
+    public partial interface IEvteTixOneWebULAllocationPUACHUser : IVINET.Internal.IRepCapValue
     {
         /// <summary>
         /// Sets a virtual resource block offset

@@ -10,7 +10,7 @@ namespace VelreFen.EvteTix
     /// <summary>
     /// Defines the interface for controlling the OneWeb uplink functionality of the PUCCH user equipment
     /// </summary>
-    public partial interface IEvteTixOneWebULAllocationPUCCHAntennaPort
+    public partial interface IEvteTixOneWebULAllocationPUCCHAntennaPort : IVINET.Internal.IRepCapValue
     {
         /// <summary>
         /// Sets the first control channel element (reserved RE) that is used to transmit the PUCCH allocation

@@ -14,7 +14,7 @@ namespace VelreFen.EvteTix
     /// <summary>
     /// Defines the interface for controlling the OneWeb uplink functionality of individual cells
     /// </summary>
-    public partial interface IEvteTixOneWebULCell
+    public partial interface IEvteTixOneWebULCell : IVINET.Internal.IRepCapValue
     {
         /// <summary>
         /// Enables or disables the cell

@@ -13,7 +13,7 @@ namespace VelreFen.EvteTix
     /// <summary>
     /// Defines the interface for controlling the OneWeb uplink functionality of individual subframes
     /// </summary>
-    public partial interface IEvteTixOneWebULSubframe
+    public partial interface IEvteTixOneWebULSubframe : IVINET.Internal.IRepCapValue
     {
 
         /// <summary>
