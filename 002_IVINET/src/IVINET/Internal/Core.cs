@@ -244,7 +244,7 @@ namespace IVINET.Internal
         #region Models and options
 
         /// <summary>The installed options of the instrument.</summary>
-        internal IEnumerable<string> InstrumentOptions => Instrument.InstrumentOptions;
+        internal ICollection<string> InstrumentOptions => Instrument.InstrumentOptions.ToList();
 
         internal bool IsOptionAvailable(string option) =>
             InstrumentOptions.Any(o => string.Equals(o, option, StringComparison.OrdinalIgnoreCase));
@@ -371,7 +371,7 @@ namespace IVINET.Internal
                 {
                     at.WriteCallback(repCaps, at, value);
                 }
-                else
+                else if (!IsDriverOnly(at))
                 {
                     WriteCallback(repCaps, at, value);
                 }
@@ -430,8 +430,9 @@ namespace IVINET.Internal
             }
 
             CheckModelAndOptions(at);
-            if (Simulating && !IsDriverOnly(at))
+            if ((Simulating && !IsDriverOnly(at)) || (IsDriverOnly(at) && at.ReadCallback == null))
             {
+                // A driver-only attribute without callbacks is a value the driver keeps for itself.
                 return at.GetCacheValue();
             }
 
@@ -631,25 +632,38 @@ namespace IVINET.Internal
         internal void SetAttributePrecisionDateTime(IRepCapValue repCap, long attributeId, PrecisionDateTime value) => Set(repCap, attributeId, value);
         internal void SetAttributePrecisionDateTime(long attributeId, PrecisionDateTime value) => Set(null, attributeId, value);
 
+        /// <summary>Accessors for attribute callbacks, which have the repeated capabilities already collected.</summary>
+        internal T GetAttributeEnum<T>(RepCapItemCollection repCaps, long attributeId) => ConvertTo<T>(GetAttribute(repCaps, attributeId));
+        internal void SetAttributeEnum<T>(RepCapItemCollection repCaps, long attributeId, T value) => SetAttribute(repCaps, attributeId, value);
+        internal string GetAttributeString(RepCapItemCollection repCaps, long attributeId) => ConvertTo<string>(GetAttribute(repCaps, attributeId));
+
         internal void SetAttributeEvent(IRepCapValue repCap, long attributeId) => Set(repCap, attributeId, null);
         internal void SetAttributeEvent(long attributeId) => Set(null, attributeId, null);
+
+        /// <summary>An attribute read with <paramref name="argument"/> appended to its query (e.g. a trace name or a result type).</summary>
+        private object GetWithArgument(IRepCapValue repCap, long attributeId, string argument)
+        {
+            var repCaps = RepCaps(repCap);
+            if (argument == null)
+            {
+                return GetAttribute(repCaps, attributeId);
+            }
+
+            var at = GetAttributeById(attributeId);
+            var value = Simulating ? at.GetCacheValue() : ReadCallbackSpecial_CustomCmd(repCaps, at, QueryOf(at.BuildCommandString(repCaps)) + " " + argument);
+            CheckStatus();
+            return value;
+        }
+
+        internal string GetAttributeRawString(IRepCapValue repCap, long attributeId, string argument) => ConvertTo<string>(GetWithArgument(repCap, attributeId, argument));
+        internal string GetAttributeString(IRepCapValue repCap, long attributeId, string argument) => ConvertTo<string>(GetWithArgument(repCap, attributeId, argument));
+        internal int GetAttributeInt(IRepCapValue repCap, long attributeId, string argument) => ConvertTo<int>(GetWithArgument(repCap, attributeId, argument));
+        internal double GetAttributeDouble(IRepCapValue repCap, long attributeId, string argument) => ConvertTo<double>(GetWithArgument(repCap, attributeId, argument));
 
         /// <summary>A list attribute; <paramref name="argument"/> is appended to the query (e.g. a trace name).</summary>
         internal IEnumerable<T> GetAttributeIEnumerable<T>(IRepCapValue repCap, long attributeId, string argument = null)
         {
-            var repCaps = RepCaps(repCap);
-            object value;
-            if (argument == null)
-            {
-                value = GetAttribute(repCaps, attributeId);
-            }
-            else
-            {
-                var at = GetAttributeById(attributeId);
-                value = Simulating ? at.GetCacheValue() : ReadCallbackSpecial_CustomCmd(repCaps, at, QueryOf(at.BuildCommandString(repCaps)) + " " + argument);
-                CheckStatus();
-            }
-
+            var value = GetWithArgument(repCap, attributeId, argument);
             return value == null ? new T[0] : ((System.Collections.IEnumerable)value).Cast<object>().Select(ConvertTo<T>).ToList();
         }
 
