@@ -122,21 +122,17 @@ namespace VelreFen.EvteTix
         /// <param name="maximumTime">Maximum amount of time allowed before a timeout exception is thrown.</param>
         public void WaitUntilSettled(PrecisionTimeSpan maximumTime)
         {
-            // A zero maximum time throws at once without checking; otherwise IsSettled returns
-            // true on the first pass, so this returns straight away.
-            if (maximumTime != PrecisionTimeSpan.Zero)
+            // The output is checked at least once, so a settled output returns even with a zero
+            // maximum time; the loop checks about once per millisecond, so for example a 20 ms
+            // limit allows up to 21 checks.
+            for (long i = 0; i <= maximumTime.TotalMilliseconds; i++)
             {
-                // The loop checks about once per millisecond, so for example a 20 ms limit allows
-                // up to 20 checks.
-                for (long i = 0; i < maximumTime.TotalMilliseconds; i++)
+                if (this.IsSettled())
                 {
-                    if (this.IsSettled())
-                    {
-                        return;
-                    }
-
-                    Thread.Sleep(1);
+                    return;
                 }
+
+                Thread.Sleep(1);
             }
 
             throw new MaxTimeExceededException();
