@@ -595,7 +595,7 @@ namespace VelreFen.WeldaTro
     /// <summary>
     /// Defines the task of getting or setting values of the BodePlot settings with WeldaTro specific extensions.
     /// </summary>
-    public partial interface IWeldaTroBodePlot : Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public partial interface IWeldaTroBodePlot : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
     }
 }

@@ -116,7 +116,7 @@ namespace VelreFen.WeldaTro
     /// <summary>
     /// Defines the task of getting or setting values of the profile point with WeldaTro specific extensions.
     /// </summary>
-    public partial interface IWeldaTroBodePlotAmplitudeProfile : Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public partial interface IWeldaTroBodePlotAmplitudeProfile : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
     }
 }

@@ -194,7 +194,7 @@ namespace VelreFen.WeldaTro
     /// Defines the task of getting or setting values of the Bode Plot marker values with WeldaTro specific
     /// extensions.
     /// </summary>
-    public partial interface IWeldaTroBodePlotMarker : Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public partial interface IWeldaTroBodePlotMarker : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
     }
 }

@@ -104,7 +104,7 @@ namespace VelreFen.WeldaTro
     /// <summary>
     /// Defines the task of getting or setting values of the BodePlot Results with WeldaTro specific extensions.
     /// </summary>
-    public partial interface IWeldaTroBodePlotResults : Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public partial interface IWeldaTroBodePlotResults : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
     }
 }

@@ -1,10 +1,7 @@
 using System;
 using System.Linq;
 
-using IVI = Ivi.Driver.Interop;
-using IVIScope = Ivi.Scope.Interop;
 
-using IVINET = VelreFen.WeldaTro.Internal;
 
 namespace VelreFen.WeldaTro
 {

@@ -24,11 +24,11 @@ namespace VelreFen.WeldaTro
                 // this attribute. Every Bode plot case that sets it uses the same value.
                 case 0: // BodePlotAmplitudePosition
                     return new Attr(
-                        ID: 1200,
-                        Name: "Bode Plot Amplitude Position",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: -5.0
+                        1200,
+                        "Bode Plot Amplitude Position",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        -5.0
                     )
                     {
                         Command = "BPL:AMPL:POS",
@@ -38,11 +38,11 @@ namespace VelreFen.WeldaTro
 
                 case 1: // BodePlotAmplitudeScale
                     return new Attr(
-                        ID: 1201,
-                        Name: "Bode Plot Amplitude Scale",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 1.0
+                        1201,
+                        "Bode Plot Amplitude Scale",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        1.0
                     )
                     {
                         Command = "BPL:AMPL:SCAL",
@@ -55,9 +55,9 @@ namespace VelreFen.WeldaTro
                     // value is read or written. The same applies to every None case in this
                     // method.
                     return new Attr(
-                        ID: 1202,
-                        Name: "Start Bode Plot Measurement",
-                        DataType: AttrDataType.None
+                        1202,
+                        "Start Bode Plot Measurement",
+                        AttrDataType.None
                     )
                     {
                         Command = "BPL:STAT RUN",
@@ -66,9 +66,9 @@ namespace VelreFen.WeldaTro
 
                 case 3: // BodePlotStop
                     return new Attr(
-                        ID: 1203,
-                        Name: "Stop Bode Plot Measurement",
-                        DataType: AttrDataType.None
+                        1203,
+                        "Stop Bode Plot Measurement",
+                        AttrDataType.None
                     )
                     {
                         Command = "BPL:STAT STOP",
@@ -79,11 +79,11 @@ namespace VelreFen.WeldaTro
                 // allowed values. The default must be one of the values in that table.
                 case 4: // BodePlotMeasurementState
                     return new Attr(
-                        ID: 1204,
-                        Name: "Bode Plot Measurement State",
-                        Access: AttrAccess.ReadWrite,
-                        Range: WeldaTro_rngBodePlotMeasurementState.Generic,
-                        DefaultValue: BodePlotMeasurementState.Stop
+                        1204,
+                        "Bode Plot Measurement State",
+                        AttrAccess.ReadWrite,
+                        WeldaTro_rngBodePlotMeasurementState.Generic,
+                        BodePlotMeasurementState.Stop
                     )
                     {
                         Command = "BPL:STAT",
@@ -94,11 +94,11 @@ namespace VelreFen.WeldaTro
                 // option check applies to it in the same way.
                 case 5: // BodePlotRepeatedMeasurementEnable
                     return new Attr(
-                        ID: 1205,
-                        Name: "Bode Plot Repeated Measurement Enable",
-                        DataType: AttrDataType.Boolean,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: false
+                        1205,
+                        "Bode Plot Repeated Measurement Enable",
+                        AttrDataType.Boolean,
+                        AttrAccess.ReadWrite,
+                        false
                     )
                     {
                         Command = "BPL:REP",
@@ -107,9 +107,9 @@ namespace VelreFen.WeldaTro
 
                 case 6: // BodePlotReset
                     return new Attr(
-                        ID: 1206,
-                        Name: "Bode Plot Reset",
-                        DataType: AttrDataType.None
+                        1206,
+                        "Bode Plot Reset",
+                        AttrDataType.None
                     )
                     {
                         Command = "BPL:RES",
@@ -117,11 +117,11 @@ namespace VelreFen.WeldaTro
 
                 case 7: // BodePlotAmplitudeMode
                     return new Attr(
-                        ID: 1207,
-                        Name: "Bode Plot Amplitude Mode",
-                        Access: AttrAccess.ReadWrite,
-                        Range: WeldaTro_rngBodeAmplitudeMode.Generic,
-                        DefaultValue: BodePAmplitudeMode.Constant
+                        1207,
+                        "Bode Plot Amplitude Mode",
+                        AttrAccess.ReadWrite,
+                        WeldaTro_rngBodeAmplitudeMode.Generic,
+                        BodePAmplitudeMode.Constant
                     )
                     {
                         Command = "BPL:AMPL:MODE",
@@ -130,11 +130,11 @@ namespace VelreFen.WeldaTro
 
                 case 8: // BodePlotPointsPerDecade
                     return new Attr(
-                        ID: 1208,
-                        Name: "Bode Plot Points Per Decade",
-                        DataType: AttrDataType.Int32,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 10
+                        1208,
+                        "Bode Plot Points Per Decade",
+                        AttrDataType.Int32,
+                        AttrAccess.ReadWrite,
+                        10
                     )
                     {
                         Command = "BPL:POIN:LOG",
@@ -144,11 +144,11 @@ namespace VelreFen.WeldaTro
 
                 case 9: // BodePlotMeasurementPointsDisplayEnable
                     return new Attr(
-                        ID: 1209,
-                        Name: "Bode Plot Measurement Points Display Enable",
-                        DataType: AttrDataType.Boolean,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: true
+                        1209,
+                        "Bode Plot Measurement Points Display Enable",
+                        AttrDataType.Boolean,
+                        AttrAccess.ReadWrite,
+                        true
                     )
                     {
                         Command = "BPL:MEAS:POIN",
@@ -157,11 +157,11 @@ namespace VelreFen.WeldaTro
 
                 case 10: // BodePlotMeasurementDelay
                     return new Attr(
-                        ID: 1210,
-                        Name: "Bode Plot Measurement Delay",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 0.0
+                        1210,
+                        "Bode Plot Measurement Delay",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        0.0
                     )
                     {
                         Command = "BPL:MEAS:DEL",
@@ -170,11 +170,11 @@ namespace VelreFen.WeldaTro
 
                 case 11: // BodePlotExportName
                     return new Attr(
-                        ID: 1211,
-                        Name: "Bode Plot Export Name",
-                        DataType: AttrDataType.String,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: "filename"
+                        1211,
+                        "Bode Plot Export Name",
+                        AttrDataType.String,
+                        AttrAccess.ReadWrite,
+                        "filename"
                     )
                     {
                         Command = "BPL:EXP:NAME",
@@ -183,9 +183,9 @@ namespace VelreFen.WeldaTro
 
                 case 12: // BodePlotExportSave
                     return new Attr(
-                        ID: 1212,
-                        Name: "Bode Plot Export Save",
-                        DataType: AttrDataType.None
+                        1212,
+                        "Bode Plot Export Save",
+                        AttrDataType.None
                     )
                     {
                         Command = "BPL:EXP:SAVE",
@@ -194,11 +194,11 @@ namespace VelreFen.WeldaTro
 
                 case 13: // BodePlotAmplitudeProfilePoints
                     return new Attr(
-                        ID: 1213,
-                        Name: "Bode Plot Amplitude Profile Points",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 4.0
+                        1213,
+                        "Bode Plot Amplitude Profile Points",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        4.0
                     )
                     {
                         Command = "BPL:AMPL:PROF:COUN",
@@ -211,11 +211,11 @@ namespace VelreFen.WeldaTro
                 // instrument literally.
                 case 14: // BodePlotAmplitudeProfilePointAmplitude
                     return new Attr(
-                        ID: 1214,
-                        Name: "Bode Plot Amplitude Profile Point Amplitude",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 0.01
+                        1214,
+                        "Bode Plot Amplitude Profile Point Amplitude",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        0.01
                     )
                     {
                         Command = "BPL:AMPL:PROF:POIN{ProfilePoint}:AMPL",
@@ -226,11 +226,11 @@ namespace VelreFen.WeldaTro
                 // amplitude and frequency of one profile point are addressed by the same index.
                 case 15: // BodePlotAmplitudeProfilePointFrequency
                     return new Attr(
-                        ID: 1215,
-                        Name: "Bode Plot Amplitude Profile Point Frequency",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 1000.0
+                        1215,
+                        "Bode Plot Amplitude Profile Point Frequency",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        1000.0
                     )
                     {
                         Command = "BPL:AMPL:PROF:POIN{ProfilePoint}:FREQ",
@@ -241,11 +241,11 @@ namespace VelreFen.WeldaTro
                 // cases below use the same placeholder, so all four refer to one marker.
                 case 16: // BodePlotMarkerFrequency
                     return new Attr(
-                        ID: 1216,
-                        Name: "Bode Plot Marker Frequency",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 100.0
+                        1216,
+                        "Bode Plot Marker Frequency",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        100.0
                     )
                     {
                         Command = "BPL:MARK{BodeMarker}:FREQ",
@@ -256,11 +256,11 @@ namespace VelreFen.WeldaTro
                 // queried. Changing Access to ReadWrite would send a query form on write.
                 case 17: // BodePlotMarkerGain
                     return new Attr(
-                        ID: 1217,
-                        Name: "Bode Plot Marker Gain",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadOnly,
-                        DefaultValue: 0.0
+                        1217,
+                        "Bode Plot Marker Gain",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadOnly,
+                        0.0
                     )
                     {
                         Command = "BPL:MARK{BodeMarker}:GAIN?",
@@ -269,11 +269,11 @@ namespace VelreFen.WeldaTro
 
                 case 18: // BodePlotMarkerPhase
                     return new Attr(
-                        ID: 1218,
-                        Name: "Bode Plot Marker Phase",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadOnly,
-                        DefaultValue: 0.0
+                        1218,
+                        "Bode Plot Marker Phase",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadOnly,
+                        0.0
                     )
                     {
                         Command = "BPL:MARK{BodeMarker}:PHAS?",
@@ -282,11 +282,11 @@ namespace VelreFen.WeldaTro
 
                 case 19: // BodeMarkerTrace1Index
                     return new Attr(
-                        ID: 1219,
-                        Name: "Bode Plot Marker Index",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 0.0
+                        1219,
+                        "Bode Plot Marker Index",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        0.0
                     )
                     {
                         Command = "BPL:MARK{BodeMarker}:IND",
@@ -297,11 +297,11 @@ namespace VelreFen.WeldaTro
                 // across the markers, not a value for each marker.
                 case 20: // BodePlotMarkerFrequencyDifference
                     return new Attr(
-                        ID: 1220,
-                        Name: "Bode Plot Marker Frequency Difference",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadOnly,
-                        DefaultValue: 0.0
+                        1220,
+                        "Bode Plot Marker Frequency Difference",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadOnly,
+                        0.0
                     )
                     {
                         Command = "BPL:MARK:DIFF:FREQ?",
@@ -310,11 +310,11 @@ namespace VelreFen.WeldaTro
 
                 case 21: // BodePlotMarkerGainDifference
                     return new Attr(
-                        ID: 1221,
-                        Name: "Bode Plot Marker Gain Difference",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadOnly,
-                        DefaultValue: 0.0
+                        1221,
+                        "Bode Plot Marker Gain Difference",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadOnly,
+                        0.0
                     )
                     {
                         Command = "BPL:MARK:DIFF:GAIN?",
@@ -323,11 +323,11 @@ namespace VelreFen.WeldaTro
 
                 case 22: // BodePlotMarkerPhaseDifference
                     return new Attr(
-                        ID: 1222,
-                        Name: "Bode Plot Marker Phase Difference",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadOnly,
-                        DefaultValue: 0.0
+                        1222,
+                        "Bode Plot Marker Phase Difference",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadOnly,
+                        0.0
                     )
                     {
                         Command = "BPL:MARK:DIFF:PHAS?",
@@ -336,9 +336,9 @@ namespace VelreFen.WeldaTro
 
                 case 23: // BodeMarkerSscrResetAll
                     return new Attr(
-                        ID: 1223,
-                        Name: "Reset Bode Plot Markers",
-                        DataType: AttrDataType.None
+                        1223,
+                        "Reset Bode Plot Markers",
+                        AttrDataType.None
                     )
                     {
                         Command = "BPL:MARK:SSCR",
@@ -349,11 +349,11 @@ namespace VelreFen.WeldaTro
                 // option check is tied to them.
                 case 24: // WaveformGeneratorFunctionType
                     return new Attr(
-                        ID: 1224,
-                        Name: "Waveform Generator Function Type",
-                        Access: AttrAccess.ReadWrite,
-                        Range: WeldaTro_rngWaveformGeneratorFunctionType.Generic,
-                        DefaultValue: WaveformGeneratorFunctionType.Sinusoid
+                        1224,
+                        "Waveform Generator Function Type",
+                        AttrAccess.ReadWrite,
+                        WeldaTro_rngWaveformGeneratorFunctionType.Generic,
+                        WaveformGeneratorFunctionType.Sinusoid
                     )
                     {
                         Command = "WGEN:FUNC",
@@ -363,11 +363,11 @@ namespace VelreFen.WeldaTro
                 // range check in this definition.
                 case 25: // WaveformGeneratorFrequency
                     return new Attr(
-                        ID: 1225,
-                        Name: "Waveform Generator Frequency",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 1000000.0
+                        1225,
+                        "Waveform Generator Frequency",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        1000000.0
                     )
                     {
                         Command = "WGEN:FREQ",
@@ -375,11 +375,11 @@ namespace VelreFen.WeldaTro
 
                 case 26: // WaveformGeneratorDutyCycle
                     return new Attr(
-                        ID: 1226,
-                        Name: "Waveform Generator Pulse Duty Cycle",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 50.0
+                        1226,
+                        "Waveform Generator Pulse Duty Cycle",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        50.0
                     )
                     {
                         Command = "WGEN:FUNC:PULS:DCYC",
@@ -388,11 +388,11 @@ namespace VelreFen.WeldaTro
 
                 case 27: // WaveformGeneratorEdgeTime
                     return new Attr(
-                        ID: 1227,
-                        Name: "Waveform Generator Pulse Edge Time",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 1.0E-7
+                        1227,
+                        "Waveform Generator Pulse Edge Time",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        1.0E-7
                     )
                     {
                         Command = "WGEN:FUNC:PULS:ETIM",
@@ -400,11 +400,11 @@ namespace VelreFen.WeldaTro
 
                 case 28: // WaveformGeneratorRampPolarity
                     return new Attr(
-                        ID: 1228,
-                        Name: "Waveform Generator Ramp Polarity",
-                        Access: AttrAccess.ReadWrite,
-                        Range: weldatro_rngPolarity.Generic,
-                        DefaultValue: Polarity.Negative
+                        1228,
+                        "Waveform Generator Ramp Polarity",
+                        AttrAccess.ReadWrite,
+                        weldatro_rngPolarity.Generic,
+                        Polarity.Negative
                     )
                     {
                         Command = "WGEN:FUNC:RAMP:POL",
@@ -412,11 +412,11 @@ namespace VelreFen.WeldaTro
 
                 case 29: // WaveformGeneratorExponentialPolarity
                     return new Attr(
-                        ID: 1229,
-                        Name: "Waveform Generator Exponential Polarity",
-                        Access: AttrAccess.ReadWrite,
-                        Range: weldatro_rngPolarity.Generic,
-                        DefaultValue: Polarity.Negative
+                        1229,
+                        "Waveform Generator Exponential Polarity",
+                        AttrAccess.ReadWrite,
+                        weldatro_rngPolarity.Generic,
+                        Polarity.Negative
                     )
                     {
                         Command = "WGEN:FUNC:EXP:POL",
@@ -424,11 +424,11 @@ namespace VelreFen.WeldaTro
 
                 case 30: // WaveformGeneratorTriangleSymmetry
                     return new Attr(
-                        ID: 1230,
-                        Name: "Waveform Generator Triangle Symmetry",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 50.0
+                        1230,
+                        "Waveform Generator Triangle Symmetry",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        50.0
                     )
                     {
                         Command = "WGEN:TRI:SYMM",
@@ -437,11 +437,11 @@ namespace VelreFen.WeldaTro
 
                 case 31: // WaveformGeneratorModulationEnabled
                     return new Attr(
-                        ID: 1231,
-                        Name: "Waveform Generator Modulation Enabled",
-                        DataType: AttrDataType.Boolean,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: false
+                        1231,
+                        "Waveform Generator Modulation Enabled",
+                        AttrDataType.Boolean,
+                        AttrAccess.ReadWrite,
+                        false
                     )
                     {
                         Command = "WGEN:MOD",
@@ -449,11 +449,11 @@ namespace VelreFen.WeldaTro
 
                 case 32: // WaveformGeneratorModulationType
                     return new Attr(
-                        ID: 1232,
-                        Name: "Waveform Generator Modulation Type",
-                        Access: AttrAccess.ReadWrite,
-                        Range: WeldaTro_rngWaveformGeneratorModulationType.Generic,
-                        DefaultValue: WaveformGeneratorModulationType.AM
+                        1232,
+                        "Waveform Generator Modulation Type",
+                        AttrAccess.ReadWrite,
+                        WeldaTro_rngWaveformGeneratorModulationType.Generic,
+                        WaveformGeneratorModulationType.AM
                     )
                     {
                         Command = "WGEN:MOD:TYPE",
@@ -461,11 +461,11 @@ namespace VelreFen.WeldaTro
 
                 case 33: // WaveformGeneratorModulationFunctionType
                     return new Attr(
-                        ID: 1233,
-                        Name: "Waveform Generator Modulation Function Type",
-                        Access: AttrAccess.ReadWrite,
-                        Range: WeldaTro_rngWaveformGeneratorModulationFunctionType.Generic,
-                        DefaultValue: WaveformGeneratorModulationFunctionType.Sinusoid
+                        1233,
+                        "Waveform Generator Modulation Function Type",
+                        AttrAccess.ReadWrite,
+                        WeldaTro_rngWaveformGeneratorModulationFunctionType.Generic,
+                        WaveformGeneratorModulationFunctionType.Sinusoid
                     )
                     {
                         Command = "WGEN:MOD:FUNC",
@@ -473,11 +473,11 @@ namespace VelreFen.WeldaTro
 
                 case 34: // WaveformGeneratorModulationRampPolarity
                     return new Attr(
-                        ID: 1234,
-                        Name: "Waveform Generator Modulation Ramp Polarity",
-                        Access: AttrAccess.ReadWrite,
-                        Range: weldatro_rngPolarity.Generic,
-                        DefaultValue: Polarity.Negative
+                        1234,
+                        "Waveform Generator Modulation Ramp Polarity",
+                        AttrAccess.ReadWrite,
+                        weldatro_rngPolarity.Generic,
+                        Polarity.Negative
                     )
                     {
                         Command = "WGEN:MOD:RAMP:POL",
@@ -485,11 +485,11 @@ namespace VelreFen.WeldaTro
 
                 case 35: // WaveformGeneratorAmModulationFrequency
                     return new Attr(
-                        ID: 1235,
-                        Name: "Waveform Generator AM Modulation Frequency",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 1000.0
+                        1235,
+                        "Waveform Generator AM Modulation Frequency",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        1000.0
                     )
                     {
                         Command = "WGEN:MOD:AM:FREQ",
@@ -497,11 +497,11 @@ namespace VelreFen.WeldaTro
 
                 case 36: // WaveformGeneratorAmDepth
                     return new Attr(
-                        ID: 1236,
-                        Name: "Waveform Generator AM Modulation Depth",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 0.0
+                        1236,
+                        "Waveform Generator AM Modulation Depth",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        0.0
                     )
                     {
                         Command = "WGEN:MOD:AM:DEPT",
@@ -509,11 +509,11 @@ namespace VelreFen.WeldaTro
 
                 case 37: // WaveformGeneratorFmModulationFrequency
                     return new Attr(
-                        ID: 1237,
-                        Name: "Waveform Generator FM Modulation Frequency",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 1000.0
+                        1237,
+                        "Waveform Generator FM Modulation Frequency",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        1000.0
                     )
                     {
                         Command = "WGEN:MOD:FM:FREQ",
@@ -521,11 +521,11 @@ namespace VelreFen.WeldaTro
 
                 case 38: // WaveformGeneratorFmDeviation
                     return new Attr(
-                        ID: 1238,
-                        Name: "Waveform Generator FM Modulation Frequency Deviation",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 50.0
+                        1238,
+                        "Waveform Generator FM Modulation Frequency Deviation",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        50.0
                     )
                     {
                         Command = "WGEN:MOD:FM:DEV",
@@ -533,11 +533,11 @@ namespace VelreFen.WeldaTro
 
                 case 39: // WaveformGeneratorAskModulationFrequency
                     return new Attr(
-                        ID: 1239,
-                        Name: "Waveform Generator ASK Modulation Frequency",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 1000.0
+                        1239,
+                        "Waveform Generator ASK Modulation Frequency",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        1000.0
                     )
                     {
                         Command = "WGEN:MOD:ASK:FREQ",
@@ -545,11 +545,11 @@ namespace VelreFen.WeldaTro
 
                 case 40: // WaveformGeneratorAskDepth
                     return new Attr(
-                        ID: 1240,
-                        Name: "Waveform Generator ASK Modulation Depth",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 0.0
+                        1240,
+                        "Waveform Generator ASK Modulation Depth",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        0.0
                     )
                     {
                         Command = "WGEN:MOD:ASK:DEPT",
@@ -557,11 +557,11 @@ namespace VelreFen.WeldaTro
 
                 case 41: // WaveformGeneratorFskHoppingFrequency
                     return new Attr(
-                        ID: 1241,
-                        Name: "Waveform Generator FSK Modulation Hopping Frequency",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 1000000.0
+                        1241,
+                        "Waveform Generator FSK Modulation Hopping Frequency",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        1000000.0
                     )
                     {
                         Command = "WGEN:MOD:FSK:HFRE",
@@ -569,11 +569,11 @@ namespace VelreFen.WeldaTro
 
                 case 42: // WaveformGeneratorFskRate
                     return new Attr(
-                        ID: 1242,
-                        Name: "Waveform Generator FSK Modulation Rate",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 2000.0
+                        1242,
+                        "Waveform Generator FSK Modulation Rate",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        2000.0
                     )
                     {
                         Command = "WGEN:MOD:FSK:RATE",
@@ -581,11 +581,11 @@ namespace VelreFen.WeldaTro
 
                 case 43: // WaveformGeneratorSweepEnabled
                     return new Attr(
-                        ID: 1243,
-                        Name: "Waveform Generator Sweep Enabled",
-                        DataType: AttrDataType.Boolean,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: false
+                        1243,
+                        "Waveform Generator Sweep Enabled",
+                        AttrDataType.Boolean,
+                        AttrAccess.ReadWrite,
+                        false
                     )
                     {
                         Command = "WGEN:SWE",
@@ -593,11 +593,11 @@ namespace VelreFen.WeldaTro
 
                 case 44: // WaveformGeneratorSweepType
                     return new Attr(
-                        ID: 1244,
-                        Name: "Waveform Generator Sweep Type",
-                        Access: AttrAccess.ReadWrite,
-                        Range: weldatro_rngWaveformGeneratorSweepType.Generic,
-                        DefaultValue: WaveformGeneratorSweepType.Linear
+                        1244,
+                        "Waveform Generator Sweep Type",
+                        AttrAccess.ReadWrite,
+                        weldatro_rngWaveformGeneratorSweepType.Generic,
+                        WaveformGeneratorSweepType.Linear
                     )
                     {
                         Command = "WGEN:SWE:TYPE",
@@ -605,11 +605,11 @@ namespace VelreFen.WeldaTro
 
                 case 45: // WaveformGeneratorSweepStartFrequency
                     return new Attr(
-                        ID: 1245,
-                        Name: "Waveform Generator Sweep Start Frequency",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 1000000.0
+                        1245,
+                        "Waveform Generator Sweep Start Frequency",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        1000000.0
                     )
                     {
                         Command = "WGEN:SWE:FST",
@@ -617,11 +617,11 @@ namespace VelreFen.WeldaTro
 
                 case 46: // WaveformGeneratorSweepStopFrequency
                     return new Attr(
-                        ID: 1246,
-                        Name: "Waveform Generator Sweep Stop Frequency",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 1000000.0
+                        1246,
+                        "Waveform Generator Sweep Stop Frequency",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        1000000.0
                     )
                     {
                         Command = "WGEN:SWE:FEND",
@@ -629,11 +629,11 @@ namespace VelreFen.WeldaTro
 
                 case 47: // WaveformGeneratorSweepTime
                     return new Attr(
-                        ID: 1247,
-                        Name: "Waveform Generator Sweep Time",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 10.0
+                        1247,
+                        "Waveform Generator Sweep Time",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        10.0
                     )
                     {
                         Command = "WGEN:SWE:TIME",
@@ -643,11 +643,11 @@ namespace VelreFen.WeldaTro
                 // with the command.
                 case 48: // WaveformGeneratorArbFilename
                     return new Attr(
-                        ID: 1248,
-                        Name: "Waveform Generator Arbitrary File Name",
-                        DataType: AttrDataType.String,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: "/INT/REFERENCE/AUTOSAVE_ARB.TRF"
+                        1248,
+                        "Waveform Generator Arbitrary File Name",
+                        AttrDataType.String,
+                        AttrAccess.ReadWrite,
+                        "/INT/REFERENCE/AUTOSAVE_ARB.TRF"
                     )
                     {
                         Command = "WGEN:ARB:NAME",
@@ -657,9 +657,9 @@ namespace VelreFen.WeldaTro
                 // set first, so the open uses the intended file.
                 case 49: // WaveformGeneratorArbOpenFile
                     return new Attr(
-                        ID: 1249,
-                        Name: "Waveform Generator Arbitrary Open File",
-                        DataType: AttrDataType.None
+                        1249,
+                        "Waveform Generator Arbitrary Open File",
+                        AttrDataType.None
                     )
                     {
                         Command = "WGEN:ARB:OPEN",
@@ -667,11 +667,11 @@ namespace VelreFen.WeldaTro
 
                 case 50: // WaveformGeneratorArbSource
                     return new Attr(
-                        ID: 1250,
-                        Name: "Waveform Generator Arbitrary Source",
-                        Access: AttrAccess.ReadWrite,
-                        Range: WeldaTro_rngWaveformGeneratorArbitrarySource.Generic,
-                        DefaultValue: WaveformGeneratorArbitrarySource.Channel1
+                        1250,
+                        "Waveform Generator Arbitrary Source",
+                        AttrAccess.ReadWrite,
+                        WeldaTro_rngWaveformGeneratorArbitrarySource.Generic,
+                        WaveformGeneratorArbitrarySource.Channel1
                     )
                     {
                         Command = "WGEN:ARB:SOUR",
@@ -681,9 +681,9 @@ namespace VelreFen.WeldaTro
                 // should be chosen before this action is sent.
                 case 51: // WaveformGeneratorArbUpdate
                     return new Attr(
-                        ID: 1251,
-                        Name: "Waveform Generator Arbitrary Update",
-                        DataType: AttrDataType.None
+                        1251,
+                        "Waveform Generator Arbitrary Update",
+                        AttrDataType.None
                     )
                     {
                         Command = "WGEN:ARB:UPD",
@@ -693,11 +693,11 @@ namespace VelreFen.WeldaTro
                 // range they describe is empty.
                 case 52: // WaveformGeneratorArbRangeStart
                     return new Attr(
-                        ID: 1252,
-                        Name: "Waveform Generator Arbitrary Range Start",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 0.0
+                        1252,
+                        "Waveform Generator Arbitrary Range Start",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        0.0
                     )
                     {
                         Command = "WGEN:ARB:RANG:START",
@@ -705,11 +705,11 @@ namespace VelreFen.WeldaTro
 
                 case 53: // WaveformGeneratorArbRangeEnd
                     return new Attr(
-                        ID: 1253,
-                        Name: "Waveform Generator Arbitrary Range End",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 0.0
+                        1253,
+                        "Waveform Generator Arbitrary Range End",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        0.0
                     )
                     {
                         Command = "WGEN:ARB:RANG:STOP",
@@ -717,11 +717,11 @@ namespace VelreFen.WeldaTro
 
                 case 54: // WaveformGeneratorArbDisplayEnable
                     return new Attr(
-                        ID: 1254,
-                        Name: "Waveform Generator Arbitrary Display Enable",
-                        DataType: AttrDataType.Boolean,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: false
+                        1254,
+                        "Waveform Generator Arbitrary Display Enable",
+                        AttrDataType.Boolean,
+                        AttrAccess.ReadWrite,
+                        false
                     )
                     {
                         Command = "WGEN:ARB:VIS",
@@ -729,11 +729,11 @@ namespace VelreFen.WeldaTro
 
                 case 55: // WaveformGeneratorOutputEnabled
                     return new Attr(
-                        ID: 1255,
-                        Name: "Waveform Generator Output Enabled",
-                        DataType: AttrDataType.Boolean,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: true
+                        1255,
+                        "Waveform Generator Output Enabled",
+                        AttrDataType.Boolean,
+                        AttrAccess.ReadWrite,
+                        true
                     )
                     {
                         Command = "WGEN:OUTP",
@@ -741,11 +741,11 @@ namespace VelreFen.WeldaTro
 
                 case 56: // WaveformGeneratorOutputAmplitude
                     return new Attr(
-                        ID: 1256,
-                        Name: "Waveform Generator Output Amplitude",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 1.0
+                        1256,
+                        "Waveform Generator Output Amplitude",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        1.0
                     )
                     {
                         Command = "WGEN:VOLT",
@@ -753,11 +753,11 @@ namespace VelreFen.WeldaTro
 
                 case 57: // WaveformGeneratorOutputOffset
                     return new Attr(
-                        ID: 1257,
-                        Name: "Waveform Generator Output Offset",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 0.0
+                        1257,
+                        "Waveform Generator Output Offset",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        0.0
                     )
                     {
                         Command = "WGEN:VOLT:OFFS",
@@ -765,11 +765,11 @@ namespace VelreFen.WeldaTro
 
                 case 58: // WaveformGeneratorOutputUserLoad
                     return new Attr(
-                        ID: 1258,
-                        Name: "Waveform Generator Output User Load",
-                        Access: AttrAccess.ReadWrite,
-                        Range: WeldaTro_rngWaveformGeneratorLoad.Generic,
-                        DefaultValue: WaveformGeneratorLoad.FiftyOhm
+                        1258,
+                        "Waveform Generator Output User Load",
+                        AttrAccess.ReadWrite,
+                        WeldaTro_rngWaveformGeneratorLoad.Generic,
+                        WaveformGeneratorLoad.FiftyOhm
                     )
                     {
                         Command = "WGEN:OUTP:LOAD",
@@ -777,11 +777,11 @@ namespace VelreFen.WeldaTro
 
                 case 59: // WaveformGeneratorOutputDestination
                     return new Attr(
-                        ID: 1259,
-                        Name: "Waveform Generator Output Destination",
-                        Access: AttrAccess.ReadWrite,
-                        Range: WeldaTro_rngWaveformGeneratorOutputDestination.Generic,
-                        DefaultValue: WaveformGeneratorOutputDestination.BNC
+                        1259,
+                        "Waveform Generator Output Destination",
+                        AttrAccess.ReadWrite,
+                        WeldaTro_rngWaveformGeneratorOutputDestination.Generic,
+                        WaveformGeneratorOutputDestination.BNC
                     )
                     {
                         Command = "WGEN:OUTP:DEST",
@@ -789,11 +789,11 @@ namespace VelreFen.WeldaTro
 
                 case 60: // WaveformGeneratorNoiseLevelPercent
                     return new Attr(
-                        ID: 1260,
-                        Name: "Waveform Generator Noise Level Percent",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 0.0
+                        1260,
+                        "Waveform Generator Noise Level Percent",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        0.0
                     )
                     {
                         Command = "WGEN:NOIS:REL",
@@ -802,11 +802,11 @@ namespace VelreFen.WeldaTro
 
                 case 61: // WaveformGeneratorNoiseAbsoluteLevel
                     return new Attr(
-                        ID: 1261,
-                        Name: "Waveform Generator Noise Absolute Level",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 0.0
+                        1261,
+                        "Waveform Generator Noise Absolute Level",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        0.0
                     )
                     {
                         Command = "WGEN:NOIS:ABS",
@@ -814,11 +814,11 @@ namespace VelreFen.WeldaTro
 
                 case 62: // WaveformGeneratorBurstEnable
                     return new Attr(
-                        ID: 1262,
-                        Name: "Waveform Generator Burst Enable",
-                        DataType: AttrDataType.Boolean,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: false
+                        1262,
+                        "Waveform Generator Burst Enable",
+                        AttrDataType.Boolean,
+                        AttrAccess.ReadWrite,
+                        false
                     )
                     {
                         Command = "WGEN:BURS"
@@ -826,11 +826,11 @@ namespace VelreFen.WeldaTro
 
                 case 63: // WaveformGeneratorBurstCycles
                     return new Attr(
-                        ID: 1263,
-                        Name: "Waveform Generator Burst Cycles",
-                        DataType: AttrDataType.Int32,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 1
+                        1263,
+                        "Waveform Generator Burst Cycles",
+                        AttrDataType.Int32,
+                        AttrAccess.ReadWrite,
+                        1
                     )
                     {
                         Command = "WGEN:BURS:NCYC",
@@ -839,11 +839,11 @@ namespace VelreFen.WeldaTro
 
                 case 64: // WaveformGeneratorBurstIdleTime
                     return new Attr(
-                        ID: 1264,
-                        Name: "Waveform Generator Burst Idle Time",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 1.0E-7
+                        1264,
+                        "Waveform Generator Burst Idle Time",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        1.0E-7
                     )
                     {
                         Command = "WGEN:BURS:ITIM",
@@ -853,11 +853,11 @@ namespace VelreFen.WeldaTro
                 // The burst phase offset is limited by the 360-degree table.
                 case 65: // WaveformGeneratorBurstPhaseOffset
                     return new Attr(
-                        ID: 1265,
-                        Name: "Waveform Generator Burst Phase Offset",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 0.0
+                        1265,
+                        "Waveform Generator Burst Phase Offset",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        0.0
                     )
                     {
                         Command = "WGEN:BURS:PHAS",
@@ -866,11 +866,11 @@ namespace VelreFen.WeldaTro
 
                 case 66: // WaveformGeneratorBurstTriggerMode
                     return new Attr(
-                        ID: 1266,
-                        Name: "Waveform Generator Burst Trigger Mode",
-                        Access: AttrAccess.ReadWrite,
-                        Range: WeldaTro_rngBurstTriggerMode.Generic,
-                        DefaultValue: BurstTriggerMode.Continuous
+                        1266,
+                        "Waveform Generator Burst Trigger Mode",
+                        AttrAccess.ReadWrite,
+                        WeldaTro_rngBurstTriggerMode.Generic,
+                        BurstTriggerMode.Continuous
                     )
                     {
                         Command = "WGEN:BURS:TRIG"
@@ -878,9 +878,9 @@ namespace VelreFen.WeldaTro
 
                 case 67: // WaveformGeneratorBurstSingleTrigger
                     return new Attr(
-                        ID: 1267,
-                        Name: "Waveform Generator Burst Trigger Single",
-                        DataType: AttrDataType.None
+                        1267,
+                        "Waveform Generator Burst Trigger Single",
+                        AttrDataType.None
                     )
                     {
                         Command = "WGEN:BURS:TRIG:SING",
@@ -888,11 +888,11 @@ namespace VelreFen.WeldaTro
 
                 case 68: // PatternGeneratorEnabled
                     return new Attr(
-                        ID: 1268,
-                        Name: "Pattern Generator Enabled",
-                        DataType: AttrDataType.Boolean,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: true
+                        1268,
+                        "Pattern Generator Enabled",
+                        AttrDataType.Boolean,
+                        AttrAccess.ReadWrite,
+                        true
                     )
                     {
                         Command = "PGEN:PATT:STAT",
@@ -900,11 +900,11 @@ namespace VelreFen.WeldaTro
 
                 case 69: // PatternGeneratorFunctionType
                     return new Attr(
-                        ID: 1269,
-                        Name: "Pattern Generator Function Type",
-                        Access: AttrAccess.ReadWrite,
-                        Range: WeldaTro_rngPatternGeneratorFunctionType.Generic,
-                        DefaultValue: PatternGeneratorFunctionType.Square
+                        1269,
+                        "Pattern Generator Function Type",
+                        AttrAccess.ReadWrite,
+                        WeldaTro_rngPatternGeneratorFunctionType.Generic,
+                        PatternGeneratorFunctionType.Square
                     )
                     {
                         Command = "PGEN:FUNC",
@@ -912,11 +912,11 @@ namespace VelreFen.WeldaTro
 
                 case 70: // PatternGeneratorFrequency
                     return new Attr(
-                        ID: 1270,
-                        Name: "Pattern Generator Frequency",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 1000.0
+                        1270,
+                        "Pattern Generator Frequency",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        1000.0
                     )
                     {
                         Command = "PGEN:PATT:FREQ",
@@ -926,11 +926,11 @@ namespace VelreFen.WeldaTro
                 // 1000.0 Hz, so the two defaults agree with each other.
                 case 71: // PatternGeneratorPeriod
                     return new Attr(
-                        ID: 1271,
-                        Name: "Pattern Generator Period",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 0.001
+                        1271,
+                        "Pattern Generator Period",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        0.001
                     )
                     {
                         Command = "PGEN:PATT:PER",
@@ -938,11 +938,11 @@ namespace VelreFen.WeldaTro
 
                 case 72: // PatternGeneratorPolarity
                     return new Attr(
-                        ID: 1272,
-                        Name: "Pattern Generator Polarity",
-                        Access: AttrAccess.ReadWrite,
-                        Range: weldatro_rngChannelPolarity.Generic,
-                        DefaultValue: ChannelPolarity.Normal
+                        1272,
+                        "Pattern Generator Polarity",
+                        AttrAccess.ReadWrite,
+                        weldatro_rngChannelPolarity.Generic,
+                        ChannelPolarity.Normal
                     )
                     {
                         Command = "PGEN:PATT:SQU:POL"
@@ -950,11 +950,11 @@ namespace VelreFen.WeldaTro
 
                 case 73: // PatternGeneratorOutputVoltage
                     return new Attr(
-                        ID: 1273,
-                        Name: "Pattern Generator Output Voltage",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 1.5
+                        1273,
+                        "Pattern Generator Output Voltage",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        1.5
                     )
                     {
                         Command = "PGEN:OUTP:VOLT"
@@ -962,11 +962,11 @@ namespace VelreFen.WeldaTro
 
                 case 74: // PatternGeneratorDutyCycle
                     return new Attr(
-                        ID: 1274,
-                        Name: "Pattern Generator Duty Cycle",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 50.0
+                        1274,
+                        "Pattern Generator Duty Cycle",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        50.0
                     )
                     {
                         Command = "PGEN:PATT:SQU:DCYC"
@@ -974,11 +974,11 @@ namespace VelreFen.WeldaTro
 
                 case 75: // PatternGeneratorSampleTime
                     return new Attr(
-                        ID: 1275,
-                        Name: "Pattern Generator Sample Time",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 0.000001
+                        1275,
+                        "Pattern Generator Sample Time",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        0.000001
                     )
                     {
                         Command = "PGEN:PATT:STIM"
@@ -986,11 +986,11 @@ namespace VelreFen.WeldaTro
 
                 case 76: // PatternGeneratorCounterDirection
                     return new Attr(
-                        ID: 1276,
-                        Name: "Pattern Generator Counter Direction",
-                        Access: AttrAccess.ReadWrite,
-                        Range: WeldaTro_rngPatternGeneratorCounterDirection.Generic,
-                        DefaultValue: PatternGeneratorCounterDirection.Downward
+                        1276,
+                        "Pattern Generator Counter Direction",
+                        AttrAccess.ReadWrite,
+                        WeldaTro_rngPatternGeneratorCounterDirection.Generic,
+                        PatternGeneratorCounterDirection.Downward
                     )
                     {
                         Command = "PGEN:PATT:COUN:DIR"
@@ -998,11 +998,11 @@ namespace VelreFen.WeldaTro
 
                 case 77: // PatternGeneratorCounterFrequency
                     return new Attr(
-                        ID: 1277,
-                        Name: "Pattern Generator Counter Frequency",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 100000.0
+                        1277,
+                        "Pattern Generator Counter Frequency",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        100000.0
                     )
                     {
                         Command = "PGEN:PATT:COUN:FREQ"
@@ -1010,11 +1010,11 @@ namespace VelreFen.WeldaTro
 
                 case 78: // PatternGeneratorBurstEnabled
                     return new Attr(
-                        ID: 1278,
-                        Name: "Pattern Generator Burst Enabled",
-                        DataType: AttrDataType.Boolean,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: false
+                        1278,
+                        "Pattern Generator Burst Enabled",
+                        AttrDataType.Boolean,
+                        AttrAccess.ReadWrite,
+                        false
                     )
                     {
                         Command = "PGEN:PATT:BURS:STAT",
@@ -1022,11 +1022,11 @@ namespace VelreFen.WeldaTro
 
                 case 79: // PatternGeneratorBurstCycles
                     return new Attr(
-                        ID: 1279,
-                        Name: "Pattern Generator Burst Cycles",
-                        DataType: AttrDataType.Int32,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 1
+                        1279,
+                        "Pattern Generator Burst Cycles",
+                        AttrDataType.Int32,
+                        AttrAccess.ReadWrite,
+                        1
                     )
                     {
                         Command = "PGEN:PATT:BURS:NCYC",
@@ -1034,11 +1034,11 @@ namespace VelreFen.WeldaTro
 
                 case 80: // PatternGeneratorIdleTime
                     return new Attr(
-                        ID: 1280,
-                        Name: "Pattern Generator Idle Time",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 0.0001
+                        1280,
+                        "Pattern Generator Idle Time",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        0.0001
                     )
                     {
                         Command = "PGEN:PATT:ITIM"
@@ -1046,11 +1046,11 @@ namespace VelreFen.WeldaTro
 
                 case 81: // PatternGeneratorTriggerMode
                     return new Attr(
-                        ID: 1281,
-                        Name: "Pattern Generator Trigger Mode",
-                        Access: AttrAccess.ReadWrite,
-                        Range: WeldaTro_rngPatternGeneratorTriggerMode.Generic,
-                        DefaultValue: PatternGeneratorTriggerMode.Continuous
+                        1281,
+                        "Pattern Generator Trigger Mode",
+                        AttrAccess.ReadWrite,
+                        WeldaTro_rngPatternGeneratorTriggerMode.Generic,
+                        PatternGeneratorTriggerMode.Continuous
                     )
                     {
                         Command = "PGEN:PATT:TRIG:MODE",
@@ -1058,9 +1058,9 @@ namespace VelreFen.WeldaTro
 
                 case 82: // PatternGeneratorSingleTrigger
                     return new Attr(
-                        ID: 1282,
-                        Name: "Pattern Generator Trigger Run Single",
-                        DataType: AttrDataType.None
+                        1282,
+                        "Pattern Generator Trigger Run Single",
+                        AttrDataType.None
                     )
                     {
                         Command = "PGEN:PATT:TRIG:SING",
@@ -1068,11 +1068,11 @@ namespace VelreFen.WeldaTro
 
                 case 83: // PatternGeneratorExternalTriggerSlope
                     return new Attr(
-                        ID: 1283,
-                        Name: "Pattern Generator External Trigger Slope",
-                        Access: AttrAccess.ReadWrite,
-                        Range: weldatro_rngTriggerSlope.Generic,
-                        DefaultValue: Slope.Positive
+                        1283,
+                        "Pattern Generator External Trigger Slope",
+                        AttrAccess.ReadWrite,
+                        weldatro_rngTriggerSlope.Generic,
+                        Slope.Positive
                     )
                     {
                         Command = "PGEN:PATT:TRIG:EXT:SLOP",
@@ -1082,11 +1082,11 @@ namespace VelreFen.WeldaTro
                 // table here.
                 case 84: // PatternGeneratorArbPatternLength
                     return new Attr(
-                        ID: 1284,
-                        Name: "Pattern Generator ARB Pattern Length",
-                        DataType: AttrDataType.Int32,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 100
+                        1284,
+                        "Pattern Generator ARB Pattern Length",
+                        AttrDataType.Int32,
+                        AttrAccess.ReadWrite,
+                        100
                     )
                     {
                         Command = "PGEN:PATT:ARB:DATA:LENG",
@@ -1094,11 +1094,11 @@ namespace VelreFen.WeldaTro
 
                 case 85: // PatternGeneratorArbIndex
                     return new Attr(
-                        ID: 1285,
-                        Name: "Pattern Generator ARB Index",
-                        DataType: AttrDataType.Int32,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 0
+                        1285,
+                        "Pattern Generator ARB Index",
+                        AttrDataType.Int32,
+                        AttrAccess.ReadWrite,
+                        0
                     )
                     {
                         Command = "PGEN:PATT:ARB:DATA:APP:IND",
@@ -1108,11 +1108,11 @@ namespace VelreFen.WeldaTro
                 // becomes part of the command keyword.
                 case 86: // PatternGeneratorManualState
                     return new Attr(
-                        ID: 1286,
-                        Name: "Pattern Generator Manual State",
-                        DataType: AttrDataType.Boolean,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: false
+                        1286,
+                        "Pattern Generator Manual State",
+                        AttrDataType.Boolean,
+                        AttrAccess.ReadWrite,
+                        false
                     )
                     {
                         Command = "PGEN:MAN:STAT{OutputPin}",
@@ -1120,11 +1120,11 @@ namespace VelreFen.WeldaTro
 
                 case 87: // PatternGeneratorPwmMotorEnable
                     return new Attr(
-                        ID: 1287,
-                        Name: "Pattern Generator PWM Motor Enable",
-                        DataType: AttrDataType.Boolean,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: false
+                        1287,
+                        "Pattern Generator PWM Motor Enable",
+                        AttrDataType.Boolean,
+                        AttrAccess.ReadWrite,
+                        false
                     )
                     {
                         Command = "PGEN:PATT:PWM:ENAB",
@@ -1132,11 +1132,11 @@ namespace VelreFen.WeldaTro
 
                 case 88: // PatternGeneratorPwmMotorDirection
                     return new Attr(
-                        ID: 1288,
-                        Name: "Pattern Generator PWM Motor Direction",
-                        Access: AttrAccess.ReadWrite,
-                        Range: WeldaTro_rngPWMMotorDirection.Generic,
-                        DefaultValue: PWMMotorDirection.Negative
+                        1288,
+                        "Pattern Generator PWM Motor Direction",
+                        AttrAccess.ReadWrite,
+                        WeldaTro_rngPWMMotorDirection.Generic,
+                        PWMMotorDirection.Negative
                     )
                     {
                         Command = "PGEN:PATT:PWM:DIR",
@@ -1146,11 +1146,11 @@ namespace VelreFen.WeldaTro
                 // Changing that table changes the limits for all five.
                 case 89: // PatternGeneratorPwmDutyCycle
                     return new Attr(
-                        ID: 1289,
-                        Name: "Pattern Generator PWM Duty Cycle",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 50.0
+                        1289,
+                        "Pattern Generator PWM Duty Cycle",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        50.0
                     )
                     {
                         Command = "PGEN:PATT:PWM:DCYC",
@@ -1159,11 +1159,11 @@ namespace VelreFen.WeldaTro
 
                 case 90: // PatternGeneratorPwmLedIntensity
                     return new Attr(
-                        ID: 1290,
-                        Name: "Pattern Generator PWM LED Intensity",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 50.0
+                        1290,
+                        "Pattern Generator PWM LED Intensity",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        50.0
                     )
                     {
                         Command = "PGEN:PATT:LED:INT",
@@ -1172,11 +1172,11 @@ namespace VelreFen.WeldaTro
 
                 case 91: // PatternGeneratorPwmLedIntensityBlue
                     return new Attr(
-                        ID: 1291,
-                        Name: "Pattern Generator PWM LED Intensity Blue",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 50.0
+                        1291,
+                        "Pattern Generator PWM LED Intensity Blue",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        50.0
                     )
                     {
                         Command = "PGEN:PATT:LED:BLUE",
@@ -1185,11 +1185,11 @@ namespace VelreFen.WeldaTro
 
                 case 92: // PatternGeneratorPwmLedIntensityGreen
                     return new Attr(
-                        ID: 1292,
-                        Name: "Pattern Generator PWM LED Intensity Green",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 50.0
+                        1292,
+                        "Pattern Generator PWM LED Intensity Green",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        50.0
                     )
                     {
                         Command = "PGEN:PATT:LED:GRE",
@@ -1198,11 +1198,11 @@ namespace VelreFen.WeldaTro
 
                 case 93: // PatternGeneratorPwmLedIntensityRed
                     return new Attr(
-                        ID: 1293,
-                        Name: "Pattern Generator PWM LED Intensity Red",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 50.0
+                        1293,
+                        "Pattern Generator PWM LED Intensity Red",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        50.0
                     )
                     {
                         Command = "PGEN:PATT:LED:RED",
@@ -1212,11 +1212,11 @@ namespace VelreFen.WeldaTro
                 // The display cases from here on also set no InstrOptions string.
                 case 94: // ColorBrightness
                     return new Attr(
-                        ID: 1294,
-                        Name: "Color And Brightness",
-                        Access: AttrAccess.ReadWrite,
-                        Range: weldatro_rngColorBrightness.Generic,
-                        DefaultValue: ColorBrightness.Normal
+                        1294,
+                        "Color And Brightness",
+                        AttrAccess.ReadWrite,
+                        weldatro_rngColorBrightness.Generic,
+                        ColorBrightness.Normal
                     )
                     {
                         Command = "DISP:PAL",
@@ -1224,11 +1224,11 @@ namespace VelreFen.WeldaTro
 
                 case 95: // SignalStyle
                     return new Attr(
-                        ID: 1295,
-                        Name: "Signal Style",
-                        Access: AttrAccess.ReadWrite,
-                        Range: weldatro_rngSignalStyle.Generic,
-                        DefaultValue: SignalStyle.Vectors
+                        1295,
+                        "Signal Style",
+                        AttrAccess.ReadWrite,
+                        weldatro_rngSignalStyle.Generic,
+                        SignalStyle.Vectors
                     )
                     {
                         Command = "DISP:STYL",
@@ -1236,11 +1236,11 @@ namespace VelreFen.WeldaTro
 
                 case 96: // GridStyle
                     return new Attr(
-                        ID: 1296,
-                        Name: "Diagram Grid Style",
-                        Access: AttrAccess.ReadWrite,
-                        Range: weldatro_rngGridStyle.Generic,
-                        DefaultValue: GridStyle.Lines
+                        1296,
+                        "Diagram Grid Style",
+                        AttrAccess.ReadWrite,
+                        weldatro_rngGridStyle.Generic,
+                        GridStyle.Lines
                     )
                     {
                         Command = "DISP:GRID:STYL",
@@ -1248,11 +1248,11 @@ namespace VelreFen.WeldaTro
 
                 case 97: // DiagramAnnotationEnabled
                     return new Attr(
-                        ID: 1297,
-                        Name: "Diagram Annotation Enabled",
-                        DataType: AttrDataType.Boolean,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: false
+                        1297,
+                        "Diagram Annotation Enabled",
+                        AttrDataType.Boolean,
+                        AttrAccess.ReadWrite,
+                        false
                     )
                     {
                         Command = "DISP:GRID:ANN",
@@ -1260,11 +1260,11 @@ namespace VelreFen.WeldaTro
 
                 case 98: // DiagramAnnotationTrack
                     return new Attr(
-                        ID: 1298,
-                        Name: "Diagram Annotation Track",
-                        DataType: AttrDataType.Int32,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 0
+                        1298,
+                        "Diagram Annotation Track",
+                        AttrDataType.Int32,
+                        AttrAccess.ReadWrite,
+                        0
                     )
                     {
                         Command = "DISP:GRID:ANN:TRAC",
@@ -1273,11 +1273,11 @@ namespace VelreFen.WeldaTro
                 // The waveform intensity is a percentage, checked against the pct table.
                 case 99: // WaveformIntensity
                     return new Attr(
-                        ID: 1299,
-                        Name: "Waveform Intensity",
-                        DataType: AttrDataType.Real64,
-                        Access: AttrAccess.ReadWrite,
-                        DefaultValue: 50.0
+                        1299,
+                        "Waveform Intensity",
+                        AttrDataType.Real64,
+                        AttrAccess.ReadWrite,
+                        50.0
                     )
                     {
                         Command = "DISP:INT:WAV",

@@ -6,18 +6,6 @@ namespace VelreFen.WeldaTro
 {
 	partial class CoreEx : IVINET.Internal.Core
 	{
-		#region Range tables
-
-		internal IVINET.Internal.RangeTableDiscrete<CursorFunction> weldatro_rngCursorFunction;
-		internal IVINET.Internal.RangeTableRanged weldatro_rngCursorXPosition;
-		internal IVINET.Internal.RangeTableRanged weldatro_rngCursorYPosition;
-		internal IVINET.Internal.RangeTableDiscrete<XRatioUnit> weldatro_rngXRatioMeasurementUnit;
-		internal IVINET.Internal.RangeTableDiscrete<YRatioUnit> weldatro_rngYRatioMeasurementUnit;
-		internal IVINET.Internal.RangeTableDiscrete<WfmParameter> weldatro_rngWaveformParameter;
-		internal IVINET.Internal.RangeTableDiscrete<RelativeMode> weldatro_rngRelativeMode;
-
-		#endregion
-
 		#region Attribute definitions
 		/// <summary>
 		/// Builds the attribute definition for one ID in the 300..399 block; every ID in that span

@@ -12,7 +12,7 @@ namespace VelreFen.WeldaTro
 	/// which makes it null until something assigns it. Using a check through a table that was never
 	/// assigned throws NullReferenceException instead of rejecting the value.
 	/// </summary>
-	internal class CoreEx : Core
+	internal partial class CoreEx : Core
 	{
 		#region Constants
 

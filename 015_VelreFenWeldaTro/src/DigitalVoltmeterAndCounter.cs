@@ -203,7 +203,7 @@ namespace VelreFen.WeldaTro
     /// Defines the task of getting or setting values of the Digital Voltmeter and Counter Settings with WeldaTro
     /// specific extensions.
     /// </summary>
-    public partial interface IWeldaTroDigitalVoltmeterAndCounter : Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public partial interface IWeldaTroDigitalVoltmeterAndCounter : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
     }
 }

@@ -136,7 +136,7 @@ namespace VelreFen.WeldaTro
     /// Defines the task of getting or setting values of Digital Voltmeter and Counter Settings with WeldaTro
     /// specific extensions.
     /// </summary>
-    public partial interface IWeldaTroCounter : Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public partial interface IWeldaTroCounter : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
     }
 }

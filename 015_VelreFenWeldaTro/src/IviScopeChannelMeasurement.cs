@@ -44,7 +44,7 @@ namespace VelreFen.WeldaTro
         {
             var acquisitionType = acquisition.Type;
             if (!channel.Enabled) throw new ChannelNotEnabledException();
-            if (acquisitionType == AcquisitionType.Normal || acquisitionType == AcquisitionType.HighResolution || acquisitionType == AcquisitionType.Average)
+            if (acquisitionType == Ivi.Scope.AcquisitionType.Normal || acquisitionType == Ivi.Scope.AcquisitionType.HighResolution || acquisitionType == Ivi.Scope.AcquisitionType.Average)
             {
                 return weldaTro.WaveformAcquisition.Waveform[channel.Name].FetchWaveform(waveform);
             }
@@ -58,7 +58,7 @@ namespace VelreFen.WeldaTro
         {
             var acquisitionType = acquisition.Type;
             if (!channel.Enabled) throw new ChannelNotEnabledException();
-            if (acquisitionType == AcquisitionType.Normal || acquisitionType == AcquisitionType.HighResolution || acquisitionType == AcquisitionType.Average)
+            if (acquisitionType == Ivi.Scope.AcquisitionType.Normal || acquisitionType == Ivi.Scope.AcquisitionType.HighResolution || acquisitionType == Ivi.Scope.AcquisitionType.Average)
             {
                 return weldaTro.WaveformAcquisition.Waveform[channel.Name].FetchWaveform(waveform);
             }
@@ -72,7 +72,7 @@ namespace VelreFen.WeldaTro
         {
             var acquisitionType = acquisition.Type;
             if (!channel.Enabled) throw new ChannelNotEnabledException();
-            if (acquisitionType == AcquisitionType.Normal || acquisitionType == AcquisitionType.HighResolution || acquisitionType == AcquisitionType.Average)
+            if (acquisitionType == Ivi.Scope.AcquisitionType.Normal || acquisitionType == Ivi.Scope.AcquisitionType.HighResolution || acquisitionType == Ivi.Scope.AcquisitionType.Average)
             {
                 return weldaTro.WaveformAcquisition.Waveform[channel.Name].FetchWaveform(waveform);
             }
@@ -86,7 +86,7 @@ namespace VelreFen.WeldaTro
         {
             var acquisitionType = acquisition.Type;
             if (!channel.Enabled) throw new ChannelNotEnabledException();
-            if (acquisitionType == AcquisitionType.Normal || acquisitionType == AcquisitionType.HighResolution || acquisitionType == AcquisitionType.Average)
+            if (acquisitionType == Ivi.Scope.AcquisitionType.Normal || acquisitionType == Ivi.Scope.AcquisitionType.HighResolution || acquisitionType == Ivi.Scope.AcquisitionType.Average)
             {
                 return weldaTro.WaveformAcquisition.Waveform[channel.Name].FetchWaveform(waveform);
             }
@@ -226,7 +226,7 @@ namespace VelreFen.WeldaTro
         {
             var acquisitionType = acquisition.Type;
             if (!channel.Enabled) throw new ChannelNotEnabledException();
-            if (acquisitionType == AcquisitionType.Normal || acquisitionType == AcquisitionType.HighResolution || acquisitionType == AcquisitionType.Average)
+            if (acquisitionType == Ivi.Scope.AcquisitionType.Normal || acquisitionType == Ivi.Scope.AcquisitionType.HighResolution || acquisitionType == Ivi.Scope.AcquisitionType.Average)
             {
                 return weldaTro.WaveformAcquisition.Waveform[channel.Name].ReadWaveform(maximumTime, waveform);
             }
@@ -240,7 +240,7 @@ namespace VelreFen.WeldaTro
         {
             var acquisitionType = acquisition.Type;
             if (!channel.Enabled) throw new ChannelNotEnabledException();
-            if (acquisitionType == AcquisitionType.Normal || acquisitionType == AcquisitionType.HighResolution || acquisitionType == AcquisitionType.Average)
+            if (acquisitionType == Ivi.Scope.AcquisitionType.Normal || acquisitionType == Ivi.Scope.AcquisitionType.HighResolution || acquisitionType == Ivi.Scope.AcquisitionType.Average)
             {
                 return weldaTro.WaveformAcquisition.Waveform[channel.Name].ReadWaveform(maximumTime, waveform); 
             }
@@ -251,7 +251,7 @@ namespace VelreFen.WeldaTro
         {
             var acquisitionType = acquisition.Type;
             if (!channel.Enabled) throw new ChannelNotEnabledException();
-            if (acquisitionType == AcquisitionType.Normal || acquisitionType == AcquisitionType.HighResolution || acquisitionType == AcquisitionType.Average)
+            if (acquisitionType == Ivi.Scope.AcquisitionType.Normal || acquisitionType == Ivi.Scope.AcquisitionType.HighResolution || acquisitionType == Ivi.Scope.AcquisitionType.Average)
             {
                 return weldaTro.WaveformAcquisition.Waveform[channel.Name].ReadWaveform(maximumTime, waveform);
             }
@@ -262,7 +262,7 @@ namespace VelreFen.WeldaTro
         {
             var acquisitionType = acquisition.Type;
             if (!channel.Enabled) throw new ChannelNotEnabledException();
-            if (acquisitionType == AcquisitionType.Normal || acquisitionType == AcquisitionType.HighResolution || acquisitionType == AcquisitionType.Average)
+            if (acquisitionType == Ivi.Scope.AcquisitionType.Normal || acquisitionType == Ivi.Scope.AcquisitionType.HighResolution || acquisitionType == Ivi.Scope.AcquisitionType.Average)
             {
                 return weldaTro.WaveformAcquisition.Waveform[channel.Name].ReadWaveform(maximumTime, waveform);
             }

@@ -1,8 +1,6 @@
 using System;
 using Ivi.Driver;
 using IVINET.Internal;
-using VelreFen.WeldaTro.Internal;
-using VelreFen.WeldaTro.Extensions;
 
 namespace VelreFen.WeldaTro
 {

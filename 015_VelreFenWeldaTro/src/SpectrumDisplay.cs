@@ -196,7 +196,7 @@ namespace VelreFen.WeldaTro
     /// <summary>
     /// Defines the task of getting or setting values of the Spectrum display with WeldaTro specific extensions.
     /// </summary>
-    public partial interface IWeldaTroSpectrumDisplay : Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public partial interface IWeldaTroSpectrumDisplay : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Sets/Gets the color scheme.

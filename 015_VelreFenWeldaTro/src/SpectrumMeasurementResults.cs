@@ -279,7 +279,7 @@ namespace VelreFen.WeldaTro
     /// <summary>
     /// Defines the task of getting or setting values of marker results with WeldaTro specific extensions.
     /// </summary>
-    public partial interface IWeldaTroSpectrumMarkerResults : Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public partial interface IWeldaTroSpectrumMarkerResults : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Returns the frequency and the level values of the reference marker, if this marker is activated.

@@ -136,7 +136,7 @@ namespace VelreFen.WeldaTro
     /// Defines the task of handling spectrum waveform in spectrum measurement area with WeldaTro specific
     /// extensions.
     /// </summary>
-    public partial interface IWeldaTroSpectrumWaveform : Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public partial interface IWeldaTroSpectrumWaveform : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
     }
 }

@@ -94,7 +94,7 @@ namespace VelreFen.WeldaTro
     /// Defines the task of getting or setting values of the Time Domain spectrum display with WeldaTro specific
     /// extensions.
     /// </summary>
-    public partial interface IWeldaTroSpectrumTimeDomain : Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public partial interface IWeldaTroSpectrumTimeDomain : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
     }
 }

@@ -34,33 +34,6 @@ namespace VelreFen.WeldaTro
         /// <summary>Sets or gets the source of the spectrum analysis.</summary>
         Source Source { get; set; }
     }
-    /// <summary>The members of this interface provide access to a specific SpectrumAnalysis SpectrumDisplay which is a collection of custom defined</summary> 
-    public interface IWeldaTroSpectrumDisplay : IRepCapValue
-    {
-        /// <summary>Sets or gets whether to display the magnitude of the view.</summary>
-        bool MagnitudeMode { get; set; }
-
-        /// <summary>Sets or gets the maximum limit of the amplitude.</summary>
-        double MaximumLevel { get; set; }
-
-        /// <summary>Sets or gets the minimum limit of the amplitude.</summary>
-        double MinimumLevel { get; set; }
-
-        /// <summary>Sets or gets the data color scheme for the colored level.</summary>
-        SpectrumDisplayColorScheme ColorScheme { get; set; }
-
-        /// <summary>Sets or gets the color scheme of the spectrogram.</summary>
-        SpectrumDisplayColorScheme SpectrogramColorScheme { get; set; }
-
-        /// <summary>Sets or gets whether to display the frequency.</summary>
-        bool FrequencyDomainEnable { get; set; }
-
-        /// <summary>Sets or gets whether to display the Spectrogram.</summary>
-        bool SpectrogramEnable { get; set; }
-
-        /// <summary>Sets or gets whether to display the time.</summary>
-        bool TimeDomainEnable { get; set; }
-    }
     /// <summary>The members of this interface provide access to a specific SpectrumAnalysisFrequencyDomain which is a collection of custom defined</summary> 
     public interface IWeldaTroSpectrumFrequencyDomain : IRepCapValue
     {
@@ -163,42 +136,6 @@ namespace VelreFen.WeldaTro
         /// <summary>Sets or gets a marker reference index.</summary>
         int ReferenceIndex { get; set; }
     }
-    /// <summary>The members of this interface provide access to a specific SpectrumAnalysisMarkerResults which is a collection of custom defined</summary> 
-    public interface IWeldaTroSpectrumMarkerResults : IRepCapValue
-    {
-        /// <summary>Returns the frequency value of the marker reference.</summary>
-        double ReferenceFrequency { get; }
-
-        /// <summary>Returns the level value of the marker reference.</summary>
-        double ReferenceLevel { get; }
-
-        /// <summary>Returns the results for the marker reference.</summary>
-        void ReferenceResults( out double frequency, out double level );
-
-        /// <summary>Returns the results for the selected marker result.</summary>
-        void Results( int result, out double frequency, out double level );
-
-        /// <summary>Returns the frequency value of the selected marker result.</summary>
-        double Frequency( int result );
-
-        /// <summary>Returns the frequency alteration relative to a reference marker. You must have defined the reference to get an output.</summary>
-        double FrequencyDelta( int result );
-
-        /// <summary>Returns the level value of the selected marker result.</summary>
-        double Level( int result );
-
-        /// <summary>Returns the level alteration relative to a reference marker. You must have defined the reference to get an output.</summary>
-        double LevelDelta( int result );
-
-        /// <summary>Returns the frequency and level delta of the selected marker result.</summary>
-        void DeltaResults( int result, out double frequency, out double level );
-
-        /// <summary>Returns all the frequency and level values of the selected marker result.</summary>
-        void AllResults( int result, out double[] frequency, out double[] level );
-
-        /// <summary>Returns all the delta values of the frequency and level.</summary>
-        void AllDeltaResults( int result, out double[] frequency, out double[] level );
-    }
     /// <summary>The members of this interface provide access to a specific SpectrumAnalysisMarkeTable which is a collection of custom defined</summary> 
     public interface IWeldaTroSpectrumMarkerTable : IRepCapValue
     {
@@ -225,30 +162,6 @@ namespace VelreFen.WeldaTro
 
         /// <summary>Sets or gets the window position of the selected spectrogram.</summary>
         int WindowPosition { get; set; }
-    }
-    /// <summary>The members of this interface provide access to a specific SpectrumAnalysisTimeDomain which is a collection of custom defined</summary> 
-    public interface IWeldaTroSpectrumTimeDomain : IRepCapValue
-    {
-        /// <summary>Sets or gets the position of the recorded waveform in the time domain.</summary>
-        double Position { get; set; }
-
-        /// <summary>Sets or gets the range of the time domain recorded waveform to be analyzed.</summary>
-        double Range { get; set; }
-    }
-    /// <summary>The members of this interface provide access to a specific SpectrumAnalysisWaveform</summary> 
-    public interface IWeldaTroSpectrumWaveform : IRepCapValue
-    {
-        /// <summary>Sets or gets the whether to display the selected spectrum view waveform.</summary>
-        bool Enable { get; set; }
-
-        /// <summary>Sets or gets whether to display the minimum values of the view.</summary>
-        bool MinimumEnable { get; set; }
-
-        /// <summary>Sets or gets whether to display the maximum values of the view.</summary>
-        bool MaximumEnable { get; set; }
-
-        /// <summary>Sets or gets whether to calculate the arithmetic mean of the spectrum.</summary>
-        bool AverageEnable { get; set; }
     }
     /// <summary>The members of this interface provide access to a specific StatusRegister which is a collection of custom defined </summary> 
     public interface IWeldaTroStatusRegister : IRepCapValue

@@ -93,13 +93,13 @@ namespace VelreFen.WeldaTro
         public int RecordLength { get => _rsAcqChannel.GetRecordLength; }
 
         /// <summary>
-        /// The instrument's Auto mode is reported as IVI RealTime. There is no setter, so the mode
+        /// The instrument's real-time mode is reported as IVI RealTime. There is no setter, so the mode
         /// cannot be changed through this interface.
         /// </summary>
         public Ivi.Scope.SampleMode SampleMode
         { get => _rsAcquisition.SampleMode switch
             {
-                VelreFen.WeldaTro.SampleMode.Auto => Ivi.Scope.SampleMode.RealTime,
+                VelreFen.WeldaTro.SampleMode.RealTime => Ivi.Scope.SampleMode.RealTime,
                 VelreFen.WeldaTro.SampleMode.EquivalentTime => Ivi.Scope.SampleMode.EquivalentTime,
                 _ => throw new UnexpectedResponseException()
             }; }

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Ivi.Driver;
-using IVINET = Ivi.Driver;
 
 namespace VelreFen.WeldaTro
 {

@@ -152,7 +152,7 @@ namespace VelreFen.WeldaTro
         {
             get
             {
-                return ((IIviRepeatedCapabilityIdentification)this).RepCapKey;
+                return ((IVINET.Internal.IRepCapValue)this).RepCapKey;
             }
         }
 

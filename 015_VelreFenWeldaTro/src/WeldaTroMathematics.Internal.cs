@@ -1,9 +1,7 @@
 using System;
 using System.ComponentModel;
 using Ivi.Driver;
-using Ivi.Driver.Interop;
 
-using IVINET = Ivi.Driver;
 using System.Runtime.CompilerServices;
 
 

@@ -44,7 +44,7 @@ namespace VelreFen.WeldaTro
 				// OPC timeout is restored if the wait returns.
 				var previousTimeout = Core.IO.SetOpcTimeout(maximumTime);
 				{
-					Core.SetAttributeEvent(this, WeldaTroAttribute.OperationComplete);
+					Core.SetAttributeEvent(this, WeldaTroAttributes.OperationComplete);
 				}
 				Core.IO.SetOpcTimeout(previousTimeout);
 			}
@@ -68,7 +68,7 @@ namespace VelreFen.WeldaTro
 					{ SourceDataFormat.IntBin, "INT" },
 				};
 				
-				var firstInstanceValue = Core.GetAttributeInt(WeldaTroAttribute.InstanceNumber);
+				var firstInstanceValue = Core.GetAttributeInt(WeldaTroAttributes.InstanceNumber);
 				
 				// The 32-bit real format is set in the same command, and the ASCII reset below
 				// must follow it.
@@ -93,7 +93,7 @@ namespace VelreFen.WeldaTro
 			
 			// The interval comes from the current-data attribute XIncrementCurrentData, not the
 			// shared XIncrement used for per-acquisition voltage.
-			xIncrement = Core.GetAttributeDouble(WeldaTroAttribute.XIncrementCurrentData);
+			xIncrement = Core.GetAttributeDouble(WeldaTroAttributes.XIncrementCurrentData);
 			if (waveform == null)
 			{				
 				var firstWfmTimeSpanObject = new PrecisionTimeSpan((decimal)xIncrement);
@@ -166,7 +166,7 @@ namespace VelreFen.WeldaTro
 				valuesPerSample = 0;
 				return;
 			}
-			var headerInstanceValue = Core.GetAttributeInt(WeldaTroAttribute.InstanceNumber);
+			var headerInstanceValue = Core.GetAttributeInt(WeldaTroAttributes.InstanceNumber);
 			var headerFactoryString = String.Format("POW:SOA:RES:ACQ:VIOL{0}:CURR:DATA:HEAD?", headerInstanceValue );
 			var results = Core.IO.QueryAsciiDoubleArray(headerFactoryString);
 			Core.CheckStatus();

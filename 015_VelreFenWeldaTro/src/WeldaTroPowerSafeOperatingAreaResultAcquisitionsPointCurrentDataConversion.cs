@@ -17,19 +17,19 @@ namespace VelreFen.WeldaTro
 		/// These are distinct attributes from the voltage conversion's XStart and the others, so
 		/// swapping them mixes the two channels.
 		/// </summary>
-		public Double XStart { get { return Core.GetAttributeDouble(this, WeldaTroAttribute.XStartCurrentData); } }
+		public Double XStart { get { return Core.GetAttributeDouble(this, WeldaTroAttributes.XStartCurrentData); } }
 
-		public Double XIncrement { get { return Core.GetAttributeDouble(this, WeldaTroAttribute.XIncrementCurrentData); } }
+		public Double XIncrement { get { return Core.GetAttributeDouble(this, WeldaTroAttributes.XIncrementCurrentData); } }
 
-		public Double YStart { get { return Core.GetAttributeDouble(this, WeldaTroAttribute.YStartCurrentData); } }
+		public Double YStart { get { return Core.GetAttributeDouble(this, WeldaTroAttributes.YStartCurrentData); } }
 
-		public Double YIncrement { get { return Core.GetAttributeDouble(this, WeldaTroAttribute.YIncrementCurrentData); } }
+		public Double YIncrement { get { return Core.GetAttributeDouble(this, WeldaTroAttributes.YIncrementCurrentData); } }
 
 		/// <summary>
 		/// The resolution is returned as an int, unlike the double-valued start and increment
 		/// properties.
 		/// </summary>
-		public Int32 YResolution { get { return Core.GetAttributeInt(this, WeldaTroAttribute.YResolutionCurrentData); } }
+		public Int32 YResolution { get { return Core.GetAttributeInt(this, WeldaTroAttributes.YResolutionCurrentData); } }
 
 		public string RepCapName { get; set; }
 

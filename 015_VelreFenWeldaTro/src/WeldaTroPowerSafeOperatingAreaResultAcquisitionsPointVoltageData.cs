@@ -44,7 +44,7 @@ namespace VelreFen.WeldaTro
 				// earlier value is restored right after.
 				var previousTimeout = Core.IO.SetOpcTimeout(maximumTime);
 				{
-					Core.SetAttributeEvent(this, WeldaTroAttribute.OperationComplete);
+					Core.SetAttributeEvent(this, WeldaTroAttributes.OperationComplete);
 				}
 				// If the wait throws, this line is skipped and the caller's timeout stays in
 				// force.
@@ -74,7 +74,7 @@ namespace VelreFen.WeldaTro
 					{ SourceDataFormat.IntBin, "INT" },
 				};
 				
-				var firstInstanceValue = Core.GetAttributeInt(WeldaTroAttribute.InstanceNumber);
+				var firstInstanceValue = Core.GetAttributeInt(WeldaTroAttributes.InstanceNumber);
 				
 				// The data query asks for 32-bit real format in the same command, so later queries
 				// on the session see that format until it is reset below.
@@ -100,7 +100,7 @@ namespace VelreFen.WeldaTro
 			
 			// The interval comes from the XIncrement attribute, not from the header, so it may
 			// differ from (xStop - xStart) / recordLength.
-			xIncrement = Core.GetAttributeDouble(WeldaTroAttribute.XIncrement);
+			xIncrement = Core.GetAttributeDouble(WeldaTroAttributes.XIncrement);
 			if (waveform == null)
 			{				
 				var firstWfmTimeSpanObject = new PrecisionTimeSpan((decimal)xIncrement);
@@ -179,7 +179,7 @@ namespace VelreFen.WeldaTro
 				valuesPerSample = 0;
 				return;
 			}
-			var headerInstanceValue = Core.GetAttributeInt(WeldaTroAttribute.InstanceNumber);
+			var headerInstanceValue = Core.GetAttributeInt(WeldaTroAttributes.InstanceNumber);
 			var headerFactoryString = String.Format("POW:SOA:RES:ACQ:VIOL{0}:VOLT:DATA:HEAD?", headerInstanceValue );
 			var results = Core.IO.QueryBinaryOrAsciiFloatArray(headerFactoryString);
 			Core.CheckStatus();

@@ -13,18 +13,18 @@ namespace VelreFen.WeldaTro
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public class WeldaTroPowerSafeOperatingAreaResultAcquisitionsPointVoltageDataConversion : IWeldaTroPowerSafeOperatingAreaResultAcquisitionsPointVoltageDataConversion, IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
-		public Double XStart { get { return Core.GetAttributeDouble(this, WeldaTroAttribute.XStart); } }
+		public Double XStart { get { return Core.GetAttributeDouble(this, WeldaTroAttributes.XStart); } }
 
-		public Double XIncrement { get { return Core.GetAttributeDouble(this, WeldaTroAttribute.XIncrement); } }
+		public Double XIncrement { get { return Core.GetAttributeDouble(this, WeldaTroAttributes.XIncrement); } }
 
-		public Double YStart { get { return Core.GetAttributeDouble(this, WeldaTroAttribute.YStart); } }
+		public Double YStart { get { return Core.GetAttributeDouble(this, WeldaTroAttributes.YStart); } }
 
-		public Double YIncrement { get { return Core.GetAttributeDouble(this, WeldaTroAttribute.YIncrement); } }
+		public Double YIncrement { get { return Core.GetAttributeDouble(this, WeldaTroAttributes.YIncrement); } }
 
 		/// <summary>
 		/// YResolution is an int. The other four scaling values are doubles.
 		/// </summary>
-		public Int32 YResolution { get { return Core.GetAttributeInt(this, WeldaTroAttribute.YResolution); } }
+		public Int32 YResolution { get { return Core.GetAttributeInt(this, WeldaTroAttributes.YResolution); } }
 
 		public string RepCapName { get; set; }
 

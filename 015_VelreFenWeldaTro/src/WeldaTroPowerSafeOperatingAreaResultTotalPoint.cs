@@ -54,13 +54,13 @@ namespace VelreFen.WeldaTro
 			}
 		}
 
-		public String ViolationStr { get { return Core.GetAttributeString(this, WeldaTroAttribute.ViolationStr); } }
+		public String ViolationStr { get { return Core.GetAttributeString(this, WeldaTroAttributes.ViolationStr); } }
 
 
-		public Double ViolationCurrent { get { return Core.GetAttributeDouble(this, WeldaTroAttribute.ViolationCurrent); } }
+		public Double ViolationCurrent { get { return Core.GetAttributeDouble(this, WeldaTroAttributes.ViolationCurrent); } }
 
 
-		public Double ViolationVoltage { get { return Core.GetAttributeDouble(this, WeldaTroAttribute.ViolationVoltage); } }
+		public Double ViolationVoltage { get { return Core.GetAttributeDouble(this, WeldaTroAttributes.ViolationVoltage); } }
 
 		public string RepCapName { get; set; }
 
@@ -92,10 +92,10 @@ namespace VelreFen.WeldaTro
 			{
 				return new Double[2];
 			}
-			var instanceValue = Core.GetAttributeInt(WeldaTroAttribute.InstanceNumber);
+			var instanceValue = Core.GetAttributeInt(WeldaTroAttributes.InstanceNumber);
 			// The command text comes from the ViolationStr attribute's template, with <Point>
 			// replaced by the instance number.
-			var pathWithPlaceholder = Core.GetAttributeById(WeldaTroAttribute.ViolationStr).BuildCommandString(null);
+			var pathWithPlaceholder = Core.GetAttributeById(WeldaTroAttributes.ViolationStr).BuildCommandString(null);
 			var resultingCommand = pathWithPlaceholder.Replace("<Point>", instanceValue.ToString());
 			var result = Core.IO.QueryAsciiDoubleArray(resultingCommand);
 			Core.CheckStatus();

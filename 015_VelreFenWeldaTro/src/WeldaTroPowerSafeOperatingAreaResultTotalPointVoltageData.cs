@@ -44,7 +44,7 @@ namespace VelreFen.WeldaTro
 				// back after it.
 				var previousTimeout = Core.IO.SetOpcTimeout(maximumTime);
 				{
-					Core.SetAttributeEvent(this, WeldaTroAttribute.OperationComplete);
+					Core.SetAttributeEvent(this, WeldaTroAttributes.OperationComplete);
 				}
 				Core.IO.SetOpcTimeout(previousTimeout);
 			}
@@ -68,7 +68,7 @@ namespace VelreFen.WeldaTro
 					{ SourceDataFormat.IntBin, "INT" },
 				};
 				
-				var firstInstanceValue = Core.GetAttributeInt(WeldaTroAttribute.InstanceNumber);
+				var firstInstanceValue = Core.GetAttributeInt(WeldaTroAttributes.InstanceNumber);
 				
 				// The binary format is requested with the data query; the ASCII header read and
 				// the reset below depend on that order.
@@ -89,7 +89,7 @@ namespace VelreFen.WeldaTro
 			}
 			
 			// XIncrementVoltageData is used here, not the shared XIncrement.
-			xIncrement = Core.GetAttributeDouble(WeldaTroAttribute.XIncrementVoltageData);
+			xIncrement = Core.GetAttributeDouble(WeldaTroAttributes.XIncrementVoltageData);
 			if (waveform == null)
 			{				
 				var firstWfmTimeSpanObject = new PrecisionTimeSpan((decimal)xIncrement);
@@ -162,7 +162,7 @@ namespace VelreFen.WeldaTro
 				valuesPerSample = 0;
 				return;
 			}
-			var headerInstanceValue = Core.GetAttributeInt(WeldaTroAttribute.InstanceNumber);
+			var headerInstanceValue = Core.GetAttributeInt(WeldaTroAttributes.InstanceNumber);
 			var headerFactoryString = String.Format("POW:SOA:RES:TOT:VIOL{0}:VOLT:DATA:HEAD?", headerInstanceValue );
 			var results = Core.IO.QueryAsciiDoubleArray(headerFactoryString);
 			Core.CheckStatus();

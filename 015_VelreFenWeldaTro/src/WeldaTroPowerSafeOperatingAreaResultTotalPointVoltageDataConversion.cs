@@ -12,18 +12,18 @@ namespace VelreFen.WeldaTro
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public class WeldaTroPowerSafeOperatingAreaResultTotalPointVoltageDataConversion : IWeldaTroPowerSafeOperatingAreaResultTotalPointVoltageDataConversion, IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
-		public Double XStart { get { return Core.GetAttributeDouble(this, WeldaTroAttribute.XStartVoltageData); } }
+		public Double XStart { get { return Core.GetAttributeDouble(this, WeldaTroAttributes.XStartVoltageData); } }
 
-		public Double XIncrement { get { return Core.GetAttributeDouble(this, WeldaTroAttribute.XIncrementVoltageData); } }
+		public Double XIncrement { get { return Core.GetAttributeDouble(this, WeldaTroAttributes.XIncrementVoltageData); } }
 
-		public Double YStart { get { return Core.GetAttributeDouble(this, WeldaTroAttribute.YStartVoltageData); } }
+		public Double YStart { get { return Core.GetAttributeDouble(this, WeldaTroAttributes.YStartVoltageData); } }
 
-		public Double YIncrement { get { return Core.GetAttributeDouble(this, WeldaTroAttribute.YIncrementVoltageData); } }
+		public Double YIncrement { get { return Core.GetAttributeDouble(this, WeldaTroAttributes.YIncrementVoltageData); } }
 
 		/// <summary>
 		/// YResolution is an int read. Start and increment values are doubles.
 		/// </summary>
-		public Int32 YResolution { get { return Core.GetAttributeInt(this, WeldaTroAttribute.YResolutionVoltageData); } }
+		public Int32 YResolution { get { return Core.GetAttributeInt(this, WeldaTroAttributes.YResolutionVoltageData); } }
 
 		public string RepCapName { get; set; }
 

@@ -30,38 +30,38 @@ namespace VelreFen.WeldaTro
 		/// <summary>
 		/// Tolerance is the only setting here; every other member is read-only.
 		/// </summary>
-		public Double Tolerance { get { return Core.GetAttributeDouble(this, WeldaTroAttribute.ResultsTotalTolerance); } set { Core.SetAttributeDouble(this, WeldaTroAttribute.ResultsTotalTolerance, value); } }
+		public Double Tolerance { get { return Core.GetAttributeDouble(this, WeldaTroAttributes.ResultsTotalTolerance); } set { Core.SetAttributeDouble(this, WeldaTroAttributes.ResultsTotalTolerance, value); } }
 
 
-		public Int32 PassedResults { get { return Core.GetAttributeInt(this, WeldaTroAttribute.PassedResults); } }
+		public Int32 PassedResults { get { return Core.GetAttributeInt(this, WeldaTroAttributes.PassedResults); } }
 
 
-		public Int32 FailedResults { get { return Core.GetAttributeInt(this, WeldaTroAttribute.FailedResults); } }
+		public Int32 FailedResults { get { return Core.GetAttributeInt(this, WeldaTroAttributes.FailedResults); } }
 
 
 		/// <summary>
 		/// The failed rate is a double read as the instrument reports it; it is not computed from
 		/// the pass and fail counts.
 		/// </summary>
-		public Double FailedRate { get { return Core.GetAttributeDouble(this, WeldaTroAttribute.FailedRatePowerSafeOperatingArea); } }
+		public Double FailedRate { get { return Core.GetAttributeDouble(this, WeldaTroAttributes.FailedRatePowerSafeOperatingArea); } }
 
 
-		public Int32 NumberOfAcquisitions { get { return Core.GetAttributeInt(this, WeldaTroAttribute.NumberOfAcquisitionsPowerSafeOperatingArea); } }
+		public Int32 NumberOfAcquisitions { get { return Core.GetAttributeInt(this, WeldaTroAttributes.NumberOfAcquisitionsPowerSafeOperatingArea); } }
 
 
-		public Boolean Status { get { return Core.GetAttributeBoolean(this, WeldaTroAttribute.StatusPowerSafeOperatingArea); } }
+		public Boolean Status { get { return Core.GetAttributeBoolean(this, WeldaTroAttributes.StatusPowerSafeOperatingArea); } }
 
 
-		public Int32 ViolationCount { get { return Core.GetAttributeInt(this, WeldaTroAttribute.ViolationCountPowerSafeOperatingArea); } }
+		public Int32 ViolationCount { get { return Core.GetAttributeInt(this, WeldaTroAttributes.ViolationCountPowerSafeOperatingArea); } }
 
 
-		public Int32 PassedSamples { get { return Core.GetAttributeInt(this, WeldaTroAttribute.PassedSamplesPowerSafeOperatingArea); } }
+		public Int32 PassedSamples { get { return Core.GetAttributeInt(this, WeldaTroAttributes.PassedSamplesPowerSafeOperatingArea); } }
 
 
-		public Int32 FailedSamples { get { return Core.GetAttributeInt(this, WeldaTroAttribute.FailedSamplesPowerSafeOperatingArea); } }
+		public Int32 FailedSamples { get { return Core.GetAttributeInt(this, WeldaTroAttributes.FailedSamplesPowerSafeOperatingArea); } }
 
 
-		public Int32 NumberOfSamples { get { return Core.GetAttributeInt(this, WeldaTroAttribute.NumberOfSamplesPowerSafeOperatingArea); } }
+		public Int32 NumberOfSamples { get { return Core.GetAttributeInt(this, WeldaTroAttributes.NumberOfSamplesPowerSafeOperatingArea); } }
 
 		public string RepCapName { get; set; }
 

@@ -81,9 +81,9 @@ namespace VelreFen.WeldaTro
 			// The source is set first so that the level and slope below apply to the newly
 			// selected trigger. The range lookup decides which source names are accepted.
 			rsTrigger.SourceA = Core.Ex.weldatro_rngTriggerSource.GetEnumValue(source);
-			// The level always goes to the channel named by index 1, whatever source was chosen
+			// The level always goes to the first channel (index 0), whatever source was chosen
 			// above.
-			rsTrigger.Channel[rsTrigger.Channel.GetName(1)].LevelA = level;
+			rsTrigger.Channel[rsTrigger.Channel.GetName(0)].LevelA = level;
 			// This goes through the Slope property so that Either and other unmapped values are
 			// rejected in one place.
 			Slope = slope;
@@ -244,14 +244,14 @@ namespace VelreFen.WeldaTro
 				// The channel index comes from the driver's cached value of attribute 116, not
 				// from a fresh instrument query. A stale cache therefore picks the wrong channel.
 				int chanNIndex = ConvertObject.ToInt32(Core.GetAttributeById(116L).GetCacheValue());
-				// GetName turns the numeric index into the repeated-capability name that the
-				// indexer expects.
-				return rsTrigger.Runt.Channel[rsTrigger.Runt.Channel.GetName(chanNIndex)].UpperLevel;
+				// GetName turns the index (TriggerSource Ch1 is 1, the first channel index 0) into
+				// the repeated-capability name that the indexer expects.
+				return rsTrigger.Runt.Channel[rsTrigger.Runt.Channel.GetName(chanNIndex - 1)].UpperLevel;
 			}
 			set
 			{
 				int chanNIndex = ConvertObject.ToInt32(Core.GetAttributeById(116L).GetCacheValue());
-				rsTrigger.Runt.Channel[rsTrigger.Runt.Channel.GetName(chanNIndex)].UpperLevel = value;
+				rsTrigger.Runt.Channel[rsTrigger.Runt.Channel.GetName(chanNIndex - 1)].UpperLevel = value;
 			}
 		}
 
@@ -265,12 +265,12 @@ namespace VelreFen.WeldaTro
 				// This is the same cached-index lookup as ThresholdHigh. The two must stay in step
 				// or the pair of thresholds will refer to different channels.
 				int chanNIndex = ConvertObject.ToInt32(Core.GetAttributeById(116L).GetCacheValue());
-				return rsTrigger.Runt.Channel[rsTrigger.Runt.Channel.GetName(chanNIndex)].LowerLevel;
+				return rsTrigger.Runt.Channel[rsTrigger.Runt.Channel.GetName(chanNIndex - 1)].LowerLevel;
 			}
 			set
 			{
 				int chanNIndex = ConvertObject.ToInt32(Core.GetAttributeById(116L).GetCacheValue());
-				rsTrigger.Runt.Channel[rsTrigger.Runt.Channel.GetName(chanNIndex)].LowerLevel = value;
+				rsTrigger.Runt.Channel[rsTrigger.Runt.Channel.GetName(chanNIndex - 1)].LowerLevel = value;
 			}
 		}
 	}
@@ -456,9 +456,9 @@ namespace VelreFen.WeldaTro
 			// Order: source, then level, thresholds, polarity and condition. Each later step
 			// applies to the source chosen here.
 			rsTrigger.SourceA = Core.Ex.weldatro_rngTriggerSource.GetEnumValue(source);
-			// As with the edge trigger, the level is written to the channel at index 1 whatever
+			// As with the edge trigger, the level is written to the first channel whatever
 			// the source is.
-			rsTrigger.Channel[rsTrigger.Channel.GetName(1)].LevelA = level;
+			rsTrigger.Channel[rsTrigger.Channel.GetName(0)].LevelA = level;
 			ThresholdLow = thresholdLow;
 			ThresholdHigh = thresholdHigh;
 			Polarity = polarity;

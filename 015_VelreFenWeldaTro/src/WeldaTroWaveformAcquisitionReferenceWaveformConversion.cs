@@ -1,5 +1,4 @@
 using Ivi.Driver;
-using IVICOM;
 using IVINET.Internal;
 using System.Linq;
 using System.ComponentModel;

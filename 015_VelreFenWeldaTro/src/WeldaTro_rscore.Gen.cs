@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Ivi.Driver;
-using Ivi.Driver.Interop;
-using IVINET = Ivi.Driver;
 
 namespace VelreFen.WeldaTro
 {

@@ -5,159 +5,6 @@ using IVINET.Internal;
 
 #pragma warning disable 1591
 
-namespace IVINET.Internal
-{
-	/// <summary>
-	/// Numbering starts at 1, so default(InstrBinaryFloatNumbersFormat), which is 0, is not a named
-	/// member. An unset field holds a value that matches no case.
-	/// </summary>
-	public enum InstrBinaryFloatNumbersFormat 
-	{
-    	Single_4bytes = 1,
-    	Single_4bytesSwapped,
-    	Double_8bytes,
-    	Double_8bytesSwapped,
-	}
-	
-	/// <summary>
-	/// Numbering starts at 1, so 0 is not a named member. The Swapped variants follow each plain
-	/// width, giving Integer32 = 1, 2 and Integer16 = 3, 4.
-	/// </summary>
-	public enum InstrBinaryIntegerNumbersFormat 
-	{
-    	Integer32_4bytes = 1,
-    	Integer32_4bytesSwapped,
-    	Integer16_2bytes,
-    	Integer16_2bytesSwapped,
-	}
-
-	/// <summary>
-	/// Every member is a distinct single bit, so any set of them can be combined with | and tested
-	/// with HasFlag. None (0) means no bit is set.
-	/// </summary>
-	[Flags]
-	public enum InstrDefinedInString
-	{
-		None = 0,
-		ReadDelay = 0x1,
-		WriteDelay = 0x2,
-		OpcWaitMode = 0x4,
-		AddTermCharToWriteBinBlock = 0x8,
-		AssureWriteWithLF = 0x10,
-		IOsegmentSize = 0x20,
-		OpcTimeout = 0x40,
-		VisaTimeoutMilliseconds = 0x80,
-		PreferRsVisa = 0x100,
-		ViClearExeMode = 0x200,
-		ViReadStbVisaTimeout = 0x400,
-		LoggingEnabled = 0x800,
-		LoggingDebug = 0x1000,
-		LoggingMaxBinEntryLength = 0x2000,
-		LoggingMaxAsciiEntryLength = 0x4000,
-		RecogniseScalarNumberBinFormat = 0x8000,
-		AssureResponseEndWithLf = 0x10000,
-		/// <summary>
-		/// This is the highest bit in use. A new member must take 0x40000 or above so it does not
-		/// alias an existing bit.
-		/// </summary>
-		AllowK0Override = 0x20000,
-	}
-
-	public enum InstrOptionsParseMode
-	{
-		Skip,
-		KeepOriginal,
-		KeepBeforeDash,
-		KeepAfterDash,
-		Auto,
-	}
-
-	/// <summary>
-	/// The execute bits (0x4 to 0x80) and the block bits (0x100 to 0x2000) list the interfaces in
-	/// the same order. Each block bit is its execute bit shifted left by 6; for example
-	/// ExecuteOnSocket 0x4 &lt;&lt; 6 = BlockOnSocket 0x100.
-	/// </summary>
-	[Flags]
-	public enum InstrViClearMode
-	{
-		None = 0,
-		IgnoreError = 0x1,
-		ExecuteOnAll = 0x2,
-		ExecuteOnSocket = 0x4,
-		ExecuteOnSerial = 0x8,
-		ExecuteOnUsb = 0x10,
-		ExecuteOnGpib = 0x20,
-		ExecuteOnTcpVxi = 0x40,
-		ExecuteOnHiSlip = 0x80,
-		BlockOnSocket = 0x100,
-		BlockOnSerial = 0x200,
-		BlockOnUsb = 0x400,
-		BlockOnGpib = 0x800,
-		BlockOnTcpVxi = 0x1000,
-		/// <summary>
-		/// A new interface needs a matching bit in both runs, kept in the same order, or the
-		/// shift-by-6 pairing no longer holds.
-		/// </summary>
-		BlockOnHiSlip = 0x2000,
-	}
-
-	/// <summary>
-	/// Each member is meant to be tested as a separate bit, but the values below do not all map to
-	/// single bits.
-	/// </summary>
-	[Flags]
-	public enum NonVxiSessionKinds
-	{
-		Default = 0,
-		Usb = 0x1,
-		TpcVxi = 0x2,
-		/// <summary>
-		/// Hislip is 3, which is the same bits as Usb | TpcVxi, so a HasFlag(Hislip) test is also
-		/// true for that pair and cannot tell the two apart.
-		/// </summary>
-		Hislip = 0x3,
-		Gpib = 0x4,
-	}
-
-	/// <summary>
-	/// Reads the attribute at for the repeated-capability selection repCapValues. The value comes
-	/// back as object, so callers cast it to the attribute's own type.
-	/// </summary>
-	internal delegate object ReadDelegate(RepCapItemCollection repCapValues, Attr at);
-
-	/// <summary>
-	/// Formats a value of attribute at as text.
-	/// </summary>
-	internal delegate string ToStringDelegate(Attr at, object value);
-	
-	public enum TrimStringMode
-	{
-    	WhiteCharsAllQuotes,
-    	WhiteCharsSingleQuotes,
-    	WhiteCharsDoubleQuotes,
-    	WhiteCharsOnly,
-	}
-	
-	/// <summary>
-	/// Numbering starts at 1, so the default value 0 is not a mode. An uninitialised field has to
-	/// be set before it can match any case.
-	/// </summary>
-	public enum WaitForOpcMode
-	{
-		StbPolling = 1,
-		StbPollingSlow,
-		StbPollingSuperSlow,
-		ServiceRequest,
-		OpcQuery,
-	}
-
-	/// <summary>
-	/// This is the write-side counterpart of ReadDelegate. The value is passed as object and must
-	/// match the type that attribute expects.
-	/// </summary>
-	internal delegate void WriteDelegate(RepCapItemCollection repCapValues, Attr at, object value);
-}
-
 namespace VelreFen.WeldaTro
 {
 	/// <summary>
@@ -897,72 +744,6 @@ namespace VelreFen.WeldaTro
 		int GetRecordLength { get; }
 	}
 
-	public interface IWeldaTroBodePlot : IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
-	{
-		IWeldaTroBodePlotResults Results { get; }
-		bool Enable { get; set; }
-		double StartFrequency { get; set; }
-		double StopFrequency { get; set; }
-		void Autoscale();
-		BodeSourceChannel InputChannel { get; set; }
-		BodeSourceChannel OutputChannel { get; set; }
-		bool GainEnable { get; set; }
-		double GainPosition { get; set; }
-		double GainScale { get; set; }
-		/// <summary>
-		/// The phase trace settings are read-only here, while the matching gain and amplitude
-		/// settings can also be written.
-		/// </summary>
-		bool PhaseEnable { get; }
-		double PhasePosition { get; }
-		double PhaseScale { get; }
-		bool AmplitudeEnable { get; set; }
-		double AmplitudePosition { get; set; }
-		double AmplitudeScale { get; set; }
-		void StartMeasurement();
-		void StopMeasurement();
-		BodePlotMeasurementState MeasurementState { get; set; }
-		bool RepeatedMeasurementEnable { get; set; }
-		void Reset();
-		BodePAmplitudeMode AmplitudeMode { get; set; }
-		int PointsPerDecade { get; set; }
-		bool MeasurementPointsDisplayEnable { get; set; }
-		double MeasurementDelay { get; set; }
-		string ExportName { get; set; }
-		void ExportSave();
-		RepCapGroup<IWeldaTroBodePlotAmplitudeProfile,RepCapProfilePoint> AmplitudeProfile { get; }
-		RepCapGroup<IWeldaTroBodePlotMarker,RepCapBodeMarker> Marker { get; }
-	}
-
-	public interface IWeldaTroBodePlotAmplitudeProfile : IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
-	{
-		double AmplitudeProfilePoints { get; set; }
-		double AmplitudeProfilePointAmplitude { get; set; }
-		double AmplitudeProfilePointFrequency { get; set; }
-	}
-
-	public interface IWeldaTroBodePlotMarker : IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
-	{
-		double Frequency { get; set; }
-		double Gain { get; }
-		double Phase { get; }
-		double BodePlotMarkerIndex { get; set; }
-		double FrequencyDifference { get; }
-		double GainDifference { get; }
-		double PhaseDifference { get; }
-		void Reset();
-	}
-
-	public interface IWeldaTroBodePlotResults : IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
-	{
-		/// <summary>
-		/// Returns the sweep results as separate arrays.
-		/// </summary>
-		double[] FrequencyData();
-		double[] GainData();
-		double[] PhaseData();
-	}
-
 	public interface IWeldaTroChannel : IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		bool Enabled { get; set; }
@@ -982,14 +763,6 @@ namespace VelreFen.WeldaTro
 		void FindLevel();
 		void AllOff();
 		void AllOn();
-	}
-
-	public interface IWeldaTroCounter : IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
-	{
-		bool Enable { get; set; }
-		double Frequency { get; }
-		double Period { get; }
-		CounterSource CounterSource { get; set; }
 	}
 
 	public interface IWeldaTroCurrentHarmonicsExport : IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
@@ -1088,17 +861,6 @@ namespace VelreFen.WeldaTro
 		/// Write-only; the selection cannot be read back through this interface.
 		/// </summary>
 		PointSelection PointSelection { set; }
-	}
-
-	public interface IWeldaTroDigitalVoltmeterAndCounter : IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
-	{
-		IWeldaTroCounter Counter { get; }
-		bool Enable { get; set; }
-		Source Source { get; set; }
-		DVMType Type { get; set; }
-		DVMPosition Position { get; set; }
-		double Result { get; }
-		string ResultStatus { get; }
 	}
 
 	public interface IWeldaTroDisplay : IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
