@@ -1,0 +1,223 @@
+extern alias Part015;
+
+using System;
+using System.Linq;
+using InstrumentStandIn;
+using Ivi.Driver;
+using Ivi.Scope;
+using Part015::VelreFen.WeldaTro;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>Part 015: the WeldaTro oscilloscope, one test a job against the instrument stand-in, then its own rules.</summary>
+    public class WeldaTroTests : IDisposable
+    {
+        /// <summary>The driver's own simulated *IDN? answer, so the stand-in passes its ID query.</summary>
+        private static readonly string Idn;
+        private readonly ScpiInstrument _instrument;
+
+        static WeldaTroTests()
+        {
+            using (var simulated = new WeldaTro("TCPIP::127.0.0.1::1::SOCKET", false, false, "Simulate=true"))
+            {
+                Idn = string.Join(",", simulated.Identity.InstrumentManufacturer, simulated.Identity.InstrumentModel, "123456/789", simulated.Identity.InstrumentFirmwareRevision);
+            }
+        }
+
+        public WeldaTroTests() => _instrument = ScpiInstrument.StartNew(Idn);
+
+        public void Dispose() => _instrument.Dispose();
+
+        private WeldaTro Open(string options = "QueryInstrumentStatus=true") => new WeldaTro(_instrument.Resource, true, true, options);
+
+        /// <summary>CH1's record: 32-bit floats 0.5, 2, 3 and 0.125, little-endian, with its header and time step.</summary>
+        private void LoadRecord()
+        {
+            _instrument.SetBlockAnswer("CHAN1:DATA", new[] { 0.5f, 2f, 3f, 0.125f }.SelectMany(BitConverter.GetBytes).ToArray());
+            _instrument.SetAnswer("CHAN1:DATA:HEAD", "-2E-06,2E-06,4,1");
+            _instrument.SetAnswer("CHAN1:DATA:XINC", "1E-06");
+        }
+
+        [Fact]
+        public void OpensWithIdQueryAndResetAndReportsIdentity()
+        {
+            using (var scope = Open())
+            {
+                Assert.Equal(Idn.Split(',')[0], scope.Identity.InstrumentManufacturer);
+                Assert.Equal(Idn.Split(',')[3], scope.Identity.InstrumentFirmwareRevision);
+                Assert.Equal("WeldaTro", scope.Identity.Identifier);
+                Assert.Contains("*IDN?", _instrument.Received);
+                Assert.Contains("*RST", _instrument.Received);
+            }
+
+            _instrument.Idn = "Othermaker,X1,1,1.0";
+            Assert.Throws<IdQueryFailedException>(() => Open());
+        }
+
+        [Fact]
+        public void SimulationRunsWithoutInstrumentIoAndRangeCheckCanBeOff()
+        {
+            using (var scope = Open("Simulate=true, RangeCheck=false"))
+            {
+                scope.Channel["CH1"].Position = 10;
+                Assert.Equal(10, scope.Channel["CH1"].Position);
+                Assert.Equal(10, scope.WaveformAcquisition.Waveform["CH1"].FetchWaveform((IWaveform<double>)null).ValidPointCount);
+            }
+
+            Assert.Empty(_instrument.Received);
+        }
+
+        [Fact]
+        public void SettingsAreSentWithTheirRepeatedCapabilitiesAndReadBack()
+        {
+            using (var scope = Open())
+            {
+                scope.Channel["CH2"].VerticalScale = 0.5;
+                scope.Channel[RepCapChannel.CH3].BandwidthLimit = ChannelBandwidthLimit.Limit20MHz;
+                scope.Trigger.Channel["CH4"].LevelA = 1.5;
+                scope.DigitalChannel["D0"].Threshold = 1.4;
+                scope.Acquisition.TimePerRecord = PrecisionTimeSpan.FromSeconds(0.001);
+                Assert.Contains("CHAN2:SCAL 0.5", _instrument.Received);
+                Assert.Contains("CHAN3:BAND B20", _instrument.Received);
+                Assert.Contains("TRIG:A:LEV4 1.5", _instrument.Received);
+                Assert.Contains("DIG0:THR 1.4", _instrument.Received);
+
+                _instrument.SetAnswer("TIM:SCAL", "2E-05");
+                Assert.Equal(2e-5, scope.Acquisition.HorizontalScale);
+            }
+        }
+
+        [Fact]
+        public void WaveformAndMeasurementResultsAreFetched()
+        {
+            using (var scope = Open())
+            {
+                LoadRecord();
+                var volts = scope.WaveformAcquisition.Waveform["CH1"].ReadWaveform(PrecisionTimeSpan.FromSeconds(2), (IWaveform<double>)null);
+                Assert.Equal(new[] { 0.5, 2, 3, 0.125 }, volts.GetElements());
+                Assert.Equal(1e-6, volts.IntervalPerPoint.TotalSeconds, 12);
+                Assert.Contains("SING", _instrument.Received);
+                Assert.Equal(":FORM ASC", _instrument.Received.Last(c => c.Contains("FORM")));
+
+                _instrument.SetAnswer("MEAS3:RES? PER", "2.5E-04");
+                Assert.Equal(2.5e-4, scope.Measurements["M3"].Main.ResultPeriod);
+            }
+        }
+
+        [Fact]
+        public void IviScopeConfiguresChannelTriggerAndFetches()
+        {
+            using (var scope = Open())
+            {
+                IIviScope ivi = scope;
+                Assert.Equal(4, ivi.Channels.Count);
+                ivi.Channels["CH1"].Configure(4, 0.5, Ivi.Scope.VerticalCoupling.DC, 1, true);
+                ivi.Trigger.Edge.Configure("CH1", 0.25, Ivi.Scope.Slope.Negative);
+                Assert.Contains("CHAN1:STAT ON", _instrument.Received);
+                Assert.Contains("TRIG:A:SOUR CH1", _instrument.Received);
+                // The level goes to the first channel, CH1.
+                Assert.Contains("TRIG:A:LEV1 0.25", _instrument.Received);
+                Assert.Equal(0.25, ivi.Trigger.Level);
+                Assert.Equal(Ivi.Scope.Slope.Negative, ivi.Trigger.Edge.Slope);
+
+                ivi.Acquisition.Type = Ivi.Scope.AcquisitionType.Normal;
+                LoadRecord();
+                var wfm = ivi.Channels["CH1"].Measurement.FetchWaveform(ivi.Measurement.CreateWaveformDouble(4));
+                Assert.Equal(new[] { 0.5, 2, 3, 0.125 }, wfm.GetElements());
+
+                ivi.Acquisition.Type = Ivi.Scope.AcquisitionType.PeakDetect;
+                Assert.Throws<InvalidAcquisitionTypeException>(() => ivi.Channels["CH1"].Measurement.FetchWaveform((IWaveform<double>)null));
+                _instrument.SetAnswer("ACQ:MODE", "RTIM");
+                Assert.Equal(Ivi.Scope.SampleMode.RealTime, ivi.Acquisition.SampleMode);
+            }
+        }
+
+        [Fact]
+        public void UtilityResetsTestsQueriesErrorsAndRaisesInstrumentErrors()
+        {
+            using (var scope = Open())
+            {
+                _instrument.ClearReceived();
+                scope.Utility.Reset();
+                Assert.Contains("*RST", _instrument.Received);
+                Assert.Equal(0, scope.Utility.SelfTest().Code);
+
+                _instrument.QueueError(-222, "Data out of range");
+                var error = scope.Utility.ErrorQuery();
+                Assert.Equal(-222, error.Code);
+
+                _instrument.RejectHeader("CHAN1:OFFS");
+                var e = Assert.Throws<InstrumentStatusException>(() => scope.Channel["CH1"].Offset = 0.1);
+                Assert.Contains("-113", e.Message);
+            }
+        }
+
+        [Fact]
+        public void OutOfRangeValueIsRefusedBeforeAnythingIsSent()
+        {
+            using (var scope = Open())
+            {
+                _instrument.ClearReceived();
+                Assert.Throws<OutOfRangeException>(() => scope.Channel["CH1"].Position = 10);
+                Assert.Throws<OutOfRangeException>(() => scope.Acquisition.NumberOfAverages = 2000);
+                Assert.Empty(_instrument.Received);
+            }
+        }
+
+        [Fact]
+        public void RuntThresholdsGoToTheTriggerSourceChannel()
+        {
+            using (var scope = Open())
+            {
+                // The runt levels belong to other models than the stand-in's; the driver's
+                // OptionChecking switch lets them through.
+                var runt = ((IIviScope)scope).Trigger.Runt;
+                Assert.Throws<OperationNotSupportedException>(() => runt.ThresholdHigh = 0.5);
+                scope.UtilityFunctions.OptionChecking = false;
+                runt.Configure("CH3", -0.5, 0.5, Ivi.Scope.Polarity.Positive);
+                runt.Configure("CH1", -0.25, 0.75, Ivi.Scope.Polarity.Negative);
+                Assert.Contains("TRIG:A:LEV3:RUNT:LOW -0.5", _instrument.Received);
+                Assert.Contains("TRIG:A:LEV3:RUNT:UPP 0.5", _instrument.Received);
+                Assert.Contains("TRIG:A:LEV1:RUNT:LOW -0.25", _instrument.Received);
+                Assert.Contains("TRIG:A:LEV1:RUNT:UPP 0.75", _instrument.Received);
+                // The channel repeated capability holds the four inputs only.
+                Assert.Throws<SelectorNameException>(() => scope.Channel["CH0"]);
+            }
+        }
+
+        [Fact]
+        public void NamedAttributeIdsReachTheirCommands()
+        {
+            using (var scope = Open())
+            {
+                scope.Mask.Enabled = true;
+                scope.Cursors["Cur2"].Y2 = 0.5;
+                scope.ReferenceWaveforms["RW4"].Scaling.VerticalScale = 2;
+                scope.Measurements["M8"].General.Enabled = true;
+                Assert.Contains("MASK:STAT ON", _instrument.Received);
+                Assert.Contains("CURS1:Y2P 0.5", _instrument.Received);
+                Assert.Contains("REFC4:VERT:SCAL 2", _instrument.Received);
+                Assert.Contains("MEAS8:ENAB ON", _instrument.Received);
+                _instrument.SetAnswer("DIG3:DATA:POIN", "16");
+                Assert.Equal(16, scope.WaveformAcquisition.DigitalData["D3"].Samples);
+            }
+        }
+
+        [Fact]
+        public void QuestionableMaskAdcStateAndLimitRegistersReachTheirCommands()
+        {
+            using (var scope = Open())
+            {
+                var questionable = scope.UtilityFunctions.StatusRegister.Questionable;
+                questionable.Mask.Enable = 5;
+                Assert.Contains("STAT:QUES:MASK:ENAB 5", _instrument.Received);
+                _instrument.SetAnswer("STAT:QUES:ADCS:COND", "4");
+                Assert.Equal(4, questionable.ADCState.Condition);
+                _instrument.SetAnswer("STAT:QUES:LIM", "2");
+                Assert.Equal(2, questionable.Limit.Event);
+                Assert.Throws<OutOfRangeException>(() => questionable.ADCState.Enable = 70000);
+            }
+        }
+    }
+}
