@@ -126,6 +126,11 @@ namespace Tests
                 var wfm = ivi.Channels["CH1"].Measurement.FetchWaveform(ivi.Measurement.CreateWaveformDouble(4));
                 Assert.Equal(new[] { 0.5, 2, 3, 0.125 }, wfm.GetElements());
 
+                // A pulse width, not the pulse count (PPC).
+                _instrument.SetAnswer("MEAS1:RES? PPW", "2E-06");
+                Assert.Equal(2e-6, (double)ivi.Channels["CH1"].Measurement.FetchWaveformMeasurement(TimeMeasurementFunction.WidthPositive).TotalSeconds, 12);
+                Assert.Contains("MEAS1:SOUR CH1", _instrument.Received);
+
                 ivi.Acquisition.Type = Ivi.Scope.AcquisitionType.PeakDetect;
                 Assert.Throws<InvalidAcquisitionTypeException>(() => ivi.Channels["CH1"].Measurement.FetchWaveform((IWaveform<double>)null));
                 _instrument.SetAnswer("ACQ:MODE", "RTIM");
@@ -195,10 +200,15 @@ namespace Tests
                 scope.Cursors["Cur2"].Y2 = 0.5;
                 scope.ReferenceWaveforms["RW4"].Scaling.VerticalScale = 2;
                 scope.Measurements["M8"].General.Enabled = true;
+                ((IIviScope)scope).ReferenceLevel.Configure(10, 50, 90);
                 Assert.Contains("MASK:STAT ON", _instrument.Received);
                 Assert.Contains("CURS1:Y2P 0.5", _instrument.Received);
                 Assert.Contains("REFC4:VERT:SCAL 2", _instrument.Received);
                 Assert.Contains("MEAS8:ENAB ON", _instrument.Received);
+                Assert.Contains("REFL:REL:MODE USER", _instrument.Received);
+                Assert.Contains("REFL:REL:LOW 10", _instrument.Received);
+                Assert.Contains("REFL:REL:MIDD 50", _instrument.Received);
+                Assert.Contains("REFL:REL:UPP 90", _instrument.Received);
                 _instrument.SetAnswer("DIG3:DATA:POIN", "16");
                 Assert.Equal(16, scope.WaveformAcquisition.DigitalData["D3"].Samples);
             }

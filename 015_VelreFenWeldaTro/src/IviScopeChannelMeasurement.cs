@@ -121,9 +121,9 @@ namespace VelreFen.WeldaTro
                 case TimeMeasurementFunction.Period:
                     return new PrecisionTimeSpan((decimal)weldaTro.Measurements[measurementDevice].Main.ResultPeriod);
                 case TimeMeasurementFunction.WidthNegative:
-                    return new PrecisionTimeSpan((decimal)weldaTro.Measurements[measurementDevice].Main.ResultNegativePulses);
+                    return new PrecisionTimeSpan((decimal)weldaTro.Measurements[measurementDevice].Main.ResultWidthNegativePulse);
                 case TimeMeasurementFunction.WidthPositive:
-                    return new PrecisionTimeSpan((decimal)weldaTro.Measurements[measurementDevice].Main.ResultPositivePulses);
+                    return new PrecisionTimeSpan((decimal)weldaTro.Measurements[measurementDevice].Main.ResultWidthPositivePulse);
             }
             // Only the five time functions above are handled; any other value raises
             // ValueNotSupportedException.
@@ -295,9 +295,9 @@ namespace VelreFen.WeldaTro
                 case TimeMeasurementFunction.RiseTime:
                     return new PrecisionTimeSpan((decimal)weldaTro.Measurements[measurementDevice].Main.ResultRiseTime);
                 case TimeMeasurementFunction.WidthNegative:
-                    return new PrecisionTimeSpan((decimal)weldaTro.Measurements[measurementDevice].Main.ResultNegativePulses);
+                    return new PrecisionTimeSpan((decimal)weldaTro.Measurements[measurementDevice].Main.ResultWidthNegativePulse);
                 case TimeMeasurementFunction.WidthPositive:
-                    return new PrecisionTimeSpan((decimal)weldaTro.Measurements[measurementDevice].Main.ResultPositivePulses);
+                    return new PrecisionTimeSpan((decimal)weldaTro.Measurements[measurementDevice].Main.ResultWidthPositivePulse);
             }
 
             throw new ValueNotSupportedException("FetchWaveformMeasurement", measurementFunction.ToString());
