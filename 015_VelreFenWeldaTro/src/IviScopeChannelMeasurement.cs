@@ -44,7 +44,7 @@ namespace VelreFen.WeldaTro
         {
             var acquisitionType = acquisition.Type;
             if (!channel.Enabled) throw new ChannelNotEnabledException();
-            if (acquisitionType == AcquisitionType.Normal || acquisitionType == AcquisitionType.HighResolution || acquisitionType == AcquisitionType.Average)
+            if (acquisitionType == Ivi.Scope.AcquisitionType.Normal || acquisitionType == Ivi.Scope.AcquisitionType.HighResolution || acquisitionType == Ivi.Scope.AcquisitionType.Average)
             {
                 return weldaTro.WaveformAcquisition.Waveform[channel.Name].FetchWaveform(waveform);
             }
@@ -58,7 +58,7 @@ namespace VelreFen.WeldaTro
         {
             var acquisitionType = acquisition.Type;
             if (!channel.Enabled) throw new ChannelNotEnabledException();
-            if (acquisitionType == AcquisitionType.Normal || acquisitionType == AcquisitionType.HighResolution || acquisitionType == AcquisitionType.Average)
+            if (acquisitionType == Ivi.Scope.AcquisitionType.Normal || acquisitionType == Ivi.Scope.AcquisitionType.HighResolution || acquisitionType == Ivi.Scope.AcquisitionType.Average)
             {
                 return weldaTro.WaveformAcquisition.Waveform[channel.Name].FetchWaveform(waveform);
             }
@@ -72,7 +72,7 @@ namespace VelreFen.WeldaTro
         {
             var acquisitionType = acquisition.Type;
             if (!channel.Enabled) throw new ChannelNotEnabledException();
-            if (acquisitionType == AcquisitionType.Normal || acquisitionType == AcquisitionType.HighResolution || acquisitionType == AcquisitionType.Average)
+            if (acquisitionType == Ivi.Scope.AcquisitionType.Normal || acquisitionType == Ivi.Scope.AcquisitionType.HighResolution || acquisitionType == Ivi.Scope.AcquisitionType.Average)
             {
                 return weldaTro.WaveformAcquisition.Waveform[channel.Name].FetchWaveform(waveform);
             }
@@ -86,7 +86,7 @@ namespace VelreFen.WeldaTro
         {
             var acquisitionType = acquisition.Type;
             if (!channel.Enabled) throw new ChannelNotEnabledException();
-            if (acquisitionType == AcquisitionType.Normal || acquisitionType == AcquisitionType.HighResolution || acquisitionType == AcquisitionType.Average)
+            if (acquisitionType == Ivi.Scope.AcquisitionType.Normal || acquisitionType == Ivi.Scope.AcquisitionType.HighResolution || acquisitionType == Ivi.Scope.AcquisitionType.Average)
             {
                 return weldaTro.WaveformAcquisition.Waveform[channel.Name].FetchWaveform(waveform);
             }
@@ -121,9 +121,9 @@ namespace VelreFen.WeldaTro
                 case TimeMeasurementFunction.Period:
                     return new PrecisionTimeSpan((decimal)weldaTro.Measurements[measurementDevice].Main.ResultPeriod);
                 case TimeMeasurementFunction.WidthNegative:
-                    return new PrecisionTimeSpan((decimal)weldaTro.Measurements[measurementDevice].Main.ResultNegativePulses);
+                    return new PrecisionTimeSpan((decimal)weldaTro.Measurements[measurementDevice].Main.ResultWidthNegativePulse);
                 case TimeMeasurementFunction.WidthPositive:
-                    return new PrecisionTimeSpan((decimal)weldaTro.Measurements[measurementDevice].Main.ResultPositivePulses);
+                    return new PrecisionTimeSpan((decimal)weldaTro.Measurements[measurementDevice].Main.ResultWidthPositivePulse);
             }
             // Only the five time functions above are handled; any other value raises
             // ValueNotSupportedException.
@@ -226,7 +226,7 @@ namespace VelreFen.WeldaTro
         {
             var acquisitionType = acquisition.Type;
             if (!channel.Enabled) throw new ChannelNotEnabledException();
-            if (acquisitionType == AcquisitionType.Normal || acquisitionType == AcquisitionType.HighResolution || acquisitionType == AcquisitionType.Average)
+            if (acquisitionType == Ivi.Scope.AcquisitionType.Normal || acquisitionType == Ivi.Scope.AcquisitionType.HighResolution || acquisitionType == Ivi.Scope.AcquisitionType.Average)
             {
                 return weldaTro.WaveformAcquisition.Waveform[channel.Name].ReadWaveform(maximumTime, waveform);
             }
@@ -240,7 +240,7 @@ namespace VelreFen.WeldaTro
         {
             var acquisitionType = acquisition.Type;
             if (!channel.Enabled) throw new ChannelNotEnabledException();
-            if (acquisitionType == AcquisitionType.Normal || acquisitionType == AcquisitionType.HighResolution || acquisitionType == AcquisitionType.Average)
+            if (acquisitionType == Ivi.Scope.AcquisitionType.Normal || acquisitionType == Ivi.Scope.AcquisitionType.HighResolution || acquisitionType == Ivi.Scope.AcquisitionType.Average)
             {
                 return weldaTro.WaveformAcquisition.Waveform[channel.Name].ReadWaveform(maximumTime, waveform); 
             }
@@ -251,7 +251,7 @@ namespace VelreFen.WeldaTro
         {
             var acquisitionType = acquisition.Type;
             if (!channel.Enabled) throw new ChannelNotEnabledException();
-            if (acquisitionType == AcquisitionType.Normal || acquisitionType == AcquisitionType.HighResolution || acquisitionType == AcquisitionType.Average)
+            if (acquisitionType == Ivi.Scope.AcquisitionType.Normal || acquisitionType == Ivi.Scope.AcquisitionType.HighResolution || acquisitionType == Ivi.Scope.AcquisitionType.Average)
             {
                 return weldaTro.WaveformAcquisition.Waveform[channel.Name].ReadWaveform(maximumTime, waveform);
             }
@@ -262,7 +262,7 @@ namespace VelreFen.WeldaTro
         {
             var acquisitionType = acquisition.Type;
             if (!channel.Enabled) throw new ChannelNotEnabledException();
-            if (acquisitionType == AcquisitionType.Normal || acquisitionType == AcquisitionType.HighResolution || acquisitionType == AcquisitionType.Average)
+            if (acquisitionType == Ivi.Scope.AcquisitionType.Normal || acquisitionType == Ivi.Scope.AcquisitionType.HighResolution || acquisitionType == Ivi.Scope.AcquisitionType.Average)
             {
                 return weldaTro.WaveformAcquisition.Waveform[channel.Name].ReadWaveform(maximumTime, waveform);
             }
@@ -295,9 +295,9 @@ namespace VelreFen.WeldaTro
                 case TimeMeasurementFunction.RiseTime:
                     return new PrecisionTimeSpan((decimal)weldaTro.Measurements[measurementDevice].Main.ResultRiseTime);
                 case TimeMeasurementFunction.WidthNegative:
-                    return new PrecisionTimeSpan((decimal)weldaTro.Measurements[measurementDevice].Main.ResultNegativePulses);
+                    return new PrecisionTimeSpan((decimal)weldaTro.Measurements[measurementDevice].Main.ResultWidthNegativePulse);
                 case TimeMeasurementFunction.WidthPositive:
-                    return new PrecisionTimeSpan((decimal)weldaTro.Measurements[measurementDevice].Main.ResultPositivePulses);
+                    return new PrecisionTimeSpan((decimal)weldaTro.Measurements[measurementDevice].Main.ResultWidthPositivePulse);
             }
 
             throw new ValueNotSupportedException("FetchWaveformMeasurement", measurementFunction.ToString());
