@@ -2,12 +2,10 @@ using System;
 using System.Linq;
 
 using Ivi.Driver;
-using Ivi.Driver.Interop;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
 using System.Threading;
 using IVINET.Internal;
-using VelreFen.DorroTor.Interop;
 
 namespace VelreFen.DorroTor
 {
@@ -25,7 +23,7 @@ namespace VelreFen.DorroTor
 	/// <para> VXIplug&amp;play Specifications: 3.2</para>
 	/// <para> Environments: C/VB/LabVIEW/VS.NET</para>
 	/// </summary>
-	public class DorroTor : IDorroTor
+	public class DorroTor : IDorroTor, IRepCapValue
 	{
 		/// <summary>
 		/// Returns the DorroTorNetworkSettings instance. This class contains the functions for configuring the network settings of the instrument.

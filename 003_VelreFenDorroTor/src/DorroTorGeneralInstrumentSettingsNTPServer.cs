@@ -1,8 +1,6 @@
 using Ivi.Driver;
-using Ivi.Driver.Interop;
 using System.ComponentModel;
 using IVINET.Internal;
-using VelreFen.DorroTor.Interop;
 
 namespace VelreFen.DorroTor
 {

@@ -4,9 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using IVINET.Internal;
-using IVINET.Traits;
 using Ivi.Driver;
-using Ivi.ConfigServerInterop;
 using System.ComponentModel;
 
 namespace VelreFen.DorroTor

@@ -2,9 +2,7 @@
 
 using System.Diagnostics.CodeAnalysis;
 using IVINET.Internal;
-using IVINET.Traits;
 using Ivi.Driver;
-using Ivi.ConfigServerInterop;
 using System.ComponentModel;
 
 namespace VelreFen.DorroTor

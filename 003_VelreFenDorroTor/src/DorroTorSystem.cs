@@ -2,10 +2,8 @@ using System.Linq;
 using System.Text;
 
 using Ivi.Driver;
-using Ivi.Driver.Interop;
 using System.ComponentModel;
 using IVINET.Internal;
-using VelreFen.DorroTor.Interop;
 
 namespace VelreFen.DorroTor
 {

@@ -3,11 +3,9 @@ using System.Linq;
 using System.IO;
 
 using Ivi.Driver;
-using Ivi.Driver.Interop;
 using System.ComponentModel;
 using System.Threading;
 using IVINET.Internal;
-using VelreFen.DorroTor.Interop;
 
 namespace VelreFen.DorroTor
 {
