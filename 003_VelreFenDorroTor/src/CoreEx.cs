@@ -1,7 +1,6 @@
 namespace VelreFen.DorroTor
 {
     using System;
-    using System.Collections.Generic;
     using System.Linq;
     using Ivi.Driver;
     using IVINET.Internal;

@@ -49,9 +49,8 @@ namespace VelreFen.DorroTor
 			// destination untouched.
 			var values = Core.IO.QueryBinaryDataBlock("HCOP:DATA?");
 			Core.CheckStatus();
-			// OpenWrite does not truncate: a shorter image written over a longer file leaves the
-			// old trailing bytes in place.
-			using (var fs = File.OpenWrite(destination))
+			// Create truncates, so no bytes of an older, longer file are left behind the image.
+			using (var fs = File.Create(destination))
 				fs.Write(values, 0, values.Length);
 		}
 	}
