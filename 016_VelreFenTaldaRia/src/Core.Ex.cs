@@ -3,44 +3,8 @@ using IVINET.Internal;
 
 namespace VelreFen.TaldaRia
 {
-    internal class CoreEx : Core
+    internal partial class CoreEx : Core
     {
-        /// <summary>
-        /// Range tables for this block. Discrete tables supply the Generic value set used by the
-        /// enum-typed attributes; ranged tables supply numeric limits via RangeTableRanged. These
-        /// fields are read when an attribute is built, so they must be populated before
-        /// _CreateAttr_3200_3299 runs for an ID that uses them.
-        /// </summary>
-        internal RangeTableDiscrete<Slope> taldaria_rngTriggerSlope;
-        internal RangeTableDiscrete<WaveformParameter> taldaria_rngWaveformParameter;
-        internal RangeTableRanged taldaria_rngPct;
-        internal RangeTableDiscrete<AbsRel> taldaria_rngAbsRel;
-        internal RangeTableRanged taldaria_rngPersistenceTime;
-        internal RangeTableDiscrete<SignalStyle> taldaria_rngSignalStyle;
-        internal RangeTableDiscrete<SignalBarPostion> taldaria_rngSignalBarPostion;
-        internal RangeTableRanged taldaria_rngSignalBarHideTime;
-        internal RangeTableRanged taldaria_rngSignalBarHidingTransparency;
-        internal RangeTableDiscrete<WaveformParameterXY> taldaria_rngWaveformParameterXY;
-        internal RangeTableRanged taldaria_rngHistAcqTime;
-        internal RangeTableDiscrete<ResultBoxPosition> taldaria_rngResultBoxPosition;
-        internal RangeTableRanged taldaria_rngCDRBitRate;
-        internal RangeTableDiscrete<CDRSoftwareInitialPhaseSync> taldaria_rngCDRSoftwareInitialPhaseSync;
-        internal RangeTableDiscrete<CDRSelectedResults> taldaria_rngCDRSelectedResults;
-        internal RangeTableDiscrete<CDRSoftwareAlgorithm> taldaria_rngCDRSoftwareAlgorithm;
-        internal RangeTableDiscrete<CDRPLLOrder> taldaria_rngCDRPLLOrder;
-        internal RangeTableRanged taldaria_rngCDRPLLDamping;
-        internal RangeTableRanged taldaria_rngCDRPLLRelBW;
-        internal RangeTableDiscrete<CDRHardwareSource> taldaria_rngCDRHardwareSource;
-        internal RangeTableRanged taldaria_rngCDRTriggerUIOffset;
-        internal RangeTableRanged taldaria_rngCDRPLLRelBWSoftware;
-        internal RangeTableRanged TaldaRia_rngPercentInt;
-        internal RangeTableRanged TaldaRia_rngSignalColor;
-        internal RangeTableDiscrete<HardwareSerialStandard> TaldaRia_rngHardwareSerialStandard;
-        internal RangeTableDiscrete<BitRateSource> TaldaRia_rngBitRateSource;
-        internal RangeTableDiscrete<SoftwareSerialStandard> TaldaRia_rngSoftwareSerialStandard;
-        internal RangeTableRanged TaldaRia_rngWaveformLabelFontSize;
-        internal RangeTableRanged TaldaRia_rngCDRSoftwareSamplingTime;
-
         /// <summary>
         /// Builds the attribute definition for one ID in the block 3200 to 3299. The switch offset
         /// is id - 3200, so ID 3245 maps to case 45. Every ID in the block has a case; any other ID

@@ -7,7 +7,7 @@ using IVINET.Internal;
 
 namespace VelreFen.TaldaRia
 {
-	internal class CoreEx : IVINET.Internal.Core
+	internal partial class CoreEx : IVINET.Internal.Core
 	{
 		/// <summary>
 		/// Builds the attribute descriptor for one ID in the 900 to 999 block. It covers

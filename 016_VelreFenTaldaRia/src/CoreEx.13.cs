@@ -1,7 +1,6 @@
 using System;
 using Ivi.Driver;
-using Ivi.Driver.Internal;
-using IVINET = Ivi.Driver;
+using IVINET.Internal;
 using Ivi.Scope;
 
 namespace VelreFen.TaldaRia
@@ -40,14 +39,14 @@ namespace VelreFen.TaldaRia
                 // An integer default of 2 must lie inside the clock cycle offset range table.
                 // Otherwise the initial value cannot be written back to the instrument.
                 case 1005L: return new IVINET.Internal.Attr(1005, "Jitter Clock Measurement Cycle Offset", AttrDataType.Int32, AttrAccess.ReadWrite, 2) { Command = "MEAS{Measurement}:JITT:NCYC", RangeTableRanged = taldaria_rngJitterClockCycleOffset, InstrOptions = "(K12)" };
-                case 1006L: return new IVINET.Internal.Attr(1006, "Jitter Clock Measurement Pulse Polarity", AttrAccess.ReadWrite, taldaria_rngPolarity.Generic, TaldaRia.Polarity.Positive) { Command = "MEAS{Measurement}:JITT:PULS", InstrOptions = "(K12)" };
+                case 1006L: return new IVINET.Internal.Attr(1006, "Jitter Clock Measurement Pulse Polarity", AttrAccess.ReadWrite, taldaria_rngPolarity.Generic, Polarity.Positive) { Command = "MEAS{Measurement}:JITT:PULS", InstrOptions = "(K12)" };
                 case 1007L: return new IVINET.Internal.Attr(1007, "Jitter Data Measurement Clock Mode", AttrAccess.ReadWrite, taldaria_rngJitterDataClockMode.Generic, JitterDataClockMode.Signal) { Command = "MEAS{Measurement}:JITT:CDRM", InstrOptions = "(K12)" };
                 // Data slope and clock slope use the same command path and differ only in the
                 // SOUR1 and SOUR2 segment, which selects the source.
-                case 1008L: return new IVINET.Internal.Attr(1008, "Jitter Data Measurement Data Slope", AttrAccess.ReadWrite, taldaria_rngTriggerSlope.Generic, TaldaRia.Slope.Positive) { Command = "MEAS{Measurement}:JITT:SOUR1:TIES", InstrOptions = "(K12)" };
-                case 1009L: return new IVINET.Internal.Attr(1009, "Jitter Data Measurement Clock Slope", AttrAccess.ReadWrite, taldaria_rngTriggerSlope.Generic, TaldaRia.Slope.Positive) { Command = "MEAS{Measurement}:JITT:SOUR2:TIES", InstrOptions = "(K12)" };
+                case 1008L: return new IVINET.Internal.Attr(1008, "Jitter Data Measurement Data Slope", AttrAccess.ReadWrite, taldaria_rngTriggerSlope.Generic, Slope.Positive) { Command = "MEAS{Measurement}:JITT:SOUR1:TIES", InstrOptions = "(K12)" };
+                case 1009L: return new IVINET.Internal.Attr(1009, "Jitter Data Measurement Clock Slope", AttrAccess.ReadWrite, taldaria_rngTriggerSlope.Generic, Slope.Positive) { Command = "MEAS{Measurement}:JITT:SOUR2:TIES", InstrOptions = "(K12)" };
                 case 1010L: return new IVINET.Internal.Attr(1010, "Jitter Data Measurement Unit", AttrAccess.ReadWrite, TaldaRia_rngJitterDataMeasurementUnit.Generic, JitterDataMeasurementUnit.bps) { Command = "MEAS{Measurement}:JITT:DRUN" };
-                case 1011L: return new IVINET.Internal.Attr(1011, "Jitter Delay Measurement Edge Polarity", AttrAccess.ReadWrite, taldaria_rngTriggerSlope.Generic, TaldaRia.Slope.Positive) { Command = "MEAS{Measurement}:JITT:SKWS", InstrOptions = "(K12)" };
+                case 1011L: return new IVINET.Internal.Attr(1011, "Jitter Delay Measurement Edge Polarity", AttrAccess.ReadWrite, taldaria_rngTriggerSlope.Generic, Slope.Positive) { Command = "MEAS{Measurement}:JITT:SKWS", InstrOptions = "(K12)" };
                 case 1012L: return new IVINET.Internal.Attr(1012, "Jitter Delay Measurement Relative Polarity", AttrAccess.ReadWrite, taldaria_rngJitterDelayRelativePolarity.Generic, JitterDelayRelativePolarity.Matching) { Command = "MEAS{Measurement}:JITT:SKWR", InstrOptions = "(K12)" };
                 // The jitter limit entries use the same AMPT:LCH path as the amplitude limits.
                 // Only the placeholder differs, {JitterMeasurementType} instead of

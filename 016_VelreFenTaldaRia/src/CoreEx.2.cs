@@ -2,10 +2,8 @@ using System;
 using System.Linq;
 namespace VelreFen.TaldaRia
 {
-    internal class CoreEx : IVINET.Internal.Core
+    internal partial class CoreEx : IVINET.Internal.Core
     {
-        internal IVINET.Internal.RangeTableDiscrete<SearchSource> TaldaRia_rngSearchSource;
-        internal IVINET.Internal.RangeTableDiscrete<USBPDPacketType> TaldaRia_rngUSBPDPacketType;
 
         internal int IdCount = 3431;
 
@@ -27,7 +25,7 @@ namespace VelreFen.TaldaRia
             string queryString = at.BuildCommandString(repCapValues);
             // Without this check, attributes whose command text already ends in (or contains) "?"
             // would be sent with two query marks.
-            if (!IVINET.Internal.StringExtensionMethods.ContainsQuestionMark(queryString))
+            if (!queryString.Contains("?"))
             {
                 queryString += "?";
             }

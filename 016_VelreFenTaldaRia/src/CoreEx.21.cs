@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using IVINET;
 using IVINET.Internal;
-using IVI.Driver.Interop;
 
 namespace VelreFen.TaldaRia
 {

@@ -81,7 +81,7 @@ namespace VelreFen.TaldaRia
 			case 32: return new Attr(2232, "Protocol LIN Frame Byte Data", AttrDataType.Int32, AttrAccess.ReadOnly, 0) { Command=@"BUS{SerialBus}:LIN:FRAM<Frame>:BYTE<Byte>:VAL?", ReadCallback=taldaria_FormatLINByteRepCapInt32_ReadCallback, InstrOptions="(K3)" };
 			case 33: return new Attr(2233, "Protocol LIN Frame Byte Status", AttrAccess.ReadOnly, TaldaRia_rngLINFieldStatus.Generic, LINFieldStatus.Ok) { Command=@"BUS{SerialBus}:LIN:FRAM<Frame>:BYTE<Byte>:STAT?", ReadCallback=taldaria_FormatLINByteRepCapInt32_ReadCallback, InstrOptions="(K3)" };
 			case 34: return new Attr(2234, "Protocol CAN Source", AttrAccess.ReadWrite, taldaria_rngProtocolWaveformSource.Generic, ProtocolWaveformSource.None) { Command=@"BUS{SerialBus}:CAN:DATA:SOUR", InstrOptions="(K0|K3)" };
-			case 35: return new Attr(2235, "Protocol CAN Line Type", AttrAccess.ReadWrite, taldaria_rngProtocolCANLineType.Generic, ProtocolCANLineType.CANLow) { Command=@"BUS{SerialBus}:CAN:TYPE", InstrOptions="(K0|K3)" };
+			case 35: return new Attr(2235, "Protocol CAN Line Type", AttrAccess.ReadWrite, taldaria_rngProtocolCANLineType.Generic, ProtocolCANLineType.CANL) { Command=@"BUS{SerialBus}:CAN:TYPE", InstrOptions="(K0|K3)" };
 			case 36: return new Attr(2236, "Protocol CAN Threshold", AttrDataType.Real64, AttrAccess.ReadWrite, 0.0) { Command=@"BUS{SerialBus}:CAN:DATA:THR", RangeTableRanged=taldaria_rngProtocolThreshold, InstrOptions="(K0|K3)" };
 			case 37: return new Attr(2237, "Protocol CAN Technology", AttrAccess.ReadWrite, taldaria_rngProtocolCANTechnology.Generic, ProtocolCANTechnology.V2_5) { Command=@"BUS{SerialBus}:CAN:TECH", InstrOptions="(K0|K3)" };
 			// The CAN bit rate defaults to 100000 and the FD data bit rate in case 40 defaults to

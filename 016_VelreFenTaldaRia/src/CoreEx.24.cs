@@ -56,7 +56,7 @@ namespace VelreFen.TaldaRia
 						break;
 					
 					case  5 :
-						attr = new IVINET.Internal.Attr(2305L, "Protocol Audio Bit Order", IVINET.Internal.AttrAccess.ReadWrite, taldaria_rngProtocolAudioBitOrder.Generic, ProtocolAudioBitOrder.MostSignificantBit){Command = @"BUS{SerialBus}:I2S:BORD"} ;
+						attr = new IVINET.Internal.Attr(2305L, "Protocol Audio Bit Order", IVINET.Internal.AttrAccess.ReadWrite, taldaria_rngProtocolAudioBitOrder.Generic, ProtocolAudioBitOrder.MSBFirst){Command = @"BUS{SerialBus}:I2S:BORD"} ;
 						break;
 					
 					case  6 :

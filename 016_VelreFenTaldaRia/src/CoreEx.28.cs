@@ -2,9 +2,8 @@ namespace VelreFen.TaldaRia
 {
     using System;
 
-    using nc = IviScope.Interop;
 
-    internal class CoreEx : IVINET.Internal.Core
+    internal partial class CoreEx : IVINET.Internal.Core
             {
             /// <summary>
             /// Maps one attribute ID in the 2700–2799 block to its table entry. Each case number is

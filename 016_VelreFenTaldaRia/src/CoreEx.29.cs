@@ -5,10 +5,8 @@ using System;
 using System.Diagnostics;
 using IVINET;
 using IVINET.Internal;
-using LogLevel = IVINET.Internal.Logger.LogLevels;
 using BitMask = System.Int32;
 using VelreFen.TaldaRia;
-using VelreFen.TaldaRia.Internal;
 
 namespace VelreFen.TaldaRia {
 internal partial class CoreEx: IVINET.Internal.Core {

@@ -5,7 +5,6 @@ using System.Threading;
 using IVINET.Internal;
 using Ivi.Driver;
 using Ivi.Scope;
-using VelreFen.TaldaRia.Grp;
 namespace VelreFen.TaldaRia
 {
 	/// <summary>
@@ -245,7 +244,7 @@ namespace VelreFen.TaldaRia
 			// simulated identity string.
 			if (idQuery)
 			{
-				Instrument.FitsIdnPattern(false, "Bellefen&Schwarz", SupportedInstrumentModels);
+				Instrument.FitsIdnPattern(false, TALDARIA_VALID_ID_RESPONSE_STRING, SupportedInstrumentModels);
 			}
 
 			// Either a full reset or the default setup runs, never both.
@@ -275,7 +274,7 @@ namespace VelreFen.TaldaRia
 			// These give specification version 4.1.
 			Properties.SpecificationMajorVersion = 4;
 			Properties.SpecificationMinorVersion = 1;
-			Properties.Vendor = "Bellefen&Schwarz";
+			Properties.Vendor = TALDARIA_VENDOR;
 			Properties.Revision = TALDARIA_REVISION;
 			Properties.Identifier = TALDARIA_IDENTIFIER;
 		}

@@ -1,5 +1,4 @@
 using System;
-using IVINET = Ivi.Driver;
 
 namespace VelreFen.TaldaRia
 {
@@ -1232,7 +1231,7 @@ namespace VelreFen.TaldaRia
 						, "Trigger Sequence Holdoff Time"
 						, IVINET.Internal.AttrDataType.PrecisionTimeSpan
 						, IVINET.Internal.AttrAccess.ReadWrite
-                        , new IVINET.PrecisionTimeSpan(0.001M))
+                        , new Ivi.Driver.PrecisionTimeSpan(0.001M))
 					{
 						Command = @"TRIG:HOLD:TIME"
 						, RangeTableRanged = taldaria_rngInterval

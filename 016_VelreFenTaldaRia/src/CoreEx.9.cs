@@ -1,6 +1,4 @@
 using System;
-using IviC = Ivi.Driver.Interop;
-using Ivi.Scope.Interop;
 using IVICN = Ivi.Driver;
 using System.Threading;
 using IVINET;

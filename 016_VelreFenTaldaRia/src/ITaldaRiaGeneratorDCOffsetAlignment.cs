@@ -1,7 +1,6 @@
 namespace VelreFen.TaldaRia
 {
     using Ivi.Driver;
-    using Ivi.Driver.Interop;
     using IVINET.Internal;
 
     /// <summary>

@@ -2,7 +2,6 @@ namespace VelreFen.TaldaRia
 {
     using System;
     using Ivi.Driver;
-    using Ivi.Driver.Interop;
     using IVINET.Internal;
 
     /// <summary>

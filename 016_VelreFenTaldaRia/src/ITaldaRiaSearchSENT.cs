@@ -3,8 +3,6 @@ namespace VelreFen.TaldaRia
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using Ivi.Driver.Interop;
-    using Ivi.Scope.Interop;
 
     
     /// <summary>

@@ -1,8 +1,6 @@
 namespace VelreFen.TaldaRia
 {
     using System.Runtime.CompilerServices;
-    using Ivi.Driver.Interop;
-    using Ivi.Scope.Interop;
 
     
     /// <summary>

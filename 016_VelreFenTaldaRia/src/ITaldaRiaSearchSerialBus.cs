@@ -2,8 +2,6 @@ namespace VelreFen.TaldaRia
 {
     using System;
     using System.Runtime.CompilerServices;
-    using Ivi.Driver.Interop;
-    using Ivi.Scope.Interop;
 
     
     /// <summary>

@@ -1320,7 +1320,7 @@ namespace VelreFen.TaldaRia
 				// caller who relies on a different format for later pattern commands must set it
 				// again. This step has to come before the query, since the format decides how the
 				// reply is encoded.
-				this.Core.SetAttributeEnum<PatternFormat>(TaldaRiaAttributes.SearchPatternFormat, PatternFormat.Decimal);
+				this.Core.SetAttributeEnum<PatternFormat>(3383L, PatternFormat.Decimal);
 				string rawArray = this.Core.IO.QueryString( string.Format( "SEAR:RES:USB:PACK{0}:DATA? '{1}'", packet, TaldaRiaSearch.GetSearchName(this.Core) ));
 				this.Core.CheckStatus();
 				// The reply is a comma-separated list of decimal byte values, so the array

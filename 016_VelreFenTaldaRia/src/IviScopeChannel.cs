@@ -213,9 +213,9 @@ namespace VelreFen.TaldaRia
             get 
             {
                 // The measurement object is created on first use and reused afterwards. It is
-                // bound to the channel's waveform W1, so all waveform fetches and reads through it
-                // use that waveform.
-                return _iviScopeChannelMeasurement ?? (_iviScopeChannelMeasurement = new IviScopeChannelMeasurement(this, acquisition, taldaRia, channel.Waveform["W1"]));
+                // bound to the channel's waveform W0, the one the IviScope acquisition sets, so all
+                // waveform fetches and reads through it use that waveform.
+                return _iviScopeChannelMeasurement ?? (_iviScopeChannelMeasurement = new IviScopeChannelMeasurement(this, acquisition, taldaRia, channel.Waveform["W0"]));
             }
         }
         /// <summary>

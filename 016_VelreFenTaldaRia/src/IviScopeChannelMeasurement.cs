@@ -113,9 +113,9 @@ namespace VelreFen.TaldaRia
 			// waveform. Any other acquisition type throws InvalidAcquisitionTypeException.
 			switch(acquisition.Type)
 			{
-				case AcquisitionType.Normal:
-				case AcquisitionType.HighResolution:
-				case AcquisitionType.Average:
+				case Ivi.Scope.AcquisitionType.Normal:
+				case Ivi.Scope.AcquisitionType.HighResolution:
+				case Ivi.Scope.AcquisitionType.Average:
 					// The caller's buffer is handed to the driver waveform, and its result is
 					// returned unchanged.
 					return rsWaveform.FetchWaveform(waveform);
@@ -472,9 +472,9 @@ namespace VelreFen.TaldaRia
 			// InvalidAcquisitionTypeException. maximumTime goes to the driver unchanged.
 			switch(acquisition.Type)
 			{
-				case AcquisitionType.Normal:
-				case AcquisitionType.HighResolution:
-				case AcquisitionType.Average:
+				case Ivi.Scope.AcquisitionType.Normal:
+				case Ivi.Scope.AcquisitionType.HighResolution:
+				case Ivi.Scope.AcquisitionType.Average:
 					return rsWaveform.ReadWaveform(maximumTime, waveform);
 				default:
 					throw new InvalidAcquisitionTypeException();

@@ -65,16 +65,20 @@ namespace VelreFen.TaldaRia
 		}
 		
 		/// <summary>
-		/// Returns the name unchanged when the table has not been built yet or holds no entry for
-		/// it.
+		/// Translates the instrument's name such as "CHAN2" back into the standard name "CH2".
+		/// Returns the name unchanged when the table holds no entry for it.
 		/// </summary>
 		private string _rsChannelToIviChannel(string rsChannel)
 		{
-			if (this._channels == null || !this._channels.ContainsKey(rsChannel))
+			this._iviChannelToRsChannel(rsChannel);
+			foreach (var channel in this._channels)
 			{
-				return rsChannel;
+				if (channel.Value == rsChannel)
+				{
+					return channel.Key;
+				}
 			}
-			return this._channels[rsChannel];
+			return rsChannel;
 		}
 
 		public IIviScopeTriggerACLine ACLine
@@ -208,11 +212,11 @@ namespace VelreFen.TaldaRia
 		{
 			get
 			{
-				return this.rsTrigger.Channel[this.Source].Level;
+				return this.rsTrigger.Channel[this.rsTrigger.Channel.GetName((int)this.rsTrigger.Source - 1)].Level;
 			}
 			set
 			{
-				this.rsTrigger.Channel[this.Source].Level = value;
+				this.rsTrigger.Channel[this.rsTrigger.Channel.GetName((int)this.rsTrigger.Source - 1)].Level = value;
 			}
 		}
 

@@ -77,7 +77,7 @@ namespace VelreFen.TaldaRia
 				this._triggerSourceAttr = Core.GetAttributeById(225);
 			}
 			this.rsTrigger.Source = (TriggerSource)this._triggerSourceAttr.RangeTableDiscrete.GetEnumValue(source);
-			this.rsTrigger.Channel[this.rsTrigger.Channel.GetName(1)].Level = level;
+			this.rsTrigger.Channel[this.rsTrigger.Channel.GetName((int)this.rsTrigger.Source - 1)].Level = level;
 			this.Width = width;
 			this.Polarity = polarity;
 			this.Condition = condition;

@@ -104,7 +104,7 @@ namespace VelreFen.TaldaRia
 				// instrument. That integer selects the per-source entry by name, so the threshold
 				// follows the last known source.
 				int sourceValue = ConvertObject.ToInt32(this._triggerSourceAttr.GetCacheValue());
-				return this.rsTrigger.Runt.TriggerSource[this.rsTrigger.Runt.TriggerSource.GetName(sourceValue)].ThresholdHigh;
+				return this.rsTrigger.Runt.TriggerSource[this.rsTrigger.Runt.TriggerSource.GetName(sourceValue - 1)].ThresholdHigh;
 			}
 			set
 			{
@@ -115,7 +115,7 @@ namespace VelreFen.TaldaRia
 				// Writes the high threshold into the entry for the cached source value. Thresholds
 				// for other sources are not changed.
 				int sourceValue = ConvertObject.ToInt32(this._triggerSourceAttr.GetCacheValue());
-				this.rsTrigger.Runt.TriggerSource[this.rsTrigger.Runt.TriggerSource.GetName(sourceValue)].ThresholdHigh = value;
+				this.rsTrigger.Runt.TriggerSource[this.rsTrigger.Runt.TriggerSource.GetName(sourceValue - 1)].ThresholdHigh = value;
 			}
 		}
 
@@ -133,7 +133,7 @@ namespace VelreFen.TaldaRia
 				// Reads the low threshold from the same per-source entry chosen by the cached
 				// source value.
 				int sourceValue = ConvertObject.ToInt32(this._triggerSourceAttr.GetCacheValue());
-				return this.rsTrigger.Runt.TriggerSource[this.rsTrigger.Runt.TriggerSource.GetName(sourceValue)].ThresholdLow;
+				return this.rsTrigger.Runt.TriggerSource[this.rsTrigger.Runt.TriggerSource.GetName(sourceValue - 1)].ThresholdLow;
 			}
 			set
 			{
@@ -144,7 +144,7 @@ namespace VelreFen.TaldaRia
 				// Writes the low threshold into the entry for the cached source value. Thresholds
 				// for other sources are not changed.
 				int sourceValue = ConvertObject.ToInt32(this._triggerSourceAttr.GetCacheValue());
-				this.rsTrigger.Runt.TriggerSource[this.rsTrigger.Runt.TriggerSource.GetName(sourceValue)].ThresholdLow = value;
+				this.rsTrigger.Runt.TriggerSource[this.rsTrigger.Runt.TriggerSource.GetName(sourceValue - 1)].ThresholdLow = value;
 			}
 		}
 	}

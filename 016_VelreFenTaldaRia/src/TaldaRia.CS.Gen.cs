@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 
-using IVI.ScopeEx;
 using IVINET.Internal;
 
 namespace VelreFen.TaldaRia

@@ -487,7 +487,7 @@ namespace VelreFen.TaldaRia {
 		{
 			// The name is resolved through the "Channel" repeated capability, so the same names
 			// and aliases as the native Channel group apply.
-			get { return _core.RepCapManager.SelectCollectionItem<IviScope.IIviScopeChannel>("Channel", name, _channels); }
+			get { return _core.RepCapManager.SelectCollectionItem<IviScopeChannel>("Channel", name, _channels); }
 		}
 		public IEnumerator<IviScope.IIviScopeChannel> GetEnumerator()
 		{

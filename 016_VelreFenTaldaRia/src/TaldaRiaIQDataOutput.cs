@@ -32,7 +32,7 @@ namespace VelreFen.TaldaRia
 			}
 			// The query is built straight from the channel number with no range check; an invalid
 			// channel is only caught by the status check that follows.
-			var output = Core.IO.QueryAsciiDoubleArray(expression: $"CHAN{channel}:IQ:DATA?");
+			var output = Core.IO.QueryAsciiDoubleArray($"CHAN{channel}:IQ:DATA?");
 			// The status is checked before parsing, so an instrument error is raised before any
 			// split of partial data.
 			Core.CheckStatus();
@@ -62,7 +62,7 @@ namespace VelreFen.TaldaRia
 			}
 			// The header reply is a comma-separated text of xStart, xStop, recordLength and
 			// numberOfValues, in that order.
-			var rawValue = Core.IO.QueryString(expression: $"CHAN{channel}:IQ:DATA:HEAD?");
+			var rawValue = Core.IO.QueryString($"CHAN{channel}:IQ:DATA:HEAD?");
 			Core.CheckStatus();
 			String[] valuesArray = rawValue.Split(',');
 			// Values beyond the fourth are ignored; fewer than four raise an error that includes

@@ -300,7 +300,7 @@ namespace VelreFen.TaldaRia
         {
             // An Empty second source falls back to the single-source form, so the command never
             // carries an empty second argument.
-            if (signalSource2 == WaveformParameter.Empty)
+            if (signalSource2 == WaveformParameter.None)
             {
                 this.Source(signalSource1);
                 return;

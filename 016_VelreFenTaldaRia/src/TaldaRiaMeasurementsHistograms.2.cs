@@ -6,7 +6,6 @@ using IVINET.Internal;
 
 namespace VelreFen.TaldaRia
 {
-    [EditorBrowsable (EditorBrowsableState.Never)]
     public partial class TaldaRiaMeasurementsHistograms : ITaldaRiaMeasurementsHistograms, IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>

@@ -5,7 +5,6 @@ using IVINET.Internal;
 
 namespace VelreFen.TaldaRia
 {
-    [EditorBrowsable (EditorBrowsableState.Never)]
     public partial class TaldaRiaMeasurementsOpticalMeasurements : ITaldaRiaMeasurementsOpticalMeasurements, IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         #region IIviRepeatedCapability

@@ -5,7 +5,6 @@ using IVINET.Internal;
 
 namespace VelreFen.TaldaRia
 {
-    [EditorBrowsable (EditorBrowsableState.Never)]
     public partial class TaldaRiaMeasurementsSpectrumMeasurementType : ITaldaRiaMeasurementsSpectrumMeasurementType, IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         #region IIviRepeatedCapability

@@ -546,7 +546,7 @@ namespace VelreFen.TaldaRia
 			Core.SetAttributeEvent(this, 3341L);
 			// The attribute is read without passing this instance. That makes the read independent
 			// of any repeated-capability key, unlike the other attributes in this class.
-			return Core.GetAttributeIEnumerable<double>(3342L).ToArray();
+			return Core.GetAttributeIEnumerable<double>(null, 3342L).ToArray();
 		}
 	}
 

@@ -7,19 +7,6 @@ namespace VelreFen.TaldaRia
     using IVINET.Internal;
 
     /// <summary>
-    /// Numeric values are the wire codes passed through GetAttributeEnum and SetAttributeEnum, so
-    /// C1..C4 must stay at 0..3 in this order; reordering silently selects a different input
-    /// channel.
-    /// </summary>
-    public enum ProtocolWaveformSource
-    {
-        C1 = 0,
-        C2 = 1,
-        C3 = 2,
-        C4 = 3,
-    }
-
-    /// <summary>
     /// Values are sent as integers, so their order must not change; the members name the physical
     /// line the decoder listens to.
     /// </summary>
@@ -43,101 +30,8 @@ namespace VelreFen.TaldaRia
         HighSpeed = 1,
 
         SingleWire = 2,
-    }
 
-    /// <summary>
-    /// Chooses the FD frame variant used when FDEnabled is true; the integer value is what the
-    /// driver writes.
-    /// </summary>
-    public enum CANFDStandard
-    {
-        CAN20Based = 0,
-        CAN21Based = 1,
-    }
-
-    /// <summary>
-    /// Read back through FrameStandard, so the numbering has to match what the instrument reports
-    /// for each decoded frame.
-    /// </summary>
-    public enum CANStandard
-    {
-        CAN20A = 0,
-
-        CAN20B = 1,
-
-        CAN21 = 2,
-
-        RSAuto = 3,
-
-        CANFD = 4,
-    }
-
-    public enum CANFrameStatus
-    {
-        Ok = 0,
-        Error = 1,
-    }
-
-    /// <summary>
-    /// Returned by FrameType for the selected frame; error and overload entries describe bus events
-    /// rather than data frames, so ID, DLC and payload readings may not apply to them.
-    /// </summary>
-    public enum CANFrameType
-    {
-        Data = 0,
-
-        Remote = 1,
-
-        Reserved = 2,
-
-        Other = 3,
-
-        Overload = 4,
-
-        ActiveErrorFlag = 5,
-
-        PassiveErrorFlag = 6,
-
-        ErrorDelimiter = 7,
-
-        IFS = 8,
-    }
-
-    public enum CANFrameIDType
-    {
-        Standard = 0,
-
-        Extended = 1,
-    }
-
-    /// <summary>
-    /// Shared by ID, DLC, ACK, CRC and byte status; NotAvailable marks a field the decoded frame
-    /// does not contain, so the matching value should not be trusted.
-    /// </summary>
-    public enum CANFrameMessageStatus
-    {
-        Ok = 0,
-        Error = 1,
-        NotAvailable = 2,
-    }
-
-    /// <summary>
-    /// Only meaningful when the selected frame reports an error; it names which fixed-form field
-    /// was malformed.
-    /// </summary>
-    public enum CANFrameFormErrorCause
-    {
-        CRCDelimiter = 0,
-        AckDelimiter = 1,
-        EndOfFrame = 2,
-    }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public interface ITaldaRiaProtocolsCANTimeSegment : IIviRepeatedCapabilityIdentification
-    {
-        // Defined on current object only
-        double SamplePointAbs { get; set; }
-        double FDSamplePointAbs { get; set; }
+        V2_5 = 3,
     }
 
     /// <summary>
@@ -194,55 +88,6 @@ namespace VelreFen.TaldaRia
         {
             return new TaldaRiaProtocolsCANTimeSegment(parent, core);
         }
-    }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public interface ITaldaRiaProtocolsCAN : IIviRepeatedCapabilityIdentification
-    {
-        RepCapGroup<ITaldaRiaProtocolsCANTimeSegment, RepCapCANTimeSeg> TimeSegment { get; }
-
-        // Defined on current object only
-        ProtocolWaveformSource Source { get; set; }
-        ProtocolCANLineType LineType { get; set; }
-        double Threshold { get; set; }
-        ProtocolCANTechnology Technology { get; set; }
-        int BitRate { get; set; }
-        bool FDEnabled { get; set; }
-        int FDBitRate { get; set; }
-        double JumpWidth { get; set; }
-        double SamplePointRel { get; set; }
-        double FDJumpWidth { get; set; }
-        double FDSamplePointRel { get; set; }
-        CANFDStandard FDStandard { get; set; }
-        int SelectedFrame { get; set; }
-        int FrameCount { get; }
-        CANStandard FrameStandard { get; }
-        CANFrameStatus FrameStatus { get; }
-        double FrameStart { get; }
-        double FrameStop { get; }
-        CANFrameType FrameType { get; }
-        CANFrameIDType FrameIDType { get; }
-        int FrameIDValue { get; }
-        CANFrameMessageStatus FrameIDStatus { get; }
-        int FrameDLCValue { get; }
-        CANFrameMessageStatus FrameDLCStatus { get; }
-        int FrameAckValue { get; }
-        CANFrameMessageStatus FrameACKStatus { get; }
-        long FrameBitRate { get; }
-        int FrameCRCValue { get; }
-        CANFrameMessageStatus FrameCRCStatus { get; }
-        double FrameErrorPosition { get; }
-        string FrameLabel { get; }
-        int FrameNumberOfBytes { get; }
-        CANFrameFormErrorCause FormErrorCause { get; }
-        int FDFrameStuffCount { get; }
-        int SelectedByte { get; set; }
-        int FrameByteData { get; }
-        CANFrameMessageStatus FrameByteStatus { get; }
-
-        int[] FrameAllData(int serialBus, int frame);
-        string FrameAllSymbolicData(int serialBus, int frame);
-        string FrameAllSymbolicDataExport(int serialBus, int frame);
     }
 
     /// <summary>

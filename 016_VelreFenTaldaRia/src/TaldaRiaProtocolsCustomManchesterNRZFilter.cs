@@ -440,9 +440,7 @@ namespace VelreFen.TaldaRia
 			if (Core.Simulating) return;
 			Core.SetAttributeInt(2458, frame);
 			Core.SetAttributeInt(2477, field);
-			// Setting 2480 through SetAttributeIEnumerable differs from the property setter, which
-			// uses SetAttributeEnum for the same attribute.
-			Core.SetAttributeIEnumerable(this, 2480, bitState);
+			Core.SetAttributeEnum(this, 2480, bitState);
 		}
 		
 		/// <summary>
@@ -456,7 +454,7 @@ namespace VelreFen.TaldaRia
 			if (Core.Simulating) return;
 			Core.SetAttributeInt(2458, frame);
 			Core.SetAttributeInt(2477, field);
-			Core.SetAttributeIEnumerable(this, 2481, condition);
+			Core.SetAttributeEnum(this, 2481, condition);
 		}
 		
 		/// <summary>
@@ -500,7 +498,7 @@ namespace VelreFen.TaldaRia
 			if (Core.Simulating) return;
 			Core.SetAttributeInt(2458, frame);
 			Core.SetAttributeInt(2477, field);
-			Core.SetAttributeIEnumerable(this, 2484, condition);
+			Core.SetAttributeEnum(this, 2484, condition);
 		}
 		
 		/// <summary>

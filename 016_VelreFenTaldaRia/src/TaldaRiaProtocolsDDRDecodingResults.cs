@@ -1,6 +1,5 @@
 using System.Runtime.ExceptionServices;
 using System.ComponentModel;
-using IVINET.Implementation;
 using IVINET.Internal;
 using Ivi.Driver;
 using IVINET;

@@ -1,7 +1,6 @@
 using System.Runtime.ExceptionServices;
 using System.ComponentModel;
 using System.Linq;
-using IVINET.Implementation;
 using IVINET.Internal;
 using Ivi.Driver;
 using IVINET;

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using IviDefinitions = Ivi.Driver;
-using IVINET = VelreFen.IviSpecificExtensions;
 
 namespace VelreFen.TaldaRia
 {

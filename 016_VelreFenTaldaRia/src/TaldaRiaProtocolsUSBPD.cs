@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Globalization;
 using IviDefinitions = Ivi.Driver;
-using IVINET = VelreFen.IviSpecificExtensions;
 
 namespace VelreFen.TaldaRia
 {

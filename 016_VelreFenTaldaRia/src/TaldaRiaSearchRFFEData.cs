@@ -1,7 +1,6 @@
 using IVINET.Internal;
 using Ivi.Driver;
 using Ivi.Scope;
-using VelreFen.TaldaRiaInternal;
 
 #pragma warning disable 0108 // new can be omitted
 #pragma warning disable 1591 // no comments

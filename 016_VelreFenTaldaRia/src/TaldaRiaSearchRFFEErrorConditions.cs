@@ -2,7 +2,6 @@ using System;
 using IVINET.Internal;
 using Ivi.Driver;
 using Ivi.Scope;
-using VelreFen.TaldaRiaInternal;
 
 #pragma warning disable 0108 // new can be omitted
 #pragma warning disable 1591 // no comments

@@ -2,8 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Ivi.Driver;
 using Ivi.Scope;
-using IVI.InstrumentDotNetAPIWorkarounds.Internal;
-using IVI.Shared;
 using IVINET.Internal;
 
 namespace VelreFen.TaldaRia

@@ -2,10 +2,8 @@ namespace VelreFen.TaldaRia {
 	using System;
 	using System.Linq;
 	using Ivi.Driver;
-	using IviScope;
 	using IVINET;
 	using IVINET.Internal;
-	using VelreFen.TaldaRia.Internal;
 
 	/// <summary>
 	/// Each property reads or writes one numbered driver attribute through Core. The numbers

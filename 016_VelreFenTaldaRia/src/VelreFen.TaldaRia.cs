@@ -1,13 +1,12 @@
 using System;
 using Ivi.Driver;
-using IVINET = Ivi.Driver.Internal;
 using System.IO;
 
 namespace VelreFen.TaldaRia
 {
 	/// <summary>
 	/// Root of the driver. Each sub-object below is reached through one property. Groups typed
-	/// IVINET.RepCapGroup are indexed by a repeated-capability name and give one instance per
+	/// IVINET.Internal.RepCapGroup are indexed by a repeated-capability name and give one instance per
 	/// physical or logical item.
 	/// </summary>
 	public interface ITaldaRia : IIviDriver
@@ -81,44 +80,44 @@ namespace VelreFen.TaldaRia
 		/// Probe, Channel and Deembedding are all keyed by RepCapChannel, so the same channel name
 		/// selects the matching entry in each of the three groups.
 		/// </summary>
-		IVINET.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaProbe, RepCapChannel> Probe
+		IVINET.Internal.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaProbe, RepCapChannel> Probe
 		{ get; }
 
-		IVINET.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaChannel, RepCapChannel> Channel
+		IVINET.Internal.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaChannel, RepCapChannel> Channel
 		{ get; }
 
-		IVINET.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaTrigger, RepCapTrigger> Trigger
+		IVINET.Internal.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaTrigger, RepCapTrigger> Trigger
 		{ get; }
 
-		IVINET.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaCursors, RepCapCursor> Cursors
+		IVINET.Internal.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaCursors, RepCapCursor> Cursors
 		{ get; }
 
-		IVINET.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaMeasurements, RepCapMeasurement> Measurements
+		IVINET.Internal.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaMeasurements, RepCapMeasurement> Measurements
 		{ get; }
 
-		IVINET.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaReferenceLevel, RepCapWfmSuffix> ReferenceLevel
+		IVINET.Internal.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaReferenceLevel, RepCapWfmSuffix> ReferenceLevel
 		{ get; }
 
 		/// <summary>
 		/// Mathematics and SpectrumAnalysis share the RepCapMath key, so one math name addresses
 		/// both its math settings and its spectrum settings.
 		/// </summary>
-		IVINET.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaMathematics, RepCapMath> Mathematics
+		IVINET.Internal.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaMathematics, RepCapMath> Mathematics
 		{ get; }
 
-		IVINET.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaReferenceWaveforms, RepCapReferenceWfm> ReferenceWaveforms
+		IVINET.Internal.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaReferenceWaveforms, RepCapReferenceWfm> ReferenceWaveforms
 		{ get; }
 
-		IVINET.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaProtocols, RepCapSerialBus> Protocols
+		IVINET.Internal.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaProtocols, RepCapSerialBus> Protocols
 		{ get; }
 
-		IVINET.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaDeembedding, RepCapChannel> Deembedding
+		IVINET.Internal.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaDeembedding, RepCapChannel> Deembedding
 		{ get; }
 
-		IVINET.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaExternalFrontend, RepCapFrontendPosition> ExternalFrontend
+		IVINET.Internal.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaExternalFrontend, RepCapFrontendPosition> ExternalFrontend
 		{ get; }
 
-		IVINET.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaSpectrumAnalysis, RepCapMath> SpectrumAnalysis
+		IVINET.Internal.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaSpectrumAnalysis, RepCapMath> SpectrumAnalysis
 		{ get; }
 	}
 
@@ -1140,7 +1139,7 @@ namespace VelreFen.TaldaRia
 	/// members report instrument state, for example ZVCRecordLength, NumberOfAcquisitions and
 	/// RollState.
 	/// </summary>
-	public interface ITaldaRiaAcquisition : IVINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+	public interface ITaldaRiaAcquisition : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		// Attributes
 
@@ -1202,7 +1201,7 @@ namespace VelreFen.TaldaRia
 	/// One instance per RepCapChannel entry. Waveform, ChannelCoupling and DifferentialSignal are
 	/// nested repeated-capability groups under that channel.
 	/// </summary>
-	public interface ITaldaRiaChannel : IVINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+	public interface ITaldaRiaChannel : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		// Sub-objects
 
@@ -1212,13 +1211,13 @@ namespace VelreFen.TaldaRia
 
 		// Attributes
 
-		IVINET.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaWaveform, RepCapWaveform> Waveform
+		IVINET.Internal.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaWaveform, RepCapWaveform> Waveform
 		{ get; }
 
-		IVINET.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaChannelChannelCoupling, RepCapCoupledChannel> ChannelCoupling
+		IVINET.Internal.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaChannelChannelCoupling, RepCapCoupledChannel> ChannelCoupling
 		{ get; }
 
-		IVINET.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaDifferentialSignal, RepCapDifferentialSignal> DifferentialSignal
+		IVINET.Internal.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaDifferentialSignal, RepCapDifferentialSignal> DifferentialSignal
 		{ get; }
 
 		bool Enabled { get; set; }
@@ -1247,7 +1246,7 @@ namespace VelreFen.TaldaRia
 	/// CoupleVerticalChannelSettingsEnabled can only be written.
 	/// QueryVerticalChannelSettingsCoupled is the read path for the coupled state.
 	/// </summary>
-	public interface ITaldaRiaChannelChannelCoupling : IVINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+	public interface ITaldaRiaChannelChannelCoupling : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		// Attributes
 
@@ -1255,7 +1254,7 @@ namespace VelreFen.TaldaRia
 		bool QueryVerticalChannelSettingsCoupled { get; }
 	}
 
-	public interface ITaldaRiaChannelSkew : IVINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+	public interface ITaldaRiaChannelSkew : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		// Attributes
 
@@ -1265,18 +1264,18 @@ namespace VelreFen.TaldaRia
 		bool ProbeSkewEnable { get; set; }
 	}
 
-	public interface ITaldaRiaClockDataRecovery : IVINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+	public interface ITaldaRiaClockDataRecovery : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		// Sub-objects
 
 		VelreFen.TaldaRia.ITaldaRiaHardware Hardware
 		{ get; }
 
-		IVINET.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaSoftware, RepCapSW> Software
+		IVINET.Internal.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaSoftware, RepCapSW> Software
 		{ get; }
 	}
 
-	public interface ITaldaRiaConditionNumber : IVINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+	public interface ITaldaRiaConditionNumber : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		// Attributes
 
@@ -1290,14 +1289,14 @@ namespace VelreFen.TaldaRia
 	/// One instance per RepCapCursor entry. Position is a nested group, so each cursor has its own
 	/// set of X/Y positions.
 	/// </summary>
-	public interface ITaldaRiaCursors : IVINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+	public interface ITaldaRiaCursors : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		// Sub-objects
 
 		VelreFen.TaldaRia.ITaldaRiaCursorsSpectrumWaveforms SpectrumWaveforms
 		{ get; }
 
-		IVINET.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaCursorsPosition, RepCapCPosition> Position
+		IVINET.Internal.RepCapGroup<VelreFen.TaldaRia.ITaldaRiaCursorsPosition, RepCapCPosition> Position
 		{ get; }
 
 
@@ -1341,7 +1340,7 @@ namespace VelreFen.TaldaRia
 		void Search(VelreFen.TaldaRia.PeakSearch peakSearch);
 	}
 
-	public interface ITaldaRiaCursorsPosition : IVINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+	public interface ITaldaRiaCursorsPosition : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		// Attributes
 
@@ -1349,7 +1348,7 @@ namespace VelreFen.TaldaRia
 		double YPosition { get; set; }
 	}
 
-	public interface ITaldaRiaCursorsSpectrumWaveforms : IVINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+	public interface ITaldaRiaCursorsSpectrumWaveforms : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		// Methods
 
@@ -1361,7 +1360,7 @@ namespace VelreFen.TaldaRia
 	/// File, directory and saved-settings operations on the instrument. Paths and drive names are
 	/// passed as plain strings.
 	/// </summary>
-	public interface ITaldaRiaDataManagement : IVINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+	public interface ITaldaRiaDataManagement : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		// Sub-objects
 
@@ -1430,7 +1429,7 @@ namespace VelreFen.TaldaRia
 	/// Prefix, UserText, Date, Index and Time are independent flags. Text holds the user string,
 	/// and DefaultPath is the base directory.
 	/// </summary>
-	public interface ITaldaRiaDataManagementAutonaming : IVINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+	public interface ITaldaRiaDataManagementAutonaming : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		// Attributes
 
@@ -1452,7 +1451,7 @@ namespace VelreFen.TaldaRia
 	/// Select picks which eye the other members act on. Save writes to Path, and Data returns the
 	/// values as a double array.
 	/// </summary>
-	public interface ITaldaRiaDataManagementExportEye : IVINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+	public interface ITaldaRiaDataManagementExportEye : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		// Attributes
 

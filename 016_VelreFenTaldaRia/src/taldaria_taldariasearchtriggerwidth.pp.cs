@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using Ivi.Driver;
 
-using IVINET = Ivi.Driver.Interop;
 
 
 namespace VelreFen.TaldaRia

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using Ivi.Driver;
 
-using IVINET = Ivi.Driver.Interop;
 
 
 namespace VelreFen.TaldaRia
