@@ -36,6 +36,7 @@ namespace Examples
                 var samples = new byte[16];
                 Buffer.BlockCopy(new float[] { 0.5f, 1f, -1f, 0.25f }, 0, samples, 0, 16);
                 rto.UtilityFunctions.WriteBinaryBlockFromStream("CHAN1:WAV1:DATA ", new MemoryStream(samples));
+                rto.UtilityFunctions.WriteCommand("MEAS2:RES 1.25E+03");
                 rto.WaveformAcquisition.RunSingle();
                 var volts = rto.Channel["CH1"].Waveform["W0"].FetchWaveform((IWaveform<double>)null);
                 Console.WriteLine($"CH1 waveform: start {volts.StartTime.TotalSeconds} s, {volts.ValidPointCount} points: {string.Join(", ", volts.GetElements())} V");

@@ -25,7 +25,7 @@ namespace VelreFen.TaldaRia
             string queryString = at.BuildCommandString(repCapValues);
             // Without this check, attributes whose command text already ends in (or contains) "?"
             // would be sent with two query marks.
-            if (!queryString.Contains("?"))
+            if (!IVINET.Internal.StringExtensionMethods.ContainsQuestionMark(queryString))
             {
                 queryString += "?";
             }

@@ -9,10 +9,11 @@ namespace VelreFen.TaldaRia
     {
         /// <summary>
         /// Builds the range tables the attribute definitions use. A discrete table maps each member
-        /// of its enum to the token the instrument takes and answers for it; the tokens follow the
-        /// short SCPI forms of the driver's commands. The ranged tables are the limits known for
-        /// this family of oscilloscopes; the ranged and coerced tables not built here stay null, so
-        /// their attributes are not range checked.
+        /// of its enum to the token the instrument takes and answers for it, in the short SCPI form
+        /// the driver's commands use (the trigger sources as the IviScope trigger names them,
+        /// "CHAN1" and "EXT"). The ranged tables hold the limits this driver's docs and the sibling
+        /// oscilloscope drivers give; the ranged and coerced tables with no known limits stay null,
+        /// so their attributes are not range checked.
         /// </summary>
         protected override void CreateRangeTables()
         {
@@ -77,7 +78,7 @@ namespace VelreFen.TaldaRia
             TaldaRia_rngCDRTriggerEyeSource = D<CDRTriggerEyeSource>("C1=C1,C2=C2,C3=C3,C4=C4");
             TaldaRia_rngCellColor = D<CellColor>("Yellow=YELL,Blue=BLUE,Green=GRE,Purple=PURP,Gray=GRAY");
             TaldaRia_rngCellResultColumn = D<CellResultColumn>("None=NONE,Column1=COL1,Column2=COL2,Column3=COL3");
-            taldaria_rngChannelBWLimit = D<ChannelBandwidthLimit>("Full=FULL,Limit800MHz=L800MH,Limit200MHz=B200,Limit20MHz=B20");
+            taldaria_rngChannelBWLimit = D<ChannelBandwidthLimit>("Full=FULL,Limit800MHz=B800,Limit200MHz=B200,Limit20MHz=B20");
             TaldaRia_rngClockPhase = D<ClockPhase>("AutoDetect=ADET,FirstEdge=EITH,SecondEdge=SEDGE");
             TaldaRia_rngClockSignalEdge = D<ClockSignalEdge>("Positive=POS,Negative=NEG,Either=EITH");
             TaldaRia_rngClockSource = D<ClockSource>("Channel1=C1,Channel2=C2,Channel3=C3,Channel4=C4");
@@ -90,7 +91,7 @@ namespace VelreFen.TaldaRia
             taldaria_rngConfigureTVTriggerStandard = D<TVTriggerStandard>("Custom=CUST,PAL=PAL,PALM=PALM,NTSC=NTSC,SECAM=SEC,P480L60HZ=P480L60HZ,P720L30HZ=P720L30HZ,P720L50HZ=P720L50HZ,P720L60HZ=P720L60HZ,I1080L50HZ=I1080L50HZ,I1080L60HZ=I1080L60HZ,P1080L24HZ=P1080L24HZ,P1080L24HZSF=P1080L24HZSF,P1080L25HZ=P1080L25HZ,P1080L30HZ=P1080L30HZ,P1080L50HZ=P1080L50HZ,P1080L60HZ=P1080L60HZ");
             taldaria_rngCursor = D<Cursor>("Cursor1=CURS1,Cursor2=CURS2,Cursor3=CURS3,Cursor4=CURS4");
             taldaria_rngCursorFunction = D<CursorFunction>("Horizontal=HOR,Vertical=VERT,Paired=PAIR");
-            taldaria_rngCursorSearch = D<PeakSearch>("Peak=PEAK,NextLeft=NLEFT,NextRight=NRIGH,NextAbsolute=NABS");
+            taldaria_rngCursorSearch = D<PeakSearch>("Peak=MAX,NextLeft=MAX:LEFT,NextRight=MAX:RIGH,NextAbsolute=MAX:NEXT");
             TaldaRia_rngCursorSource = D<CursorSource>("C1W1=C1W1,C1W2=C1W2,C1W3=C1W3,C2W1=C2W1,C2W2=C2W2,C2W3=C2W3,C3W1=C3W1,C3W2=C3W2,C3W3=C3W3,C4W1=C4W1,C4W2=C4W2,C4W3=C4W3,M1=1,M2=2,M3=3,M4=4,R1=R1,R2=R2,R3=R3,R4=R4,XY1=XY1,XY2=XY2,XY3=XY3,XY4=XY4,D0=D0,D1=D1,D2=D2,D3=D3,D4=D4,D5=D5,D6=D6,D7=D7,D8=D8,D9=D9,D10=D10,D11=D11,D12=D12,D13=D13,D14=D14,D15=D15,MSOB1=MSOB1,MSOB2=MSOB2,MSOB3=MSOB3,MSOB4=MSOB4,TRK1=TRK1,TRK2=TRK2,TRK3=TRK3,TRK4=TRK4,TRK5=TRK5,TRK6=TRK6,TRK7=TRK7,TRK8=TRK8,SG1=SG1,SG2=SG2,SG3=SG3,SG4=SG4,SG1TL1=SG1TL1,SG1TL2=SG1TL2,SG2TL1=SG2TL1,SG2TL2=SG2TL2,SG3TL1=SG3TL1,SG3TL2=SG3TL2,SG4TL1=SG4TL1,SG4TL2=SG4TL2,ZVC1V1=ZVC1V1,ZVC1V2=ZVC1V2,ZVC1V3=ZVC1V3,ZVC1V4=ZVC1V4,ZVC1I1=ZVC1I1,ZVC1I2=ZVC1I2,ZVC1I3=ZVC1I3,ZVC1I4=ZVC1I4,ZVC2V1=ZVC2V1,ZVC2V2=ZVC2V2,ZVC2V3=ZVC2V3,ZVC2V4=ZVC2V4,ZVC2I1=ZVC2I1,ZVC2I2=ZVC2I2,ZVC2I3=ZVC2I3,ZVC2I4=ZVC2I4,DIFF1=DIFF1,DIFF2=DIFF2,COMMON1=COMMON1,COMMON2=COMMON2,EYE1=EYE1,EYE2=EYE2,EYE3=EYE3,EYE4=EYE4,TDRZ=TDRZ,TDRH=TDRH,TDRR=TDRR,M5=5,M6=M6,M7=M7,M8=M8,SG5=SG5,SG6=SG6,SG7=SG7,SG8=SG8,SG5TL1=SG5TL1,SG5TL2=SG5TL2,SG6TL1=SG6TL1,SG6TL2=SG6TL2,SG7TL1=SG7TL1,SG7TL2=SG7TL2,SG8TL1=SG8TL1,SG8TL2=SG8TL2,BathtubDiagram1=BD1,BathtubDiagram2=BD2,BathtubMeasurement1=BM1,BathtubMeasurement2=BM2,StepResponse1=SR1,StepResponse2=SR2,SymbolRateTrack1=SRT1,SymbolRateTrack2=SRT2,SymbolDurationTrack1=SDT1,SymbolDurationTrack2=SDT2,TotalJitterTrack1=TJT1,TotalJitterTrack2=TJT2,DataDependentAndPeriodicJitterTrack1=DDAPJT1,DataDependentAndPeriodicJitterTrack2=DDAPJT2,DataDependentJitterTrack1=DDJT1,DataDependentJitterTrack2=DDJT2,PeriodicJitterTrack1=PJT1,PeriodicJitterTrack2=PJT2,RandomJitterTrack1=RJT1,RandomJitterTrack2=RJT2,TotalJitterSpectrum1=TJS1,TotalJitterSpectrum2=TJS2,DataDependentJitterSpectrum1=DDJS1,DataDependentJitterSpectrum2=DDJS2,PeriodicJitterSpectrum1=PJS1,PeriodicJitterSpectrum2=PJS2,RandomJitterSpectrum1=RJS1,RandomJitterSpectrum2=RJS2,SymbolRateHistogram1=SRH1,SymbolRateHistogram2=SRH2,SymbolDurationHistogram1=SDH1,SymbolDurationHistogram2=SDH2,TotalJitterHistogram1=TJH1,TotalJitterHistogram2=TJH2,DataDependentAndPeriodicJitterHistogram1=DDAPJH1,DataDependentAndPeriodicJitterHistogram2=DDAPJH2,DataDependentJitterHistogram1=DDJH1,DataDependentJitterHistogram2=DDJH2,PeriodicJitterHistogram1=PJH1,PeriodicJitterHistogram2=PJH2,RandomJitterHistogram1=RJH1,RandomJitterHistogram2=RJH2,SyntheticEye1=SE1,SyntheticEye2=SE2,NoiseBathtubDiagram1=NBD1,NoiseBathtubDiagram2=NBD2,NoiseBathtubMeasurement1=NBM1,NoiseBathtubMeasurement2=NBM2,TotalNoiseHistogram1=TNH1,TotalNoiseHistogram2=TNH2,DataDependentAndPeriodicNoiseHistogram1=DDAPNH1,DataDependentAndPeriodicNoiseHistogram2=DDAPNH2,DataDependentNoiseHistogram1=DDNH1,DataDependentNoiseHistogram2=DDNH2,PeriodicNoiseHistogram1=PNH1,PeriodicNoiseHistogram2=PNH2,RandomNoiseHistogram1=RNH1,RandomNoiseHistogram2=RNH2,TotalNoiseTrack1=TNT1,TotalNoiseTrack2=TNT2,DataDependentAndPeriodicNoiseTrack1=DDAPNT1,DataDependentAndPeriodicNoiseTrack2=DDAPNT2,DataDependentNoiseTrack1=DDNT1,DataDependentNoiseTrack2=DDNT2,PeriodicNoiseTrack1=PNT1,PeriodicNoiseTrack2=PNT2,RandomNoiseTrack1=RNT1,RandomNoiseTrack2=RNT2,TotalNoiseSpectrum1=TNS1,TotalNoiseSpectrum2=TNS2,DataDependentNoiseSpectrum1=DDNS1,DataDependentNoiseSpectrum2=DDNS2,PeriodicNoiseSpectrum1=PNS1,PeriodicNoiseSpectrum2=PNS2,RandomNoiseSpectrum1=RNS1,RandomNoiseSpectrum2=RNS2");
             TaldaRia_rngCursorStyle = D<CursorStyle>("Lines=LIN,Lrhombus=LRH,Vlrhombus=VLRH,Rhombus=RHOM");
             taldaria_rngCustomSBCondition = D<CustomSBCondition>("NotEqual=NEQ,Equal=EQU,LessThan=LTH,LessThanOrEqual=LTOEQU,GreaterThan=GTH,GreaterThanOrEqual=GTOEQU,InRange=INR,OutOfRange=OOR,Off=OFF");
@@ -253,7 +254,7 @@ namespace VelreFen.TaldaRia
             TaldaRia_rngMPHYREQPattern = D<MPHYREQPattern>("Zero=ZERO,One=ONE,DontCare=DC");
             TaldaRia_rngMPHYScrambleMode = D<MPHYScrambleMode>("Scrambling=SCR,NoScrambling=NSCR");
             TaldaRia_rngMPHYSSICFrameType = D<MPHYSSICFrameType>("Acknowledgment=ACKN");
-            taldaria_rngMPHYSSICIndexCondition = D<MPHYSSICIndexCondition>("Ignore=IGN,Equal=EQU,NotEqual=NEQ,Less=LESS,LessOrEqual=LETH,Greater=GRE,GreaterOrEqual=GETH,InRange=INR,OutOfRange=OOR");
+            taldaria_rngMPHYSSICIndexCondition = D<MPHYSSICIndexCondition>("Ignore=IGN,Equal=EQU,NotEqual=NEQ,Less=LOW,LessOrEqual=LSEQ,Greater=GRE,GreaterOrEqual=GREQ,InRange=INR,OutOfRange=OOR");
             TaldaRia_rngMPHYThresholdPreset = D<MPHYThresholdPreset>("Manual=MAN");
             TaldaRia_rngMPHYWordCondition = D<MPHYWordOneCondition>("NotEqual=NEQ,Equal=EQU,LessThan=LTH,LessOrEqual=LETH,GreaterThan=GTH,GreaterOrEqual=GETH,InRange=INR,OutOfRange=OOR");
             taldaria_rngMSOClockSource = D<MSOClockSource>("DigitalChannel0=D0,DigitalChannel1=D1,DigitalChannel2=D2,DigitalChannel3=D3,DigitalChannel4=D4,DigitalChannel5=D5,DigitalChannel6=D6,DigitalChannel7=D7,DigitalChannel8=D8,DigitalChannel9=D9,DigitalChannel10=D10,DigitalChannel11=D11,DigitalChannel12=D12,DigitalChannel13=D13,DigitalChannel14=D14,DigitalChannel15=D15");

@@ -293,7 +293,7 @@ namespace VelreFen.TaldaRia
 			}
 			// The argument string is built as "bandConfig, 'parameter'", for example 2 and "start"
 			// give "2, 'start'"; a quote inside parameter is not escaped.
-			return Core.GetAttributeRawString(this, 3165, $"{bandConfig}, \'{parameter}\'");
+			return Core.GetAttributeString(this, 3165, $"{bandConfig}, \'{parameter}\'");
 		}
 		/// <summary>
         /// Returns the upper, lower limits and the step size of the RF frequency range for a particular frequency band configuration.
@@ -309,7 +309,7 @@ namespace VelreFen.TaldaRia
 				return string.Empty;
 			}
 			// Same argument format as the IF range query, sent to attribute 3166 instead of 3165.
-			return Core.GetAttributeRawString(this, 3166, $"{bandConfig}, \'{parameter}\'");
+			return Core.GetAttributeString(this, 3166, $"{bandConfig}, \'{parameter}\'");
 		}
 		/// <summary>
         /// Returns the upper frequency limit value of the IF frequency range.
