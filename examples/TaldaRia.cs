@@ -32,6 +32,8 @@ namespace Examples
                 Console.WriteLine($"Meas2 enabled {rto.Measurements["Meas2"].GeneralSettings.Enabled}");
 
                 Program.Job(4, "acquisition, waveform fetch, measurement result");
+                // The stand-in answers a query with what was last set under its header, so a record
+                // of four REAL,32 samples, its header and a measurement result are loaded into it first.
                 rto.UtilityFunctions.WriteCommand("CHAN1:WAV1:DATA:HEAD -2E-06,2E-06,4,1");
                 var samples = new byte[16];
                 Buffer.BlockCopy(new float[] { 0.5f, 1f, -1f, 0.25f }, 0, samples, 0, 16);
