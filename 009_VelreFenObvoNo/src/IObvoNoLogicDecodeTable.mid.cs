@@ -1,5 +1,4 @@
 using IVINET.Internal;
-using IVINET.Devices;
 using Ivi.Driver;
 using System;
 using System.ComponentModel;
@@ -12,21 +11,6 @@ namespace VelreFen.ObvoNo
     internal enum RepCapLogicDecodeTable
     {
         Logic1, Logic2
-    }
-
-    public partial interface IObvoNoLogicDecodeTable:
-        IRepCapValue,
-        ISupportsRscModelGeneric
-    {
-        /// <summary>
-        /// Toggles on and off the decode table for the given Logic.
-        /// </summary>
-        bool Show { get; set; }
-        
-        /// <summary>
-        /// Returns the number of rows of the decode table for the given Logic.
-        /// </summary>
-        int NumberOfRows { get; }
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -98,9 +82,8 @@ namespace VelreFen.ObvoNo
             {
                         return new double[1];
             }
-            // The raw reply string is parsed into doubles; with no default value given, element
-            // handling is left to the formatter.
-            return RsDrvFormat.ToDoubleArray(Core.GetAttributeRawString(this, 884), default(Double?)) /* RepCapAttrGetter */;
+            // Attribute 884 is a Real64 list, so it is read as one.
+            return System.Linq.Enumerable.ToArray(Core.GetAttributeIEnumerable<double>(this, 884)) /* RepCapAttrGetter */;
         }
     }
 }

@@ -3,25 +3,6 @@ using System.ComponentModel;
 
 namespace VelreFen.EvteTix
 {
-	#region Interface
-
-	/// <summary>
-	/// EditorBrowsable(EditorBrowsableState.Never) prevents the private/internal interface from being visible in
-	/// the code hinting of Microsoft Visual Studio.
-	/// </summary>
-	[
-	EditorBrowsable(EditorBrowsableState.Never)
-	]
-	public interface IEvteTixNR5GSchedulingPUSCHTxScheme : IVINET.Internal.IRepCapValue
-	{
-		int CDMGroupsWithoutData { get; set; }
-		int NumberOfLayers { get; set; }
-		int AntennaPorts { get; set; }
-		int TPMI { get; set; }
-		int SRS { get; set; }
-	}
-	#endregion
-
 	#region Implementation
 
 	/// <summary>
