@@ -45,7 +45,7 @@ namespace Tests
         }
 
         [Theory]
-        [InlineData("Bellefen&Schwarz,RTO,1,1.0")]
+        [InlineData("Othermaker,RTO,1,1.0")]
         [InlineData("Bellefen&Prisator,ZNB,1,1.0")]
         public void RefusesAnotherMakerOrModel(string idn)
         {
