@@ -41,8 +41,8 @@ namespace VelreFen.SeldaNia
 			{
 				// The "Line" item is required, so a node reached outside a selected line fails
 				// here rather than yielding an empty key.
-				RepCapItems repCapItems = Core.RepCapManager.CollectRCItems(this);
-				return repCapItems.GetItemByName("Line", required: true).Value;
+				RepCapItemCollection repCapItems = Core.RepCapManager.CollectRCItems(this);
+				return repCapItems.GetItemByName("Line", true).Value;
 			}
 		}
 
@@ -110,9 +110,9 @@ namespace VelreFen.SeldaNia
 			if (!Core.Simulating)
 			{
 				string cmdString = Core.Ex.SeldaNia_rngDigitalTriggerIOLineMode.GetCmdString(mode);
-				// Only PulseDuration, Period and PowerLevel carry a value, sent as "mode,value";
+				// Only VoltageLevel, CurrentLevel and PowerLevel carry a value, sent as "mode,value";
 				// for any other mode modeValue is ignored and only the mode keyword goes out.
-				string value = ((mode == DigitalTriggerIOLineMode.PulseDuration || mode == DigitalTriggerIOLineMode.Period || mode == DigitalTriggerIOLineMode.PowerLevel) ? $"{cmdString},{RsDrvFormat.ToDoubleString(modeValue)}" : cmdString);
+				string value = ((mode == DigitalTriggerIOLineMode.VoltageLevel || mode == DigitalTriggerIOLineMode.CurrentLevel || mode == DigitalTriggerIOLineMode.PowerLevel) ? $"{cmdString},{RsDrvFormat.ToDoubleString(modeValue)}" : cmdString);
 				Core.SetAttributeRawString(this, 206L, value);
 			}
 		}

@@ -429,5 +429,36 @@ namespace VelreFen.SeldaNia
 			}
 			return Core.IsOptionAvailable(option);
 		}
+
+		public void SetOpcSyncWrite(bool enable)
+		{
+			if (!Core.Simulating)
+			{
+				Core.OpcSyncWriteEnable = enable;
+			}
+		}
+
+		public bool GetOpcSyncWrite()
+		{
+			return !Core.Simulating && Core.OpcSyncWriteEnable;
+		}
+
+		public void SetOpcSyncQuery(bool enable)
+		{
+			if (!Core.Simulating)
+			{
+				Core.OpcSyncQueryEnable = enable;
+			}
+		}
+
+		public bool GetOpcSyncQuery()
+		{
+			return !Core.Simulating && Core.OpcSyncQueryEnable;
+		}
+
+		public void SetOpcSyncQueryMechanism(bool useEsb, bool clsBefore, bool useMav)
+		{
+			Core.SetOpcSyncQueryMechanism(useEsb, clsBefore, useMav);
+		}
 	}
 }

@@ -1,7 +1,6 @@
 namespace VelreFen.SeldaNia {
     using System.ComponentModel;
     using Ivi.Driver;
-    using IVINET=Ivi.Driver.Interop;
     
     
     /// <summary>
