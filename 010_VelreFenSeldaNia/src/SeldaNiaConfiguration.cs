@@ -202,13 +202,13 @@ namespace VelreFen.SeldaNia
 				return new VoltageCurrentPair();
 			}
 
-			double[] values = Core.GetAttributeRawString(this, 9).ToDoubleArray();
-			if (values.Length != 2)
+			string[] values = Core.GetAttributeRawString(this, 9).Split(',');
+			if (values.Length < 2)
 			{
 				throw new Ivi.Driver.UnexpectedResponseException("Instrument returns unexpected data");
 			}
 
-			return new VoltageCurrentPair { Voltage = values[0], Current = values[1] };
+			return new VoltageCurrentPair { Voltage = values[0].ToDouble(), Current = values[1].ToDouble() };
 		}
     }
 }
