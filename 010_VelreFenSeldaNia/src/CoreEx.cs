@@ -151,6 +151,8 @@ namespace VelreFen.SeldaNia
             SeldaNia_rngMeasurementStatisticsType = new RangeTableDiscrete<MeasurementStatisticsType>(new Dictionary<MeasurementStatisticsType, string> { {MeasurementStatisticsType.Average, "AVG"}, {MeasurementStatisticsType.Minimum, "MIN"}, {MeasurementStatisticsType.Maximum, "MAX"} });
             seldania_rngRegisterGroup = new RangeTableDiscrete<RegisterGroup>(new Dictionary<RegisterGroup, string> { {RegisterGroup.OperationInstrument, "OPER:INST"}, {RegisterGroup.QuestionableInstrument, "QUES:INST"}, {RegisterGroup.OperationInstrumentSummaryChannel1, "OPER:INST:ISUM1"}, {RegisterGroup.OperationInstrumentSummaryChannel2, "OPER:INST:ISUM2"}, {RegisterGroup.QuestionableInstrumentSummaryChannel1, "QUES:INST:ISUM1"}, {RegisterGroup.QuestionableInstrumentSummaryChannel2, "QUES:INST:ISUM2"} });
             seldania_rngRegisterType = new RangeTableDiscrete<RegisterType>(new Dictionary<RegisterType, string> { {RegisterType.Condition, "COND"}, {RegisterType.Event, "EVEN"}, {RegisterType.Enable, "ENAB"}, {RegisterType.PTRansition, "PTR"}, {RegisterType.NTRansition, "NTR"} });
+            // Pins, repetitions, capacity and model limits as the driver's docs give them; voltage
+            // and current up to the largest measurement ranges (20 V, 10 A).
             SeldaNia_rngChannel = new RangeTableRanged(1, 4);
             SeldaNia_rngVoltage = new RangeTableRanged(0.0, 20.0);
             SeldaNia_rngCurrent = new RangeTableRanged(0.0, 10.0);
