@@ -3,27 +3,6 @@ using System.ComponentModel;
 
 namespace VelreFen.EvteTix
 {
-	#region Interface
-
-	/// <summary>
-	/// EditorBrowsable(EditorBrowsableState.Never) prevents the private/internal interface from being visible in
-	/// the code hinting of Microsoft Visual Studio.
-	/// </summary>
-	[
-	EditorBrowsable(EditorBrowsableState.Never)
-	]
-	public interface IEvteTixNR5GSchedulingPUSCHChannelCoding : IVINET.Internal.IRepCapValue
-	{
-		bool ManuallyDefinedCoderateEnabled { get; set; }
-		int I_MSC { get; set; }
-		double TargetCodeRate { get; set; }
-		int TransportBlockSize { get; }
-		int RedundancyVersionIndex { get; set; }
-		NR5GSchedulingPDSCHModulation Modulation { get; set; }
-		NR5GSchedulingAllocationTBSScalingFactor TBSScalingFactor { get; set; }
-	}
-	#endregion
-
 	#region Implementation
 
 	/// <summary>
