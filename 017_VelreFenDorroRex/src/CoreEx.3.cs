@@ -5,7 +5,7 @@ using IVINET.Internal;
 
 namespace VelreFen.DorroRex
 {
-    internal class CoreEx : Core
+    internal partial class CoreEx : Core
     {
         /// <summary>
         /// Fills every enum-to-keyword table and every numeric limit table in one pass, assigning

@@ -1,4 +1,6 @@
 using IVINET;
+using IVINET.Internal;
+using NetType = IVINET.Internal;
 using System;
 using System.IO;
 using System.Xml.Schema;

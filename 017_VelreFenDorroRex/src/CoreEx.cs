@@ -1,5 +1,4 @@
 using IVINET.Internal;
-using Manager = Ivi.ConfigServer.Interop.Manager;
 
 namespace VelreFen.DorroRex
 {

@@ -69,9 +69,9 @@ namespace VelreFen.DorroRex
 			    // The repeated-capability items are collected explicitly because this overload
 			    // takes the collection rather than this object.
 			    RepCapItemCollection lRepCap = Core.RepCapManager.CollectRCItems(this);
-				// This writes attribute 149 as 1 or 0. It is the same attribute
+				// This writes attribute 149 as Sweep or CW. It is the same attribute
 				// DorroRexSweepMode.LFMode reads as an enum.
-				Core.SetAttributeInt(lRepCap, 149, enabled ? 1 : 0);
+				Core.SetAttributeEnum(lRepCap, 149, enabled ? Mode.Sweep : Mode.CW);
 		    }
 	    }
         /// <summary>

@@ -169,14 +169,14 @@ namespace VelreFen.DorroRex
 			
 			/// <summary>
 			/// Despite its name, Enabled is a method. It writes the same attribute 6 with the same
-			/// 2/0 mapping as DorroRexListMode.Enable.
+			/// List/CW mapping as DorroRexListMode.Enable.
 			/// </summary>
 			public void Enabled(bool frequencyMode)
 			{
 				if (Core.Simulating)
 				    return;
 				RepCapItemCollection repCapItems = Core.RepCapManager.CollectRCItems(this);
-				Core.SetAttributeInt(repCapItems, 6, frequencyMode ? 2 : 0);
+				Core.SetAttributeEnum(repCapItems, 6, frequencyMode ? RFFrequencyMode.List : RFFrequencyMode.CW);
 			}
 			
 			

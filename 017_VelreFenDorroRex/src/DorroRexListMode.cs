@@ -92,7 +92,7 @@ namespace VelreFen.DorroRex
 	
 			
 			/// <summary>
-			/// Enable writes attribute 6 with 2 for true and 0 for false, not 1. It skips the write
+			/// Enable writes attribute 6 as List for true and CW for false, not Sweep. It skips the write
 			/// entirely in simulation.
 			/// </summary>
 			public void Enable(bool enabled)
@@ -100,7 +100,7 @@ namespace VelreFen.DorroRex
 				if (Core.Simulating)
 				    return;
 				RepCapItemCollection repCapItems = Core.RepCapManager.CollectRCItems(this);
-				Core.SetAttributeInt(repCapItems, 6, enabled ? 2 : 0);
+				Core.SetAttributeEnum(repCapItems, 6, enabled ? RFFrequencyMode.List : RFFrequencyMode.CW);
 			}
 			
 			

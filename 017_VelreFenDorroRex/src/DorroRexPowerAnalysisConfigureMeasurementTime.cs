@@ -2,11 +2,8 @@ using System;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.ComponentModel;
-using Ivi.Driver.Interop;
 using System.Security;
 using Ivi.Driver;
-using VelreFen.DorroRex.Enums;
-using VelreFen.DorroRex.Structures;
 using VelreFen;
 
 namespace VelreFen.DorroRex

@@ -1,10 +1,7 @@
 using System.Runtime.CompilerServices;
 using System.ComponentModel;
-using Ivi.Driver.Interop;
 using System.Security;
 using Ivi.Driver;
-using VelreFen.DorroRex.Enums;
-using VelreFen.DorroRex.Structures;
 using VelreFen;
 
 namespace VelreFen.DorroRex

@@ -69,10 +69,10 @@ namespace VelreFen.DorroRex
 		    if (Core.Simulating == false)
 		    {
 			    // The repeated-capability items are collected explicitly because this overload of
-			    // SetAttributeInt takes the collection rather than this object.
+			    // SetAttributeEnum takes the collection rather than this object.
 			    RepCapItemCollection lRepCap = Core.RepCapManager.CollectRCItems(this);
-				// The Boolean is sent as an integer, 1 for true and 0 for false, to attribute 6.
-				Core.SetAttributeInt(lRepCap, 6, enabled ? 1 : 0);
+				// The Boolean selects Sweep for true and CW for false on attribute 6.
+				Core.SetAttributeEnum(lRepCap, 6, enabled ? RFFrequencyMode.Sweep : RFFrequencyMode.CW);
 		    }
 	    }
 

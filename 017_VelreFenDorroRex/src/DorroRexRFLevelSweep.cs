@@ -85,15 +85,15 @@ namespace VelreFen.DorroRex
 			
 			/// <summary>
 			/// In simulation Enable does nothing, and it writes attribute 18 directly for the
-			/// repeated-capability items collected from this object, mapping true to 1 and false to
-			/// 0.
+			/// repeated-capability items collected from this object, mapping true to Sweep and false to
+			/// CW.
 			/// </summary>
 			public void Enable(bool enabled)
 			{
 				if (Core.Simulating)
 				    return;
 				RepCapItemCollection repCapItems = Core.RepCapManager.CollectRCItems(this);
-				Core.SetAttributeInt(repCapItems, 18, enabled ? 1 : 0);
+				Core.SetAttributeEnum(repCapItems, 18, enabled ? RFPowerMode.Sweep : RFPowerMode.CW);
 			}
 			
 			

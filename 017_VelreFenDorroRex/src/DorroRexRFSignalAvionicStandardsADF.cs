@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using IVINET.VisaNS;
 using IVINET.Internal;
 using Ivi.Driver;
 

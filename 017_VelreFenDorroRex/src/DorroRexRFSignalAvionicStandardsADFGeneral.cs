@@ -3,7 +3,6 @@ using System.Collections;
 using System.Linq;
 using System.ComponentModel;
 using System.Collections.Generic;
-using IVINET.VisaNS;
 using IVINET.Internal;
 using Ivi.Driver;
 

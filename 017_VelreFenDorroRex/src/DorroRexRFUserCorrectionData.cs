@@ -154,7 +154,7 @@ namespace VelreFen.DorroRex
 				// The write waits for operation complete because the sensor fill runs on the
 				// instrument and can take a while; the sensor number goes straight into the
 				// command suffix.
-				Core.IO.WriteWithOpc($":CORR:CSET:DATA:SENS{sensor}:POW:SONC", null);
+				Core.IO.WriteWithOpc($":CORR:CSET:DATA:SENS{sensor}:POW:SONC");
 				Core.CheckStatus();
 			}
 		}

@@ -1008,11 +1008,6 @@ namespace VelreFen.DorroRex
 		ErrorQueryResult[] ErrorQueryAll();
 		ICollection<string> GetInstrumentOptions();
 		bool HasOptionInstalled(string option);
-		string ReadString();
-		void WriteBytes(byte[] buffer);
-		void WriteString(string data);
-		byte[] ReadBytes();
-		int IOTimeout { get; set; }
         string IDQueryResponse { get; }
         bool Logging { get; set; }
         int OPCTimeout { get; set; }

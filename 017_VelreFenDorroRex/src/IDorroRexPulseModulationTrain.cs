@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Ivi.Driver;
-using Ivi.Driver.Interop;
 using System.Diagnostics.CodeAnalysis;
 using IVINET.Internal;
 

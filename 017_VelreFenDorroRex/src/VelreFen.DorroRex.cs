@@ -6,9 +6,7 @@ using System.ComponentModel;
 using Ivi.Driver;
 using RsDevice = IVINET.Internal.Core;
 using RsVxiPnp = IVINET.Internal;
-using RsConverter = IVINET.Internal.Cvt;
 using RangeClass = IVINET.Internal.RangeTableErrors;
-using NetUtils = IVINET.Internal.Utility;
 
 
 namespace VelreFen.DorroRex
