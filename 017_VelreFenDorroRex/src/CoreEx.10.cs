@@ -97,7 +97,7 @@ namespace VelreFen.DorroRex
 				case 67: return new Attr(767, "External RF Selected Connector Select Instrument", AttrDataType.String, AttrAccess.WriteOnly, "SZM75-100003") {Command = ":SCON:EXT:RF:REM:ISEL"};
 				case 68: return new Attr(768, "Frontend External Instrument Identification", AttrDataType.String, AttrAccess.ReadOnly, null) {Command = ":EFR:IDN?"};
 				case 69: return new Attr(769, "Frontend External Instrument Options", AttrDataType.String, AttrAccess.ReadOnly, null) {Command = ":EFR:OPT?"};
-				case 70: return new Attr(770, "Frontend Intermediate Frequency", AttrDataType.Real64, AttrAccess.ReadOnly, null) {Command = ":EFR:IFR?"};
+				case 70: return new Attr(770, "Frontend Intermediate Frequency", AttrDataType.Real64, AttrAccess.ReadOnly, 0.0) {Command = ":EFR:IFR?"};
 				case 71: return new Attr(771, "Frontend Cable Correction Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, false) {Command = ":EFR:ALIG"};
 				case 72: return new Attr(772, "Frontend Cable Correction File Catalog", AttrDataType.String, AttrAccess.ReadOnly, "catalog") {Command = ":EFR:ALIG:FILE:CAT?"};
 				case 73: return new Attr(773, "Frontend Cable Correction File Name", AttrDataType.String, AttrAccess.ReadWrite, "/var/user/ExtFrontend/CableCorrectionFiles/SZM75/SZM_TCP2205250005.s2p") {Command = ":EFR:ALIG:FILE"};

@@ -50,12 +50,12 @@ namespace VelreFen.DorroRex
             switch (slope)
             {
                 case Ivi.RFSigGen.Slope.Positive:
-                    // Attribute 151 holds the slope as an integer, with 1 for positive and 0 for
-                    // negative; any other slope leaves it unchanged.
-                    Core.SetAttributeInt(151L, 1);
+                    // Attribute 151 holds the slope as the driver's Slope enum; any other slope
+                    // leaves it unchanged.
+                    Core.SetAttributeEnum(151L, Slope.Positive);
                     break;
                 case Ivi.RFSigGen.Slope.Negative: 
-                    Core.SetAttributeInt(151L, 0);
+                    Core.SetAttributeEnum(151L, Slope.Negative);
                     break;
                 default:
                     break;
@@ -123,8 +123,8 @@ namespace VelreFen.DorroRex
 						break;
 				}
 
-				Core.SetAttributeInt(
-					151L, (int)slope);
+				Core.SetAttributeEnum(
+					151L, slope);
 			}
 		}
 
