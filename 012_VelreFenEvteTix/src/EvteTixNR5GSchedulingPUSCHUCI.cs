@@ -3,26 +3,6 @@ using System.ComponentModel;
 
 namespace VelreFen.EvteTix
 {
-	#region Interface
-
-	/// <summary>
-	/// EditorBrowsable(EditorBrowsableState.Never) prevents the private/internal interface from being visible in
-	/// the code hinting of Microsoft Visual Studio.
-	/// </summary>
-	[
-	EditorBrowsable(EditorBrowsableState.Never)
-	]
-	public interface IEvteTixNR5GSchedulingPUSCHUCI : IVINET.Internal.IRepCapValue
-	{
-		int NumberOfACKBits { get; set; }
-		string ACKPattern { get; set; }
-		int NumberOfCSI1Bits { get; set; }
-		string CSI1Pattern { get; set; }
-		int NumberOfCSI2Bits { get; set; }
-		string CSI2Pattern { get; set; }
-	}
-	#endregion
-
 	#region Implementation
 
 	/// <summary>

@@ -2,10 +2,8 @@ using System;
 using System.Linq;
 namespace VelreFen.TaldaRia
 {
-    internal class CoreEx : IVINET.Internal.Core
+    internal partial class CoreEx : IVINET.Internal.Core
     {
-        internal IVINET.Internal.RangeTableDiscrete<SearchSource> TaldaRia_rngSearchSource;
-        internal IVINET.Internal.RangeTableDiscrete<USBPDPacketType> TaldaRia_rngUSBPDPacketType;
 
         internal int IdCount = 3431;
 
