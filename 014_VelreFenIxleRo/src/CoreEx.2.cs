@@ -312,7 +312,7 @@ namespace VelreFen.IxleRo
 			switch (attr.dataType)
 			{
 				case IVINET.Internal.DataType.Int32:
-					if (attr.rangeTable != null && attr.rangeTable.type == IVINET.Internal.RangeTableType.RNG_ENUM)
+					if (attr.rangeTable != null && attr.rangeTable.type == IVINET.Internal.RangeTableType.Discrete)
 					{
 						// For enumerated ranges the mapped command token is sent instead of the
 						// numeric value, wrapped in single quotes.
@@ -424,7 +424,7 @@ namespace VelreFen.IxleRo
 		{
 			IVINET.Internal.Attr attr = GetAttribute(idAttr);
 			string stringBuffer = attr.BuildCommandString(rcValues);
-			if (attr.access != IVINET.Internal.AccessType.RS_VAL_WO)
+			if (attr.access != IVINET.Internal.Access.WriteOnly)
 			{
 				// The question mark is added before the placeholder is replaced, so it always ends
 				// the command header. Any attribute not flagged write-only is sent as a query and
@@ -486,7 +486,7 @@ namespace VelreFen.IxleRo
 		{
 			IVINET.Internal.Attr attr = GetAttribute(idAttr);
 			string stringBuffer = attr.BuildCommandString(rcValues);
-			if (attr.access != IVINET.Internal.AccessType.RS_VAL_WO)
+			if (attr.access != IVINET.Internal.Access.WriteOnly)
 			{
 				stringBuffer += '?';
 			}
@@ -534,7 +534,7 @@ namespace VelreFen.IxleRo
 		{
 			IVINET.Internal.Attr attr = GetAttribute(idAttr);
 			string stringBuffer = attr.BuildCommandString(rcValues);
-			if (attr.access != IVINET.Internal.AccessType.RS_VAL_WO)
+			if (attr.access != IVINET.Internal.Access.WriteOnly)
 			{
 				stringBuffer += '?';
 			}
@@ -582,7 +582,7 @@ namespace VelreFen.IxleRo
 		{
 			IVINET.Internal.Attr attr = GetAttribute(idAttr);
 			string stringBuffer = attr.BuildCommandString(rcValues);
-			if (attr.access != IVINET.Internal.AccessType.RS_VAL_WO)
+			if (attr.access != IVINET.Internal.Access.WriteOnly)
 			{
 				stringBuffer += '?';
 			}
@@ -670,7 +670,7 @@ namespace VelreFen.IxleRo
 		{
 			IVINET.Internal.Attr attr = GetAttribute(idAttr);
 			string stringBuffer = attr.BuildCommandString(rcValues);
-			if (attr.access != IVINET.Internal.AccessType.RS_VAL_WO)
+			if (attr.access != IVINET.Internal.Access.WriteOnly)
 			{
 				stringBuffer += '?';
 			}

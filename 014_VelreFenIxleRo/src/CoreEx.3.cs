@@ -9,14 +9,8 @@ using VelreFen.IxleRo;
 
 namespace VelreFen.IxleRo
 {
-    internal class CoreEx : global::IVINET.Internal.Core
+    internal partial class CoreEx : global::IVINET.Internal.Core
     {
-        internal const string IXLERO_SIMULATION_ID_QUERY = "Bellefen&Prisator,RTM2,123456/789,1.23";
-        internal const string IXLERO_SIMULATION_OPT_QUERY = "K0";
-        internal const int IXLERO_OPC_TIMEOUT = 5000;
-        internal const string IXLERO_DESCRIPTION = "Bellefen & Prisator Digital Oscilloscope .NET Driver";
-        internal const string IXLERO_REVISION = "1.5.0.0";
-        internal const string IXLERO_IDENTIFIER = "IxleRo";
 
         public override void InitWithOptions(string resourceName, bool idQuery, bool resetDevice, LockType lockType, string accessKey, string optionString, IIviDriver driver)
         {

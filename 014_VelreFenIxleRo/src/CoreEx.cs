@@ -326,7 +326,7 @@ namespace VelreFen.IxleRo
 			// Attributes that are not write-only are read with the query form of the command, so
 			// "?" is added. A write-only attribute is sent without it and still waits for a reply
 			// line.
-			if (at.access != Access.WRITE)
+			if (at.access != Access.WriteOnly)
 			{
 				command += "?";
 			}
@@ -436,7 +436,7 @@ namespace VelreFen.IxleRo
 				// With a discrete range table, the unquoted text is mapped back to its table
 				// value. Otherwise it is parsed as a plain integer using the session's number
 				// format.
-				if(selAttr.rangeTable != null && selAttr.rangeTable.type == RangeType.TABLE)
+				if(selAttr.rangeTable != null && selAttr.rangeTable.type == RangeTableType.Discrete)
 				{
 					value = selAttr.rangeTable.GetValue(selAttr, stringValue);
 				}

@@ -6,7 +6,6 @@ namespace VelreFen.IxleRo
 	using System.Globalization;
 	using Ivi.Driver;
 	using Ivi.Scope;
-	using IVINET = Ivi.Driver.Interop;
 
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 	public class IxleRoPowerCurrentHarmonicsMeasurementResults : 

@@ -1,7 +1,6 @@
 using System;
 
 using Ivi.Driver;
-using  IVINET=Ivi.Driver.Interop;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Globalization;

@@ -1,6 +1,5 @@
 using Ivi.Driver;
 
-using IVINET = Ivi.Driver.Interop;
 using System.Globalization;
 
 namespace VelreFen.IxleRo

@@ -49,41 +49,12 @@ namespace VelreFen.IxleRo
     /// Scaling for channel waveforms. The time of sample i is XStart + i * XIncrement. For example,
     /// XStart = -0.001 s and XIncrement = 1e-6 s place sample 500 at -0.0005 s.
     /// </summary>
-    public interface IIxleRoWaveformAcquisitionConversion : IRCValue, IIviRepeatedCapabilityIdentification
+    public partial interface IIxleRoWaveformAcquisitionConversion : IRCValue, IIviRepeatedCapabilityIdentification
     {
-        double XStart { get; }
-
-        double XIncrement { get; }
-
-        double YStart { get; }
-
-        /// <summary>
-        /// Converts the integer samples returned by the int, short, byte and sbyte ReadWaveform and
-        /// FetchWaveform overloads into physical units. YResolution gives the granularity of those
-        /// raw values.
-        /// </summary>
-        double YIncrement { get; }
-
-        int YResolution { get; }
     }
 
-    public interface IIxleRoWaveformAcquisitionEnvelopeWaveform : IRCValue, IIviRepeatedCapabilityIdentification
+    public partial interface IIxleRoWaveformAcquisitionEnvelopeWaveform : IRCValue, IIviRepeatedCapabilityIdentification
     {
-        int DataPoints { get; }
-
-        /// <summary>
-        /// In the IVI model, Read starts an acquisition and waits up to maximumTime. Fetch, by
-        /// contrast, only returns data that has already been acquired and has no time limit.
-        /// </summary>
-        IWaveform<double> ReadEnvelopeWaveform(PrecisionTimeSpan maximumTime, IWaveform<double> waveform);
-
-        IWaveform<double> FetchEnvelopeWaveform(IWaveform<double> waveform);
-
-        /// <summary>
-        /// Header values describe the current record without transferring the samples. xStart and
-        /// xStop bound the x-axis span and recordLength is the number of points.
-        /// </summary>
-        void FetchEnvelopeWaveformHeader(out double xStart, out double xStop, out int recordLength, out int valuesPerSample);
     }
 
     public interface IIxleRoWaveformAcquisitionEnvelopeWaveformConversion : IRCValue, IIviRepeatedCapabilityIdentification
@@ -173,34 +144,7 @@ namespace VelreFen.IxleRo
     /// The double overloads return scaled values directly. The integer overloads return raw
     /// samples, which need the Conversion capability's Y values to become physical units.
     /// </summary>
-    public interface IIxleRoWaveformAcquisitionWaveform : IRCValue, IIviRepeatedCapabilityIdentification
+    public partial interface IIxleRoWaveformAcquisitionWaveform : IRCValue, IIviRepeatedCapabilityIdentification
     {
-        int Samples { get; }
-
-        IWaveform<double> ReadWaveform(PrecisionTimeSpan maximumTime, IWaveform<double> waveform);
-
-        IWaveform<int> ReadWaveform(PrecisionTimeSpan maximumTime, IWaveform<int> waveform);
-
-        IWaveform<short> ReadWaveform(PrecisionTimeSpan maximumTime, IWaveform<short> waveform);
-
-        IWaveform<byte> ReadWaveform(PrecisionTimeSpan maximumTime, IWaveform<byte> waveform);
-
-        IWaveform<sbyte> ReadWaveform(PrecisionTimeSpan maximumTime, IWaveform<sbyte> waveform);
-
-        IWaveform<double> FetchWaveform(IWaveform<double> waveform);
-
-        IWaveform<int> FetchWaveform(IWaveform<int> waveform);
-
-        IWaveform<short> FetchWaveform(IWaveform<short> waveform);
-
-        IWaveform<byte> FetchWaveform(IWaveform<byte> waveform);
-
-        IWaveform<sbyte> FetchWaveform(IWaveform<sbyte> waveform);
-
-        /// <summary>
-        /// valuesPerSample tells how many values make up one sample in the record, so the number of
-        /// values is recordLength times valuesPerSample.
-        /// </summary>
-        void FetchWaveformHeader(out double xStart, out double xStop, out int recordLength, out int valuesPerSample);
     }
 }

@@ -1395,7 +1395,7 @@ namespace IVINET.Internal
                         List<string> keys = new List<string>();
                         while (rckeys.MoveNext())
                         {
-                            var i = rckeys.Current;
+                            var i = (KeyValuePair<string, string>)rckeys.Current;
                             keys.Add(i.Key);
                         }
                         throw new SelectorNameException(string.Format(CultureInfo.InvariantCulture, "Invalid Repeated capability '{0}'. Used '{1}' as a key, should be one of these: {2}", name, key, string.Join(",", keys)));
@@ -1638,7 +1638,7 @@ namespace IVINET.Internal
             if (!Simulating())
             {
                 int val = 61;
-                string cmds = string.Format(CultureInfo.InvariantCulture, "*CLS;*ESE {0};*SRE 0;FORM:BORD LSBF", val);
+                string cmds = string.Format(CultureInfo.InvariantCulture, "*CLS;*ESE {0};*SRE 0;FORM:BORD LSBF\n", val);
                 NISession.Write(cmds);
                 NISession.FlushWrite();
 

@@ -1,0 +1,105 @@
+using System;
+using System.Globalization;
+using Ivi.Driver;
+
+namespace IVINET.Internal
+{
+    /// <summary>Creates the object of one repeated-capability item (used by RC&lt;T&gt;).</summary>
+    internal delegate IRCValue CreateClass(IRCValue parent, Core core);
+
+    /// <summary>Queries the instrument status and throws on an instrument error.</summary>
+    internal delegate void CheckStatusDelegate();
+
+    /// <summary>Reads an attribute from the instrument into value.</summary>
+    internal delegate void ReadDelegate(RCItemCollection rcValues, long idAttr, ref object value);
+
+    /// <summary>Writes value of an attribute to the instrument.</summary>
+    internal delegate void WriteDelegate(RCItemCollection rcValues, long idAttr, object value);
+
+    /// <summary>Turns a value the core cannot format itself into its command text.</summary>
+    internal delegate void ToStringDelegate(long idAttr, object value, out string text);
+
+    /// <summary>Turns a reply the core cannot parse itself into a value.</summary>
+    internal delegate void FromStringDelegate(long idAttr, string text, out object value);
+
+    /// <summary>
+    /// One attribute of the driver's table (the older core): its access, flags, data type, range
+    /// table, command with {RepCap} placeholders, default value and callbacks. p2value holds the
+    /// cached value.
+    /// </summary>
+    internal class Attr
+    {
+        public long constant;
+        public Access access;
+        public Flags flags;
+        public DataType dataType;
+        public RangeTable rangeTable;
+        public double comparePrecision;
+        public string command;
+        public object defaultValue;
+        public object p2value;
+
+        /// <summary>Instrument models and options (separated by '|') the attribute needs; none when empty.</summary>
+        public string models;
+        public string options;
+
+        public ReadDelegate readCallback;
+        public WriteDelegate writeCallback;
+        public UserReadDelegate userReadCallback;
+        public UserWriteDelegate userWriteCallback;
+        public CoerceValueDelegate coerceCallback;
+        public RangeTableDelegate rangeTableCallback;
+        public CheckStatusDelegate checkStatusCallback;
+        public ToStringDelegate toStringCallback;
+        public FromStringDelegate fromStringCallback;
+
+        public Attr(long constant, DataType dataType, Access access, Flags flags, object defaultValue, string command, RangeTable rangeTable = null)
+        {
+            this.constant = constant;
+            this.dataType = dataType;
+            this.access = access;
+            this.flags = flags;
+            this.defaultValue = defaultValue;
+            this.command = command;
+            this.rangeTable = rangeTable;
+            p2value = defaultValue;
+        }
+
+        /// <summary>The command with each repeated-capability placeholder replaced by its value.</summary>
+        public string BuildCommandString(RCItemCollection rcValues)
+        {
+            string cmd = command ?? string.Empty;
+            if (rcValues != null)
+            {
+                foreach (RCItem item in rcValues)
+                {
+                    cmd = item.ReplaceCmd(cmd);
+                }
+            }
+            return cmd;
+        }
+
+        public void SetCacheValue(object value)
+        {
+            p2value = value;
+        }
+
+        public void GetCacheValue(out object value)
+        {
+            value = p2value;
+        }
+
+        /// <summary>Refuses the attribute when the instrument lacks the model or every option it needs.</summary>
+        public void CheckModelOpt(string optionList, string model, bool optionChecking)
+        {
+            if (!string.IsNullOrEmpty(models) && Array.IndexOf(models.Split('|'), model) < 0)
+            {
+                throw new OperationNotSupportedException(string.Format(CultureInfo.InvariantCulture, "Attribute {0} needs one of the models '{1}', the instrument is '{2}'", constant, models, model));
+            }
+            if (optionChecking && !string.IsNullOrEmpty(options) && Array.TrueForAll(options.Split('|'), o => Array.IndexOf((optionList ?? string.Empty).Split(','), o) < 0))
+            {
+                throw new OperationNotSupportedException(string.Format(CultureInfo.InvariantCulture, "Attribute {0} needs one of the options '{1}', supported option(s): '{2}'", constant, options, optionList));
+            }
+        }
+    }
+}
