@@ -244,11 +244,11 @@ namespace VelreFen.IxleRo
             {
                 // Always uses the trigger level of the first named channel, whatever the current
                 // source is.
-                return (Double)rsTrigger.Channel[rsTrigger.Channel.GetName(1)].LevelA;
+                return (Double)rsTrigger.Channel[rsTrigger.Channel.GetName(0)].LevelA;
             }
             set
             {
-                rsTrigger.Channel[rsTrigger.Channel.GetName(1)].LevelA = value;
+                rsTrigger.Channel[rsTrigger.Channel.GetName(0)].LevelA = value;
             }
         }
 
@@ -512,7 +512,7 @@ namespace VelreFen.IxleRo
             VelreFen.IxleRo.TriggerSource trigSrc = (VelreFen.IxleRo.TriggerSource)oAttribute.rangeTable.GetValue(oAttribute, source);
             rsTrigger.SourceA = trigSrc;
             // Like the Level property, the level always goes to the first named channel.
-            rsTrigger.Channel[rsTrigger.Channel.GetName(1)].LevelA = level;
+            rsTrigger.Channel[rsTrigger.Channel.GetName(0)].LevelA = level;
             Slope = slope;
         }
 
@@ -721,7 +721,7 @@ namespace VelreFen.IxleRo
                 // The channel number is taken from p2value of the trigger-source attribute, not
                 // from SourceA, and is used with GetName to index the runt channel levels.
                 int channelNumber = (int)oAttribute.p2value;
-                return (Double)rsTrigger.Runt.Channel[rsTrigger.Runt.Channel.GetName(channelNumber)].UpperLevel;
+                return (Double)rsTrigger.Runt.Channel[rsTrigger.Runt.Channel.GetName(channelNumber - 1)].UpperLevel;
             }
             set
             {
@@ -729,7 +729,7 @@ namespace VelreFen.IxleRo
                 // trigger source channel
                 IVINET.Internal.Attr oAttribute = Core.GetAttribute(1150038L);
                 int channelNumber = (int)oAttribute.p2value;
-                rsTrigger.Runt.Channel[rsTrigger.Runt.Channel.GetName(channelNumber)].UpperLevel = value;
+                rsTrigger.Runt.Channel[rsTrigger.Runt.Channel.GetName(channelNumber - 1)].UpperLevel = value;
 
             }
         }
@@ -747,7 +747,7 @@ namespace VelreFen.IxleRo
                 // Same channel lookup as ThresholdHigh, so both thresholds address the same
                 // channel.
                 int channelNumber = (int)oAttribute.p2value;
-                return (Double)rsTrigger.Runt.Channel[rsTrigger.Runt.Channel.GetName(channelNumber)].LowerLevel;
+                return (Double)rsTrigger.Runt.Channel[rsTrigger.Runt.Channel.GetName(channelNumber - 1)].LowerLevel;
             }
             set
             {
@@ -755,7 +755,7 @@ namespace VelreFen.IxleRo
                 // trigger source channel
                 IVINET.Internal.Attr oAttribute = Core.GetAttribute(1150038L);
                 int channelNumber = (int)oAttribute.p2value;
-                rsTrigger.Runt.Channel[rsTrigger.Runt.Channel.GetName(channelNumber)].LowerLevel = value;
+                rsTrigger.Runt.Channel[rsTrigger.Runt.Channel.GetName(channelNumber - 1)].LowerLevel = value;
             }
         }
     }
@@ -1034,7 +1034,7 @@ namespace VelreFen.IxleRo
             IVINET.Internal.Attr oAttribute = Core.GetAttribute(1150038L);
             VelreFen.IxleRo.TriggerSource trigSrc = (VelreFen.IxleRo.TriggerSource)oAttribute.rangeTable.GetValue(oAttribute, source);
             rsTrigger.SourceA = trigSrc;
-            rsTrigger.Channel[rsTrigger.Channel.GetName(1)].LevelA = level;
+            rsTrigger.Channel[rsTrigger.Channel.GetName(0)].LevelA = level;
             // ThresholdLow is written before ThresholdHigh because the two are stored as separate
             // instrument values, Width and WidthDelta.
             ThresholdLow  = thresholdLow;

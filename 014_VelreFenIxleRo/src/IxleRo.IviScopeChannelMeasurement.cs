@@ -82,8 +82,8 @@ namespace VelreFen.IxleRo
                 case Ivi.Scope.TimeMeasurementFunction.FallTime: return new Ivi.Driver.PrecisionTimeSpan((decimal)ixleRo.Measurements[rsMeasChannelNumber].Main.ResultFallingTime);
                 case Ivi.Scope.TimeMeasurementFunction.Period: return new Ivi.Driver.PrecisionTimeSpan((decimal)ixleRo.Measurements[rsMeasChannelNumber].Main.ResultPeriod);
                 case Ivi.Scope.TimeMeasurementFunction.RiseTime: return new Ivi.Driver.PrecisionTimeSpan((decimal)ixleRo.Measurements[rsMeasChannelNumber].Main.ResultRiseTime);
-                case Ivi.Scope.TimeMeasurementFunction.WidthNegative: return new Ivi.Driver.PrecisionTimeSpan((decimal)ixleRo.Measurements[rsMeasChannelNumber].Main.ResultNegativePulses);
-                case Ivi.Scope.TimeMeasurementFunction.WidthPositive: return new Ivi.Driver.PrecisionTimeSpan((decimal)ixleRo.Measurements[rsMeasChannelNumber].Main.ResultPositivePulses);
+                case Ivi.Scope.TimeMeasurementFunction.WidthNegative: return new Ivi.Driver.PrecisionTimeSpan((decimal)ixleRo.Measurements[rsMeasChannelNumber].Main.ResultWidthNegativePulse);
+                case Ivi.Scope.TimeMeasurementFunction.WidthPositive: return new Ivi.Driver.PrecisionTimeSpan((decimal)ixleRo.Measurements[rsMeasChannelNumber].Main.ResultWidthPositivePulse);
                 // unsupported enumeration value
                 default: throw new Ivi.Driver.ValueNotSupportedException("FetchWaveformMeasurement", measurementFunction.ToString());
             }
@@ -218,8 +218,8 @@ namespace VelreFen.IxleRo
                 case Ivi.Scope.TimeMeasurementFunction.FallTime: return new Ivi.Driver.PrecisionTimeSpan((decimal)ixleRo.Measurements[rsMeasChannelNumber].Main.ResultFallingTime);
                 case Ivi.Scope.TimeMeasurementFunction.Period: return new Ivi.Driver.PrecisionTimeSpan((decimal)ixleRo.Measurements[rsMeasChannelNumber].Main.ResultPeriod);
                 case Ivi.Scope.TimeMeasurementFunction.RiseTime: return new Ivi.Driver.PrecisionTimeSpan((decimal)ixleRo.Measurements[rsMeasChannelNumber].Main.ResultRiseTime);
-                case Ivi.Scope.TimeMeasurementFunction.WidthNegative: return new Ivi.Driver.PrecisionTimeSpan((decimal)ixleRo.Measurements[rsMeasChannelNumber].Main.ResultNegativePulses);
-                case Ivi.Scope.TimeMeasurementFunction.WidthPositive: return new Ivi.Driver.PrecisionTimeSpan((decimal)ixleRo.Measurements[rsMeasChannelNumber].Main.ResultPositivePulses);
+                case Ivi.Scope.TimeMeasurementFunction.WidthNegative: return new Ivi.Driver.PrecisionTimeSpan((decimal)ixleRo.Measurements[rsMeasChannelNumber].Main.ResultWidthNegativePulse);
+                case Ivi.Scope.TimeMeasurementFunction.WidthPositive: return new Ivi.Driver.PrecisionTimeSpan((decimal)ixleRo.Measurements[rsMeasChannelNumber].Main.ResultWidthPositivePulse);
                 // unsupported enumeration value
                 default: throw new Ivi.Driver.ValueNotSupportedException("FetchWaveformMeasurement", measurementFunction.ToString());
             }

@@ -823,7 +823,8 @@ namespace IVINET.Internal
                     throw new OperationNotSupportedException("Invalid Type.");
             }
             string repCapString = attr.BuildCommandString(rcValues);
-            if (attr.access != Access.WriteOnly)
+            // A query that carries its own "?" and a parameter (e.g. "MEAS1:RES? FREQ") is sent as it is.
+            if (attr.access != Access.WriteOnly && !repCapString.Contains("?"))
                 repCapString = repCapString + "?";
 
             if ((attr.flags & Flags.RS_VAL_WAIT_FOR_OPC_AFTER_WRITES) != 0)
@@ -1119,7 +1120,7 @@ namespace IVINET.Internal
         private bool SetOption(string requiredOptionName, ref bool val, string option)
         {
             string pattern = string.Format(CultureInfo.InvariantCulture, @"({0})\s*=\s*(?<value>True|1|VI_TRUE|False|VI_FALSE|0)", requiredOptionName);
-            Regex regx = new Regex(pattern);
+            Regex regx = new Regex(pattern, RegexOptions.IgnoreCase);
             Match m = regx.Match(option);
             if (m.Success)
             {
@@ -1409,13 +1410,17 @@ namespace IVINET.Internal
 
         internal string Query(string cmd)
         {
-            NISession.Write(cmd);
+            Write(cmd);
             return NISession.ReadLine();
         }
 
+        /// <summary>
+        /// Callers pass commands with and without the "\n" that ends a message; one is added where
+        /// it is missing, so a message over a socket session is not run into the next one.
+        /// </summary>
         internal void Write(string cmd)
         {
-            NISession.Write(cmd);
+            NISession.Write(cmd.EndsWith("\n", StringComparison.Ordinal) ? cmd : cmd + "\n");
         }
 
         internal string Read()
