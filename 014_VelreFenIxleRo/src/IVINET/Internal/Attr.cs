@@ -53,7 +53,7 @@ namespace IVINET.Internal
         public ToStringDelegate toStringCallback;
         public FromStringDelegate fromStringCallback;
 
-        public Attr(long constant, DataType dataType, Access access, Flags flags, object defaultValue, string command, RangeTable rangeTable = null)
+        public Attr(long constant, DataType dataType, Access access, object defaultValue, string command, RangeTable rangeTable = null, Flags flags = Flags.RS_VAL_NONE)
         {
             this.constant = constant;
             this.dataType = dataType;
