@@ -178,6 +178,8 @@ namespace Tests
                 rtm.Utility.Reset();
                 Assert.Contains("*RST", _instrument.Received);
                 Assert.Equal(0, rtm.Utility.SelfTest().Code);
+                _instrument.SetAnswer("SYST:DISP:UPD", "1");
+                Assert.True(rtm.UtilityFunctions.QueryBool("SYST:DISP:UPD?"));
 
                 _instrument.QueueError(-222, "Data out of range");
                 var error = rtm.Utility.ErrorQuery();

@@ -493,7 +493,7 @@ namespace VelreFen.IxleRo
                 {
                     throw new Ivi.Driver.ValueNotSupportedException("Parameter command is null or empty");
                 }
-                string result = this.Core.Query(command);
+                string result = this.Core.Query(command).TrimEnd('\r', '\n');
                 this.Core.CheckStatus();
                 // Only "TRUE" in any letter case or exactly "1" counts as true; anything else,
                 // including "ON" or " 1" with spaces, gives false.
