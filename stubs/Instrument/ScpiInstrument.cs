@@ -26,6 +26,7 @@ namespace InstrumentStandIn
         private TcpListener _listener;
         private Thread _acceptThread;
         private readonly List<TcpClient> _clients = new List<TcpClient>();
+        private readonly List<Reader> _readers = new List<Reader>();
         private volatile bool _running;
 
         /// <param name="idn">The answer to *IDN?.</param>
@@ -98,7 +99,11 @@ namespace InstrumentStandIn
         /// <summary>Every command received, in order (a snapshot).</summary>
         public IReadOnlyList<string> Received
         {
-            get { lock (_gate) return _received.ToArray(); }
+            get
+            {
+                WaitIdle();
+                lock (_gate) return _received.ToArray();
+            }
         }
 
         public void ClearReceived()
@@ -194,18 +199,35 @@ namespace InstrumentStandIn
             }
         }
 
+        /// <summary>
+        /// Waits (at most a second) until every connection has taken and executed what was sent
+        /// to it, so a test sees the commands a driver call has just written.
+        /// </summary>
+        private void WaitIdle()
+        {
+            // Two idle looks a moment apart, so bytes a reader is just taking are not missed.
+            for (int i = 0, idle = 0; i < 1000 && idle < 2; i++)
+            {
+                lock (_readers)
+                    idle = _readers.TrueForAll(r => r.Idle) ? idle + 1 : 0;
+                Thread.Sleep(1);
+            }
+        }
+
         private void Serve(TcpClient client)
         {
+            var input = new Reader(client.Client);
+            lock (_readers) _readers.Add(input);
             try
             {
                 NetworkStream net = client.GetStream();
-                var input = new Reader(client.Client);
                 byte[] message;
                 while ((message = ReadMessage(input)) != null)
                 {
                     byte[] answer = Execute(message);
                     if (answer != null)
                         net.Write(answer, 0, answer.Length);
+                    input.Executed();
                 }
             }
             catch (IOException) { }
@@ -213,6 +235,7 @@ namespace InstrumentStandIn
             catch (SocketException) { }
             finally
             {
+                lock (_readers) _readers.Remove(input);
                 lock (_clients) _clients.Remove(client);
                 client.Close();
             }
@@ -224,8 +247,23 @@ namespace InstrumentStandIn
             private readonly Socket _socket;
             private readonly byte[] _buf = new byte[65536];
             private int _pos, _len;
+            private volatile bool _busy;
 
             public Reader(Socket socket) { _socket = socket; }
+
+            /// <summary>Nothing received is waiting to be read or executed.</summary>
+            public bool Idle
+            {
+                get
+                {
+                    try { return !_busy && _socket.Available == 0; }
+                    catch (ObjectDisposedException) { return true; }
+                    catch (SocketException) { return true; }
+                }
+            }
+
+            /// <summary>Called when a message has been executed; idle again once its bytes are all taken.</summary>
+            public void Executed() { _busy = _pos < _len; }
 
             /// <summary>The next byte, or -1 at the end of the stream.</summary>
             public int ReadByte()
@@ -234,6 +272,7 @@ namespace InstrumentStandIn
                     return _buf[_pos++];
                 _pos = 0;
                 _len = _socket.Receive(_buf);
+                _busy = _len > 0;
                 return _len > 0 ? _buf[_pos++] : -1;
             }
 
