@@ -5,9 +5,7 @@ using System.Collections;
 
 using Ivi.Driver;
 using IVINET;
-using IVINET.Private;
 using IVINET.Internal;
-using IVINET.RsInternal;
 
 namespace VelreFen.ZalveZo
 {

@@ -1,49 +1,12 @@
 using System;
 
-using IVI = Ivi.Driver.Interop;
-using Ivi.Driver.Interop;
 using IVINET;
 using IVINET.Internal;
-using IVINET.Utilities;
 
 namespace VelreFen.ZalveZo
 {
     partial class CoreEx : Core
     {
-        /// <summary>
-        /// Discrete range tables for enum-valued attributes; each one must be assigned before the
-        /// matching attribute is created, because the factory reads its Generic member and a null
-        /// table would fail there.
-        /// </summary>
-        internal IVINET.Internal.RangeTableDiscrete<PeakHoldMode> ZalveZo_rngPeakHoldMode;
-        internal IVINET.Internal.RangeTableDiscrete<RiseThreshold> ZalveZo_rngRiseThreshold;
-        internal IVINET.Internal.RangeTableDiscrete<LimitLineType> ZalveZo_rngLimitLineType;
-        internal IVINET.Internal.RangeTableDiscrete<StatisticsFormat> ZalveZo_rngStatisticsFormat;
-        internal IVINET.Internal.RangeTableDiscrete<TimeGateType> ZalveZo_rngTimeGateType;
-        internal IVINET.Internal.RangeTableDiscrete<TimeDomainImpulseResponse> ZalveZo_rngTimeDomainImpulseResponse;
-        internal IVINET.Internal.RangeTableDiscrete<TimeDomainHarmonicGridAndKeep> ZalveZo_rngTimeDomainHarmonicGrid;
-        /// <summary>
-        /// Ranged tables are attached through RangeTableRanged, so a null table here is stored
-        /// rather than dereferenced when the attribute is built.
-        /// </summary>
-        internal IVINET.Internal.RangeTableRanged ZalveZo_rngTimeDomainSideLobeLevel;
-        internal IVINET.Internal.RangeTableRanged ZalveZo_rngTimeDomainResolutionEnhancement;
-        internal IVINET.Internal.RangeTableRanged ZalveZo_rngTimeGateCenterTime;
-        internal IVINET.Internal.RangeTableRanged ZalveZo_rngTimeGateSpan;
-        internal IVINET.Internal.RangeTableRanged ZalveZo_rngTimeGateStartTime;
-        internal IVINET.Internal.RangeTableRanged ZalveZo_rngTimeGateStopTime;
-        internal IVINET.Internal.RangeTableDiscrete<TimeGateFilterType> ZalveZo_rngTimeGateFilterType;
-        internal IVINET.Internal.RangeTableRanged ZalveZo_rngTimeGateSideLobeLevel;
-        internal IVINET.Internal.RangeTableDiscrete<StatisticsEvaluationRange> ZalveZo_rngStatisticsEvaluationRange;
-        internal IVINET.Internal.RangeTableRanged ZalveZo_rngTraceSmoothingAperture;
-        internal IVINET.Internal.RangeTableDiscrete<LimitLineSegmentInterpolation> ZalveZo_rngLimitLineSegmentInterpolation;
-        /// <summary>
-        /// This table bounds attribute 157, the compression reference range number, which is an
-        /// Int32 even though most ranged attributes in this block are Real64.
-        /// </summary>
-        internal IVINET.Internal.RangeTableRanged ZalveZo_rngStatisticsCopressionNumberRange;
-        internal IVINET.Internal.RangeTableDiscrete<StatisticsCompressionReference> ZalveZo_rngStatisticsCompressionReference;
-
         private Attr _CreateAttr_100_199(long id)
         {
             // The switch key is the offset from 100, so each case value must equal the attribute

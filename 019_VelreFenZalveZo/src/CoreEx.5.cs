@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using IVINET;
-using IVINET.Attributes;
 using IVINET.Internal;
 
 using VelreFen.ZalveZo; // needed for Enums

@@ -893,7 +893,7 @@ namespace VelreFen.ZalveZo
 				// The K factor uses its own mnemonic. Every other StabilityFactor value is sent as
 				// MUF followed by the enum's integer value, so the numeric values of the enum
 				// members are part of the command string.
-				if (stabilityFactor == StabilityFactor.KFactor)
+				if (stabilityFactor == StabilityFactor.K)
 				{
 					// The ports are not padded here, e.g. dUTOut 2 and dUTIn 1 give "KFAC21".
 					// Two-digit port numbers therefore run together with no separator.
@@ -910,7 +910,7 @@ namespace VelreFen.ZalveZo
 			}
 			else
 			{
-				if (stabilityFactor == StabilityFactor.KFactor)
+				if (stabilityFactor == StabilityFactor.K)
 				{
 					Core.IO.WriteWithOpc(string.Format("CALC{0}:PAR:MEAS '{1}','KFAC{2}{3}'", repCapChannel, traceName, dUTOut, dUTIn));
 					Core.CheckStatus();

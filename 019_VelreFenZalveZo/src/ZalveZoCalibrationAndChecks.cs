@@ -43,10 +43,10 @@ namespace VelreFen.ZalveZo
 		/// <summary>
 		/// This attribute specifies after how many days the next recommended calibration date is due.
 		/// </summary>
-		public System.Collections.Generic.IEnumerable<VelreFen.ZalveZo.Enums.CalibrationDueDays> CalibrationDueDays {
+		public System.Collections.Generic.IEnumerable<VelreFen.ZalveZo.CalibrationDueDays> CalibrationDueDays {
 			get {
 				// A list attribute; Core converts each element to and from its enum command token.
-				return Core.GetAttributeIEnumerable<VelreFen.ZalveZo.Enums.CalibrationDueDays>((IVINET.Internal.IRepCapValue)this, 446L);
+				return Core.GetAttributeIEnumerable<VelreFen.ZalveZo.CalibrationDueDays>((IVINET.Internal.IRepCapValue)this, 446L);
 			}
 			set {
 				Core.SetAttributeIEnumerable((IVINET.Internal.IRepCapValue)this, 446L, value);
@@ -105,12 +105,12 @@ namespace VelreFen.ZalveZo
 		/// <summary>
 		/// This attribute specifies signal source that should be used for alignment (autocalibration) or that was used last when a timestamp for last calibration was generated.
 		/// </summary>
-		public VelreFen.ZalveZo.Enums.CalibrationInputSource CalibrationInputSource {
+		public VelreFen.ZalveZo.CalibrationInputSource CalibrationInputSource {
 			get {
-				return Core.GetAttributeEnum<VelreFen.ZalveZo.Enums.CalibrationInputSource>((IVINET.Internal.IRepCapValue)this, 451L);
+				return Core.GetAttributeEnum<VelreFen.ZalveZo.CalibrationInputSource>((IVINET.Internal.IRepCapValue)this, 451L);
 			}
 			set {
-				Core.SetAttributeEnum<VelreFen.ZalveZo.Enums.CalibrationInputSource>((IVINET.Internal.IRepCapValue)this, 451L, value);
+				Core.SetAttributeEnum<VelreFen.ZalveZo.CalibrationInputSource>((IVINET.Internal.IRepCapValue)this, 451L, value);
 			}
 		}
 

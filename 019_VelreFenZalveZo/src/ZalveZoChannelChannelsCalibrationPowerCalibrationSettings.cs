@@ -3,7 +3,6 @@ namespace VelreFen.ZalveZo
 	using System;
 	using System.ComponentModel;
 	using System.Collections.Generic;
-	using IVINET.Attributes;
 	using IVINET.Internal;
 	using Ivi.Driver;
 	

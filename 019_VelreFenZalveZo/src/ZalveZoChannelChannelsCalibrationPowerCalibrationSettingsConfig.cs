@@ -2,7 +2,6 @@ namespace VelreFen.ZalveZo
 {
 	using System;
 	using System.ComponentModel;
-	using IVINET.Attributes;
 	using IVINET.Internal;
 	using Ivi.Driver;
 	

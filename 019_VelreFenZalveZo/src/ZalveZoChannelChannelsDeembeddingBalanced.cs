@@ -103,7 +103,7 @@ namespace VelreFen.ZalveZo
 				String circuitModel_cmd_val = Core.Ex.ZalveZo_rngPortSetsCircuitModel.GetCmdString(circuitModel);
 				// The counts are inserted as plain integers. Zero or negative values reach the
 				// instrument unchanged and are rejected only by its status check.
-				Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:BAL:DEEM{1}:PAR:C{2} {3},{4}", repCapChannel, repCapLogicalPort, numberOfCapacitances, circuitModel_cmd_val, RsDrvFormat.ToDoubleString(capacitance)), null);
+				Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:BAL:DEEM{1}:PAR:C{2} {3},{4}", repCapChannel, repCapLogicalPort, numberOfCapacitances, circuitModel_cmd_val, RsDrvFormat.ToDoubleString(capacitance)));
 				Core.CheckStatus();
 			}
 		}
@@ -123,7 +123,7 @@ namespace VelreFen.ZalveZo
 			if (!Core.Simulating) 
 			{
 				String circuitModel_cmd_val = Core.Ex.ZalveZo_rngPortSetsCircuitModel.GetCmdString(circuitModel);
-				Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:BAL:DEEM{1}:PAR:L{2} {3},{4}", repCapChannel, repCapLogicalPort, numberOfInductances, circuitModel_cmd_val, RsDrvFormat.ToDoubleString(inductance)), null);
+				Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:BAL:DEEM{1}:PAR:L{2} {3},{4}", repCapChannel, repCapLogicalPort, numberOfInductances, circuitModel_cmd_val, RsDrvFormat.ToDoubleString(inductance)));
 				Core.CheckStatus();
 			}
 		}
@@ -143,7 +143,7 @@ namespace VelreFen.ZalveZo
 			if (!Core.Simulating) 
 			{
 				String circuitModel_cmd_val = Core.Ex.ZalveZo_rngPortSetsCircuitModel.GetCmdString(circuitModel);
-				Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:BAL:DEEM{1}:PAR:R{2} {3},{4}", repCapChannel, repCapLogicalPort, numberOfResistances, circuitModel_cmd_val, RsDrvFormat.ToDoubleString(resistance)), null);
+				Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:BAL:DEEM{1}:PAR:R{2} {3},{4}", repCapChannel, repCapLogicalPort, numberOfResistances, circuitModel_cmd_val, RsDrvFormat.ToDoubleString(resistance)));
 				Core.CheckStatus();
 			}
 		}
@@ -164,7 +164,7 @@ namespace VelreFen.ZalveZo
 			{
 				String circuitModel_cmd_val = Core.Ex.ZalveZo_rngPortSetsCircuitModel.GetCmdString(circuitModel);
 				// The G index comes from numberOfConductances, for example 3 gives ":PAR:G3".
-				Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:BAL:DEEM{1}:PAR:G{2} {3},{4}", repCapChannel, repCapLogicalPort, numberOfConductances, circuitModel_cmd_val, RsDrvFormat.ToDoubleString(conductance)), null);
+				Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:BAL:DEEM{1}:PAR:G{2} {3},{4}", repCapChannel, repCapLogicalPort, numberOfConductances, circuitModel_cmd_val, RsDrvFormat.ToDoubleString(conductance)));
 				Core.CheckStatus();
 			}
 		}
@@ -208,7 +208,7 @@ namespace VelreFen.ZalveZo
 				String interchange_cmd_val = Core.Ex.ZalveZo_rngPortInterchange.GetCmdString(interchange);
 				// This loads a file already on the instrument by name, unlike the Data method,
 				// which transfers the file contents.
-				Core.IO.WriteWithOpc("MMEM:LOAD:VNET" + repCapChannel + ":BAL:DEEM" + repCapLogicalPort + " '" + touchstoneFile + "'," + port_cmd_val + "," + interchange_cmd_val, null);
+				Core.IO.WriteWithOpc("MMEM:LOAD:VNET" + repCapChannel + ":BAL:DEEM" + repCapLogicalPort + " '" + touchstoneFile + "'," + port_cmd_val + "," + interchange_cmd_val);
 				Core.CheckStatus();
 			}
 		}

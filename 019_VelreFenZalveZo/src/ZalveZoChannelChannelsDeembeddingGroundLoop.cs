@@ -95,7 +95,7 @@ namespace VelreFen.ZalveZo
 				String circuitModel_cmd_val = Core.Ex.ZalveZo_rngGroundLoopCircuitModel.GetCmdString(circuitModel);
 				// The command has no index after DEEM or C, and only the model and value follow
 				// the header.
-				Core.IO.WriteWithOpc("CALC" + repCapChannel + ":TRAN:VNET:GLO:DEEM:PAR:C " + circuitModel_cmd_val + "," + RsDrvFormat.ToDoubleString(capacitance), null);
+				Core.IO.WriteWithOpc("CALC" + repCapChannel + ":TRAN:VNET:GLO:DEEM:PAR:C " + circuitModel_cmd_val + "," + RsDrvFormat.ToDoubleString(capacitance));
 				Core.CheckStatus();
 			}
 		}
@@ -118,7 +118,7 @@ namespace VelreFen.ZalveZo
 				String circuitModel_cmd_val = Core.Ex.ZalveZo_rngGroundLoopCircuitModel.GetCmdString(circuitModel);
 				// The same model enum as for capacitance is used. Only the trailing L keyword
 				// differs.
-				Core.IO.WriteWithOpc("CALC" + repCapChannel + ":TRAN:VNET:GLO:DEEM:PAR:L " + circuitModel_cmd_val + "," + RsDrvFormat.ToDoubleString(inductance), null);
+				Core.IO.WriteWithOpc("CALC" + repCapChannel + ":TRAN:VNET:GLO:DEEM:PAR:L " + circuitModel_cmd_val + "," + RsDrvFormat.ToDoubleString(inductance));
 				Core.CheckStatus();
 			}
 		}
@@ -138,7 +138,7 @@ namespace VelreFen.ZalveZo
 			{
 				String circuitModel_cmd_val = Core.Ex.ZalveZo_rngGroundLoopCircuitModel.GetCmdString(circuitModel);
 				// The resistance value is formatted culture-independently before it is appended.
-				Core.IO.WriteWithOpc("CALC" + repCapChannel + ":TRAN:VNET:GLO:DEEM:PAR:R " + circuitModel_cmd_val + "," + RsDrvFormat.ToDoubleString(resistance), null);
+				Core.IO.WriteWithOpc("CALC" + repCapChannel + ":TRAN:VNET:GLO:DEEM:PAR:R " + circuitModel_cmd_val + "," + RsDrvFormat.ToDoubleString(resistance));
 				Core.CheckStatus();
 			}
 		}
@@ -160,7 +160,7 @@ namespace VelreFen.ZalveZo
 			{
 				String circuitModel_cmd_val = Core.Ex.ZalveZo_rngGroundLoopCircuitModel.GetCmdString(circuitModel);
 				// Conductance is given in S, and this command uses the G keyword.
-				Core.IO.WriteWithOpc("CALC" + repCapChannel + ":TRAN:VNET:GLO:DEEM:PAR:G " + circuitModel_cmd_val + "," + RsDrvFormat.ToDoubleString(conductance), null);
+				Core.IO.WriteWithOpc("CALC" + repCapChannel + ":TRAN:VNET:GLO:DEEM:PAR:G " + circuitModel_cmd_val + "," + RsDrvFormat.ToDoubleString(conductance));
 				Core.CheckStatus();
 			}
 		}

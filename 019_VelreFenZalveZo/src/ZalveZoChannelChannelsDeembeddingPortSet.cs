@@ -77,7 +77,7 @@ namespace VelreFen.ZalveZo
 				// Example: ports {1,2} give "1,2". A null array makes string.Join throw after the
 				// repCap has already been created.
 				string concatenatedPorts = string.Join(",", ports);
-				this.Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:PPAIR:DEEM{1}:DEF {2}", repCapChannel, portPair, concatenatedPorts), null);
+				this.Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:PPAIR:DEEM{1}:DEF {2}", repCapChannel, portPair, concatenatedPorts));
 				this.Core.CheckStatus();
 			}
 		}
@@ -99,7 +99,7 @@ namespace VelreFen.ZalveZo
 				string concatenatedPorts = string.Join(",", ports);
 				// This uses the PSET node instead of PPAIR; the rest matches the port-pair
 				// command.
-				this.Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:PSET:DEEM{1}:DEF {2}", repCapChannel, portSet, concatenatedPorts), null);
+				this.Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:PSET:DEEM{1}:DEF {2}", repCapChannel, portSet, concatenatedPorts));
 				this.Core.CheckStatus();
 			}
 		}
@@ -111,7 +111,7 @@ namespace VelreFen.ZalveZo
 		{
 			if (!this.Core.Simulating)
 			{
-				this.Core.IO.WriteWithOpc("CALC" + repCapChannel + ":TRAN:VNET:PPA:DEEM:DEL", null);
+				this.Core.IO.WriteWithOpc("CALC" + repCapChannel + ":TRAN:VNET:PPA:DEEM:DEL");
 				this.Core.CheckStatus();
 				// The local repCaps are cleared only after the instrument reports success; if
 				// CheckStatus throws, they are kept.

@@ -110,7 +110,7 @@ namespace VelreFen.ZalveZo
 				// index is the count argument, so numberOfCapacitances = 2 gives ":PAR:C2". The
 				// value is formatted by RsDrvFormat, which keeps the decimal separator independent
 				// of the thread culture.
-				Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:PPA:DEEM{1}:PAR:C{2} {3},{4}", repCapChannel, repCapList_idx_deembedding, numberOfCapacitances, circuitModel_cmd_val, RsDrvFormat.ToDoubleString(capacitance)), null);
+				Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:PPA:DEEM{1}:PAR:C{2} {3},{4}", repCapChannel, repCapList_idx_deembedding, numberOfCapacitances, circuitModel_cmd_val, RsDrvFormat.ToDoubleString(capacitance)));
 				// Status is checked only after the write completes, so an instrument-side error
 				// from this command surfaces as an exception here.
 				Core.CheckStatus();
@@ -134,7 +134,7 @@ namespace VelreFen.ZalveZo
 				String circuitModel_cmd_val = Core.Ex.ZalveZo_rngPortSetsCircuitModel.GetCmdString(circuitModel);
 				// The first argument fills the L index even though it is named
 				// numberOfCapacitances. Renaming it does not change the command.
-				Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:PPA:DEEM{1}:PAR:L{2} {3},{4}", repCapChannel, repCapList_idx_deembedding, numberOfCapacitances, circuitModel_cmd_val, RsDrvFormat.ToDoubleString(inductance)), null);
+				Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:PPA:DEEM{1}:PAR:L{2} {3},{4}", repCapChannel, repCapList_idx_deembedding, numberOfCapacitances, circuitModel_cmd_val, RsDrvFormat.ToDoubleString(inductance)));
 				Core.CheckStatus();
 			}
 		}
@@ -155,7 +155,7 @@ namespace VelreFen.ZalveZo
 			{
 				String circuitModel_cmd_val = Core.Ex.ZalveZo_rngPortSetsCircuitModel.GetCmdString(circuitModel);
 				// The resistance count fills the R index, for example 1 gives ":PAR:R1".
-				Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:PPA:DEEM{1}:PAR:R{2} {3},{4}", repCapChannel, repCapList_idx_deembedding, numberOfResistances, circuitModel_cmd_val, RsDrvFormat.ToDoubleString(resistance)), null);
+				Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:PPA:DEEM{1}:PAR:R{2} {3},{4}", repCapChannel, repCapList_idx_deembedding, numberOfResistances, circuitModel_cmd_val, RsDrvFormat.ToDoubleString(resistance)));
 				Core.CheckStatus();
 			}
 		}
@@ -175,7 +175,7 @@ namespace VelreFen.ZalveZo
 			if (!Core.Simulating) 
 			{
 				String circuitModel_cmd_val = Core.Ex.ZalveZo_rngPortSetsCircuitModel.GetCmdString(circuitModel);
-				Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:PPA:DEEM{1}:PAR:G{2} {3},{4}", repCapChannel, repCapList_idx_deembedding, numberOfConductances, circuitModel_cmd_val, RsDrvFormat.ToDoubleString(conductance)), null);
+				Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:PPA:DEEM{1}:PAR:G{2} {3},{4}", repCapChannel, repCapList_idx_deembedding, numberOfConductances, circuitModel_cmd_val, RsDrvFormat.ToDoubleString(conductance)));
 				Core.CheckStatus();
 			}
 		}
@@ -195,7 +195,7 @@ namespace VelreFen.ZalveZo
 				String interchange_cmd_val = Core.Ex.ZalveZo_rngPortInterchange.GetCmdString(interchange);
 				// The file name is placed between single quotes without escaping. A name
 				// containing a quote ends the string argument early.
-				Core.IO.WriteWithOpc("MMEM:LOAD:VNET" + repCapChannel + ":PPA:DEEM" + repCapList_idx_deembedding + " '" + touchstoneFile + "'," + port_cmd_val + "," + interchange_cmd_val, null);
+				Core.IO.WriteWithOpc("MMEM:LOAD:VNET" + repCapChannel + ":PPA:DEEM" + repCapList_idx_deembedding + " '" + touchstoneFile + "'," + port_cmd_val + "," + interchange_cmd_val);
 				Core.CheckStatus();
 			}
 		}

@@ -108,7 +108,7 @@ namespace VelreFen.ZalveZo
 				string circuitModelCmdValString = this.Core.Ex.ZalveZo_rngPortSetsCircuitModel.GetCmdString(circuitModel);
 				// Example: channel "1", logical port "2", element 1 give
 				// "CALC1:TRAN:VNET:BAL:EMB2:PAR:C1 <model>,<value>".
-				this.Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:BAL:EMB{1}:PAR:C{2} {3},{4}", repCapChannel, repCapLogicalPort, numberOfCapacitances, circuitModelCmdValString, RsDrvFormat.ToDoubleString(capacitance)), null);
+				this.Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:BAL:EMB{1}:PAR:C{2} {3},{4}", repCapChannel, repCapLogicalPort, numberOfCapacitances, circuitModelCmdValString, RsDrvFormat.ToDoubleString(capacitance)));
 				this.Core.CheckStatus();
 			}
 		}
@@ -125,7 +125,7 @@ namespace VelreFen.ZalveZo
 			{
 				string circuitModelCmdValString = this.Core.Ex.ZalveZo_rngPortSetsCircuitModel.GetCmdString(circuitModel);
 				// Inductance is sent with the "L" element letter and the same argument order.
-				this.Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:BAL:EMB{1}:PAR:L{2} {3},{4}", repCapChannel, repCapLogicalPort, numberOfInductances, circuitModelCmdValString, RsDrvFormat.ToDoubleString(inductance)), null);
+				this.Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:BAL:EMB{1}:PAR:L{2} {3},{4}", repCapChannel, repCapLogicalPort, numberOfInductances, circuitModelCmdValString, RsDrvFormat.ToDoubleString(inductance)));
 				this.Core.CheckStatus();
 			}
 		}
@@ -142,7 +142,7 @@ namespace VelreFen.ZalveZo
 			{
 				string circuitModelCmdValString = this.Core.Ex.ZalveZo_rngPortSetsCircuitModel.GetCmdString(circuitModel);
 				// Resistance is sent with the "R" element letter.
-				this.Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:BAL:EMB{1}:PAR:R{2} {3},{4}", repCapChannel, repCapLogicalPort, numberOfResistances, circuitModelCmdValString, RsDrvFormat.ToDoubleString(resistance)), null);
+				this.Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:BAL:EMB{1}:PAR:R{2} {3},{4}", repCapChannel, repCapLogicalPort, numberOfResistances, circuitModelCmdValString, RsDrvFormat.ToDoubleString(resistance)));
 				this.Core.CheckStatus();
 			}
 		}
@@ -159,7 +159,7 @@ namespace VelreFen.ZalveZo
 			{
 				string circuitModelCmdValString = this.Core.Ex.ZalveZo_rngPortSetsCircuitModel.GetCmdString(circuitModel);
 				// Conductance is sent with the "G" element letter.
-				this.Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:BAL:EMB{1}:PAR:G{2} {3},{4}", repCapChannel, repCapLogicalPort, numberOfConductances, circuitModelCmdValString, RsDrvFormat.ToDoubleString(conductance)), null);
+				this.Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:BAL:EMB{1}:PAR:G{2} {3},{4}", repCapChannel, repCapLogicalPort, numberOfConductances, circuitModelCmdValString, RsDrvFormat.ToDoubleString(conductance)));
 				this.Core.CheckStatus();
 			}
 		}
@@ -196,7 +196,7 @@ namespace VelreFen.ZalveZo
 				string interchangeCmdValString = this.Core.Ex.ZalveZo_rngPortInterchange.GetCmdString(interchange);
 				// The file name is quoted with doubled single quotes; the load port token comes
 				// before the interchange token.
-				this.Core.IO.WriteWithOpc("MMEM:LOAD:VNET" + repCapChannel + ":BAL:EMB" + repCapLogicalPort + " '" + (touchstoneFile ?? string.Empty).Replace("'", "''") + "',"  + portCmdValString + "," + interchangeCmdValString, null);
+				this.Core.IO.WriteWithOpc("MMEM:LOAD:VNET" + repCapChannel + ":BAL:EMB" + repCapLogicalPort + " '" + (touchstoneFile ?? string.Empty).Replace("'", "''") + "',"  + portCmdValString + "," + interchangeCmdValString);
 				this.Core.CheckStatus();
 			}
 		}

@@ -106,7 +106,7 @@ namespace VelreFen.ZalveZo
 				string circuitModelCmdValString = this.Core.Ex.ZalveZo_rngDifferentialMatchCircuitModel.GetCmdString(circuitModel);
 				// There is no element index, only the logical port in "EMB{port}". Example:
 				// channel "1", port "1" give "CALC1:TRAN:VNET:DIFF:EMB1:PAR:C <model>,<value>".
-				this.Core.IO.WriteWithOpc("CALC" + repCapChannel + ":TRAN:VNET:DIFF:EMB" + repCapLogicalPort + ":PAR:C " + circuitModelCmdValString + ","  + RsDrvFormat.ToDoubleString(capacitance), null);
+				this.Core.IO.WriteWithOpc("CALC" + repCapChannel + ":TRAN:VNET:DIFF:EMB" + repCapLogicalPort + ":PAR:C " + circuitModelCmdValString + ","  + RsDrvFormat.ToDoubleString(capacitance));
 				this.Core.CheckStatus();
 			}
 		}
@@ -122,7 +122,7 @@ namespace VelreFen.ZalveZo
 			{
 				string circuitModelCmdValString = this.Core.Ex.ZalveZo_rngDifferentialMatchCircuitModel.GetCmdString(circuitModel);
 				// Same as the capacitance command, with "L".
-				this.Core.IO.WriteWithOpc("CALC" + repCapChannel + ":TRAN:VNET:DIFF:EMB" + repCapLogicalPort + ":PAR:L " + circuitModelCmdValString + ","  + RsDrvFormat.ToDoubleString(inductance), null);
+				this.Core.IO.WriteWithOpc("CALC" + repCapChannel + ":TRAN:VNET:DIFF:EMB" + repCapLogicalPort + ":PAR:L " + circuitModelCmdValString + ","  + RsDrvFormat.ToDoubleString(inductance));
 				this.Core.CheckStatus();
 			}
 		}
@@ -138,7 +138,7 @@ namespace VelreFen.ZalveZo
 			{
 				string circuitModelCmdValString = this.Core.Ex.ZalveZo_rngDifferentialMatchCircuitModel.GetCmdString(circuitModel);
 				// Same as the capacitance command, with "R".
-				this.Core.IO.WriteWithOpc("CALC" + repCapChannel + ":TRAN:VNET:DIFF:EMB" + repCapLogicalPort + ":PAR:R " + circuitModelCmdValString + ","  + RsDrvFormat.ToDoubleString(resistance), null);
+				this.Core.IO.WriteWithOpc("CALC" + repCapChannel + ":TRAN:VNET:DIFF:EMB" + repCapLogicalPort + ":PAR:R " + circuitModelCmdValString + ","  + RsDrvFormat.ToDoubleString(resistance));
 				this.Core.CheckStatus();
 			}
 		}
@@ -154,7 +154,7 @@ namespace VelreFen.ZalveZo
 			{
 				string circuitModelCmdValString = this.Core.Ex.ZalveZo_rngDifferentialMatchCircuitModel.GetCmdString(circuitModel);
 				// Same as the capacitance command, with "G".
-				this.Core.IO.WriteWithOpc("CALC" + repCapChannel + ":TRAN:VNET:DIFF:EMB" + repCapLogicalPort + ":PAR:G " + circuitModelCmdValString + ","  + RsDrvFormat.ToDoubleString(conductance), null);
+				this.Core.IO.WriteWithOpc("CALC" + repCapChannel + ":TRAN:VNET:DIFF:EMB" + repCapLogicalPort + ":PAR:G " + circuitModelCmdValString + ","  + RsDrvFormat.ToDoubleString(conductance));
 				this.Core.CheckStatus();
 			}
 		}
@@ -189,7 +189,7 @@ namespace VelreFen.ZalveZo
 				string interchangeCmdValString = this.Core.Ex.ZalveZo_rngPortInterchange.GetCmdString(interchange);
 				// There is no load-port token here, unlike the port-set and balanced loads; only
 				// the file name and the interchange token are sent.
-				this.Core.IO.WriteWithOpc("MMEM:LOAD:VNET" + repCapChannel + ":DIFF:EMB" + repCapLogicalPort + " '" + (touchstoneFile ?? string.Empty).Replace("'", "''") + "'," + interchangeCmdValString, null);
+				this.Core.IO.WriteWithOpc("MMEM:LOAD:VNET" + repCapChannel + ":DIFF:EMB" + repCapLogicalPort + " '" + (touchstoneFile ?? string.Empty).Replace("'", "''") + "'," + interchangeCmdValString);
 				this.Core.CheckStatus();
 			}
 		}

@@ -108,7 +108,7 @@ namespace VelreFen.ZalveZo
 				string circuitModelCmdValString = this.Core.Ex.ZalveZo_rngGroundLoopCircuitModel.GetCmdString(circuitModel);
 				// There is no element index here. Example: channel "1" gives
 				// "CALC1:TRAN:VNET:GLO:EMB:PAR:C <model>,<value>".
-				this.Core.IO.WriteWithOpc("CALC" + repCapChannel + ":TRAN:VNET:GLO:EMB:PAR:C " + circuitModelCmdValString + ","  + RsDrvFormat.ToDoubleString(capacitance), null);
+				this.Core.IO.WriteWithOpc("CALC" + repCapChannel + ":TRAN:VNET:GLO:EMB:PAR:C " + circuitModelCmdValString + ","  + RsDrvFormat.ToDoubleString(capacitance));
 				this.Core.CheckStatus();
 			}
 		}
@@ -124,7 +124,7 @@ namespace VelreFen.ZalveZo
 			{
 				string circuitModelCmdValString = this.Core.Ex.ZalveZo_rngGroundLoopCircuitModel.GetCmdString(circuitModel);
 				// Same form as the capacitance command, with "L".
-				this.Core.IO.WriteWithOpc("CALC" + repCapChannel + ":TRAN:VNET:GLO:EMB:PAR:L " + circuitModelCmdValString + ","  + RsDrvFormat.ToDoubleString(inductance), null);
+				this.Core.IO.WriteWithOpc("CALC" + repCapChannel + ":TRAN:VNET:GLO:EMB:PAR:L " + circuitModelCmdValString + ","  + RsDrvFormat.ToDoubleString(inductance));
 				this.Core.CheckStatus();
 			}
 		}
@@ -140,7 +140,7 @@ namespace VelreFen.ZalveZo
 			{
 				string circuitModelCmdValString = this.Core.Ex.ZalveZo_rngGroundLoopCircuitModel.GetCmdString(circuitModel);
 				// Same form, with "R".
-				this.Core.IO.WriteWithOpc("CALC" + repCapChannel + ":TRAN:VNET:GLO:EMB:PAR:R " + circuitModelCmdValString + ","  + RsDrvFormat.ToDoubleString(resistance), null);
+				this.Core.IO.WriteWithOpc("CALC" + repCapChannel + ":TRAN:VNET:GLO:EMB:PAR:R " + circuitModelCmdValString + ","  + RsDrvFormat.ToDoubleString(resistance));
 				this.Core.CheckStatus();
 			}
 		}
@@ -156,7 +156,7 @@ namespace VelreFen.ZalveZo
 			{
 				string circuitModelCmdValString = this.Core.Ex.ZalveZo_rngGroundLoopCircuitModel.GetCmdString(circuitModel);
 				// Same form, with "G".
-				this.Core.IO.WriteWithOpc("CALC" + repCapChannel + ":TRAN:VNET:GLO:EMB:PAR:G " + circuitModelCmdValString + ","  + RsDrvFormat.ToDoubleString(conductance), null);
+				this.Core.IO.WriteWithOpc("CALC" + repCapChannel + ":TRAN:VNET:GLO:EMB:PAR:G " + circuitModelCmdValString + ","  + RsDrvFormat.ToDoubleString(conductance));
 				this.Core.CheckStatus();
 			}
 		}

@@ -118,7 +118,7 @@ namespace VelreFen.ZalveZo
 				// Example: channel "1", index "2", element 3 and capacitance 1e-12 give
 				// "CALC1:TRAN:VNET:PPAIR:EMB2:PAR:C3 <model>,<value>". WriteWithOpc waits for
 				// completion before the status check.
-				this.Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:PPAIR:EMB{1}:PAR:C{2} {3},{4}", repCapChannel, repCapList_idx_embedding, numberOfCapacitances, circuitModelCmdValString, RsDrvFormat.ToDoubleString(capacitance)), null);
+				this.Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:PPAIR:EMB{1}:PAR:C{2} {3},{4}", repCapChannel, repCapList_idx_embedding, numberOfCapacitances, circuitModelCmdValString, RsDrvFormat.ToDoubleString(capacitance)));
 				// Reads the instrument error state so that a rejected command comes back to the
 				// caller as an error.
 				this.Core.CheckStatus();
@@ -138,7 +138,7 @@ namespace VelreFen.ZalveZo
 				string circuitModelCmdValString = this.Core.Ex.ZalveZo_rngPortSetsCircuitModel.GetCmdString(circuitModel);
 				// The parameter is named numberOfCapacitances but is used as the inductance index
 				// in "L{2}".
-				this.Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:PPAIR:EMB{1}:PAR:L{2} {3},{4}", repCapChannel, repCapList_idx_embedding, numberOfCapacitances, circuitModelCmdValString, RsDrvFormat.ToDoubleString(inductance)), null);
+				this.Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:PPAIR:EMB{1}:PAR:L{2} {3},{4}", repCapChannel, repCapList_idx_embedding, numberOfCapacitances, circuitModelCmdValString, RsDrvFormat.ToDoubleString(inductance)));
 				this.Core.CheckStatus();
 			}
 		}
@@ -155,7 +155,7 @@ namespace VelreFen.ZalveZo
 			{
 				string circuitModelCmdValString = this.Core.Ex.ZalveZo_rngPortSetsCircuitModel.GetCmdString(circuitModel);
 				// Same pattern as the capacitance call, using the "R" element letter.
-				this.Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:PPAIR:EMB{1}:PAR:R{2} {3},{4}", repCapChannel, repCapList_idx_embedding, numberOfResistances, circuitModelCmdValString, RsDrvFormat.ToDoubleString(resistance)), null);
+				this.Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:PPAIR:EMB{1}:PAR:R{2} {3},{4}", repCapChannel, repCapList_idx_embedding, numberOfResistances, circuitModelCmdValString, RsDrvFormat.ToDoubleString(resistance)));
 				this.Core.CheckStatus();
 			}
 		}
@@ -172,7 +172,7 @@ namespace VelreFen.ZalveZo
 			{
 				string circuitModelCmdValString = this.Core.Ex.ZalveZo_rngPortSetsCircuitModel.GetCmdString(circuitModel);
 				// Same pattern, using the "G" element letter.
-				this.Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:PPAIR:EMB{1}:PAR:G{2} {3},{4}", repCapChannel, repCapList_idx_embedding, numberOfConductances, circuitModelCmdValString, RsDrvFormat.ToDoubleString(conductance)), null);
+				this.Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:PPAIR:EMB{1}:PAR:G{2} {3},{4}", repCapChannel, repCapList_idx_embedding, numberOfConductances, circuitModelCmdValString, RsDrvFormat.ToDoubleString(conductance)));
 				this.Core.CheckStatus();
 			}
 		}
@@ -191,7 +191,7 @@ namespace VelreFen.ZalveZo
 				string interchangeCmdValString = this.Core.Ex.ZalveZo_rngPortInterchange.GetCmdString(interchange);
 				// Single quotes in the file name are doubled so the quoted string argument stays
 				// intact; a null file name is sent as ''.
-				this.Core.IO.WriteWithOpc("MMEM:LOAD:VNET" + repCapChannel + ":PPAIR:EMB" + repCapList_idx_embedding + " '" + (touchstoneFile ?? string.Empty).Replace("'", "''") + "',"  + portCmdValString + "," + interchangeCmdValString, null);
+				this.Core.IO.WriteWithOpc("MMEM:LOAD:VNET" + repCapChannel + ":PPAIR:EMB" + repCapList_idx_embedding + " '" + (touchstoneFile ?? string.Empty).Replace("'", "''") + "',"  + portCmdValString + "," + interchangeCmdValString);
 				this.Core.CheckStatus();
 			}
 		}

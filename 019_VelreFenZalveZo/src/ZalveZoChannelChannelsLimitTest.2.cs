@@ -4,16 +4,13 @@ using System.ComponentModel;
 using System.Linq;
 using IVI = Ivi.Driver;
 using Ivi.Driver;
-using IVINET = Ivi.Driver.Interop;
-using Ivi.Driver.Interop;
-using Ivi.Driver.Interop.Internal;
+using IVINET.Internal;
 
 using System.Diagnostics; // Process, EventLogEntryType
 using System.Runtime.InteropServices; // DllImport
 
 namespace VelreFen.ZalveZo
 {
-	[EditorBrowsable(EditorBrowsableState.Never)]
 	public partial class ZalveZoChannelChannelsLimitTest : IZalveZoChannelChannelsLimitTest
 	{
 		#region Functions extended
@@ -164,7 +161,7 @@ namespace VelreFen.ZalveZo
                         throw new ValueNotSupportedException();
                 }
                 
-				Core.IO.WriteWithOpc($"CALC{repCapChannel}:LIM:DATA {upperLower},{RsDrvFormat.ToDoubleString(startStimulus)},{RsDrvFormat.ToDoubleString(stopStimulus)},{RsDrvFormat.ToDoubleString(startResponse)},{RsDrvFormat.ToDoubleString(stopResponse)}", null);
+				Core.IO.WriteWithOpc($"CALC{repCapChannel}:LIM:DATA {upperLower},{RsDrvFormat.ToDoubleString(startStimulus)},{RsDrvFormat.ToDoubleString(stopStimulus)},{RsDrvFormat.ToDoubleString(startResponse)},{RsDrvFormat.ToDoubleString(stopResponse)}");
 				Core.CheckStatus();
 			}
 		}
@@ -176,7 +173,7 @@ namespace VelreFen.ZalveZo
         {
             if (!Core.Simulating)
             {
-                Core.IO.WriteWithOpc(@"CALC" + repCapChannel + @":LIM:DEL:ALL", null);
+                Core.IO.WriteWithOpc(@"CALC" + repCapChannel + @":LIM:DEL:ALL");
                 Core.CheckStatus();
                 Core.CheckStatus();
                 
@@ -258,7 +255,7 @@ namespace VelreFen.ZalveZo
 					startResponse.Zip(stopResponse, (first, second) => RsDrvFormat.ToDoubleString(first) + "," + RsDrvFormat.ToDoubleString(second)).ToArray();
 				string responses = string.Join(",", ranges);
 
-				Core.IO.WriteWithOpc(@"CALC" + repCapChannel + @":LIM:" + argTypeUpperLower + @":DATA " + responses, null);
+				Core.IO.WriteWithOpc(@"CALC" + repCapChannel + @":LIM:" + argTypeUpperLower + @":DATA " + responses);
 				// Reads the stimulus/response control values back so that values this call does
 				// not replace can be kept.
 				string[] segmentLine = Core.IO.QueryString("CALC" + repCapChannel + @":LIM:CONT?").Split(',');
@@ -307,7 +304,7 @@ namespace VelreFen.ZalveZo
 				value = value.TrimEnd(',');
 				
 				// Send command
-				Core.IO.WriteWithOpc(value, null);
+				Core.IO.WriteWithOpc(value);
 				Core.CheckStatus();
 			}
 		}
@@ -344,7 +341,7 @@ namespace VelreFen.ZalveZo
 						throw new ValueNotSupportedException();
 				}
 				
-				Core.IO.WriteWithOpc(cmd, null);
+				Core.IO.WriteWithOpc(cmd);
 				Core.CheckStatus();
 			}
 		}
@@ -368,11 +365,11 @@ namespace VelreFen.ZalveZo
 				// and type have no effect.
 				if(!string.IsNullOrEmpty(sParameter))
 				{
-					Core.IO.WriteWithOpc(@"MMEM:LOAD:LIM " + @"'" + traceName + @"'" + @",'" + fileName + @"'" + @",'" + sParameter + @"'" + @"," + RsDrvFormat.ToDoubleString(xOffset) + @"," + RsDrvFormat.ToDoubleString(yOffset) + @"," + argType, null);
+					Core.IO.WriteWithOpc(@"MMEM:LOAD:LIM " + @"'" + traceName + @"'" + @",'" + fileName + @"'" + @",'" + sParameter + @"'" + @"," + RsDrvFormat.ToDoubleString(xOffset) + @"," + RsDrvFormat.ToDoubleString(yOffset) + @"," + argType);
 				}
 				else
 				{
-					Core.IO.WriteWithOpc(@"MMEM:LOAD:LIM " + @"'" + traceName + @"'" + @",'" + fileName + @"'", null);
+					Core.IO.WriteWithOpc(@"MMEM:LOAD:LIM " + @"'" + traceName + @"'" + @",'" + fileName + @"'");
 				}
 
 				Core.CheckStatus();
@@ -390,7 +387,7 @@ namespace VelreFen.ZalveZo
 			{
 				// Stores the named trace into the file on the instrument side; both names are sent
 				// quoted without escaping.
-				Core.IO.WriteWithOpc(@"MMEM:STOR:LIM " + @"'" + traceName + @"'" + @",'" + fileName + @"'", null);
+				Core.IO.WriteWithOpc(@"MMEM:STOR:LIM " + @"'" + traceName + @"'" + @",'" + fileName + @"'");
 				Core.CheckStatus();
 			}
 		}

@@ -1,9 +1,7 @@
 using System.ComponentModel;
 using IVI = Ivi.Driver;
 using Ivi.Driver;
-using IVINET = Ivi.Driver.Interop;
-using Ivi.Driver.Interop;
-using Ivi.Driver.Interop.Internal;
+using IVINET.Internal;
 
 using System.Diagnostics; // Process, EventLogEntryType
 using System.Runtime.InteropServices; // DllImport
@@ -276,7 +274,7 @@ namespace VelreFen.ZalveZo
 			{
 				// Gathers the repeated-capability items along the parent chain, so the channel
 				// value comes from an ancestor.
-				RepCapItem[] items = Core.RepCapManager.CollectRCItems(this);
+				RepCapItemCollection items = Core.RepCapManager.CollectRCItems(this);
 				// Looks up the item named "Channel"; its Value is inserted directly into the SCPI
 				// commands as the channel suffix.
 				string repCapChannelSetting = items.GetItemByName(@"Channel", true).Value;

@@ -1,9 +1,7 @@
 using System.ComponentModel;
 using IVI = Ivi.Driver;
 using Ivi.Driver;
-using IVINET = Ivi.Driver.Interop;
-using Ivi.Driver.Interop;
-using Ivi.Driver.Interop.Internal;
+using IVINET.Internal;
 
 using System.Diagnostics; // Process, EventLogEntryType
 using System.Runtime.InteropServices; // DllImport

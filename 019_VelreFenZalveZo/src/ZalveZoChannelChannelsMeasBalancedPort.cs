@@ -118,9 +118,9 @@ namespace VelreFen.ZalveZo
 		{
 			if ((!Core.Simulating))
 			{
-				// Only the Marked value clears this logical port alone; every other value of scope
+				// Only the Single value clears this logical port alone; every other value of scope
 				// clears all logical ports of the channel.
-				if ((scope == VelreFen.ZalveZo.DeleteBalancedPort.Marked))
+				if ((scope == VelreFen.ZalveZo.DeleteBalancedPort.Single))
 				{
 					Core.IO.WriteWithOpc("SOUR" + repCapChannel + ":LPOR" + repCapLogicalPort + ":CLE");
 				}

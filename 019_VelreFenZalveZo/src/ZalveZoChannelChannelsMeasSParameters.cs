@@ -52,7 +52,7 @@ namespace VelreFen.ZalveZo
             get
             {
 
-                IRCItem item = this.Core.RepCapManager.CollectRCItems(this).GetItemByName("Channel", true);
+                RepCapItem item = this.Core.RepCapManager.CollectRCItems(this).GetItemByName("Channel", true);
                 return item.Value;
             }
         }

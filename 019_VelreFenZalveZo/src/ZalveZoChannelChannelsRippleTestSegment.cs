@@ -83,7 +83,7 @@ namespace VelreFen.ZalveZo
             {
                 
                 // The "RippleSegment" name must match the group name registered by RippleTest.
-                IRCItem item = this.Core.RepCapManager.CollectRCItems(this).GetItemByName("RippleSegment", true);
+                RepCapItem item = this.Core.RepCapManager.CollectRCItems(this).GetItemByName("RippleSegment", true);
                 return item.Value;
             }
         }
@@ -93,7 +93,7 @@ namespace VelreFen.ZalveZo
             get
             {
 
-                IRCItem item = this.Core.RepCapManager.CollectRCItems(this).GetItemByName("Channel", true);
+                RepCapItem item = this.Core.RepCapManager.CollectRCItems(this).GetItemByName("Channel", true);
                 return item.Value;
             }
         }

@@ -4,16 +4,13 @@ using System.Linq;
 using System.Text;
 using IVI = Ivi.Driver;
 using Ivi.Driver;
-using IVINET = Ivi.Driver.Interop;
-using Ivi.Driver.Interop;
-using Ivi.Driver.Interop.Internal;
+using IVINET.Internal;
 
 using System.Diagnostics; // Process, EventLogEntryType
 using System.Runtime.InteropServices; // DllImport
 
 namespace VelreFen.ZalveZo
 {
-	[EditorBrowsable(EditorBrowsableState.Never)]
 	public partial class ZalveZoChannelChannelsTraceTraceData : IZalveZoChannelChannelsTraceTraceData
 	{
 		#region Private and internal
@@ -40,7 +37,7 @@ namespace VelreFen.ZalveZo
 		{ 
 			get
 			{
-				RepCapItem[] items = Core.RepCapManager.CollectRCItems(this);
+				RepCapItemCollection items = Core.RepCapManager.CollectRCItems(this);
 				// The second argument to GetItemByName is true; the returned Value becomes the
 				// numeric channel suffix in CALC commands.
 				string repCapChannelSetting = items.GetItemByName(@"Channel", true).Value;
@@ -75,7 +72,7 @@ namespace VelreFen.ZalveZo
 					cmd = @"MMEM:LOAD:TRAC " + @"'" + destinationTraceName + @"'" + @",'" + traceFile + @"'";
 				}
 
-				Core.IO.WriteWithOpc(cmd, null);
+				Core.IO.WriteWithOpc(cmd);
 				Core.CheckStatus();
 			}
 		}
@@ -92,7 +89,7 @@ namespace VelreFen.ZalveZo
                 // Takes only the file; the instrument assigns the traces to the active ones.
                 cmd = @"MMEM:LOAD:TRAC:AUTO " + @"'" + traceFile + @"'";
 
-                Core.IO.WriteWithOpc(cmd, null);
+                Core.IO.WriteWithOpc(cmd);
                 Core.CheckStatus();
             }
         }
@@ -115,7 +112,7 @@ namespace VelreFen.ZalveZo
 				string argOutputFormat = (string)this.Core.Ex.ZalveZo_rngOutputFormat.GetCmdString(outputFormat);
 				string argDecimalSeparator = (string)this.Core.Ex.ZalveZo_rngDecimalSeparator.GetCmdString(decimalSeparator);
 				string argFieldSeparator = (string)this.Core.Ex.ZalveZo_rngFieldSeparator.GetCmdString(fieldSeparator);
-				Core.IO.WriteWithOpc("MMEM:STOR:TRAC " + @"'" + traceName + @"'" + @",'" + traceFile + @"'" + @"," + argExportFormat + @"," + argOutputFormat + @"," + argDecimalSeparator + @"," + argFieldSeparator, null);
+				Core.IO.WriteWithOpc("MMEM:STOR:TRAC " + @"'" + traceName + @"'" + @",'" + traceFile + @"'" + @"," + argExportFormat + @"," + argOutputFormat + @"," + argDecimalSeparator + @"," + argFieldSeparator);
 				Core.CheckStatus();
 			}
 		}
@@ -172,7 +169,7 @@ namespace VelreFen.ZalveZo
 				{
 					selectChannelString = repCapChannel;
 				}				
-				Core.IO.WriteWithOpc("MMEM:STOR:TRAC:CHAN " + selectChannelString + @",'" + traceFile + @"'" + @"," + argExportFormat + @"," + argOutputFormat + @"," + argDecimalSeparator + @"," + argFieldSeparator, null);
+				Core.IO.WriteWithOpc("MMEM:STOR:TRAC:CHAN " + selectChannelString + @",'" + traceFile + @"'" + @"," + argExportFormat + @"," + argOutputFormat + @"," + argDecimalSeparator + @"," + argFieldSeparator);
 				Core.CheckStatus();
 			}
 		}

@@ -1,16 +1,13 @@
 using System.ComponentModel;
 using IVI = Ivi.Driver;
 using Ivi.Driver;
-using IVINET = Ivi.Driver.Interop;
-using Ivi.Driver.Interop;
-using Ivi.Driver.Interop.Internal;
+using IVINET.Internal;
 
 using System.Diagnostics; // Process, EventLogEntryType
 using System.Runtime.InteropServices; // DllImport
 
 namespace VelreFen.ZalveZo
 {
-	[EditorBrowsable(EditorBrowsableState.Never)]
 	public partial class ZalveZoChannelChannelsTraceTraceSmoothingShiftHold : IZalveZoChannelChannelsTraceTraceSmoothingShiftHold
 	{
 		/// <summary>
@@ -23,7 +20,7 @@ namespace VelreFen.ZalveZo
 			{
 				// WriteWithOpc with null uses the default timeout; the number is formatted through
 				// RsDrvFormat so its text does not depend on the locale.
-				Core.IO.WriteWithOpc(string.Format("DISP:WIND{0}:TRAC{1}:X:OFFS {2}", window, trace, RsDrvFormat.ToDoubleString(stimulusOffset)), null);
+				Core.IO.WriteWithOpc(string.Format("DISP:WIND{0}:TRAC{1}:X:OFFS {2}", window, trace, RsDrvFormat.ToDoubleString(stimulusOffset)));
 				Core.CheckStatus();
 			}
 		}
@@ -36,7 +33,7 @@ namespace VelreFen.ZalveZo
 			if (!Core.Simulating)
 			{
 				// Sends four offsets in order: magnitude, phase, real, imaginary.
-				Core.IO.WriteWithOpc(string.Format("DISP:WIND{0}:TRAC{1}:Y:OFFS {2},{3},{4},{5}", window, trace, RsDrvFormat.ToDoubleString(magnitude), RsDrvFormat.ToDoubleString(phase), RsDrvFormat.ToDoubleString(real), RsDrvFormat.ToDoubleString(imaginary)), null);
+				Core.IO.WriteWithOpc(string.Format("DISP:WIND{0}:TRAC{1}:Y:OFFS {2},{3},{4},{5}", window, trace, RsDrvFormat.ToDoubleString(magnitude), RsDrvFormat.ToDoubleString(phase), RsDrvFormat.ToDoubleString(real), RsDrvFormat.ToDoubleString(imaginary)));
 				Core.CheckStatus();
 				Core.CheckStatus();
 			}

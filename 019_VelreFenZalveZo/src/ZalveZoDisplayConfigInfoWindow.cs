@@ -91,7 +91,7 @@ namespace VelreFen.ZalveZo
 		/// The information window must be enabled by  
 		/// [:SENSe]:DISPlay:INFoWindow[:STATE].
 		/// </summary>
-	public void DisplayInfoWindowContentSelection(bool enabled, string traceName, VelreFen.ZalveZo.Enums.InfoWindowBandFilter bandFilterItem)
+	public void DisplayInfoWindowContentSelection(bool enabled, string traceName, VelreFen.ZalveZo.InfoWindowBandFilter bandFilterItem)
 		{
 			// In simulation nothing is sent and no error is raised.
 			if (Core.Simulating) return;

@@ -68,7 +68,7 @@ namespace VelreFen.ZalveZo
 				// The local entry is created before the instrument command. If the write fails,
 				// the entry remains registered.
 				Diagrams.Create(dynRepcapValue, diagram.ToString());
-				Core.IO.WriteWithOpc(string.Format("DISP:WIND{0}:STAT ON", diagram), null);
+				Core.IO.WriteWithOpc(string.Format("DISP:WIND{0}:STAT ON", diagram));
 				Core.CheckStatus();
 			}
 		}
@@ -85,7 +85,7 @@ namespace VelreFen.ZalveZo
 				// The synchronization before the command aligns the local window list with the
 				// instrument so the removal below finds current entries.
 				Core.Ex.SynchronizeDynamicRepeatedCapability(RepeatedCapability.Window);
-				Core.IO.WriteWithOpc(string.Format("DISP:WIND{0}:STAT OFF", diagram), null);
+				Core.IO.WriteWithOpc(string.Format("DISP:WIND{0}:STAT OFF", diagram));
 				Core.CheckStatus();
 				
 				String dynRep = string.Format("Win{0}", diagram);

@@ -76,7 +76,7 @@ namespace VelreFen.ZalveZo
 			{
 				// The window number is placed after DISP:TRAC, not DISP:WIND as the summary
 				// states. The trace name is quoted without escaping.
-				Core.IO.WriteWithOpc("DISP:TRAC" + repCapWindow + ":ZOOM:STAT " + (state ? "ON" : "OFF") + ",'" + traceName + "'", null);
+				Core.IO.WriteWithOpc("DISP:TRAC" + repCapWindow + ":ZOOM:STAT " + (state ? "ON" : "OFF") + ",'" + traceName + "'");
 				Core.CheckStatus();
 			}
 		}
@@ -94,7 +94,7 @@ namespace VelreFen.ZalveZo
 				// For example, start = 0.25 for window 2 and trace "Trc1" gives
 				// "DISP:TRAC2:ZOOM:STAR 0.25,'Trc1'", with the number in the culture-independent
 				// form.
-				Core.IO.WriteWithOpc("DISP:TRAC" + repCapWindow + ":ZOOM:STAR " + RsDrvFormat.ToDoubleString(start) + ",'" + traceName + "'", null);
+				Core.IO.WriteWithOpc("DISP:TRAC" + repCapWindow + ":ZOOM:STAR " + RsDrvFormat.ToDoubleString(start) + ",'" + traceName + "'");
 				Core.CheckStatus();
 			}
 		}
@@ -110,7 +110,7 @@ namespace VelreFen.ZalveZo
 			if (!Core.Simulating) 
 			{
 				// This uses the same layout as Start. Only the keyword differs.
-				Core.IO.WriteWithOpc(string.Format("DISP:TRAC{0}:ZOOM:STOP {1},'{2}'", repCapWindow, RsDrvFormat.ToDoubleString(stop), traceName), null);
+				Core.IO.WriteWithOpc(string.Format("DISP:TRAC{0}:ZOOM:STOP {1},'{2}'", repCapWindow, RsDrvFormat.ToDoubleString(stop), traceName));
 				Core.CheckStatus();
 			}
 		}
@@ -126,7 +126,7 @@ namespace VelreFen.ZalveZo
 			if (!Core.Simulating) 
 			{
 				// Max maps to the TOP keyword.
-				Core.IO.WriteWithOpc(string.Format("DISP:TRAC{0}:ZOOM:TOP {1},'{2}'", repCapWindow, RsDrvFormat.ToDoubleString(max), traceName), null);
+				Core.IO.WriteWithOpc(string.Format("DISP:TRAC{0}:ZOOM:TOP {1},'{2}'", repCapWindow, RsDrvFormat.ToDoubleString(max), traceName));
 				Core.CheckStatus();
 			}
 		}
@@ -142,7 +142,7 @@ namespace VelreFen.ZalveZo
 			if (!Core.Simulating) 
 			{
 				// Min maps to the BOTT keyword.
-				Core.IO.WriteWithOpc(string.Format("DISP:TRAC{0}:ZOOM:BOTT {1},'{2}'", repCapWindow, RsDrvFormat.ToDoubleString(min), traceName), null);
+				Core.IO.WriteWithOpc(string.Format("DISP:TRAC{0}:ZOOM:BOTT {1},'{2}'", repCapWindow, RsDrvFormat.ToDoubleString(min), traceName));
 				Core.CheckStatus();
 			}
 		}

@@ -89,14 +89,14 @@ namespace VelreFen.ZalveZo
 		/// <summary>
 		/// This command resets the color scheme catalog to values of the default predefined color scheme. The command requires the instrument to be in HSL color model.
 		/// </summary>
-	public void ResetColorScheme(VelreFen.ZalveZo.Enums.DisplayItem displayItem, int colors)
+	public void ResetColorScheme(VelreFen.ZalveZo.DisplayItem displayItem, int colors)
 		{
 			// Nothing is sent in simulation, and CheckStatus is skipped too.
 			if (!Core.Simulating)			{
 				string param1 = Core.Ex.ZalveZo_rngDisplayItem.GetCmdString(displayItem);
 				// With item token "1" and colors 2 the command is "DISP:CMAP1:DEF2". WriteWithOpc
 				// waits for completion before CheckStatus reads the instrument error state.
-				Core.IO.WriteWithOpc(string.Format("DISP:CMAP{0}:DEF{1}", param1, colors), null);
+				Core.IO.WriteWithOpc(string.Format("DISP:CMAP{0}:DEF{1}", param1, colors));
 				Core.CheckStatus();
 			}
 		}
@@ -104,11 +104,11 @@ namespace VelreFen.ZalveZo
 		/// <summary>
 		/// This command selects a direct color mode and defines the color definition for each color of the analyzer individually.
 		/// </summary>
-	public void SelectColor(VelreFen.ZalveZo.Enums.DisplayItem displayItem, double tint, double saturation, double brightness)
+	public void SelectColor(VelreFen.ZalveZo.DisplayItem displayItem, double tint, double saturation, double brightness)
 		{
 			if (!Core.Simulating)			{
 				string param1 = Core.Ex.ZalveZo_rngDisplayItem.GetCmdString(displayItem);
-				Core.IO.WriteWithOpc(string.Format("DISP:CMAP{0}:HSL {1:0.0},{2:0.0},{3:0.0}", param1, IVINET.Internal.RsDrvFormat.ToDoubleString(tint), IVINET.Internal.RsDrvFormat.ToDoubleString(saturation), IVINET.Internal.RsDrvFormat.ToDoubleString(brightness)), null);
+				Core.IO.WriteWithOpc(string.Format("DISP:CMAP{0}:HSL {1:0.0},{2:0.0},{3:0.0}", param1, IVINET.Internal.RsDrvFormat.ToDoubleString(tint), IVINET.Internal.RsDrvFormat.ToDoubleString(saturation), IVINET.Internal.RsDrvFormat.ToDoubleString(brightness)));
 				Core.CheckStatus();
 			}
 		}
@@ -116,14 +116,14 @@ namespace VelreFen.ZalveZo
 		/// <summary>
 		/// This command selects the predefined color scheme (catalog) and defines the colors for each color assignment separately.
 		/// </summary>
-	public void SelectPredefinedColor(VelreFen.ZalveZo.Enums.DisplayItem displayItem, VelreFen.ZalveZo.Enums.PredefinedColor color)
+	public void SelectPredefinedColor(VelreFen.ZalveZo.DisplayItem displayItem, VelreFen.ZalveZo.PredefinedColor color)
 		{
 			if (!Core.Simulating)			{
 				string param1 = Core.Ex.ZalveZo_rngDisplayItem.GetCmdString(displayItem);
 				string param2 = Core.Ex.ZalveZo_rngPredefinedColor.GetCmdString(color);
 				// CheckStatus runs right after the write so that an error in the instrument is
 				// raised at this call.
-				Core.IO.WriteWithOpc("DISP:CMAP" + param1 + ":PDEF " + param2, null);
+				Core.IO.WriteWithOpc("DISP:CMAP" + param1 + ":PDEF " + param2);
 				Core.CheckStatus();
 			}
 		}

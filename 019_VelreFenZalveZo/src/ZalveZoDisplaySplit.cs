@@ -103,7 +103,7 @@ namespace VelreFen.ZalveZo
 			{
 				// Rows and columns are sent unchecked. Values outside the instrument range, such
 				// as 1..8 rows, are reported only by CheckStatus.
-				Core.IO.WriteWithOpc(string.Format("DISP:LAY:GRID {0},{1}", rows, columns), null);
+				Core.IO.WriteWithOpc(string.Format("DISP:LAY:GRID {0},{1}", rows, columns));
 				Core.CheckStatus();
 			}
 		}
@@ -125,7 +125,7 @@ namespace VelreFen.ZalveZo
 				String layoutFormatMode_cmd_val = Core.Ex.ZalveZo_rngLayoutFormatMode.GetCmdString(layoutFormatMode);
 				// The layout data is sent as a quoted string without escaping, after the mapped
 				// format keyword.
-				Core.IO.WriteWithOpc(string.Format("DISP:LAY:DEF {0},{1},'{2}'", layoutID, layoutFormatMode_cmd_val, layoutData), null);
+				Core.IO.WriteWithOpc(string.Format("DISP:LAY:DEF {0},{1},'{2}'", layoutID, layoutFormatMode_cmd_val, layoutData));
 				Core.CheckStatus();
 			}
 		}
@@ -143,7 +143,7 @@ namespace VelreFen.ZalveZo
 			{
 				// All three IDs are sent as plain integers. Existence of the layouts is checked
 				// only by the instrument.
-				Core.IO.WriteWithOpc(string.Format("DISP:LAY:JOIN {0},{1},{2}", mainLayoutID, diagramNumber, subLayoutID), null);
+				Core.IO.WriteWithOpc(string.Format("DISP:LAY:JOIN {0},{1},{2}", mainLayoutID, diagramNumber, subLayoutID));
 				Core.CheckStatus();
 			}
 		}

@@ -77,14 +77,14 @@ namespace VelreFen.ZalveZo
 		/// Export/import (SCPI only): separator for values in the XML results of the measurements or traces ('Text Marker Decimal Separator').
 		/// Note: SYSTem:FORMat:DATA always uses period as separator.
 		/// </summary>
-		public VelreFen.ZalveZo.Enums.DecimalSeparator DecimalSeparator {
+		public VelreFen.ZalveZo.DecimalSeparator DecimalSeparator {
 			get {
 				// The separator affects how the instrument formats exported values;
 				// SYSTem:FORMat:DATA still uses a period, per the summary above.
-				return Core.GetAttributeEnum<VelreFen.ZalveZo.Enums.DecimalSeparator>((IVINET.Internal.IRepCapValue)this, 457L);
+				return Core.GetAttributeEnum<VelreFen.ZalveZo.DecimalSeparator>((IVINET.Internal.IRepCapValue)this, 457L);
 			}
 			set {
-				Core.SetAttributeEnum<VelreFen.ZalveZo.Enums.DecimalSeparator>((IVINET.Internal.IRepCapValue)this, 457L, value);
+				Core.SetAttributeEnum<VelreFen.ZalveZo.DecimalSeparator>((IVINET.Internal.IRepCapValue)this, 457L, value);
 			}
 		}
 
@@ -189,7 +189,7 @@ namespace VelreFen.ZalveZo
 		{
 			if (!Core.Simulating)			{
 				// Both names are escaped separately and sent in source, destination order.
-				Core.IO.WriteWithOpc("MMEM:COPY '" + EscapeQuotes(sourceFile) + "','" + EscapeQuotes(destinationFile) + "'", null);
+				Core.IO.WriteWithOpc("MMEM:COPY '" + EscapeQuotes(sourceFile) + "','" + EscapeQuotes(destinationFile) + "'");
 				Core.CheckStatus();
 			}
 		}
@@ -200,7 +200,7 @@ namespace VelreFen.ZalveZo
 	public void Move(string sourceFile, string newFileName)
 		{
 			if (!Core.Simulating)			{
-				Core.IO.WriteWithOpc("MMEM:MOVE '" + EscapeQuotes(sourceFile) + "','" + EscapeQuotes(newFileName) + "'", null);
+				Core.IO.WriteWithOpc("MMEM:MOVE '" + EscapeQuotes(sourceFile) + "','" + EscapeQuotes(newFileName) + "'");
 				Core.CheckStatus();
 			}
 		}
@@ -213,7 +213,7 @@ namespace VelreFen.ZalveZo
 			if (!Core.Simulating)			{
 				// Waits for completion before CheckStatus, so a missing file is reported as an
 				// error from this call.
-				Core.IO.WriteWithOpc("MMEM:DEL:IMM '" + EscapeQuotes(fileName) + "'", null);
+				Core.IO.WriteWithOpc("MMEM:DEL:IMM '" + EscapeQuotes(fileName) + "'");
 				Core.CheckStatus();
 			}
 		}
@@ -224,7 +224,7 @@ namespace VelreFen.ZalveZo
 	public void CreateDirectory(string directory)
 		{
 			if (!Core.Simulating)			{
-				Core.IO.WriteWithOpc("MMEM:MDIR '" + EscapeQuotes(directory) + "'", null);
+				Core.IO.WriteWithOpc("MMEM:MDIR '" + EscapeQuotes(directory) + "'");
 				Core.CheckStatus();
 			}
 		}
@@ -237,7 +237,7 @@ namespace VelreFen.ZalveZo
 			if (!Core.Simulating)			{
 				// Runs only when not simulating; whether a non-empty directory can be removed
 				// depends on the instrument.
-				Core.IO.WriteWithOpc("MMEM:RDIR '" + EscapeQuotes(dir) + "'", null);
+				Core.IO.WriteWithOpc("MMEM:RDIR '" + EscapeQuotes(dir) + "'");
 				Core.CheckStatus();
 			}
 		}

@@ -100,7 +100,7 @@ namespace VelreFen.ZalveZo
 			if (!Core.Simulating)			{
 				// The arguments go as drive, host, user, password, then ON or OFF for reconnect.
 				// Each string is escaped so an embedded quote does not shift the parameters.
-				Core.IO.WriteWithOpc("MMEM:NETW:MAP '" + EscapeQuotes(drive) + "','" + EscapeQuotes(hostName) + "','" + EscapeQuotes(userName) + "','" + EscapeQuotes(password) + "'," + (reconnect ? "ON" : "OFF"), null);
+				Core.IO.WriteWithOpc("MMEM:NETW:MAP '" + EscapeQuotes(drive) + "','" + EscapeQuotes(hostName) + "','" + EscapeQuotes(userName) + "','" + EscapeQuotes(password) + "'," + (reconnect ? "ON" : "OFF"));
 				Core.CheckStatus();
 			}
 		}
@@ -112,7 +112,7 @@ namespace VelreFen.ZalveZo
 		{
 			if (!Core.Simulating)			{
 				// Force maps to ON or OFF as the second parameter after the quoted drive.
-				Core.IO.WriteWithOpc("MMEM:NETW:DISC '" + EscapeQuotes(drive) + "'," + (force ? "ON" : "OFF"), null);
+				Core.IO.WriteWithOpc("MMEM:NETW:DISC '" + EscapeQuotes(drive) + "'," + (force ? "ON" : "OFF"));
 				Core.CheckStatus();
 			}
 		}

@@ -110,7 +110,7 @@ namespace VelreFen.ZalveZo
 			{
 				// In simulation no command is sent and no status is checked, so the call returns
 				// without any effect. The fixed 1 is the storage slot argument of the command.
-				Core.IO.WriteWithOpc(String.Format("MMEM:CLE:STAT 1,'{0}'", EscapeQuotes(fileName)),  null);
+				Core.IO.WriteWithOpc(String.Format("MMEM:CLE:STAT 1,'{0}'", EscapeQuotes(fileName)));
 				// Check instrument status.
 				Core.CheckStatus();
 			}
@@ -127,7 +127,7 @@ namespace VelreFen.ZalveZo
 			{
 				// Sends the same slot-1, quoted filename form as Save and Recall. CheckStatus runs
 				// after the write has completed, so instrument errors surface from this call.
-				Core.IO.WriteWithOpc(String.Format("MMEM:LOAD:AUTO 1,'{0}'", EscapeQuotes(fileName)),  null);
+				Core.IO.WriteWithOpc(String.Format("MMEM:LOAD:AUTO 1,'{0}'", EscapeQuotes(fileName)));
 				// Check instrument status.
 				Core.CheckStatus();
 			}
@@ -144,7 +144,7 @@ namespace VelreFen.ZalveZo
 			{
 				// The filename is escaped so that a quote inside it cannot end the quoted argument
 				// early.
-				Core.IO.WriteWithOpc(String.Format("MMEM:LOAD:STAT 1,'{0}'", EscapeQuotes(fileName)),  null);
+				Core.IO.WriteWithOpc(String.Format("MMEM:LOAD:STAT 1,'{0}'", EscapeQuotes(fileName)));
 				// Check instrument status.
 				Core.CheckStatus();
 				// A recall can change which repeated capability instances exist on the instrument.
@@ -166,7 +166,7 @@ namespace VelreFen.ZalveZo
 			{
 				// Saves only the items and channels currently selected through ItemsToStore.
 				// Simulation skips the write.
-				Core.IO.WriteWithOpc(String.Format("MMEM:STOR:STAT 1,'{0}'", EscapeQuotes(fileName)),  null);
+				Core.IO.WriteWithOpc(String.Format("MMEM:STOR:STAT 1,'{0}'", EscapeQuotes(fileName)));
 				// Check instrument status.
 				Core.CheckStatus();
 			}

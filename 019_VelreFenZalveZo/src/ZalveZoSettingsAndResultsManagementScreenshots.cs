@@ -284,7 +284,7 @@ namespace VelreFen.ZalveZo
 			{
 				// Both names are quoted and escaped. An empty window name selects the windows that
 				// are not tied to a channel. The state goes out as ON or OFF, not as 1 or 0.
-				Core.IO.WriteWithOpc(String.Format("HCOP:PAGE:WIND:STAT '{0}','{1}',{2}", EscapeQuotes(channelName), EscapeQuotes(windowName), state ? "ON" : "OFF"),  null);
+				Core.IO.WriteWithOpc(String.Format("HCOP:PAGE:WIND:STAT '{0}','{1}',{2}", EscapeQuotes(channelName), EscapeQuotes(windowName), state ? "ON" : "OFF"));
 				// Check instrument status.
 				Core.CheckStatus();
 			}
@@ -303,7 +303,7 @@ namespace VelreFen.ZalveZo
 			{
 				// The channel name is quoted and escaped and the state is sent as ON or OFF. In
 				// simulation nothing is sent.
-				Core.IO.WriteWithOpc(String.Format("HCOP:PAGE:WIND:CHAN:STAT '{0}',{1}", EscapeQuotes(channelName), state ? "ON" : "OFF"),  null);
+				Core.IO.WriteWithOpc(String.Format("HCOP:PAGE:WIND:CHAN:STAT '{0}',{1}", EscapeQuotes(channelName), state ? "ON" : "OFF"));
 				// Check instrument status.
 				Core.CheckStatus();
 			}
@@ -611,7 +611,7 @@ namespace VelreFen.ZalveZo
 				string displayItem1 = Core.Ex.ZalveZo_rngDisplayItem.GetCmdString(displayItem);
 				
 				// Send command.
-				Core.IO.WriteWithOpc(String.Format("HCOP:CMAP{0}:DEF{1}", displayItem1, color),  null);
+				Core.IO.WriteWithOpc(String.Format("HCOP:CMAP{0}:DEF{1}", displayItem1, color));
 				// Check instrument status.
 				Core.CheckStatus();
 			}
@@ -639,7 +639,7 @@ namespace VelreFen.ZalveZo
 				string displayItem1 = Core.Ex.ZalveZo_rngDisplayItem.GetCmdString(displayItem);
 				
 				// Send command.
-				Core.IO.WriteWithOpc(String.Format("HCOP:CMAP{0}:HSL {1},{2},{3}", displayItem1, IVINET.Internal.RsDrvFormat.ToDoubleString(tint), IVINET.Internal.RsDrvFormat.ToDoubleString(saturation), IVINET.Internal.RsDrvFormat.ToDoubleString(brightness)),  null);
+				Core.IO.WriteWithOpc(String.Format("HCOP:CMAP{0}:HSL {1},{2},{3}", displayItem1, IVINET.Internal.RsDrvFormat.ToDoubleString(tint), IVINET.Internal.RsDrvFormat.ToDoubleString(saturation), IVINET.Internal.RsDrvFormat.ToDoubleString(brightness)));
 				// Check instrument status.
 				Core.CheckStatus();
 			}
@@ -663,7 +663,7 @@ namespace VelreFen.ZalveZo
 				string color1 = Core.Ex.ZalveZo_rngPredefinedColor.GetCmdString(color);
 				
 				// Send command.
-				Core.IO.WriteWithOpc("HCOP:CMAP" + displayItem1 + ":PDEF " + color1,  null);
+				Core.IO.WriteWithOpc("HCOP:CMAP" + displayItem1 + ":PDEF " + color1);
 				// Check instrument status.
 				Core.CheckStatus();
 			}
