@@ -520,10 +520,11 @@ namespace VelreFen.ZalveZo
 			// the local repeated-capability group is not updated either.
 			if (!Core.Simulating) 
 			{
-				// The group key is "CH" plus the number while the second argument is the bare
-				// number, e.g. channel 3 gives key "CH3" and value "3"; DeleteChannel must build
+				// The group key is "Channel" plus the number, as RepCapChannel names it, while the
+				// second argument is the bare number, e.g. channel 3 gives key "Channel3" and value
+				// "3"; DeleteChannel must build
 				// the same key to remove it.
-				string channels = string.Format("CH{0}", channelNumber);
+				string channels = string.Format("Channel{0}", channelNumber);
 				// The local entry is created before the instrument is told, so if the write that
 				// follows fails the entry remains in Channels with no matching channel on the
 				// instrument.
@@ -554,8 +555,8 @@ namespace VelreFen.ZalveZo
 				// synchronization, so the local entry is removed without waiting for the
 				// instrument to finish switching the channel off.
 				Core.IO.Write(string.Format("CONF:CHAN{0}:STAT OFF", channelNumber));
-				string channels = string.Format("CH{0}", channelNumber);
-	        	// The key must match the "CH" plus number form used in AddChannel.
+				string channels = string.Format("Channel{0}", channelNumber);
+	        	// The key must match the "Channel" plus number form used in AddChannel.
 	        	Channels.Remove(channels);
 				Core.CheckStatus();
 			}
