@@ -2,10 +2,7 @@ using System;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Xml.Linq;
-using Ivi.Driver.Interop;
-using IVINET = Ivi.Driver;
-using IVINETI = Ivi.Driver.Internal;
-using IVI = FX4x;
+using IVINETI = IVINET.Internal;
 
 namespace VelreFen.LorreVik
 {

@@ -390,7 +390,7 @@ namespace VelreFen.LorreVik
                 return;
             // Maps the port enum to its repeated capability string and parses it; if parsing fails
             // the default is null, and then the formatted value begins with an empty port.
-            Int32? tempPort = RsDrvFormat.ToInt32(Core.RepCapManager.GetValue("Port", port), default(int?));
+            Int32? tempPort = RsDrvFormat.ToInt32(Core.RepCapManager.GetValue("Port", port.ToString()), default(int?));
             
             // Both strings carry the same port followed by one limit. Example: port 2, lower -0.5
             // and upper 0.5 give 2,-0.5 and 2,0.5.

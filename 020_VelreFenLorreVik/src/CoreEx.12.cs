@@ -7,72 +7,8 @@ namespace VelreFen.LorreVik {
     /// table fields declared below must be assigned before any descriptor that uses them is
     /// created.
     /// </summary>
-    internal class CoreEx : global::IVINET.Internal.Core
+    internal partial class CoreEx : global::IVINET.Internal.Core
     {
-        /// <summary>
-        /// Referenced through .Generic when the split-type descriptor is built. If the field is
-        /// still null at that point, creating ID 1058 throws a NullReferenceException.
-        /// </summary>
-        internal global::IVINET.Internal.RangeTableDiscrete<SplitType> LorreVik_rngDisplaySplitType;
-
-        /// <summary>
-        /// Stored unchanged as the ranged table of ID 1064. It is not dereferenced here, so
-        /// whatever value it holds at creation time is what the descriptor gets.
-        /// </summary>
-        internal global::IVINET.Internal.RangeTableRanged LorreVik_rngDisplayFontSize;
-
-        /// <summary>
-        /// Dereferenced through .Generic for ID 1091, so it must be assigned before that ID is
-        /// created.
-        /// </summary>
-        internal global::IVINET.Internal.RangeTableDiscrete<CalibrationValidationStandard> LorreVik_rngCalibrationValidationStandard;
-
-        /// <summary>
-        /// Dereferenced through .Generic for ID 1026, so it must be assigned before that ID is
-        /// created.
-        /// </summary>
-        internal global::IVINET.Internal.RangeTableDiscrete<DisplayColorScheme> LorreVik_rngDisplayColorScheme;
-
-        /// <summary>
-        /// Stored unchanged as the ranged table of ID 1035.
-        /// </summary>
-        internal global::IVINET.Internal.RangeTableRanged LorreVik_rngDisplayMinidisplayContrast;
-
-        /// <summary>
-        /// Dereferenced through .Generic for ID 1077, so it must be assigned before that ID is
-        /// created.
-        /// </summary>
-        internal global::IVINET.Internal.RangeTableDiscrete<CalibrationDueState> LorreVik_rngCalibrationDueState;
-
-        /// <summary>
-        /// Dereferenced through .Generic for ID 1074, so it must be assigned before that ID is
-        /// created.
-        /// </summary>
-        internal global::IVINET.Internal.RangeTableDiscrete<ServiceState> LorreVik_rngServiceState;
-
-        /// <summary>
-        /// One ranged table shared by IDs 1009 and 1014. Changing its limits changes the accepted
-        /// values of both settings.
-        /// </summary>
-        internal global::IVINET.Internal.RangeTableRanged LorreVik_rngPhaseDeg;
-
-        /// <summary>
-        /// Dereferenced through .Generic for ID 1081, so it must be assigned before that ID is
-        /// created.
-        /// </summary>
-        internal global::IVINET.Internal.RangeTableDiscrete<CalibrationValidationFormat> LorreVik_rngCalibrationValidationFormat;
-
-        /// <summary>
-        /// Dereferenced through .Generic for ID 1093, so it must be assigned before that ID is
-        /// created.
-        /// </summary>
-        internal global::IVINET.Internal.RangeTableDiscrete<CalibrationValidationResult> LorreVik_rngCalibrationValidationResult;
-
-        /// <summary>
-        /// Dereferenced through .Generic for ID 1094, so it must be assigned before that ID is
-        /// created.
-        /// </summary>
-        internal global::IVINET.Internal.RangeTableDiscrete<CalibrationValidationMode> LorreVik_rngCalibrationValidationMode;
 
         /// <summary>
         /// Maps an ID to a fresh descriptor. Every call builds a new Attr, so two calls with the

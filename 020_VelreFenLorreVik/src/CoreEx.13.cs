@@ -10,34 +10,6 @@ namespace VelreFen.LorreVik
 
     internal partial class CoreEx: IVINET.Internal.Core
     {
-        /// <summary>
-        /// Range-table fields are used by the cases below through their Generic type and their
-        /// range checks. They must be assigned before _CreateAttr_1200_1299 runs for an ID that
-        /// refers to them.
-        /// </summary>
-        internal IVINET.Internal.RangeTableDiscrete<SweepEndModes> LorreVik_rngSweepEndModes;
-        internal IVINET.Internal.RangeTableDiscrete<CalibrationAutoAveraging> LorreVik_rngCalibrationAutoAveraging;
-        internal IVINET.Internal.RangeTableRanged LorreVik_rngExternalReferenceOscillatorFrequency;
-        internal IVINET.Internal.RangeTableDiscrete<ROSCSource> LorreVik_rngROSCSource;
-        internal IVINET.Internal.RangeTableDiscrete<SelectApplication> LorreVik_rngExternalApplicationControlSelectApplication;
-        internal IVINET.Internal.RangeTableDiscrete<PositiveNumberPrefix> LorreVik_rngGeneralTouchstoneExportPositiveNumberPrefix;
-        internal IVINET.Internal.RangeTableDiscrete<EyeMaskShapePolygonType> LorreVik_rngEyeMaskShapePolygonType;
-        internal IVINET.Internal.RangeTableDiscrete<UIMode> LorreVik_rngUIMode;
-        internal IVINET.Internal.RangeTableRanged LorreVik_rngUIA;
-        internal IVINET.Internal.RangeTableRanged LorreVik_rngPct;
-        internal IVINET.Internal.RangeTableDiscrete<RiseTimeThreshold> LorreVik_rngRiseTimeThreshold;
-        internal IVINET.Internal.RangeTableDiscrete<DisplayUpdate> LorreVik_rngDisplayUpdate;
-        internal IVINET.Internal.RangeTableDiscrete<Interpolation> LorreVik_rngInterpolation;
-        internal IVINET.Internal.RangeTableDiscrete<OscillatorSMAIn> LorreVik_rngOscillatorSMAIn;
-        internal IVINET.Internal.RangeTableDiscrete<OscillatorSMAOut> LorreVik_rngOscillatorSMAOut;
-        internal IVINET.Internal.RangeTableDiscrete<LEDColor> LorreVik_rngLEDColor;
-        internal IVINET.Internal.RangeTableDiscrete<RFPowerOff> LorreVik_rngRFPowerOFf;
-        internal IVINET.Internal.RangeTableDiscrete<GeneralIDNStringFormat> LorreVik_rngGeneralIDNStringFormat;
-        internal IVINET.Internal.RangeTableDiscrete<SNPADataState> LorreVik_rngSNPADataState;
-        internal IVINET.Internal.RangeTableDiscrete<SNPADUTWiring> LorreVik_rngSNPADUTWiring;
-        internal IVINET.Internal.RangeTableDiscrete<SNPADUTWirePolarity> LorreVik_rngSNPADUTWirePolarity;
-        internal IVINET.Internal.RangeTableDiscrete<SNPADUTDirection> LorreVik_rngSNPADUTDirection;
-        internal IVINET.Internal.RangeTableDiscrete<NumberingScheme> LorreVik_rngSNPADUTNumberingScheme;
     
         /// <summary>
         /// Builds the attribute descriptor for one ID in the 1200–1299 block. Each call returns a

@@ -2,13 +2,11 @@ using System;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
 using Ivi.Driver;
-using Ivi.Driver.Internal;
-using IVINET = Ivi.Driver;
-using IVI = Ivi.Driver.Interop;
+using IVINET.Internal;
 
 namespace VelreFen.LorreVik
 {
-	internal class CoreEx : IVINET.Internal.Core
+	internal partial class CoreEx : IVINET.Internal.Core
 	{
 		#region Special Attribute Methods
 		private Attr _CreateAttr_1400_1496( long id)
@@ -156,30 +154,8 @@ namespace VelreFen.LorreVik
 		#endregion
 
 		#region Range Tables Variable
-        internal IVINET.Internal.RangeTableDiscrete<DumpSize> LorreVik_rngDumpSize;
-        internal IVINET.Internal.RangeTableRanged LorreVik_rngNumberofTraceColours;
-        internal IVINET.Internal.RangeTableDiscrete<PresetScope> LorreVik_rngPresetScope;
-        internal IVINET.Internal.RangeTableDiscrete<SystemLockTouchscreen> LorreVik_rngSystemLockTouchscreen;
-        internal IVINET.Internal.RangeTableDiscrete<CorrectionWizardDialog> LorreVik_rngCorrectionWizardDialog;
-        internal IVINET.Internal.RangeTableDiscrete<GlobalAGCMethod> LorreVik_rngGlobalAGCMethod;
-        internal IVINET.Internal.RangeTableDiscrete<Shutdown> LorreVik_rngShutdown;
-        internal IVINET.Internal.RangeTableDiscrete<PresetMode> LorreVik_rngPresetMode;
-		internal IVINET.Internal.RangeTableDiscrete<PowerControlMode> LorreVik_rngPowerControlMode;
-        internal IVINET.Internal.RangeTableDiscrete<LevelingDatasetMode> LorreVik_rngLevelingDatasetMode;
-		internal IVINET.Internal.RangeTableDiscrete<IFInput> LorreVik_rngFrequencyConverterPortIFInput;
 		#endregion
 		#region SimulationSupport constants
-
-		/// <summary>
-		/// Identity and option strings used when simulating, so identity checks and option parsing
-		/// work with no instrument attached.
-		/// </summary>
-		internal const string LORREVIK_SIMULATION_ID_QUERY = "VelreFen,ZNA-2Port,123456/789,1.23";
-		internal const string LORREVIK_SIMULATION_OPT_QUERY = "K0";
-		/// <summary>
-		/// Second manufacturer name accepted when the identity query is checked.
-		/// </summary>
-		internal const string LORREVIK_VALID_ID_RESPONSE_STRING2 = "VelreFen";
 
 		#endregion
 

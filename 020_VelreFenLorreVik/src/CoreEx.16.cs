@@ -11,23 +11,12 @@ namespace VelreFen.LorreVik
     /// <summary>
     /// Do not remove. Part of driver setup that cannot be generated.
     /// </summary>
-    internal class CoreEx : Core
+    internal partial class CoreEx : Core
     {
         #region Identifier Definitions
-        internal const string LORREVIK_IDENTIFIER = "VelreFen.LorreVik";
-        internal const string LORREVIK_REVISION = "3.70.0";
-        internal const string LORREVIK_DESCRIPTION = "Bellefen & Prisator ZNx IVI.NET Driver Assembly";
         #endregion
 
         #region Range Table Definitions
-        internal RangeTableDiscrete<RepeatedCapability> LorreVik_rngRepeatedCapability = new RangeTableDiscrete<RepeatedCapability> {
-            {RepeatedCapability.All, "ALL"},
-            {RepeatedCapability.Channel, "CHANNEL"},
-            {RepeatedCapability.Window, "WINDOW"},
-            {RepeatedCapability.Segment, "SEGMENT"},
-            {RepeatedCapability.LimitSegment, "LIMIT_SEGMENT"},
-            {RepeatedCapability.RippleSegment, "RIPPLE_SEGMENT"}
-        };
         #endregion
 
         #region Initialize Attributes

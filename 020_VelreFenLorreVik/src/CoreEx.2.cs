@@ -7,7 +7,7 @@ namespace VelreFen.LorreVik
 	/// <summary>
 	/// Extension of the Core class.
 	/// </summary>
-	internal class CoreEx : Core
+	internal partial class CoreEx : Core
 	{
 		/// <summary>Creates range tables.</summary>
 		protected override void CreateRangeTables()

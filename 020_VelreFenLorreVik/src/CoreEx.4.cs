@@ -4,7 +4,7 @@ using System.Threading;
 
 namespace VelreFen.LorreVik
 {
-    internal class CoreEx : IVINET.Internal.Core
+    internal partial class CoreEx : IVINET.Internal.Core
     {
         private IVINET.Internal.Attr _CreateAttr_0100_0199(Int64 id)
         {

@@ -11,36 +11,9 @@ namespace VelreFen.LorreVik
 	/// refer to. Each table has to be assigned before _CreateAttr_0300_0399 reaches a case that
 	/// reads it, since the case dereferences the field when it builds the Attr.
 	/// </summary>
-	internal class CoreEx : Core
+	internal partial class CoreEx : Core
 	{
 		// Instance Variable Declarations
-		internal RangeTableDiscrete<TraceFormat> LorreVik_rngTraceFormat;
-		/// <summary>
-		/// Placeholders such as {Channel}, {Marker}, {RippleSegment}, {DCInput}, {PowMeter} and
-		/// {LogicalPort} in the Command strings below are left as literal text in these definitions
-		/// and name the repeated capability each attribute is addressed through.
-		/// </summary>
-		internal RangeTableDiscrete<WaveQuantityUnitType> LorreVik_rngWaveQuantityUnitType;
-		internal RangeTableDiscrete<StimulusUnit> LorreVik_rngStimulusUnit;
-		internal RangeTableDiscrete<ResponseUnit> LorreVik_rngResponseUnit;
-		internal RangeTableDiscrete<MarkerFormat> LorreVik_rngMarkerFormat;
-		internal RangeTableDiscrete<MarkerMode> LorreVik_rngMarkerMode;
-		internal RangeTableDiscrete<MarkerType> LorreVik_rngMarkerType;
-		internal RangeTableDiscrete<ParameterConversion> LorreVik_rngParameterConversion;
-		internal RangeTableDiscrete<ImpedanceRenormalization> LorreVik_rngImpedanceRenormalization;
-		internal RangeTableRanged LorreVik_rngGroupDelayAperturePoints;
-		internal RangeTableDiscrete<MarkerCouplingType> LorreVik_rngMarkerCouplingType;
-		internal RangeTableDiscrete<MarkerReferenceFormat> LorreVik_rngMarkerReferenceFormat;
-		internal RangeTableDiscrete<PAEMainDCInput> LorreVik_rngPAEMainDCInput;
-		internal RangeTableRanged LorreVik_rngPAEResistance;
-		internal RangeTableDiscrete<PAEType> LorreVik_rngPAEType;
-		internal RangeTableDiscrete<PipeliningInitMode> LorreVik_rngPipeliningInitMode;
-		internal RangeTableDiscrete<DCRange> LorreVik_rngDCRange;
-		internal RangeTableDiscrete<IntExt> LorreVik_rngIntExt;
-		internal RangeTableRanged LorreVik_rngMixerDelay2ToneDeltaFrequency;
-		internal RangeTableRanged LorreVik_rngMixerDelayConstantDelay;
-		internal RangeTableDiscrete<SpectrumDetector> LorreVik_rngSpectrumDetector;
-		internal RangeTableDiscrete<ImageRejection> LorreVik_rngSpectrumImageRejection;
 
 		/// <summary>
 		/// Builds the definition for one attribute ID in the block 300 to 399. Each call returns a

@@ -494,38 +494,38 @@ namespace VelreFen.LorreVik
             // ignored for the standards that do not use it.
             switch (standard)
             {
-                case LorreVik.CalibrationStandard.Through:
-                case LorreVik.CalibrationStandard.SymetricNetwork:
-                case LorreVik.CalibrationStandard.Attenuation:
-                case LorreVik.CalibrationStandard.Isolation:
+                case CalibrationStandard.Through:
+                case CalibrationStandard.SymetricNetwork:
+                case CalibrationStandard.Attenuation:
+                case CalibrationStandard.Isolation:
                     command = "SENS" + this.repCapChannel + ":CORR:COLL:SEL " + cmd_standard + "," + paramPorts;
                     break;
 
-                case LorreVik.CalibrationStandard.Open:
-                case LorreVik.CalibrationStandard.Short:
-                case LorreVik.CalibrationStandard.Match:
-                case LorreVik.CalibrationStandard.SlidingMatch:
-                case LorreVik.CalibrationStandard.OffsetShort:
-                case LorreVik.CalibrationStandard.OffsetShort2:
-                case LorreVik.CalibrationStandard.OffsetShort3:
-                case LorreVik.CalibrationStandard.OffsetShort1:
-                case LorreVik.CalibrationStandard.Power:
-                case LorreVik.CalibrationStandard.Line:
-                case LorreVik.CalibrationStandard.Line1:
-                case LorreVik.CalibrationStandard.Line2:
-                case LorreVik.CalibrationStandard.Line3:
-                case LorreVik.CalibrationStandard.Mixer:
-                case LorreVik.CalibrationStandard.Termination:
-                case LorreVik.CalibrationStandard.ElectronicAttenuator:
-                case LorreVik.CalibrationStandard.MixerDelay:
+                case CalibrationStandard.Open:
+                case CalibrationStandard.Short:
+                case CalibrationStandard.Match:
+                case CalibrationStandard.SlidingMatch:
+                case CalibrationStandard.OffsetShort:
+                case CalibrationStandard.OffsetShort2:
+                case CalibrationStandard.OffsetShort3:
+                case CalibrationStandard.OffsetShort1:
+                case CalibrationStandard.Power:
+                case CalibrationStandard.Line:
+                case CalibrationStandard.Line1:
+                case CalibrationStandard.Line2:
+                case CalibrationStandard.Line3:
+                case CalibrationStandard.Mixer:
+                case CalibrationStandard.Termination:
+                case CalibrationStandard.ElectronicAttenuator:
+                case CalibrationStandard.MixerDelay:
                     command = "SENS" + this.repCapChannel + ":CORR:COLL:SEL " + cmd_standard + "," + paramPorts;
                     break;
 
-                case LorreVik.CalibrationStandard.Reflect:
+                case CalibrationStandard.Reflect:
                     command = "SENS" + this.repCapChannel + ":CORR:COLL:SEL " + cmd_standard + "," + paramPorts + "," + RsDrvFormat.ToBooleanString(adapter);
                     break;
 
-                case LorreVik.CalibrationStandard.UnknownThrough:
+                case CalibrationStandard.UnknownThrough:
                     // When autoDelayPhase is true the literal AUTO is sent and delayPhaseValue is
                     // ignored.
                     command = "SENS" + this.repCapChannel + ":CORR:COLL:SEL " + cmd_standard + "," + paramPorts + "," + RsDrvFormat.ToBooleanString(dispersion) + "," + (autoDelayPhase ? "AUTO" : RsDrvFormat.ToDoubleString(delayPhaseValue));
@@ -1215,36 +1215,36 @@ namespace VelreFen.LorreVik
             // match send only the kit, serial number and frequency range.
             switch (standard)
             {
-                case LorreVik.Standard.Through_MM:
-                case LorreVik.Standard.Through_FF:
-                case LorreVik.Standard.Through_MF:
-                case LorreVik.Standard.Line_1_MM:
-                case LorreVik.Standard.Line_1_FF:
-                case LorreVik.Standard.Line_1_MF:
-                case LorreVik.Standard.Line_2_MM:
-                case LorreVik.Standard.Line_2_FF:
-                case LorreVik.Standard.Line_2_MF:
-                case LorreVik.Standard.Line_3_MM:
-                case LorreVik.Standard.Line_3_FF:
-                case LorreVik.Standard.Line_3_MF:
+                case Standard.Through_MM:
+                case Standard.Through_FF:
+                case Standard.Through_MF:
+                case Standard.Line_1_MM:
+                case Standard.Line_1_FF:
+                case Standard.Line_1_MF:
+                case Standard.Line_2_MM:
+                case Standard.Line_2_FF:
+                case Standard.Line_2_MF:
+                case Standard.Line_3_MM:
+                case Standard.Line_3_FF:
+                case Standard.Line_3_MF:
                     command.Append(',').Append(RsDrvFormat.ToDoubleString(delayParam)).Append(',').Append(RsDrvFormat.ToDoubleString(loss)).Append(',').Append(RsDrvFormat.ToDoubleString(z0));
                     break;
 
-                case LorreVik.Standard.OffsetShort_M:
-                case LorreVik.Standard.OffsetShort_F:
-                case LorreVik.Standard.OffsetShort_2_M:
-                case LorreVik.Standard.OffsetShort_2_F:
-                case LorreVik.Standard.OffsetShort_3_M:
-                case LorreVik.Standard.OffsetShort_3_F:
-                case LorreVik.Standard.Open_M:
-                case LorreVik.Standard.Open_F:
-                case LorreVik.Standard.Short_M:
-                case LorreVik.Standard.Short_F:
-                case LorreVik.Standard.Match_M:
-                case LorreVik.Standard.Match_F:
-                case LorreVik.Standard.OffsetShort_Sexless:
-                case LorreVik.Standard.OffsetShort_2_Sexless:
-                case LorreVik.Standard.OffsetShort_3_Sexless:
+                case Standard.OffsetShort_M:
+                case Standard.OffsetShort_F:
+                case Standard.OffsetShort_2_M:
+                case Standard.OffsetShort_2_F:
+                case Standard.OffsetShort_3_M:
+                case Standard.OffsetShort_3_F:
+                case Standard.Open_M:
+                case Standard.Open_F:
+                case Standard.Short_M:
+                case Standard.Short_F:
+                case Standard.Match_M:
+                case Standard.Match_F:
+                case Standard.OffsetShort_Sexless:
+                case Standard.OffsetShort_2_Sexless:
+                case Standard.OffsetShort_3_Sexless:
                     command.Append(',').Append(RsDrvFormat.ToDoubleString(delayParam)).Append(',').Append(RsDrvFormat.ToDoubleString(loss)).Append(',').Append(RsDrvFormat.ToDoubleString(z0));
                     // The coefficient arrays are dereferenced only in these branches. They may
                     // therefore be null for through, line, attenuation and sliding-match
@@ -1262,11 +1262,11 @@ namespace VelreFen.LorreVik
                     command.Append(',').Append(string.Join(",", residualInductances.Select((val) => RsDrvFormat.ToDoubleString(val))));
                     break;
 
-                case LorreVik.Standard.SymmNetwork_MM:
-                case LorreVik.Standard.SymmNetwork_FF:
-                case LorreVik.Standard.SymmNetwork_MF:
-                case LorreVik.Standard.Reflect_M:
-                case LorreVik.Standard.Reflect_F:
+                case Standard.SymmNetwork_MM:
+                case Standard.SymmNetwork_FF:
+                case Standard.SymmNetwork_MF:
+                case Standard.Reflect_M:
+                case Standard.Reflect_F:
                     command.Append(',').Append(RsDrvFormat.ToDoubleString(delayParam)).Append(',').Append(RsDrvFormat.ToDoubleString(loss)).Append(',').Append(RsDrvFormat.ToDoubleString(z0));
                     if ((capacitances.Length != 4))
                     {
@@ -1292,11 +1292,11 @@ namespace VelreFen.LorreVik
                     }
                     break;
 
-                case LorreVik.Standard.Attenuation_MM:
-                case LorreVik.Standard.Attenuation_FF:
-                case LorreVik.Standard.Attenuation_MF:
-                case LorreVik.Standard.SlidingMatch_M:
-                case LorreVik.Standard.SlidingMatch_F:
+                case Standard.Attenuation_MM:
+                case Standard.Attenuation_FF:
+                case Standard.Attenuation_MF:
+                case Standard.SlidingMatch_M:
+                case Standard.SlidingMatch_F:
                     break;
 
                 default:
@@ -1322,36 +1322,36 @@ namespace VelreFen.LorreVik
             // the kit label placed after the kit name in the header.
             switch (standard)
             {
-                case LorreVik.Standard.Through_MM:
-                case LorreVik.Standard.Through_FF:
-                case LorreVik.Standard.Through_MF:
-                case LorreVik.Standard.Line_1_MM:
-                case LorreVik.Standard.Line_1_FF:
-                case LorreVik.Standard.Line_1_MF:
-                case LorreVik.Standard.Line_2_MM:
-                case LorreVik.Standard.Line_2_FF:
-                case LorreVik.Standard.Line_2_MF:
-                case LorreVik.Standard.Line_3_MM:
-                case LorreVik.Standard.Line_3_FF:
-                case LorreVik.Standard.Line_3_MF:
+                case Standard.Through_MM:
+                case Standard.Through_FF:
+                case Standard.Through_MF:
+                case Standard.Line_1_MM:
+                case Standard.Line_1_FF:
+                case Standard.Line_1_MF:
+                case Standard.Line_2_MM:
+                case Standard.Line_2_FF:
+                case Standard.Line_2_MF:
+                case Standard.Line_3_MM:
+                case Standard.Line_3_FF:
+                case Standard.Line_3_MF:
                     command.Append(',').Append(RsDrvFormat.ToDoubleString(delayParam)).Append(',').Append(RsDrvFormat.ToDoubleString(loss)).Append(',').Append(RsDrvFormat.ToDoubleString(z0));
                     break;
 
-                case LorreVik.Standard.OffsetShort_M:
-                case LorreVik.Standard.OffsetShort_F:
-                case LorreVik.Standard.OffsetShort_2_M:
-                case LorreVik.Standard.OffsetShort_2_F:
-                case LorreVik.Standard.OffsetShort_3_M:
-                case LorreVik.Standard.OffsetShort_3_F:
-                case LorreVik.Standard.Open_M:
-                case LorreVik.Standard.Open_F:
-                case LorreVik.Standard.Short_M:
-                case LorreVik.Standard.Short_F:
-                case LorreVik.Standard.Match_M:
-                case LorreVik.Standard.Match_F:
-                case LorreVik.Standard.OffsetShort_Sexless:
-                case LorreVik.Standard.OffsetShort_2_Sexless:
-                case LorreVik.Standard.OffsetShort_3_Sexless:
+                case Standard.OffsetShort_M:
+                case Standard.OffsetShort_F:
+                case Standard.OffsetShort_2_M:
+                case Standard.OffsetShort_2_F:
+                case Standard.OffsetShort_3_M:
+                case Standard.OffsetShort_3_F:
+                case Standard.Open_M:
+                case Standard.Open_F:
+                case Standard.Short_M:
+                case Standard.Short_F:
+                case Standard.Match_M:
+                case Standard.Match_F:
+                case Standard.OffsetShort_Sexless:
+                case Standard.OffsetShort_2_Sexless:
+                case Standard.OffsetShort_3_Sexless:
                     command.Append(',').Append(RsDrvFormat.ToDoubleString(delayParam)).Append(',').Append(RsDrvFormat.ToDoubleString(loss)).Append(',').Append(RsDrvFormat.ToDoubleString(z0));
                     if ((capacitances.Length != 4))
                     {
@@ -1365,11 +1365,11 @@ namespace VelreFen.LorreVik
                     command.Append(',').Append(string.Join(",", residualInductances.Select((val) => RsDrvFormat.ToDoubleString(val))));
                     break;
 
-                case LorreVik.Standard.SymmNetwork_MM:
-                case LorreVik.Standard.SymmNetwork_FF:
-                case LorreVik.Standard.SymmNetwork_MF:
-                case LorreVik.Standard.Reflect_M:
-                case LorreVik.Standard.Reflect_F:
+                case Standard.SymmNetwork_MM:
+                case Standard.SymmNetwork_FF:
+                case Standard.SymmNetwork_MF:
+                case Standard.Reflect_M:
+                case Standard.Reflect_F:
                     command.Append(',').Append(RsDrvFormat.ToDoubleString(delayParam)).Append(',').Append(RsDrvFormat.ToDoubleString(loss)).Append(',').Append(RsDrvFormat.ToDoubleString(z0));
                     if ((capacitances.Length != 4))
                     {
@@ -1392,11 +1392,11 @@ namespace VelreFen.LorreVik
                     }
                     break;
 
-                case LorreVik.Standard.Attenuation_MM:
-                case LorreVik.Standard.Attenuation_FF:
-                case LorreVik.Standard.Attenuation_MF:
-                case LorreVik.Standard.SlidingMatch_M:
-                case LorreVik.Standard.SlidingMatch_F:
+                case Standard.Attenuation_MM:
+                case Standard.Attenuation_FF:
+                case Standard.Attenuation_MF:
+                case Standard.SlidingMatch_M:
+                case Standard.SlidingMatch_F:
                     break;
 
                 default:
@@ -1444,47 +1444,47 @@ namespace VelreFen.LorreVik
             // argument is neither converted nor sent.
             switch (standard)
             {
-                case LorreVik.Standard.Through_MM:
-                case LorreVik.Standard.Through_FF:
-                case LorreVik.Standard.Through_MF:
-                case LorreVik.Standard.Line_1_MM:
-                case LorreVik.Standard.Line_1_FF:
-                case LorreVik.Standard.Line_1_MF:
-                case LorreVik.Standard.Line_2_MM:
-                case LorreVik.Standard.Line_2_FF:
-                case LorreVik.Standard.Line_2_MF:
-                case LorreVik.Standard.Line_3_MM:
-                case LorreVik.Standard.Line_3_FF:
-                case LorreVik.Standard.Line_3_MF:
-                case LorreVik.Standard.Attenuation_MM:
-                case LorreVik.Standard.Attenuation_FF:
-                case LorreVik.Standard.Attenuation_MF:
-                case LorreVik.Standard.SymmNetwork_MM:
-                case LorreVik.Standard.SymmNetwork_FF:
-                case LorreVik.Standard.SymmNetwork_MF:
+                case Standard.Through_MM:
+                case Standard.Through_FF:
+                case Standard.Through_MF:
+                case Standard.Line_1_MM:
+                case Standard.Line_1_FF:
+                case Standard.Line_1_MF:
+                case Standard.Line_2_MM:
+                case Standard.Line_2_FF:
+                case Standard.Line_2_MF:
+                case Standard.Line_3_MM:
+                case Standard.Line_3_FF:
+                case Standard.Line_3_MF:
+                case Standard.Attenuation_MM:
+                case Standard.Attenuation_FF:
+                case Standard.Attenuation_MF:
+                case Standard.SymmNetwork_MM:
+                case Standard.SymmNetwork_FF:
+                case Standard.SymmNetwork_MF:
                     string cmd_sParameter = this.Core.Ex.LorreVik_rngSParameter.GetCmdString(sParameter);
                     commandBase.Append(',').Append(cmd_sParameter);
                     break;
 
-                case LorreVik.Standard.OffsetShort_M:
-                case LorreVik.Standard.OffsetShort_F:
-                case LorreVik.Standard.OffsetShort_2_M:
-                case LorreVik.Standard.OffsetShort_2_F:
-                case LorreVik.Standard.OffsetShort_3_M:
-                case LorreVik.Standard.OffsetShort_3_F:
-                case LorreVik.Standard.Open_M:
-                case LorreVik.Standard.Open_F:
-                case LorreVik.Standard.Short_M:
-                case LorreVik.Standard.Short_F:
-                case LorreVik.Standard.Reflect_M:
-                case LorreVik.Standard.Reflect_F:
-                case LorreVik.Standard.Match_M:
-                case LorreVik.Standard.Match_F:
-                case LorreVik.Standard.SlidingMatch_M:
-                case LorreVik.Standard.SlidingMatch_F:
-                case LorreVik.Standard.OffsetShort_Sexless:
-                case LorreVik.Standard.OffsetShort_2_Sexless:
-                case LorreVik.Standard.OffsetShort_3_Sexless:
+                case Standard.OffsetShort_M:
+                case Standard.OffsetShort_F:
+                case Standard.OffsetShort_2_M:
+                case Standard.OffsetShort_2_F:
+                case Standard.OffsetShort_3_M:
+                case Standard.OffsetShort_3_F:
+                case Standard.Open_M:
+                case Standard.Open_F:
+                case Standard.Short_M:
+                case Standard.Short_F:
+                case Standard.Reflect_M:
+                case Standard.Reflect_F:
+                case Standard.Match_M:
+                case Standard.Match_F:
+                case Standard.SlidingMatch_M:
+                case Standard.SlidingMatch_F:
+                case Standard.OffsetShort_Sexless:
+                case Standard.OffsetShort_2_Sexless:
+                case Standard.OffsetShort_3_Sexless:
                     break;
 
                 default:
@@ -1562,7 +1562,7 @@ namespace VelreFen.LorreVik
             }
             StringBuilder command = new StringBuilder("'" + calibrationKitName + "','" + label + "'," + cmd_gender + ",");
             // With PortSelector.All the literal ALL is sent and the ports array is not read.
-            if ((portSelector == LorreVik.PortSelector.All))
+            if ((portSelector == PortSelector.All))
             {
                 command.Append("ALL");
             }
@@ -1680,23 +1680,23 @@ namespace VelreFen.LorreVik
             // address the channel.
             switch (operation)
             {
-                case LorreVik.CalManagerOperation.Copy:
+                case CalManagerOperation.Copy:
                     _command = "MMEM:STOR:CORR " + this.repCapChannel + ",'" + fileName + "'";
                     break;
 
-                case LorreVik.CalManagerOperation.Apply:
+                case CalManagerOperation.Apply:
                     _command = "MMEM:LOAD:CORR " + this.repCapChannel + ",'" + fileName + "'";
                     break;
 
-                case LorreVik.CalManagerOperation.Resolve:
+                case CalManagerOperation.Resolve:
                     _command = "MMEM:LOAD:CORR:RES " + this.repCapChannel + ",'" + fileName + "'";
                     break;
 
-                case LorreVik.CalManagerOperation.Merge:
+                case CalManagerOperation.Merge:
                     _command = "MMEM:LOAD:CORR:MERG " + this.repCapChannel + ",'" + fileName + "','" + secondFileName + "'";
                     break;
 
-                case LorreVik.CalManagerOperation.Delete:
+                case CalManagerOperation.Delete:
                     _command = "MMEM:DEL:CORR '" + fileName + "'";
                     break;
 

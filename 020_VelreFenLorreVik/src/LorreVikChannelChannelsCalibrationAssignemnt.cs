@@ -77,7 +77,7 @@ namespace VelreFen.LorreVik
         {
             get
             {
-                RepeatedCapabilityItem item = Core.RepCapManager.CollectRCItems(this).GetItemByName("Assignment", true);
+                RepCapItem item = Core.RepCapManager.CollectRCItems(this).GetItemByName("Assignment", true);
                 return item.Value;
             }
         }
@@ -86,7 +86,7 @@ namespace VelreFen.LorreVik
         {
             get
             {
-                RepeatedCapabilityItem item = Core.RepCapManager.CollectRCItems(this).GetItemByName("Channel", true);
+                RepCapItem item = Core.RepCapManager.CollectRCItems(this).GetItemByName("Channel", true);
                 return item.Value;
             }
         }

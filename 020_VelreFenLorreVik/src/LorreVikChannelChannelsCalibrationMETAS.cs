@@ -109,7 +109,7 @@ namespace VelreFen.LorreVik
         {
             get
             {
-                RepeatedCapabilityItem item = Core.RepCapManager.CollectRCItems(this).GetItemByName("Channel", true);
+                RepCapItem item = Core.RepCapManager.CollectRCItems(this).GetItemByName("Channel", true);
                 return item.Value;
             }
         }

@@ -1,7 +1,6 @@
 using Ivi.Driver;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
-using IVINET = Ivi.Driver;
 
 namespace VelreFen.LorreVik
 {

@@ -123,7 +123,7 @@ namespace VelreFen.LorreVik
         private String repCapGenerator
         {
             get {
-                RepeatedCapabilityItem item = Core.RepCapManager.CollectRCItems(this).GetItemByName("Generator", true);
+                RepCapItem item = Core.RepCapManager.CollectRCItems(this).GetItemByName("Generator", true);
                 return item.Value;
             }
         }
@@ -132,7 +132,7 @@ namespace VelreFen.LorreVik
         {
             get
             {
-                RepeatedCapabilityItem item = Core.RepCapManager.CollectRCItems(this).GetItemByName("Channel", true);
+                RepCapItem item = Core.RepCapManager.CollectRCItems(this).GetItemByName("Channel", true);
                 return item.Value;
             }
         }

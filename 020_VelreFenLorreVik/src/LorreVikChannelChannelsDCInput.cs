@@ -3,9 +3,6 @@ using System.ComponentModel;
 using System.Text;
 
 using IVINET.Internal;
-using IVIC = IVINET.Internal.Converter;
-using IVIEX = IVINET.Internal.Exceptions;
-using IVIUTIL = IVINET.Internal.Utility;
 
 namespace VelreFen.LorreVik
 {

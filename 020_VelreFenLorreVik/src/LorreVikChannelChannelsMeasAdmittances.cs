@@ -2,9 +2,6 @@ using System;
 using System.ComponentModel;
 
 using IVINET.Internal;
-using IVIC = IVINET.Internal.Converter;
-using IVIEX = IVINET.Internal.Exceptions;
-using IVIUTIL = IVINET.Internal.Utility;
 
 namespace VelreFen.LorreVik
 {

@@ -4,7 +4,6 @@ namespace VelreFen.LorreVik
     using Ivi.Driver;
     using System.ComponentModel;
 
-    using OetRsVnaGen;
 
     using IVINET.Internal;
 

@@ -3,7 +3,6 @@ namespace VelreFen.LorreVik
     using Ivi.Driver;
     using System.ComponentModel;
 
-    using OetRsVnaGen;
 
     using IVINET.Internal;
 

@@ -3,7 +3,6 @@ namespace VelreFen.LorreVik
     using Ivi.Driver;
     using System.ComponentModel;
 
-    using OetRsVnaGen;
 
     using IVINET.Internal;
 
@@ -240,7 +239,7 @@ namespace VelreFen.LorreVik
             string vSourceSignal = this.Core.Ex.LorreVik_rngUpperToneSource.GetCmdString(sourceSignal);
             if (this.Core.Simulating) return;
             // portNumber is ignored for External, so callers may pass any value in that case.
-            if ((sourceSignal == UpperToneSource.External))
+            if ((sourceSignal == UpperToneSource.Generator))
             {
                  this.Core.SetAttributeIEnumerable(this, 348, new string[]{vSourceSignal});
             }

@@ -2,9 +2,6 @@ using System;
 using System.ComponentModel;
 
 using IVINET.Internal;
-using IVIC = IVINET.Internal.Converter;
-using IVIEX = IVINET.Internal.Exceptions;
-using IVIUTIL = IVINET.Internal.Utility;
 
 namespace VelreFen.LorreVik
 {
@@ -109,7 +106,7 @@ namespace VelreFen.LorreVik
 			
 			if(Core.Simulating) {return;}
 			
-			string tempVal = source == PowerSensorSource.DutGeneratorPort ? $"'{traceName}','Pmtr{repCapPowMeter}G{sourcePort:00}'" : $"'{traceName}','Pmtr{repCapPowMeter}D{sourcePort:00}'";
+			string tempVal = source == PowerSensorSource.ExternalGenerator ? $"'{traceName}','Pmtr{repCapPowMeter}G{sourcePort:00}'" : $"'{traceName}','Pmtr{repCapPowMeter}D{sourcePort:00}'";
 			string tempVal2 = Core.Ex.ExistingTrace(this, traceName) ? "CALC"+repCapChannel+":PAR:MEAS" : "CALC"+repCapChannel+":PAR:SDEF";
 			Core.IO.WriteWithOpc(tempVal2+" "+ tempVal);
 			Core.CheckStatus();

@@ -5,7 +5,6 @@ namespace VelreFen.LorreVik
     using System.Linq;
     using Ivi.Driver;
     using Ivi.ConfigServer.Interop;
-    using GlobalW = IVINET.Global.IvinetGlobal;
     using IVINET.Internal;
     
     /// <summary><p>Defines extended functions that are specific to driver ILorreVikChannelChannelsTrace.</p></summary>

@@ -4,7 +4,6 @@ namespace VelreFen.LorreVik
     using System.ComponentModel;
     using Ivi.Driver;
     using Ivi.ConfigServer.Interop;
-    using GlobalW = IVINET.Global.IvinetGlobal;
     using IVINET.Internal;
     
     /// <summary><p>Defines extended functions that are specific to driver ILorreVikChannelChannelsTriggerEvent.</p></summary>

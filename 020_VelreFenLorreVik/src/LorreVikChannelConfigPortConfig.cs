@@ -378,8 +378,8 @@ namespace VelreFen.LorreVik
         /// The port, sequence and channel keys are looked up from the rep cap chain on every access
         /// rather than cached, so they follow the current selection.
         /// </summary>
-        private string repCapPort { get => Core.RepCapManager.CollectRCItems(this).GetItemByName("Port").Value; }
-        private string repCapSequence { get => Core.RepCapManager.CollectRCItems(this).GetItemByName("Sequence").Value; }
-        private string repCapChannel { get => Core.RepCapManager.CollectRCItems(this).GetItemByName("Channel").Value; }
+        private string repCapPort { get => Core.RepCapManager.CollectRCItems(this).GetItemByName("Port", true).Value; }
+        private string repCapSequence { get => Core.RepCapManager.CollectRCItems(this).GetItemByName("Sequence", true).Value; }
+        private string repCapChannel { get => Core.RepCapManager.CollectRCItems(this).GetItemByName("Channel", true).Value; }
     }
 }

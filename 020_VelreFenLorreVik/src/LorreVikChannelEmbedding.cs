@@ -171,8 +171,8 @@ namespace VelreFen.LorreVik
         /// <summary>
         /// These keys fill the CALC and EMB numbers in every command below.
         /// </summary>
-        private string repCapPort { get => Core.RepCapManager.CollectRCItems(this).GetItemByName("Port").Value; }
-        private string repCapChannel { get => Core.RepCapManager.CollectRCItems(this).GetItemByName("Channel").Value; }
+        private string repCapPort { get => Core.RepCapManager.CollectRCItems(this).GetItemByName("Port", true).Value; }
+        private string repCapChannel { get => Core.RepCapManager.CollectRCItems(this).GetItemByName("Channel", true).Value; }
         [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
         public void EmbeddingSingleEndedCapacitance(int numberOfCapacitances, CircuitModel circuitModel, double capacitance)
 		{
@@ -182,7 +182,7 @@ namespace VelreFen.LorreVik
 			// For example, channel 1, port 2, count 3 and a model give
 			// "CALC1:TRAN:VNET:SEND:EMB2:PAR:C3 <model>,<capacitance>". The count is written
 			// straight into the command header.
-			Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:SEND:EMB{1}:PAR:C{2} {3},{4}", repCapChannel, repCapPort, numberOfCapacitances, circuitModel_S, RsDrvFormat.ToDoubleString(capacitance)), null);
+			Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:SEND:EMB{1}:PAR:C{2} {3},{4}", repCapChannel, repCapPort, numberOfCapacitances, circuitModel_S, RsDrvFormat.ToDoubleString(capacitance)));
 			Core.CheckStatus();
 		}
 
@@ -194,7 +194,7 @@ namespace VelreFen.LorreVik
 				return;
 			// Same layout as the capacitance command, with G in the header and the conductance as
 			// the value.
-			Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:SEND:EMB{1}:PAR:G{2} {3},{4}", repCapChannel, repCapPort, numberOfConductances, circuitModel_S, RsDrvFormat.ToDoubleString(conductance)), null);
+			Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:SEND:EMB{1}:PAR:G{2} {3},{4}", repCapChannel, repCapPort, numberOfConductances, circuitModel_S, RsDrvFormat.ToDoubleString(conductance)));
 			Core.CheckStatus();
 		}
 
@@ -205,7 +205,7 @@ namespace VelreFen.LorreVik
 			if (Core.Simulating)
 				return;
 			// Same layout, with L in the header and the inductance as the value.
-			Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:SEND:EMB{1}:PAR:L{2} {3},{4}", repCapChannel, repCapPort, numberOfInductances, circuitModel_S, RsDrvFormat.ToDoubleString(inductance)), null);
+			Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:SEND:EMB{1}:PAR:L{2} {3},{4}", repCapChannel, repCapPort, numberOfInductances, circuitModel_S, RsDrvFormat.ToDoubleString(inductance)));
 			Core.CheckStatus();
 		}
 
@@ -216,7 +216,7 @@ namespace VelreFen.LorreVik
 			if (Core.Simulating)
 				return;
 			// Same layout, with R in the header and the resistance as the value.
-			Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:SEND:EMB{1}:PAR:R{2} {3},{4}", repCapChannel, repCapPort, numberOfResistances, circuitModel_S, RsDrvFormat.ToDoubleString(resistance)), null);
+			Core.IO.WriteWithOpc(string.Format("CALC{0}:TRAN:VNET:SEND:EMB{1}:PAR:R{2} {3},{4}", repCapChannel, repCapPort, numberOfResistances, circuitModel_S, RsDrvFormat.ToDoubleString(resistance)));
 			Core.CheckStatus();
 		}
 
@@ -245,7 +245,7 @@ namespace VelreFen.LorreVik
 			// with inner quotes doubled, as in the fixture commands. The file is read on the
 			// analyzer, not on the controller.
 			string cmd = "MMEM:LOAD:VNET" + this.repCapChannel + ":SEND:EMB" + repCapPort + " '" + (touchstoneFile ?? "").Replace("'", "''") + "'," + interchange_S + "";
-			Core.IO.WriteWithOpc(cmd, null);
+			Core.IO.WriteWithOpc(cmd);
 			Core.CheckStatus();
 		}
 	}

@@ -344,8 +344,8 @@ namespace VelreFen.LorreVik
         /// The keys are resolved per call from the rep cap chain, so the channel number in the
         /// commands below always matches the current selection.
         /// </summary>
-        private string repCapPort { get => Core.RepCapManager.CollectRCItems(this).GetItemByName("Port").Value; }
-        private string repCapChannel { get => Core.RepCapManager.CollectRCItems(this).GetItemByName("Channel").Value; }
+        private string repCapPort { get => Core.RepCapManager.CollectRCItems(this).GetItemByName("Port", true).Value; }
+        private string repCapChannel { get => Core.RepCapManager.CollectRCItems(this).GetItemByName("Channel", true).Value; }
 
         /// <summary>
         /// Used for a six term calibration. Starts the collection of fixture terms. With ECal, measures TCAL6TERM-based calibration at test ports
@@ -363,7 +363,7 @@ namespace VelreFen.LorreVik
 			// for example, channel 1 with ports {1,2} gives "SENS1:CORR:COLL:FIXT <type>,1,2". The
 			// write waits for operation complete and then checks the error status, so errors
 			// surface only after the instrument has finished.
-			Core.IO.WriteWithOpc(@"SENS" + "" + this.repCapChannel + "" + ":CORR:COLL:FIXT " + terminatedType_S + "," + testPorts.IntArrayToCSVString(), null);
+			Core.IO.WriteWithOpc(@"SENS" + "" + this.repCapChannel + "" + ":CORR:COLL:FIXT " + terminatedType_S + "," + testPorts.IntArrayToCSVString());
 			Core.CheckStatus();
 		}
 
@@ -379,7 +379,7 @@ namespace VelreFen.LorreVik
 				return;
 			// The file name goes inside single quotes, with each quote doubled and null sent as an
 			// empty name; for example, a'b becomes 'a''b'.
-			Core.IO.WriteWithOpc(@"SENS" + "" + this.repCapChannel + "" + ":CORR:COLL:FIXT:EXP '" + (fixtureFile ?? "").Replace("'", "''") + "'," + terminatedType_S + "," + testPorts.IntArrayToCSVString(), null);
+			Core.IO.WriteWithOpc(@"SENS" + "" + this.repCapChannel + "" + ":CORR:COLL:FIXT:EXP '" + (fixtureFile ?? "").Replace("'", "''") + "'," + terminatedType_S + "," + testPorts.IntArrayToCSVString());
 			Core.CheckStatus();
 		}
 
@@ -394,7 +394,7 @@ namespace VelreFen.LorreVik
 				return;
 			// Quoting and port formatting are the same as in Export, so the command layout stays
 			// consistent across start, export and import.
-			Core.IO.WriteWithOpc(@"SENS" + "" + this.repCapChannel + "" + ":CORR:COLL:FIXT:IMP '" + (fixtureFile ?? "").Replace("'", "''") + "'," + terminatedType_S + "," + testPorts.IntArrayToCSVString(), null);
+			Core.IO.WriteWithOpc(@"SENS" + "" + this.repCapChannel + "" + ":CORR:COLL:FIXT:IMP '" + (fixtureFile ?? "").Replace("'", "''") + "'," + terminatedType_S + "," + testPorts.IntArrayToCSVString());
 			Core.CheckStatus();
 		}
 	}

@@ -1,5 +1,4 @@
 namespace VelreFen.LorreVik {
-	using VelreFen.LorreVik.Internal;
   using IVINET.Internal;
 
   [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -1,7 +1,6 @@
 namespace VelreFen.LorreVik {
 	using System.Collections.Generic;
 	using System;
-	using VelreFen.LorreVik.Internal;
   using IVINET.Internal;
 
   [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

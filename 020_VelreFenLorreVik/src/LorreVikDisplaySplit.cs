@@ -1,6 +1,5 @@
 namespace VelreFen.LorreVik {
 	using System;
-	using VelreFen.LorreVik.Internal;
   using IVINET.Internal;
 
   [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -183,7 +183,7 @@ namespace VelreFen.LorreVik
 			
 			// The path and the message are each put in single quotes with no escaping, so a single
 			// quote inside either value ends the string early on the instrument side.
-			this.Core.IO.WriteWithOpc("PROG:INIM '" + iniFile + "','" + sendValue + "'", null);
+			this.Core.IO.WriteWithOpc("PROG:INIM '" + iniFile + "','" + sendValue + "'");
 			
 			// CheckStatus runs after the write, so an error the instrument queued for this command
 			// surfaces here and not on a later unrelated call.
@@ -245,7 +245,7 @@ namespace VelreFen.LorreVik
 			string arg_param_keys_values_str = string.Join("','", keys.Zip(values, (key, value) => key + "','" + value));
 			// The outer quotes around the joined text complete the first and last items, so each
 			// key and value is sent as its own quoted argument after the file path.
-			this.Core.IO.WriteWithOpc("PROG:INIP '" + iniFile + "','" + arg_param_keys_values_str + "'", null);
+			this.Core.IO.WriteWithOpc("PROG:INIP '" + iniFile + "','" + arg_param_keys_values_str + "'");
 			
 			this.Core.CheckStatus();
 		}

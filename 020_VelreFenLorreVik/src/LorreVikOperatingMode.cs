@@ -189,7 +189,7 @@ namespace VelreFen.LorreVik
 			// "0,CH1" and "1,CH2".
 			if (Core.Simulating) return Core.RepCapManager[Channels.Name].GetKeysList().Split('|').Select((rc,i) => $"{i},{rc.Trim()}").ToArray();		
 		    // The catalog reply is a flat comma-separated list of number and name pairs.
-		    string[] channels = Core.IO.QueryString("CONF:CHAN:CAT?").TrimStringResponse().Split(',');
+		    string[] channels = Core.IO.QueryString("CONF:CHAN:CAT?").TrimStringResponse(TrimStringMode.WhiteCharsAllQuotes).Split(',');
 		    // An odd trailing element is dropped by the integer division; a reply of "1,Ch1,2,Ch2"
 		    // gives count 2 and entries "1,Ch1" and "2,Ch2".
 		    int count = channels.Length / 2;
@@ -616,7 +616,7 @@ namespace VelreFen.LorreVik
         /// Resolves the channel number from the chain of parent repeated capabilities; the lookup
         /// fails when this object was not reached through a Channel group.
         /// </summary>
-        private string repCapChannel => Core.RepCapManager.CollectRCItems(this).GetItemByName("Channel").Value;
+        private string repCapChannel => Core.RepCapManager.CollectRCItems(this).GetItemByName("Channel", true).Value;
 		#endregion
 	
 	    /// <summary>

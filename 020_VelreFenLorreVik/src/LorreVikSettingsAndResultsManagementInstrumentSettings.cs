@@ -81,7 +81,7 @@ namespace VelreFen.LorreVik
 			// A single quote inside the name is doubled so the name stays one quoted string
 			// argument; null is sent as an empty quoted name. WriteWithOpc waits for operation
 			// complete before the status check that follows.
-			this.Core.IO.WriteWithOpc(string.Concat("MMEM:LOAD:STAT 1,'", (fileName ?? "").Replace("'", "''"), "'"), null);
+			this.Core.IO.WriteWithOpc(string.Concat("MMEM:LOAD:STAT 1,'", (fileName ?? "").Replace("'", "''"), "'"));
 			// Raises any error the instrument queued while loading, such as a missing file, before
 			// the repeated capabilities are resynchronized.
 			this.Core.CheckStatus();
@@ -99,7 +99,7 @@ namespace VelreFen.LorreVik
 			if (this.Core.Simulating) return;
 			// Quotes are doubled and null becomes an empty name, exactly as in Recall. No
 			// resynchronization follows, because storing does not change the instrument state.
-			this.Core.IO.WriteWithOpc(string.Concat("MMEM:STOR:STAT 1,'", (fileName ?? "").Replace("'", "''"), "'"), null);
+			this.Core.IO.WriteWithOpc(string.Concat("MMEM:STOR:STAT 1,'", (fileName ?? "").Replace("'", "''"), "'"));
 			this.Core.CheckStatus();
 		}
 

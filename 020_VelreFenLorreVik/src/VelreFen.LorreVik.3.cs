@@ -11,28 +11,6 @@ namespace VelreFen.LorreVik
         #region RangeTable
         #region X centric values list
 
-        /// <summary>
-        /// One discrete range table per enumerated setting in this block. Each one is read when the
-        /// matching attribute is created.
-        /// </summary>
-        internal RangeTableDiscrete<GroundLoopNetworks> LorreVik_rngGroundLoopCircuitModel;
-
-        internal RangeTableDiscrete<FixtureModelDeltaMeasurement> LorreVik_rngFixtureModelDeltaMeasurement;
-        internal RangeTableDiscrete<FixtureModelingDeltaMethod> LorreVik_rngFixtureModelingDeltaMethod;
-        internal RangeTableDiscrete<FixtureModelingDeltaPortOrder> LorreVik_rngFixtureModelingDeltaPortOrder;
-        internal RangeTableDiscrete<FixtureModelingDeltaSweepControl> LorreVik_rngFixtureModelingDeltaSweepControl;
-        internal RangeTableDiscrete<FixtureModelingISDAttenuationBehavior> LorreVik_rngFixtureModelingISDAttenuationBehavior;
-        internal RangeTableDiscrete<FixtureModelingISDCouponType> LorreVik_rngFixtureModelingISDCouponType;
-        internal RangeTableDiscrete<FixtureModelingISDDUTType> LorreVik_rngFixtureModelingISDDUTType;
-        internal RangeTableDiscrete<FixtureModelingISDExecutionMode> LorreVik_rngFixtureModelingISDExecutionMode;
-        internal RangeTableDiscrete<FixtureModelingISDPortOrder> LorreVik_rngFixtureModelingISDPortOrder;
-        internal RangeTableDiscrete<FixtureModelingISDTraceCoupling> LorreVik_rngFixtureModelingISDTraceCoupling;
-        internal RangeTableDiscrete<EZDPortOrder> LorreVik_rngEZDPortOrder;
-        /// <summary>
-        /// This field is read only by the smoothing level attribute, 876, and is used there under
-        /// its lowercase name.
-        /// </summary>
-        internal RangeTableDiscrete<SmoothingLevel> lorrevik_rngSmoothingLevel;
         #endregion
         #endregion
         private Attr _CreateAttr_0800_0899(long id)

@@ -2,7 +2,6 @@ namespace VelreFen.LorreVik
 {
     using Ivi.Driver;
     using IviRs = Ivi.Driver;
-    using RsVisa = Ivi.Visa.Interop;
 
         /// <summary>
         /// Provides the repeated capability (RepCap) API for the Intermodulaton feature.

@@ -3,7 +3,6 @@ namespace VelreFen.LorreVik
     using System.Linq;
     using Ivi.Driver;
     using IviRs = Ivi.Driver;
-    using RsVisa = Ivi.Visa.Interop;
 
         /// <summary>
         /// Provides the repeated capability (RepCap) API for the PulseMode feature.

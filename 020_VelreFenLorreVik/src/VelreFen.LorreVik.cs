@@ -5,16 +5,15 @@ using System.Globalization;
 using System.Linq; 
 using System.Text; 
 using Ivi.Driver; 
-using Ivi.Driver.Internal; 
+using IVINET.Internal;
 using System.Diagnostics.CodeAnalysis; 
  
-using IVINET = Ivi.Driver; 
  
 namespace VelreFen.LorreVik 
 { 
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")] 
 	[EditorBrowsable(EditorBrowsableState.Never)] 
-	public class LorreVikChannelChannelsLimitTest : ILorreVikChannelChannelsLimitTest, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification  
+	public class LorreVikChannelChannelsLimitTest : ILorreVikChannelChannelsLimitTest, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification  
 	{ 
 		public bool ShowLimitLine  
 		{ 
@@ -449,7 +448,7 @@ namespace VelreFen.LorreVik
  
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")] 
 	[EditorBrowsable(EditorBrowsableState.Never)] 
-	public class LorreVikChannelChannelsLimitTestTTL : ILorreVikChannelChannelsLimitTestTTL, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification  
+	public class LorreVikChannelChannelsLimitTestTTL : ILorreVikChannelChannelsLimitTestTTL, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification  
 	{ 
 		public bool TTLPass  
 		{ 
@@ -491,7 +490,7 @@ namespace VelreFen.LorreVik
  
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")] 
 	[EditorBrowsable(EditorBrowsableState.Never)] 
-	public class LorreVikChannelChannelsLimitTestSegment : ILorreVikChannelChannelsLimitTestSegment, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification  
+	public class LorreVikChannelChannelsLimitTestSegment : ILorreVikChannelChannelsLimitTestSegment, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification  
 	{ 
 		public LimitLineType Type  
 		{ 
@@ -617,7 +616,7 @@ namespace VelreFen.LorreVik
  
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")] 
 	[EditorBrowsable(EditorBrowsableState.Never)] 
-	public class LorreVikChannelChannelsRippleTest : ILorreVikChannelChannelsRippleTest, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification  
+	public class LorreVikChannelChannelsRippleTest : ILorreVikChannelChannelsRippleTest, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification  
 	{ 
 		public bool ShowRippleLimits  
 		{ 
@@ -823,7 +822,7 @@ namespace VelreFen.LorreVik
  
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")] 
 	[EditorBrowsable(EditorBrowsableState.Never)] 
-	public class LorreVikChannelChannelsRippleTestSegment : ILorreVikChannelChannelsRippleTestSegment, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification  
+	public class LorreVikChannelChannelsRippleTestSegment : ILorreVikChannelChannelsRippleTestSegment, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification  
 	{ 
 		public bool Check  
 		{ 
