@@ -222,7 +222,7 @@ namespace VelreFen.LorreVik
 						AttrAccess.ReadWrite,
 						"data"
 					)
-					{	Command = @"CONT{RFFE}:SEQ{Sequence}:RFFE{RFFE}:COMM:DATA"
+					{	Command = @"CONT{Channel}:SEQ{Sequence}:RFFE{RFFE}:COMM:DATA"
 					};
 				case 719 : return
 					new Attr

@@ -221,7 +221,7 @@ namespace VelreFen.LorreVik
 			// The identity check runs before reset so that an unsupported instrument is rejected
 			// before any reset or setup command is sent to it.
 			if (idQuery)
-				Instrument.FitsIdnPattern(false, new string[] { "Rohde&Schwarz", LORREVIK_VALID_ID_RESPONSE_STRING2}, SupportedInstrumentModels);
+				Instrument.FitsIdnPattern(false, new string[] { LORREVIK_VALID_ID_RESPONSE_STRING1, LORREVIK_VALID_ID_RESPONSE_STRING2}, SupportedInstrumentModels);
             // Reset or default setup is done, never both; the default setup runs only when no
             // reset is asked for.
             if (resetDevice) 

@@ -30,7 +30,7 @@ namespace VelreFen.LorreVik
         }
         public object lorrevik_GetVisaTimeout_Callback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            return this.Instrument.VisaTimeoutMs;
+            return Ivi.Driver.PrecisionTimeSpan.FromSeconds(this.Instrument.VisaTimeoutMs / 1000.0);
         }
         public object lorrevik_logging_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
@@ -57,7 +57,7 @@ namespace VelreFen.LorreVik
         }
         public void lorrevik_SetVisaTimeout_Callback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at, object value)
         {
-            this.Instrument.VisaTimeoutMs = IVINET.Internal.ConvertObject.ToInt32(value);
+            this.Instrument.VisaTimeoutMs = (int)((Ivi.Driver.PrecisionTimeSpan)value).TotalMilliseconds;
         }
         public void lorrevik_stringToBin_WriteCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at, object value)
         {
