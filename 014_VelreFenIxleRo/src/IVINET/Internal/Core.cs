@@ -823,7 +823,8 @@ namespace IVINET.Internal
                     throw new OperationNotSupportedException("Invalid Type.");
             }
             string repCapString = attr.BuildCommandString(rcValues);
-            if (attr.access != Access.WriteOnly)
+            // A query that carries its own "?" and a parameter (e.g. "MEAS1:RES? FREQ") is sent as it is.
+            if (attr.access != Access.WriteOnly && !repCapString.Contains("?"))
                 repCapString = repCapString + "?";
 
             if ((attr.flags & Flags.RS_VAL_WAIT_FOR_OPC_AFTER_WRITES) != 0)
@@ -1119,7 +1120,7 @@ namespace IVINET.Internal
         private bool SetOption(string requiredOptionName, ref bool val, string option)
         {
             string pattern = string.Format(CultureInfo.InvariantCulture, @"({0})\s*=\s*(?<value>True|1|VI_TRUE|False|VI_FALSE|0)", requiredOptionName);
-            Regex regx = new Regex(pattern);
+            Regex regx = new Regex(pattern, RegexOptions.IgnoreCase);
             Match m = regx.Match(option);
             if (m.Success)
             {
@@ -1395,7 +1396,7 @@ namespace IVINET.Internal
                         List<string> keys = new List<string>();
                         while (rckeys.MoveNext())
                         {
-                            var i = rckeys.Current;
+                            var i = (KeyValuePair<string, string>)rckeys.Current;
                             keys.Add(i.Key);
                         }
                         throw new SelectorNameException(string.Format(CultureInfo.InvariantCulture, "Invalid Repeated capability '{0}'. Used '{1}' as a key, should be one of these: {2}", name, key, string.Join(",", keys)));
@@ -1409,13 +1410,17 @@ namespace IVINET.Internal
 
         internal string Query(string cmd)
         {
-            NISession.Write(cmd);
+            Write(cmd);
             return NISession.ReadLine();
         }
 
+        /// <summary>
+        /// Callers pass commands with and without the "\n" that ends a message; one is added where
+        /// it is missing, so a message over a socket session is not run into the next one.
+        /// </summary>
         internal void Write(string cmd)
         {
-            NISession.Write(cmd);
+            NISession.Write(cmd.EndsWith("\n", StringComparison.Ordinal) ? cmd : cmd + "\n");
         }
 
         internal string Read()
@@ -1638,7 +1643,7 @@ namespace IVINET.Internal
             if (!Simulating())
             {
                 int val = 61;
-                string cmds = string.Format(CultureInfo.InvariantCulture, "*CLS;*ESE {0};*SRE 0;FORM:BORD LSBF", val);
+                string cmds = string.Format(CultureInfo.InvariantCulture, "*CLS;*ESE {0};*SRE 0;FORM:BORD LSBF\n", val);
                 NISession.Write(cmds);
                 NISession.FlushWrite();
 
