@@ -28,11 +28,15 @@ namespace Examples
                 vna.System.TTL["TTL2"].Enabled = true;
                 Console.WriteLine($"TTL output 2 enabled {vna.System.TTL[RepCapOutputNumber.TTL2].Enabled}");
 
-                Program.Job(4, "sweep and trace data");
+                Program.Job(4, "sweep, trace data, channels from the instrument");
+                // The stand-in answers a query with what was last set under its header, so the
+                // stimulus values and the channel catalog are loaded into it first.
                 vna.System.WriteString("CALC1:DATA:STIM 1E6,1E9,2E9,3E9");
                 ch1.Sweep.Start();
                 Console.WriteLine($"Stimulus values: {string.Join(", ", ch1.Trace.TraceData.StimulusData())}");
-                Console.WriteLine($"Channels: {string.Join("; ", vna.Channel.ChannelsList())}");
+                vna.System.WriteString("CONF:CHAN:CAT '1,Ch1,3,Ch3'");
+                vna.System.SynchronizeDynamicRepeatedCapability(RepeatedCapability.Channel);
+                Console.WriteLine($"Channels: {string.Join("; ", vna.Channel.ChannelsList())}; keys {vna.Channel.Channels.GetName(0)}, {vna.Channel.Channels.GetName(1)}");
 
                 Program.Job(5, "no IVI class interface: ILorreVik is an IIviDriver");
                 var driver = (IIviDriver)vna.GetService(typeof(IIviDriver));
