@@ -247,7 +247,7 @@ namespace IVINET.Internal
 
         public void SetCacheToDefault()
         {
-            _cacheValue = DefaultValue;
+            SetCacheValue(DefaultValue);
         }
 
         public string BuildCommandString(RepCapItemCollection repCapValues)

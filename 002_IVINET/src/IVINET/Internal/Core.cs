@@ -636,6 +636,7 @@ namespace IVINET.Internal
         internal T GetAttributeEnum<T>(RepCapItemCollection repCaps, long attributeId) => ConvertTo<T>(GetAttribute(repCaps, attributeId));
         internal void SetAttributeEnum<T>(RepCapItemCollection repCaps, long attributeId, T value) => SetAttribute(repCaps, attributeId, value);
         internal string GetAttributeString(RepCapItemCollection repCaps, long attributeId) => ConvertTo<string>(GetAttribute(repCaps, attributeId));
+        internal int GetAttributeInt(RepCapItemCollection repCaps, long attributeId) => ConvertTo<int>(GetAttribute(repCaps, attributeId));
 
         internal void SetAttributeEvent(IRepCapValue repCap, long attributeId) => Set(repCap, attributeId, null);
         internal void SetAttributeEvent(long attributeId) => Set(null, attributeId, null);
@@ -658,6 +659,8 @@ namespace IVINET.Internal
         internal string GetAttributeRawString(IRepCapValue repCap, long attributeId, string argument) => ConvertTo<string>(GetWithArgument(repCap, attributeId, argument));
         internal string GetAttributeString(IRepCapValue repCap, long attributeId, string argument) => ConvertTo<string>(GetWithArgument(repCap, attributeId, argument));
         internal int GetAttributeInt(IRepCapValue repCap, long attributeId, string argument) => ConvertTo<int>(GetWithArgument(repCap, attributeId, argument));
+        internal bool GetAttributeBoolean(IRepCapValue repCap, long attributeId, string argument) => ConvertTo<bool>(GetWithArgument(repCap, attributeId, argument));
+        internal string GetAttributeString(long attributeId, string argument) => ConvertTo<string>(GetWithArgument(null, attributeId, argument));
         internal double GetAttributeDouble(IRepCapValue repCap, long attributeId, string argument) => ConvertTo<double>(GetWithArgument(repCap, attributeId, argument));
 
         /// <summary>A list attribute; <paramref name="argument"/> is appended to the query (e.g. a trace name).</summary>
@@ -669,6 +672,9 @@ namespace IVINET.Internal
 
         internal void SetAttributeIEnumerable<T>(IRepCapValue repCap, long attributeId, IEnumerable<T> values) =>
             Set(repCap, attributeId, values.ToList());
+
+        /// <summary>A list attribute written from a list the caller holds as object (e.g. a string[]).</summary>
+        internal void SetAttributeIEnumerable(IRepCapValue repCap, long attributeId, object values) => Set(repCap, attributeId, values);
 
         #endregion
     }

@@ -45,6 +45,16 @@ namespace IVINET.Internal
         private int IndexOf(string name, string key) =>
             Entries(name).FindIndex(e => string.Equals(e.Key, key, StringComparison.OrdinalIgnoreCase));
 
+        /// <summary>The repeated capability <paramref name="name"/> as a live view of its keys; an unknown name throws SelectorNameException.</summary>
+        public RepCap this[string name]
+        {
+            get
+            {
+                Entries(name);
+                return new RepCap(this, name);
+            }
+        }
+
         public bool Contains(string name, string key) => _repCaps.ContainsKey(name) && IndexOf(name, key) >= 0;
 
         public int Count(string name) => Entries(name).Count;
