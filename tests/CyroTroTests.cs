@@ -47,6 +47,7 @@ namespace Tests
                 lcr.Settings.VoltageLevel = 20;
                 Assert.Equal(20, lcr.Settings.VoltageLevel);
                 Assert.Equal(0, lcr.Measurement.Results.Fetch().Z);
+                Assert.Equal(0, lcr.Measurement.Results.NextVoltage);
             }
 
             Assert.Empty(_instrument.Received);
