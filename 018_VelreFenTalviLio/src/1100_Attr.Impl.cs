@@ -176,44 +176,5 @@ namespace VelreFen.TalviLio
                     throw new Exception(string.Format("_CreateAttr_1100_1199: Unknown attribute ID {0}", id));
             }
         }
-
-        /// <summary>
-        /// These range tables are referenced by the Attr constructors above at build time. Each
-        /// must be assigned before the matching attribute is created, or that attribute captures an
-        /// unset table.
-        /// </summary>
-        internal RangeTableRanged TalviLio_rngRFDeltaPhase;
-        internal RangeTableRanged TalviLio_rngRFLevelOffset;
-        internal RangeTableRanged TalviLio_rngRFLevelVariationStep;
-        internal RangeTableDiscrete<RFLevelVariationActive> TalviLio_rngRFLevelVariationActive;
-        internal RangeTableDiscrete<RFAttRFOFFMode> TalviLio_rngRFAttRFOFFMode;
-        internal RangeTableDiscrete<RFLevelSettingCharacteristics> TalviLio_rngRFLevelSettingCharacteristics;
-        internal RangeTableDiscrete<RFPowerMode> TalviLio_rngRFPowerMode;
-        internal RangeTableDiscrete<VariationStepMode> TalviLio_rngVariationStepMode;
-        internal RangeTableDiscrete<AttenMode> TalviLio_rngAttenMode;
-        internal RangeTableDiscrete<SweepTriggerSource> TalviLio_rngSweepTriggerSource;
-        internal RangeTableDiscrete<ListDwellTimeMode> TalviLio_rngListDwellTimeMode;
-        internal RangeTableDiscrete<ListRunMode> TalviLio_rngListRunMode;
-        internal RangeTableDiscrete<ListTriggerSource> TalviLio_rngListTriggerSource;
-        internal RangeTableDiscrete<SweepMode> TalviLio_rngSweepMode;
-        internal RangeTableDiscrete<FrequencySweepSpacing> TalviLio_rngFrequencySweepSpacing;
-        /// <summary>
-        /// This ranged table is shared by the log frequency step (1112) and the level sweep step
-        /// (1142). Changing its bounds changes validation for both.
-        /// </summary>
-        internal RangeTableRanged TalviLio_rngFrequencySweepStepLog;
-        internal RangeTableDiscrete<CorrectionListMode> TalviLio_rngCorrectionListMode;
-        internal RangeTableDiscrete<CorrectionASCIIExtension> TalviLio_rngCorrectionASCIIExtension;
-        internal RangeTableDiscrete<CorrectionASCIISeparator> TalviLio_rngCorrectionASCIISeparator;
-        internal RangeTableDiscrete<CorrectionASCIIColumnDecimalSeparator> TalviLio_rngCorrectionASCIIColumnDecimalSeparator;
-        internal RangeTableRanged TalviLio_rngFrequencySweepDwellTime;
-        internal RangeTableDiscrete<FrequencySweepShape> TalviLio_rngFrequencySweepShape;
-        /// <summary>
-        /// The _001 suffix distinguishes this table from other level sweep dwell tables. Only 1143
-        /// refers to it here.
-        /// </summary>
-        internal RangeTableRanged TalviLio_rngLevelSweepDwellTime_001;
-        internal RangeTableRanged TalviLio_rngListDwellTime;
-        internal RangeTableDiscrete<ListImportExportListMode> TalviLio_rngListImportExportListMode;
     }
 }

@@ -3,7 +3,6 @@ using System.IO;
 
 using Ivi.Driver;
 using IVI2 = Ivi.Driver;
-using IVINET = Ivi.Driver;
 using IVICORP = Ivi.Driver;
 
 namespace VelreFen.TalviLio

@@ -11,7 +11,7 @@ namespace VelreFen.TalviLio
 	/// limits a setting is checked or coerced against. Each coerced table gives the fixed list of
 	/// values a setting may take.
 	/// </summary>
-	internal class CoreEx : Core
+	internal partial class CoreEx : Core
 	{
 		///*--------------------------------------------------------------------
 		// * RANGE: CreateRangeTables

@@ -7,7 +7,7 @@ namespace VelreFen.TalviLio
     /////////////////////////////////////////////////////////////////////////////////////////////
 	// implements core behavior
 
-	internal class CoreEx : IVINET.Internal.Core
+	internal partial class CoreEx : IVINET.Internal.Core
 	{
 		/// <summary>
 		/// Creates the attribute with the given id from the id range 200-299.

@@ -1,4 +1,3 @@
-using IVINET = Ivi.Driver;
 
 namespace VelreFen.TalviLio
 {

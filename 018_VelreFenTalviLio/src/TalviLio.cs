@@ -768,7 +768,7 @@ namespace VelreFen.TalviLio
             this.ClockFrequency = clockFrequency;
         }
 
-        public Slope ExternalTriggerSlope
+        public Ivi.RFSigGen.Slope ExternalTriggerSlope
         {
             get
             {

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using Ivi.Driver;
 using IVINET.Internal;
-using IVINET.AttributeHelpers;
 
 namespace VelreFen.TalviLio
 {

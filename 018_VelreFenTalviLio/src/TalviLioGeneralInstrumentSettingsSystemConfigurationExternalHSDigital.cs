@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using Ivi.Driver;
 using IVINET.Internal;
-using IVINET.AttributeHelpers;
 
 namespace VelreFen.TalviLio
 {

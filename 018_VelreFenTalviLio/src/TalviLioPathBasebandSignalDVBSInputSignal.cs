@@ -1,5 +1,3 @@
-using Ivi.Driver.Interop;
-using IVINET = Ivi.Driver.Interop;
 
 namespace VelreFen.TalviLio
 {

@@ -1,9 +1,7 @@
 using System;
 using System.ComponentModel;
 using Ivi.Driver;
-using Ivi.Driver.Interop;
 using VB = Microsoft.VisualBasic;
-using VelreFen.TalviLio.Internal;
 
 
 namespace VelreFen.TalviLio

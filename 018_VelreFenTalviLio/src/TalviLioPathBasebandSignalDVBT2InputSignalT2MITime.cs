@@ -1,8 +1,6 @@
 using System.ComponentModel;
 using Ivi.Driver;
-using Ivi.Driver.Interop;
 using VB = Microsoft.VisualBasic;
-using VelreFen.TalviLio.Internal;
 
 
 namespace VelreFen.TalviLio

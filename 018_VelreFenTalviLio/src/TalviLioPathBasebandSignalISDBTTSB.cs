@@ -1,7 +1,5 @@
 using System;
 using Ivi.Driver;
-using IVINET = Ivi.Driver.Interop;
-using VelreFen.TalviLio.Internal;
 using System.ComponentModel;
 
 namespace VelreFen.TalviLio

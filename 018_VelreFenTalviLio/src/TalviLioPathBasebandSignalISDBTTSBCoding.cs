@@ -1,6 +1,4 @@
 using Ivi.Driver;
-using IVINET = Ivi.Driver.Interop;
-using VelreFen.TalviLio.Internal;
 using System.ComponentModel;
 
 namespace VelreFen.TalviLio

@@ -1,7 +1,6 @@
 using System;
 using IVI = Ivi.Driver;
 using RFSG = Ivi.RFSigGen;
-using IVINET = Ivi.Driver.Interop;
 
 namespace VelreFen.TalviLio
 {

@@ -2,7 +2,7 @@ namespace VelreFen.TalviLio
 {
     using System.Linq;
     using Ivi.Driver;
-    using VINET = Ivi.Driver.Internal;
+    using VINET = IVINET.Internal;
 
     #region RepCap Interface Declarations
     /// <summary>
