@@ -295,7 +295,7 @@ namespace VelreFen.TalviLio
             // model list set above, so SupportedInstrumentModels must be assigned before this
             // point.
             if(idQuery)
-                Instrument.FitsIdnPattern(false, "Rohde&Schwarz", SupportedInstrumentModels);
+                Instrument.FitsIdnPattern(false, TALVILIO_VALID_ID_RESPONSE_STRING, SupportedInstrumentModels);
             // Exactly one of these runs. Either way the instrument is put into a known state
             // before the properties below are recorded.
             if(resetDevice)
@@ -322,7 +322,7 @@ namespace VelreFen.TalviLio
             Properties.Description = TALVILIO_DESCRIPTION;
             Properties.SpecificationMajorVersion = 2;
             Properties.SpecificationMinorVersion = 0;
-            Properties.Vendor = "Rohde&Schwarz";
+            Properties.Vendor = TALVILIO_VENDOR;
             Properties.Revision = TALVILIO_REVISION;
             Properties.Identifier = TALVILIO_IDENTIFIER;
         }

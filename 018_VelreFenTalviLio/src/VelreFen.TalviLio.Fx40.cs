@@ -335,20 +335,18 @@ namespace VelreFen.TalviLio
 
 		public void WaitUntilSettled(Ivi.Driver.PrecisionTimeSpan maximumTime)
 		{
-			// A zero maximum time skips the wait and throws MaxTimeExceededException straight
-			// away, even though IsSettled always returns true.
-			if (maximumTime != Ivi.Driver.PrecisionTimeSpan.Zero)
+			// The output is checked at least once, so a settled output returns even with a zero
+			// maximum time.
+			System.Diagnostics.Stopwatch sw = System.Diagnostics.Stopwatch.StartNew();
+			do
 			{
-				System.Diagnostics.Stopwatch sw = System.Diagnostics.Stopwatch.StartNew();
-				while (sw.ElapsedMilliseconds < maximumTime.TotalMilliseconds)
+				if (IsSettled())
 				{
-					if (IsSettled())
-					{
-						return;
-					}
-					System.Threading.Thread.Sleep(1);
+					return;
 				}
+				System.Threading.Thread.Sleep(1);
 			}
+			while (sw.ElapsedMilliseconds < maximumTime.TotalMilliseconds);
 			throw new Ivi.Driver.MaxTimeExceededException();
 		}
 		#endregion
