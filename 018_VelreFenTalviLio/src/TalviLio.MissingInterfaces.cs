@@ -14,6 +14,7 @@ namespace VelreFen.TalviLio
 		string ListFile { get; set; }
 		void Execute();
 	}
+
 	public interface IDorroRexVRFPathCorrectionASCII : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		string ASCIIFile { set; }
@@ -23,6 +24,7 @@ namespace VelreFen.TalviLio
 		IEnumerable<string> ImportExportCatalog { get; }
 		bool DataWithSensor { get; set; }
 	}
+
 	public interface IDorroRexVRFPathFrequency : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		double Frequency { get; set; }
@@ -32,6 +34,7 @@ namespace VelreFen.TalviLio
 		VariationStepMode VariationStepMode { get; set; }
 		double VariationStep { get; set; }
 	}
+
 	public interface IDorroRexVRFPathFrequencySweep : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		void Execute();
@@ -50,6 +53,7 @@ namespace VelreFen.TalviLio
 		FrequencySweepShape Shape { get; set; }
 		bool Status { get; }
 	}
+
 	public interface IDorroRexVRFPathLevelSettings : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		IDorroRexVRFPathLevelSettingsAttenuatorSettings AttenuatorSettings { get; }
@@ -66,17 +70,20 @@ namespace VelreFen.TalviLio
 		bool EMFEnabled { get; set; }
 		double RFLevelReference { get; }
 	}
+
 	public interface IDorroRexVRFPathLevelSettingsAttenuatorSettings : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		double LowerRange { get; }
 		double UpperRange { get; }
 		RFAttRFOFFMode OFFMode { get; set; }
 	}
+
 	public interface IDorroRexVRFPathLevelSettingsLevelUserVariation : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		RFLevelVariationActive VariationActive { get; set; }
 		double VariationStep { get; set; }
 	}
+
 	public interface IDorroRexVRFPathLevelSweep : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		void Execute();
@@ -96,6 +103,7 @@ namespace VelreFen.TalviLio
 		bool Status { get; }
 		AttenMode AttenuatorMode { get; set; }
 	}
+
 	public interface IDorroRexVRFPathListMode : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		IDorroRexVRFPathListModeImportExport ImportExport { get; }
@@ -123,6 +131,7 @@ namespace VelreFen.TalviLio
 		bool CurrentState { get; }
 		void DeleteList(string fileName);
 	}
+
 	public interface IDorroRexVRFPathListModeImportExport : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		IDorroRexVRFPathListModeImportExportASCII ASCII { get; }
@@ -130,6 +139,7 @@ namespace VelreFen.TalviLio
 		string ListFile { set; }
 		void Execute();
 	}
+
 	public interface IDorroRexVRFPathListModeImportExportASCII : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		string File { set; }
@@ -138,21 +148,25 @@ namespace VelreFen.TalviLio
 		CorrectionASCIIDecimalSeparator ColumnDecimalSeparator { get; set; }
 		IEnumerable<string> Catalog { get; }
 	}
+
 	public interface IDorroRexVRFPathPowerOn : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		PowerOnState State { get; set; }
 	}
+
 	public interface IDorroRexVRFPhaseSettings : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		double DeltaPhase { get; set; }
 		void ResetRFDeltaPhaseDisplay();
 	}
+
 	public interface IDorroRexVRFSignal : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		bool OutputsEnabled { set; }
 		bool ModulationsEnabled { set; }
 		IVINET.Internal.RepCapGroup<IDorroRexVRFPath, RepCapPath> Path { get; }
 	}
+
 	public interface IDorroRexVRFUserCorrectionDataSettings : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		bool CorrectionEnabled { get; set; }
@@ -166,6 +180,7 @@ namespace VelreFen.TalviLio
 		int NumberofLevelValues { get; }
 		void FillDataWithSensor(int sensor);
 	}
+
 	public interface IDorroRexVTSPlayer : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		IDorroRexVTSPlayerOutput Output { get; }
@@ -182,6 +197,7 @@ namespace VelreFen.TalviLio
 		void Stop();
 		void Reset();
 	}
+
 	public interface IDorroRexVTSPlayerOutput : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		IDorroRexVTSPlayerOutputStuffing Stuffing { get; }
@@ -191,6 +207,7 @@ namespace VelreFen.TalviLio
 		bool NullPacketStuffing { get; set; }
 		TSPlayerStopData StopData { get; set; }
 	}
+
 	public interface IDorroRexVTSPlayerOutputStuffing : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		TSPlayerTestPacket TestPacket { get; set; }
@@ -199,12 +216,14 @@ namespace VelreFen.TalviLio
 		TestSignalPayload TSPlayerPayloadTestStuff { get; set; }
 		PRBSSequence PRBS { get; set; }
 	}
+
 	public interface IDorroRexVTSPlayerSeamlessLoop : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		bool ContinuityCounter { get; set; }
 		bool PCRDTSPTS { get; set; }
 		bool TDTTOT { get; set; }
 	}
+
 	public interface ITalviLioReferenceOscillator : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		void Preset();
@@ -219,6 +238,7 @@ namespace VelreFen.TalviLio
 		string MinimumLockingRange { get; }
 		string NominalSynchronizationBandwidth { get; }
 	}
+
 	public interface ITalviLioSystem : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		int IOTimeout { get; set; }
@@ -227,10 +247,12 @@ namespace VelreFen.TalviLio
 		void WriteBytes(byte[] buffer);
 		void WriteString(string data);
 	}
+
 	public interface ITalviLioSystemConfigurationMappingStreamHSDIGChannel : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		bool SystemConfigurationMappingBBMMChannelEnabled { get; set; }
 	}
+
 	public interface ITalviLioUtilityFunctions : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		void PresetDevice();
