@@ -3795,7 +3795,7 @@ namespace VelreFen.EvteTix
             EvteTix_rng6bit = new RangeTableRanged(0, 63);
             EvteTix_rng7bit = new RangeTableRanged(0, 127);
             EvteTix_rng8bit = new RangeTableRanged(0, 255);
-            EvteTix_rngADGTimeBasis = new RangeTableDiscrete<ADGTimeBasis>(new Dictionary<ADGTimeBasis, string> { { ADGTimeBasis.UTC, "UTC" }, { ADGTimeBasis.GPS, "GPS" }, { ADGTimeBasis.GST, "GST" }, { ADGTimeBasis.GLO, "GLO" }, { ADGTimeBasis.BDT, "BDT" }, { ADGTimeBasis.NavIC, "NAVIC" } });
+            EvteTix_rngADGTimeBasis = new RangeTableDiscrete<ADGTimeBasis>(new Dictionary<ADGTimeBasis, string> { { ADGTimeBasis.UTC, "UTC" }, { ADGTimeBasis.GPS, "GPS" }, { ADGTimeBasis.GST, "GST" }, { ADGTimeBasis.GLO, "GLO" }, { ADGTimeBasis.BDT, "BDT" }, { ADGTimeBasis.NavIC, "NAV" } });
             EvteTix_rngALCDetectorSensitivity = new RangeTableDiscrete<ALCDetectorSensitivity>(new Dictionary<ALCDetectorSensitivity, string> { { ALCDetectorSensitivity.Auto, "AUTO" }, { ALCDetectorSensitivity.Low, "LOW" }, { ALCDetectorSensitivity.Medium, "MED" }, { ALCDetectorSensitivity.High, "HIGH" }, { ALCDetectorSensitivity.Fix, "FIX" } });
             EvteTix_rngALCDriverAmplifier = new RangeTableDiscrete<ALCDriverAmplifier>(new Dictionary<ALCDriverAmplifier, string> { { ALCDriverAmplifier.Auto, "AUTO" }, { ALCDriverAmplifier.On, "ON" }, { ALCDriverAmplifier.OnMaximumGain, "ONMAXGAIN" }, { ALCDriverAmplifier.Off, "OFF" }, { ALCDriverAmplifier.Fix, "FIX" } });
             EvteTix_rngALCEnabled = new RangeTableDiscrete<ALCEnabled>(new Dictionary<ALCEnabled, string> { { ALCEnabled.Off, "OFF" }, { ALCEnabled.On, "ON" }, { ALCEnabled.Auto, "AUTO" }, { ALCEnabled.OffTable, "OFFTABL" }, { ALCEnabled.OnTable, "ONTABL" }, { ALCEnabled.OnSample, "ONSAMP" } });
@@ -5095,7 +5095,7 @@ namespace VelreFen.EvteTix
             EvteTix_rngW3GPPUEDTXBurstLength1 = new RangeTableDiscrete<W3GPPUEDTXBurstLength1>(new Dictionary<W3GPPUEDTXBurstLength1, string> { { W3GPPUEDTXBurstLength1.One, "ONE" }, { W3GPPUEDTXBurstLength1.Two, "TWO" }, { W3GPPUEDTXBurstLength1.Five, "FIVE" } });
             EvteTix_rngW3GPPUEDTXCycle1 = new RangeTableDiscrete<W3GPPUEDTXCycle1>(new Dictionary<W3GPPUEDTXCycle1, string> { { W3GPPUEDTXCycle1.One, "ONE" }, { W3GPPUEDTXCycle1.Four, "FOUR" }, { W3GPPUEDTXCycle1.Five, "FIVE" }, { W3GPPUEDTXCycle1.Eight, "EIGH" }, { W3GPPUEDTXCycle1.Ten, "TEN" }, { W3GPPUEDTXCycle1.Sixteen, "SIXT" }, { W3GPPUEDTXCycle1.Twenty, "TWEN" } });
             EvteTix_rngW3GPPUEDTXCycle2 = new RangeTableDiscrete<W3GPPUEDTXCycle2>(new Dictionary<W3GPPUEDTXCycle2, string> { { W3GPPUEDTXCycle2.Four, "FOUR" }, { W3GPPUEDTXCycle2.Five, "FIVE" }, { W3GPPUEDTXCycle2.Eight, "EIGHT" }, { W3GPPUEDTXCycle2.Ten, "TEN" }, { W3GPPUEDTXCycle2.Sixteen, "SIXT" }, { W3GPPUEDTXCycle2.Twenty, "TWEN" }, { W3GPPUEDTXCycle2.ThirtyTwo, "THIRTWO" }, { W3GPPUEDTXCycle2.Forty, "FORT" }, { W3GPPUEDTXCycle2.SixtyFour, "SIXTFOUR" }, { W3GPPUEDTXCycle2.Eighty, "EIGHTY" }, { W3GPPUEDTXCycle2.OneHundredandTwentyEight, "ONEHUNDTWENEIGH" }, { W3GPPUEDTXCycle2.OneHundredandSixty, "ONEHUNDSIXT" } });
-            EvteTix_rngW3GPPUEDTXInactivityThresholdforCycle2 = new RangeTableDiscrete<W3GPPUEDTXInactivityThresholdforCycle2>(new Dictionary<W3GPPUEDTXInactivityThresholdforCycle2, string> { { W3GPPUEDTXInactivityThresholdforCycle2.One, "ONE" }, { W3GPPUEDTXInactivityThresholdforCycle2.Four, "FOUR" }, { W3GPPUEDTXInactivityThresholdforCycle2.Eight, "EIGH" }, { W3GPPUEDTXInactivityThresholdforCycle2.Sixteen, "SIXT" }, { W3GPPUEDTXInactivityThresholdforCycle2.ThirtyTwo, "THIRTWO" }, { W3GPPUEDTXInactivityThresholdforCycle2.SixtyFour, "SIXTFOUR" }, { W3GPPUEDTXInactivityThresholdforCycle2.OneHundredTwentyEight, "ONEHUNDTWENEIGH" }, { W3GPPUEDTXInactivityThresholdforCycle2.TwoHundredFiftySix, "TWOHUNDFIFTSIX" } });
+            EvteTix_rngW3GPPUEDTXInactivityThresholdforCycle2 = new RangeTableDiscrete<W3GPPUEDTXInactivityThresholdforCycle2>(new Dictionary<W3GPPUEDTXInactivityThresholdforCycle2, string> { { W3GPPUEDTXInactivityThresholdforCycle2.One, "ONE" }, { W3GPPUEDTXInactivityThresholdforCycle2.Four, "FOUR" }, { W3GPPUEDTXInactivityThresholdforCycle2.Eight, "EIGHT" }, { W3GPPUEDTXInactivityThresholdforCycle2.Sixteen, "16" }, { W3GPPUEDTXInactivityThresholdforCycle2.ThirtyTwo, "32" }, { W3GPPUEDTXInactivityThresholdforCycle2.SixtyFour, "64" }, { W3GPPUEDTXInactivityThresholdforCycle2.OneHundredTwentyEight, "128" }, { W3GPPUEDTXInactivityThresholdforCycle2.TwoHundredFiftySix, "TWOHUNDFIFTSIX" } });
             EvteTix_rngW3GPPUEDTXLongPreambleLength = new RangeTableDiscrete<W3GPPUEDTXLongPreambleLength>(new Dictionary<W3GPPUEDTXLongPreambleLength, string> { { W3GPPUEDTXLongPreambleLength.Two, "TWO" }, { W3GPPUEDTXLongPreambleLength.Four, "FOUR" }, { W3GPPUEDTXLongPreambleLength.Fifteen, "FIFT" } });
             EvteTix_rngW3GPPUEDTXMode = new RangeTableDiscrete<W3GPPUEDTXMode>(new Dictionary<W3GPPUEDTXMode, string> { { W3GPPUEDTXMode.ULDTX, "ULDTX" }, { W3GPPUEDTXMode.UserScheduling, "USERSCH" } });
             EvteTix_rngW3GPPUEDTXSchedulingEDCHTTI = new RangeTableDiscrete<W3GPPUEDTXSchedulingEDCHTTI>(new Dictionary<W3GPPUEDTXSchedulingEDCHTTI, string> { { W3GPPUEDTXSchedulingEDCHTTI.ms2, "2" }, { W3GPPUEDTXSchedulingEDCHTTI.ms10, "10" } });
@@ -5231,6 +5231,58 @@ namespace VelreFen.EvteTix
             EvteTix_rngXMRPhysicalLayerMode = new RangeTableDiscrete<XMRPhysicalLayerMode>(new Dictionary<XMRPhysicalLayerMode, string> { { XMRPhysicalLayerMode.Satellite1A, "SAT1A" }, { XMRPhysicalLayerMode.Satellite2A, "SAT2A" }, { XMRPhysicalLayerMode.TerrestrialA, "TERRA" }, { XMRPhysicalLayerMode.TerrestrialB, "TERRB" }, { XMRPhysicalLayerMode.Satellite2B, "SAT2B" }, { XMRPhysicalLayerMode.Satellite1B, "SAT1B" } });
             EvteTix_rngXMRTerrestrialMarkerMode = new RangeTableDiscrete<XMRTerrestrialMarkerMode>(new Dictionary<XMRTerrestrialMarkerMode, string> { { XMRTerrestrialMarkerMode.TPLFrame, "TPLFRAM" }, { XMRTerrestrialMarkerMode.MCMSymbol, "MCMSYMB" }, { XMRTerrestrialMarkerMode.UserPeriod, "USERPER" }, { XMRTerrestrialMarkerMode.Ratio, "RAT" } });
             EvteTix_rngXMRTriggerSignalDurationUnit = new RangeTableDiscrete<XMRTriggerSignalDurationUnit>(new Dictionary<XMRTriggerSignalDurationUnit, string> { { XMRTriggerSignalDurationUnit.TPLFrames, "TPLFRAM" }, { XMRTriggerSignalDurationUnit.MCMSymbols, "MCMSYMB" }, { XMRTriggerSignalDurationUnit.Samples, "SAMP" } });
+
+            // The ranges the properties' documentation states ("Range: min to max", "values from min to max").
+            EvteTix_rng5GNRQuickChannelSpacing = new RangeTableRanged(15000, 1000000000);
+            EvteTix_rngBERBLERTestGeneratorDataEnableTime = new RangeTableRanged(1e-07, 4000000);
+            EvteTix_rngBERBLERTestGeneratorRestartDelay = new RangeTableRanged(0, 4000000);
+            EvteTix_rngBTLEMainPayloadMinUsedChannels = new RangeTableRanged(2, 37);
+            EvteTix_rngBTLERefConnectionEventCount = new RangeTableRanged(0, 50000);
+            EvteTix_rngClockMultiplier = new RangeTableRanged(1, 10000);
+            EvteTix_rngDABFilterParameterCosine = new RangeTableRanged(0, 1);
+            EvteTix_rngDABFilterParameterRootCosine = new RangeTableRanged(0, 1);
+            EvteTix_rngDMClocktoDataTimeDeviation = new RangeTableRanged(0, 1);
+            EvteTix_rngEUTRAMarkerDelay = new RangeTableRanged(0, 2.22066598343962e+17);
+            EvteTix_rngEUTRAUEID = new RangeTableRanged(0, 65535);
+            EvteTix_rngFilterOversampling = new RangeTableRanged(1, 32);
+            EvteTix_rngGPSInitialCarrierPhase = new RangeTableRanged(0, 360);
+            EvteTix_rngGPSNMESDN = new RangeTableRanged(1, 7);
+            EvteTix_rngGPSNMESTGD = new RangeTableRanged(-127, 127);
+            EvteTix_rngILSCarrierFrequency = new RangeTableRanged(500, 6000000000);
+            EvteTix_rngILSDDMPercent = new RangeTableRanged(-40, 40);
+            EvteTix_rngILSSumOfDepth = new RangeTableRanged(0, 80);
+            EvteTix_rngNumberOfNotches = new RangeTableRanged(0, 3);
+            EvteTix_rngObscurationReceiverOffset = new RangeTableRanged(-1000000, 1000000);
+            EvteTix_rngObscurationReceiverOffsetHeight = new RangeTableRanged(-1000000, 1000000);
+            EvteTix_rngSatNavGNSSAntennaDelta = new RangeTableRanged(-180, 180);
+            EvteTix_rngSatNavGNSSAntennaDeltaX = new RangeTableRanged(-100, 100);
+            EvteTix_rngSatNavGNSSRecEnvGroundHeight = new RangeTableRanged(0, 360);
+            EvteTix_rngSatNavGNSSRecEnvlAreaLength = new RangeTableRanged(0, 360);
+            EvteTix_rngW3GPPAccessSlot = new RangeTableRanged(0, 2);
+            EvteTix_rngW3GPPBurstLength = new RangeTableRanged(1, 2);
+            EvteTix_rngW3GPPDTXDPCCHCycleUE = new RangeTableRanged(5, 160);
+            EvteTix_rngW3GPPDTXDPCCHOffsetUE = new RangeTableRanged(0, 156);
+            EvteTix_rngW3GPPPowerStep = new RangeTableRanged(0.01, 2);
+            EvteTix_rngW3GPPPreambleRepetition = new RangeTableRanged(1, 100);
+            EvteTix_rngW3GPPUEAICHPreamblePowerPCPCH = new RangeTableRanged(-80, 30);
+            EvteTix_rngWLANNPPDUMACAddress = new RangeTableRanged(0, 281474976710655);
+            EvteTix_rngWLANNPPDUMACHTControl = new RangeTableRanged(0, 1073741823);
+            EvteTix_rngWiMAXBSID = new RangeTableRanged(0, 281474976710655);
+            EvteTix_rngWiMAXBasebandBRelativetoA = new RangeTableRanged(-80, 8);
+            EvteTix_rngWiMAXEKS = new RangeTableRanged(0, 3);
+            EvteTix_rngWiMAXIDCell = new RangeTableRanged(0, 31);
+            EvteTix_rngWiMAXOFDMBurstSymbolsCount = new RangeTableRanged(0, 248);
+            EvteTix_rngWiMAXOFDMFrameNumber = new RangeTableRanged(0, 1048575);
+            EvteTix_rngWiMAXOFDMNumberOfBursts = new RangeTableRanged(0, 1);
+            EvteTix_rngWiMAXOFDMSamplingRate = new RangeTableRanged(10100000, 88000000);
+            EvteTix_rngWiMAXPermBase = new RangeTableRanged(0, 69);
+            EvteTix_rngWiMAXPower = new RangeTableRanged(-30, 0);
+            EvteTix_rngWiMAXPreambleIndex = new RangeTableRanged(0, 31);
+            EvteTix_rngWiMAXSampleRateVariation = new RangeTableRanged(1e-09, 100);
+            EvteTix_rngWiMAXUCDCount = new RangeTableRanged(0, 255);
+            EvteTix_rngWiMAXZoneNumber = new RangeTableRanged(0, 2);
+            EvteTix_rngXMRTerrestrialLevel = new RangeTableRanged(-7, -1);
+            EvteTix_rngTDSCDMARACHSpreadingFactor = new RangeTableCoerced(new double[] { 1, 2, 4 });
         }
     }
 }
