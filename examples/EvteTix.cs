@@ -24,10 +24,16 @@ namespace Examples
                 Console.WriteLine($"Path B level {gen.RFAnalogModulation.Path["B"].RFLevelSettings.Amplitude}");
                 pathA.RFLevelSettings.LevelMode = RFLevelMode.LowNoise;
                 Console.WriteLine($"Path A level mode {pathA.RFLevelSettings.LevelMode}");
+                gen.UtilityFunctions.OptionChecking = false; // the stand-in reports no options
+                var baseband = gen.Path["A"].BasebandSignal;
+                baseband.EUTRA.SequenceLength = 4;
+                Console.WriteLine($"EUTRA sequence length {baseband.EUTRA.SequenceLength}");
 
                 Program.Job(4, "methods");
                 pathA.ResetAllSweeps();
                 Console.WriteLine($"Reset all sweeps sent; path A PEP {pathA.PEP}");
+                baseband.EUTRA.SetToDefault();
+                Console.WriteLine("EUTRA set to default");
 
                 Program.Job(5, "IviRFSigGen class interface");
                 IIviRFSigGen ivi = gen;

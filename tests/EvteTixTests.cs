@@ -164,5 +164,72 @@ namespace Tests
                 Assert.Empty(_instrument.Received);
             }
         }
+
+        // The baseband standards: each family's setting goes out as its attribute's command and is read
+        // back from the instrument, and each family's method sends its command. The stand-in reports no
+        // options, so option checking is switched off; with the cache off every read asks the instrument.
+        private EvteTix OpenBaseband()
+        {
+            var gen = Open("QueryInstrStatus=true, Cache=false");
+            gen.UtilityFunctions.OptionChecking = false;
+            return gen;
+        }
+
+        private void SetAndReadBack<T>(Action<T> set, Func<T> get, T value, string sent, string answer, T readBack)
+        {
+            _instrument.ClearReceived();
+            set(value);
+            Assert.Contains(sent, _instrument.Received);
+            _instrument.SetAnswer(sent.Substring(0, sent.IndexOf(' ')), answer);
+            Assert.Equal(readBack, get());
+        }
+
+        private void Sends(Action method, string sent)
+        {
+            _instrument.ClearReceived();
+            method();
+            Assert.Contains(sent, _instrument.Received);
+        }
+
+        [Fact]
+        public void CellularStandardsSendAndReadBackTheirSettingsAndSendTheirMethods()
+        {
+            using (var gen = OpenBaseband())
+            {
+                var bb = gen.Path["A"].BasebandSignal;
+                SetAndReadBack(v => bb.EUTRA.SequenceLength = v, () => bb.EUTRA.SequenceLength, 4, "SOUR1:BB:EUTR:SLEN 4", "6", 6);
+                SetAndReadBack(v => bb.V5G.TriggerMarkerClock.TriggerIn.TriggerSignalDuration = v, () => bb.V5G.TriggerMarkerClock.TriggerIn.TriggerSignalDuration, 2, ":SOUR1:BB:V5G:TRIG:SLEN 2", "3", 3);
+                SetAndReadBack(v => bb.OneWeb.SequenceLength = v, () => bb.OneWeb.SequenceLength, 3, ":SOUR1:BB:ONEW:SLEN 3", "5", 5);
+                var dci = bb.NR5G.Scheduling.Cell["NR5GCell0"].Subframe["NR5GSubframe0"].User["NR5GUsers1"].BWP["NR5GBWP1"].Allocation["NR5GAllocations0"].CORESET.DCITable["NR5GDCI1"];
+                SetAndReadBack(v => dci.CCEIndex = v, () => dci.CCEIndex, 3, ":SOUR1:BB:NR5G:SCH:CELL0:SUBF0:USER1:BWP1:ALL0:CS:DCI1:IND 3", "8", 8);
+                SetAndReadBack(v => bb.W3GPPFDD.W3GPPConfigureBasestationUserEquipment.OCNSEnabled = v, () => bb.W3GPPFDD.W3GPPConfigureBasestationUserEquipment.OCNSEnabled, true, "SOUR1:BB:W3GP:BST:OCNS:STAT ON", "0", false);
+                var tdscdma = bb.TDSCDMA.TDSCDMACellSettings.TDSCDMACommonSettings.TDSCDMACommonSettingsCell["Cell0"].TDSCDMACommonSettingsDirection;
+                SetAndReadBack(v => tdscdma.ScramblingCodeDL = v, () => tdscdma.ScramblingCodeDL, 5, "SOUR1:BB:TDSC:DOWN:CELL0:SCOD 5", "9", 9);
+                SetAndReadBack(v => bb.CDMA2000.C2kSaveRecall.FastStore = v, () => bb.CDMA2000.C2kSaveRecall.FastStore, true, "SOUR1:BB:C2K:SETT:STOR:FAST ON", "OFF", false);
+                SetAndReadBack(v => bb.EVDO.PNOffset = v, () => bb.EVDO.PNOffset, 7, "SOUR1:BB:EVDO:PNOF 7", "11", 11);
+                SetAndReadBack(v => bb.GSMEDGE.SequenceLength = v, () => bb.GSMEDGE.SequenceLength, 2, "SOUR1:BB:GSM:SLEN 2", "4", 4);
+                SetAndReadBack(v => bb.IEEE80216WiMAX.BasebandBRelativetoA = v, () => bb.IEEE80216WiMAX.BasebandBRelativetoA, -3, "SOUR1:BB:WIM:PATH:COUP:POFF -3", "-7.5", -7.5);
+
+                Sends(() => bb.EUTRA.SetToDefault(), "SOUR1:BB:EUTR:PRES");
+                Sends(() => bb.V5G.SaveRecall.RecallSettings("v5g"), "SOUR1:BB:V5G:SETT:LOAD 'v5g'");
+                Sends(() => bb.OneWeb.Preset(), ":SOUR1:BB:ONEW:PRES");
+                Sends(() => bb.NR5G.ExportSettingsToAnalyzerFile("nr"), ":SOUR1:BB:NR5G:ANAL:CONT 'nr'");
+                Sends(() => bb.W3GPPFDD.W3GPPAdjustTotalPowerTo0dB(), "SOUR1:BB:W3GP:POW:ADJ");
+                Sends(() => bb.TDSCDMA.GenerateWaveformFile("td"), "SOUR1:BB:TDSC:WAV:CRE 'td'");
+                Sends(() => bb.CDMA2000.C2kAdjustTotalPowerTo0dB(), "SOUR1:BB:C2K:POW:ADJ");
+                Sends(() => bb.EVDO.EVDOSetToDefault(), "SOUR1:BB:EVDO:PRES");
+                Sends(() => bb.GSMEDGE.GenerateWaveformFile("gsm"), "SOUR1:BB:GSM:WAV:CRE 'gsm'");
+                Sends(() => bb.IEEE80216WiMAX.WiMAXSaveRecall.DeleteSettings("wim"), "SOUR1:BB:WIM:SETT:DEL 'wim'");
+
+                // Named attribute IDs reach their property's attribute: V5G downlink scrambling is a downlink setting.
+                _instrument.SetAnswer(":SOUR1:BB:V5G:DL:SUBF0:ALL0:SCR:STAT", "1");
+                Assert.True(bb.V5G.Downlink.DLFrameConfiguration.Subframe["V5GSubframe0"].Allocation["V5GAL0"].Scrambling.Enabled);
+
+                // The range the WiMAX documentation states (-80 dB to 8 dB) is checked before anything is sent.
+                _instrument.ClearReceived();
+                Assert.Throws<OutOfRangeException>(() => bb.IEEE80216WiMAX.BasebandBRelativetoA = 20);
+                Assert.Empty(_instrument.Received);
+            }
+        }
     }
 }
