@@ -28,12 +28,15 @@ namespace Examples
                 var baseband = gen.Path["A"].BasebandSignal;
                 baseband.EUTRA.SequenceLength = 4;
                 Console.WriteLine($"EUTRA sequence length {baseband.EUTRA.SequenceLength}");
+                baseband.SatelliteNavigation.SatNavGLONASS.Enabled = true;
+                Console.WriteLine($"GLONASS enabled {baseband.SatelliteNavigation.SatNavGLONASS.Enabled}");
 
                 Program.Job(4, "methods");
                 pathA.ResetAllSweeps();
                 Console.WriteLine($"Reset all sweeps sent; path A PEP {pathA.PEP}");
                 baseband.EUTRA.SetToDefault();
-                Console.WriteLine("EUTRA set to default");
+                baseband.SatelliteNavigation.SatNavGLONASS.SetToDefault();
+                Console.WriteLine("EUTRA and GLONASS set to default");
 
                 Program.Job(5, "IviRFSigGen class interface");
                 IIviRFSigGen ivi = gen;

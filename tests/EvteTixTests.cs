@@ -231,5 +231,49 @@ namespace Tests
                 Assert.Empty(_instrument.Received);
             }
         }
+
+        [Fact]
+        public void NavigationBroadcastAndConnectivityStandardsSendAndReadBackTheirSettingsAndSendTheirMethods()
+        {
+            using (var gen = OpenBaseband())
+            {
+                var bb = gen.Path["A"].BasebandSignal;
+                SetAndReadBack(v => bb.SatelliteNavigation.SatNavGLONASS.Enabled = v, () => bb.SatelliteNavigation.SatNavGLONASS.Enabled, true, "SOUR1:BB:GLON:STAT ON", "0", false);
+                SetAndReadBack(v => bb.ILS.GlideSlopeSettings.Signal.LeftFrequency = v, () => bb.ILS.GlideSlopeSettings.Signal.LeftFrequency, 90, "SOUR1:BB:ILS:GS:LLOB 90", "150", 150);
+                SetAndReadBack(v => bb.DAB.NumberOfETIFrames = v, () => bb.DAB.NumberOfETIFrames, 2, "SOUR1:BB:DAB:EFR 2", "5", 5);
+                SetAndReadBack(v => bb.IEEE80211WLAN.WLANSettings.SequenceLength = v, () => bb.IEEE80211WLAN.WLANSettings.SequenceLength, 3, "SOUR1:BB:WLAN:SLEN 3", "4", 4);
+                SetAndReadBack(v => bb.Bluetooth.FrequencyDeviation = v, () => bb.Bluetooth.FrequencyDeviation, 250e3, "SOUR1:BB:BTO:MSET:FDEV 250000", "1.6E+05", 160e3);
+                SetAndReadBack(v => bb.NFC.DesiredVoltage = v, () => bb.NFC.DesiredVoltage, 0.5, "SOUR1:BB:NFC:DVOL 0.5", "0.25", 0.25);
+                SetAndReadBack(v => bb.DVB.DVBNotchFilter.Enabled = v, () => bb.DVB.DVBNotchFilter.Enabled, true, ":SOUR1:BB:DVB:NOTC ON", "0", false);
+                SetAndReadBack(v => bb.ARB.ClockFrequency = v, () => bb.ARB.ClockFrequency, 1e6, "SOUR1:BB:ARB:CLOC 1000000", "2E+06", 2e6);
+
+                // The generic satellite-navigation classes put the standard in the command root.
+                var almanac = bb.SatelliteNavigation.SatNav.SatNavGNSS.SatNavAlmanac;
+                Sends(() => almanac.SatNavAlmanacFileGALILEO(SatNavStandard.Galileo, "alm"), "SOUR1:BB:GAL:NAV:ALM:GAL:FILE 'alm'");
+                _instrument.SetAnswer("SOUR1:BB:GLON:NAV:ALM:GPS:WNUM", "2210");
+                almanac.SatNavAlmanacWeekNumberGPS(SatNavStandard.Glonass, out var week);
+                Assert.Equal(2210, week);
+                Sends(() => bb.SatelliteNavigation.SatNavGLONASS.SetToDefault(), "SOUR1:BB:GLON:PRES");
+                Sends(() => bb.ILS.SaveRecall.DeleteSettings("ils"), "SOUR1:BB:ILS:SETT:DEL 'ils'");
+                Sends(() => bb.DAB.SetToDefault(), "SOUR1:BB:DAB:PRES");
+                Sends(() => bb.IEEE80211WLAN.GenerateWaveformFile("wlan"), "SOUR1:BB:WLAN:WAV:CRE 'wlan'");
+                Sends(() => bb.Bluetooth.SetToDefault(), "SOUR1:BB:BTO:PRES");
+                Sends(() => bb.NFC.AutomaticallyAdjust(), "SOUR1:BB:NFC:UAIS");
+                Sends(() => bb.DVB.GenerateWaveformFile("dvb"), "SOUR1:BB:DVB:WAV:CRE 'dvb'");
+                Sends(() => bb.ARB.ARBLoadWaveform.WaveformDelete("arb"), "SOUR1:BB:ARB:WAV:DEL 'arb'");
+
+                // Named attribute IDs reach their property's attribute, and the GPS block its GPS commands.
+                var gps = bb.SatelliteNavigation.SatNavGPS;
+                Sends(() => gps.Enabled = true, "SOUR1:BB:GPS:STAT ON");
+                Sends(() => gps.SatNavGPSUserEnvironment.SatNavGPSObscurationandAutoMultipath.SatNavGPSMultipath["SVID1"].EnabledGALILEO = true, "SOUR1:BB:GPS:SVID1:GAL:MPAT:STAT ON");
+                var galSat = bb.SatelliteNavigation.SatNavGALILEO.SatNavGALSatelliteConfiguration.SatNavGALSatConfiguration.SatNavGALSatConstellationTable["Sat2"];
+                Sends(() => galSat.Standard = SatNavSatStandard.Galileo, "SOUR1:BB:GAL:SAT2:STAN GAL");
+
+                // The ILS DDM range the documentation states (-40 % to 40 %) is checked before anything is sent.
+                _instrument.ClearReceived();
+                Assert.Throws<OutOfRangeException>(() => bb.ILS.GlideSlopeSettings.Amplitude.DDMPercent = 50);
+                Assert.Empty(_instrument.Received);
+            }
+        }
     }
 }
