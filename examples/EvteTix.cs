@@ -24,10 +24,19 @@ namespace Examples
                 Console.WriteLine($"Path B level {gen.RFAnalogModulation.Path["B"].RFLevelSettings.Amplitude}");
                 pathA.RFLevelSettings.LevelMode = RFLevelMode.LowNoise;
                 Console.WriteLine($"Path A level mode {pathA.RFLevelSettings.LevelMode}");
+                gen.UtilityFunctions.OptionChecking = false; // the stand-in reports no options
+                var baseband = gen.Path["A"].BasebandSignal;
+                baseband.EUTRA.SequenceLength = 4;
+                Console.WriteLine($"EUTRA sequence length {baseband.EUTRA.SequenceLength}");
+                baseband.SatelliteNavigation.SatNavGLONASS.Enabled = true;
+                Console.WriteLine($"GLONASS enabled {baseband.SatelliteNavigation.SatNavGLONASS.Enabled}");
 
                 Program.Job(4, "methods");
                 pathA.ResetAllSweeps();
                 Console.WriteLine($"Reset all sweeps sent; path A PEP {pathA.PEP}");
+                baseband.EUTRA.SetToDefault();
+                baseband.SatelliteNavigation.SatNavGLONASS.SetToDefault();
+                Console.WriteLine("EUTRA and GLONASS set to default");
 
                 Program.Job(5, "IviRFSigGen class interface");
                 IIviRFSigGen ivi = gen;

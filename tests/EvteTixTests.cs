@@ -164,5 +164,116 @@ namespace Tests
                 Assert.Empty(_instrument.Received);
             }
         }
+
+        // The baseband standards: each family's setting goes out as its attribute's command and is read
+        // back from the instrument, and each family's method sends its command. The stand-in reports no
+        // options, so option checking is switched off; with the cache off every read asks the instrument.
+        private EvteTix OpenBaseband()
+        {
+            var gen = Open("QueryInstrStatus=true, Cache=false");
+            gen.UtilityFunctions.OptionChecking = false;
+            return gen;
+        }
+
+        private void SetAndReadBack<T>(Action<T> set, Func<T> get, T value, string sent, string answer, T readBack)
+        {
+            _instrument.ClearReceived();
+            set(value);
+            Assert.Contains(sent, _instrument.Received);
+            _instrument.SetAnswer(sent.Substring(0, sent.IndexOf(' ')), answer);
+            Assert.Equal(readBack, get());
+        }
+
+        private void Sends(Action method, string sent)
+        {
+            _instrument.ClearReceived();
+            method();
+            Assert.Contains(sent, _instrument.Received);
+        }
+
+        [Fact]
+        public void CellularStandardsSendAndReadBackTheirSettingsAndSendTheirMethods()
+        {
+            using (var gen = OpenBaseband())
+            {
+                var bb = gen.Path["A"].BasebandSignal;
+                SetAndReadBack(v => bb.EUTRA.SequenceLength = v, () => bb.EUTRA.SequenceLength, 4, "SOUR1:BB:EUTR:SLEN 4", "6", 6);
+                SetAndReadBack(v => bb.V5G.TriggerMarkerClock.TriggerIn.TriggerSignalDuration = v, () => bb.V5G.TriggerMarkerClock.TriggerIn.TriggerSignalDuration, 2, ":SOUR1:BB:V5G:TRIG:SLEN 2", "3", 3);
+                SetAndReadBack(v => bb.OneWeb.SequenceLength = v, () => bb.OneWeb.SequenceLength, 3, ":SOUR1:BB:ONEW:SLEN 3", "5", 5);
+                var dci = bb.NR5G.Scheduling.Cell["NR5GCell0"].Subframe["NR5GSubframe0"].User["NR5GUsers1"].BWP["NR5GBWP1"].Allocation["NR5GAllocations0"].CORESET.DCITable["NR5GDCI1"];
+                SetAndReadBack(v => dci.CCEIndex = v, () => dci.CCEIndex, 3, ":SOUR1:BB:NR5G:SCH:CELL0:SUBF0:USER1:BWP1:ALL0:CS:DCI1:IND 3", "8", 8);
+                SetAndReadBack(v => bb.W3GPPFDD.W3GPPConfigureBasestationUserEquipment.OCNSEnabled = v, () => bb.W3GPPFDD.W3GPPConfigureBasestationUserEquipment.OCNSEnabled, true, "SOUR1:BB:W3GP:BST:OCNS:STAT ON", "0", false);
+                var tdscdma = bb.TDSCDMA.TDSCDMACellSettings.TDSCDMACommonSettings.TDSCDMACommonSettingsCell["Cell0"].TDSCDMACommonSettingsDirection;
+                SetAndReadBack(v => tdscdma.ScramblingCodeDL = v, () => tdscdma.ScramblingCodeDL, 5, "SOUR1:BB:TDSC:DOWN:CELL0:SCOD 5", "9", 9);
+                SetAndReadBack(v => bb.CDMA2000.C2kSaveRecall.FastStore = v, () => bb.CDMA2000.C2kSaveRecall.FastStore, true, "SOUR1:BB:C2K:SETT:STOR:FAST ON", "OFF", false);
+                SetAndReadBack(v => bb.EVDO.PNOffset = v, () => bb.EVDO.PNOffset, 7, "SOUR1:BB:EVDO:PNOF 7", "11", 11);
+                SetAndReadBack(v => bb.GSMEDGE.SequenceLength = v, () => bb.GSMEDGE.SequenceLength, 2, "SOUR1:BB:GSM:SLEN 2", "4", 4);
+                SetAndReadBack(v => bb.IEEE80216WiMAX.BasebandBRelativetoA = v, () => bb.IEEE80216WiMAX.BasebandBRelativetoA, -3, "SOUR1:BB:WIM:PATH:COUP:POFF -3", "-7.5", -7.5);
+
+                Sends(() => bb.EUTRA.SetToDefault(), "SOUR1:BB:EUTR:PRES");
+                Sends(() => bb.V5G.SaveRecall.RecallSettings("v5g"), "SOUR1:BB:V5G:SETT:LOAD 'v5g'");
+                Sends(() => bb.OneWeb.Preset(), ":SOUR1:BB:ONEW:PRES");
+                Sends(() => bb.NR5G.ExportSettingsToAnalyzerFile("nr"), ":SOUR1:BB:NR5G:ANAL:CONT 'nr'");
+                Sends(() => bb.W3GPPFDD.W3GPPAdjustTotalPowerTo0dB(), "SOUR1:BB:W3GP:POW:ADJ");
+                Sends(() => bb.TDSCDMA.GenerateWaveformFile("td"), "SOUR1:BB:TDSC:WAV:CRE 'td'");
+                Sends(() => bb.CDMA2000.C2kAdjustTotalPowerTo0dB(), "SOUR1:BB:C2K:POW:ADJ");
+                Sends(() => bb.EVDO.EVDOSetToDefault(), "SOUR1:BB:EVDO:PRES");
+                Sends(() => bb.GSMEDGE.GenerateWaveformFile("gsm"), "SOUR1:BB:GSM:WAV:CRE 'gsm'");
+                Sends(() => bb.IEEE80216WiMAX.WiMAXSaveRecall.DeleteSettings("wim"), "SOUR1:BB:WIM:SETT:DEL 'wim'");
+
+                // Named attribute IDs reach their property's attribute: V5G downlink scrambling is a downlink setting.
+                _instrument.SetAnswer(":SOUR1:BB:V5G:DL:SUBF0:ALL0:SCR:STAT", "1");
+                Assert.True(bb.V5G.Downlink.DLFrameConfiguration.Subframe["V5GSubframe0"].Allocation["V5GAL0"].Scrambling.Enabled);
+
+                // The range the WiMAX documentation states (-80 dB to 8 dB) is checked before anything is sent.
+                _instrument.ClearReceived();
+                Assert.Throws<OutOfRangeException>(() => bb.IEEE80216WiMAX.BasebandBRelativetoA = 20);
+                Assert.Empty(_instrument.Received);
+            }
+        }
+
+        [Fact]
+        public void NavigationBroadcastAndConnectivityStandardsSendAndReadBackTheirSettingsAndSendTheirMethods()
+        {
+            using (var gen = OpenBaseband())
+            {
+                var bb = gen.Path["A"].BasebandSignal;
+                SetAndReadBack(v => bb.SatelliteNavigation.SatNavGLONASS.Enabled = v, () => bb.SatelliteNavigation.SatNavGLONASS.Enabled, true, "SOUR1:BB:GLON:STAT ON", "0", false);
+                SetAndReadBack(v => bb.ILS.GlideSlopeSettings.Signal.LeftFrequency = v, () => bb.ILS.GlideSlopeSettings.Signal.LeftFrequency, 90, "SOUR1:BB:ILS:GS:LLOB 90", "150", 150);
+                SetAndReadBack(v => bb.DAB.NumberOfETIFrames = v, () => bb.DAB.NumberOfETIFrames, 2, "SOUR1:BB:DAB:EFR 2", "5", 5);
+                SetAndReadBack(v => bb.IEEE80211WLAN.WLANSettings.SequenceLength = v, () => bb.IEEE80211WLAN.WLANSettings.SequenceLength, 3, "SOUR1:BB:WLAN:SLEN 3", "4", 4);
+                SetAndReadBack(v => bb.Bluetooth.FrequencyDeviation = v, () => bb.Bluetooth.FrequencyDeviation, 250e3, "SOUR1:BB:BTO:MSET:FDEV 250000", "1.6E+05", 160e3);
+                SetAndReadBack(v => bb.NFC.DesiredVoltage = v, () => bb.NFC.DesiredVoltage, 0.5, "SOUR1:BB:NFC:DVOL 0.5", "0.25", 0.25);
+                SetAndReadBack(v => bb.DVB.DVBNotchFilter.Enabled = v, () => bb.DVB.DVBNotchFilter.Enabled, true, ":SOUR1:BB:DVB:NOTC ON", "0", false);
+                SetAndReadBack(v => bb.ARB.ClockFrequency = v, () => bb.ARB.ClockFrequency, 1e6, "SOUR1:BB:ARB:CLOC 1000000", "2E+06", 2e6);
+
+                // The generic satellite-navigation classes put the standard in the command root.
+                var almanac = bb.SatelliteNavigation.SatNav.SatNavGNSS.SatNavAlmanac;
+                Sends(() => almanac.SatNavAlmanacFileGALILEO(SatNavStandard.Galileo, "alm"), "SOUR1:BB:GAL:NAV:ALM:GAL:FILE 'alm'");
+                _instrument.SetAnswer("SOUR1:BB:GLON:NAV:ALM:GPS:WNUM", "2210");
+                almanac.SatNavAlmanacWeekNumberGPS(SatNavStandard.Glonass, out var week);
+                Assert.Equal(2210, week);
+                Sends(() => bb.SatelliteNavigation.SatNavGLONASS.SetToDefault(), "SOUR1:BB:GLON:PRES");
+                Sends(() => bb.ILS.SaveRecall.DeleteSettings("ils"), "SOUR1:BB:ILS:SETT:DEL 'ils'");
+                Sends(() => bb.DAB.SetToDefault(), "SOUR1:BB:DAB:PRES");
+                Sends(() => bb.IEEE80211WLAN.GenerateWaveformFile("wlan"), "SOUR1:BB:WLAN:WAV:CRE 'wlan'");
+                Sends(() => bb.Bluetooth.SetToDefault(), "SOUR1:BB:BTO:PRES");
+                Sends(() => bb.NFC.AutomaticallyAdjust(), "SOUR1:BB:NFC:UAIS");
+                Sends(() => bb.DVB.GenerateWaveformFile("dvb"), "SOUR1:BB:DVB:WAV:CRE 'dvb'");
+                Sends(() => bb.ARB.ARBLoadWaveform.WaveformDelete("arb"), "SOUR1:BB:ARB:WAV:DEL 'arb'");
+
+                // Named attribute IDs reach their property's attribute, and the GPS block its GPS commands.
+                var gps = bb.SatelliteNavigation.SatNavGPS;
+                Sends(() => gps.Enabled = true, "SOUR1:BB:GPS:STAT ON");
+                Sends(() => gps.SatNavGPSUserEnvironment.SatNavGPSObscurationandAutoMultipath.SatNavGPSMultipath["SVID1"].EnabledGALILEO = true, "SOUR1:BB:GPS:SVID1:GAL:MPAT:STAT ON");
+                var galSat = bb.SatelliteNavigation.SatNavGALILEO.SatNavGALSatelliteConfiguration.SatNavGALSatConfiguration.SatNavGALSatConstellationTable["Sat2"];
+                Sends(() => galSat.Standard = SatNavSatStandard.Galileo, "SOUR1:BB:GAL:SAT2:STAN GAL");
+
+                // The ILS DDM range the documentation states (-40 % to 40 %) is checked before anything is sent.
+                _instrument.ClearReceived();
+                Assert.Throws<OutOfRangeException>(() => bb.ILS.GlideSlopeSettings.Amplitude.DDMPercent = 50);
+                Assert.Empty(_instrument.Received);
+            }
+        }
     }
 }
