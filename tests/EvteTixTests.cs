@@ -275,5 +275,36 @@ namespace Tests
                 Assert.Empty(_instrument.Received);
             }
         }
+
+        [Fact]
+        public void MembersWrittenFromTheirInterfacesSendTheirCommandsAndParseTheirAnswers()
+        {
+            using (var gen = OpenBaseband())
+            {
+                var satNav = gen.Path["A"].BasebandSignal.SatelliteNavigation.SatNav;
+                Sends(() => satNav.SatNavGNSS.SatNavGNSSADG.SatNavGNSSADGCoordinatesDecimalPZ(SatNavStandard.Galileo, 11.5, 48.25, 520), "SOUR1:BB:GNSS:ADG:GAL:LOC:COOR:DEC:PZ 11.5,48.25,520");
+                Sends(() => satNav.SatNavGNSS.SatNavGNSSADG.SatNavGNSSADGCoordinatesDMS(SatNavStandard.GPS, 11, 34, 30.5, GPSLongitudeDirection.East, 48, 8, 0, GPSLatitudeDirection.North, 520),
+                    "SOUR1:BB:GNSS:ADG:GPS:LOC:COOR:DMS 11,34,30.5,EAST,48,8,0,NORT,520");
+                var echo = satNav.SatNavUserEnvironment.SatNavObscurationandAutoMultipath.SatNavMultipath["SVID3"].SatNavMpathLOS["SNVeh2"].Antenna["SA1"].Echo["SNEcho2"];
+                Sends(() => echo.Power(SatNavStandard.GPS, -3), "SOUR1:BB:GPS:SVID3:GPS:MPAT:V1:A1:ECH2:POW -3");
+
+                _instrument.SetAnswer("SOUR1:BB:GNSS:RT:HILP:LAT:STAT", "0.5,2,0.125,3,40");
+                var latency = satNav.SatNavGNSS.SatNavGNSSHIL.SatNavGNSSHILLatencyStatistics();
+                Assert.Equal((0.5, 2.0, 0.125, 3, 40), (latency.lastLatency, latency.maxLatency, latency.minLatency, latency.noZeroValues, latency.totalValues));
+            }
+        }
+
+        [Fact]
+        public void PatternAndMillisecondAttributesReadBackWhatWasSet()
+        {
+            using (var gen = OpenBaseband())
+            {
+                var bb = gen.Path["A"].BasebandSignal;
+                var content = bb.EUTRA.EUTRADownlink.EUTRADLFrameConfiguration.EUTRADLeMTC.EUTRADLeMTCDCI.EUTRADLeMTCDCIAllocation["AllocationDL2"].EUTRADLeMTCDCIContent;
+                SetAndReadBack(v => content.Format3 = v, () => content.Format3, "10011100", "SOUR1:BB:EUTR:DL:EMTC:DCI:ALL2:TCMD #B10011100,8", "#B0110,4", "0110");
+                var events = bb.Bluetooth.BTLowEnergy.BTEventConfiguration;
+                SetAndReadBack(v => events.NewConnectionEventIntervalMinimum = v, () => events.NewConnectionEventIntervalMinimum, 0.01, ":SOUR1:BB:BTO:ECON:PCON:MNIN 10", "20", 0.02);
+            }
+        }
     }
 }

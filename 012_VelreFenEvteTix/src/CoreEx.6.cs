@@ -262,17 +262,15 @@ namespace VelreFen.EvteTix
                                                 InstrOptions = "(K60)"
 					};
 				case 31: // BT LE New Connection Event Interval Minimum
-					// Declared Real64, yet it is given the PrecisionTimeSpan seconds converters; a
-					// change to either the type or the callbacks has to keep the two consistent.
-					// The default is 0.0075, in seconds.
+					// Real64 in seconds: the write callback sends milliseconds, and the answer is
+					// read back from milliseconds. The default is 0.0075, in seconds.
 					return new Attr(id, "BT LE New Connection Event Interval Minimum", AttrDataType.Real64, AttrAccess.ReadWrite,
 						0.0075
 					)
 					{
 						Command = ":SOUR{Path}:BB:BTO:ECON:PCON:MNIN",
 						WriteCallback = evtetix_seconds_WriteCallback,
-						FromStringCallback = evtetix_FromDoubleStringSecondsToPrecisionTimeSpan,
-						ToStringCallback = evtetix_ToDoubleStringSecondsFromPrecisionTimeSpan,
+						FromStringCallback = (at, text) => RsDrvFormat.ToDouble(text, null) / 1000,
                                                 InstrOptions = "(K117)"
 					};
 				case 32: // BT LE New Connection Event Interval Maximum
@@ -284,8 +282,7 @@ namespace VelreFen.EvteTix
 					{
 						Command = ":SOUR{Path}:BB:BTO:ECON:PCON:MXIN",
 						WriteCallback = evtetix_seconds_WriteCallback,
-						FromStringCallback = evtetix_FromDoubleStringSecondsToPrecisionTimeSpan,
-						ToStringCallback = evtetix_ToDoubleStringSecondsFromPrecisionTimeSpan
+						FromStringCallback = (at, text) => RsDrvFormat.ToDouble(text, null) / 1000
 					};
 				case 33: // BT LE Event Offset Enabled
 					return new Attr(id, "BT LE Event Offset Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, false)

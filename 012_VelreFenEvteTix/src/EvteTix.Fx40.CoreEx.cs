@@ -117,14 +117,14 @@ namespace VelreFen.EvteTix
                     Command = "SOUR{Path}:BB:EUTR:DL:EMTC:DCI:ALL{AllocationDL}:BITS?",
                     InstrOptions = @"(K55|K69|K81|K84|K85|K112|K113|K115|K119|K143|K146)"
                 };
-                // Reads and writes go through the hex callbacks instead of plain string
+                // Reads and writes go through the bit pattern callbacks instead of plain string
                 // conversion, and the default "2" passes through them too. If the callbacks are
                 // removed, the raw string is sent as is.
                 case 4315: return new IVINET.Internal.Attr(4315, "EUTRA eMTC DCI Content Format 3", IVINET.Internal.AttrDataType.String, IVINET.Internal.AttrAccess.ReadWrite, "2")
                 {
                     Command = "SOUR{Path}:BB:EUTR:DL:EMTC:DCI:ALL{AllocationDL}:TCMD",
-                    ReadCallback = evtetix_hex_ReadCallback,
-                    WriteCallback = evtetix_hex_WriteCallback,
+                    ReadCallback = evtetix_binPattern_ReadCallback,
+                    WriteCallback = evtetix_binPattern_WriteCallback,
                     InstrOptions = @"(K55|K69|K81|K84|K85|K112|K113|K115|K119|K143|K146)"
                 };
                 case 4316: return new IVINET.Internal.Attr(4316, "EUTRA eMTC DCI Content Transport Block Size", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, (int)0)
@@ -358,8 +358,8 @@ namespace VelreFen.EvteTix
                     Command = "SOUR{Path}:BB:EUTR:DL:EMTC:ALL{AllocationDL}:DSEL",
                     InstrOptions = @"(K55|K69|K81|K84|K85|K112|K113|K115|K119|K143|K146)"
                 };
-                // The pattern uses the hexPattern callbacks, which differ from the hex callbacks
-                // in 4315. Keep the pairs matched when editing.
+                // The pattern uses the hexPattern callbacks, which differ from the bit pattern
+                // callbacks in 4315. Keep the pairs matched when editing.
                 case 4356: return new IVINET.Internal.Attr(4356, "EUTRA eMTC Allocation Pattern", IVINET.Internal.AttrDataType.String, IVINET.Internal.AttrAccess.ReadWrite, "0")
                 {
                     Command = "SOUR{Path}:BB:EUTR:DL:EMTC:ALL{AllocationDL}:PATT",

@@ -58,6 +58,37 @@ namespace VelreFen.EvteTix
         internal static double Number(string answer, int index) => answer == null ? 0 : Text(answer, index).ToDouble();
 
         internal static bool Flag(string answer, int index) => answer != null && Text(answer, index).ToBoolean();
+
+        /// <summary>The time arguments of the real-time queries: time basis, date, time, week number and time of week.</summary>
+        internal static string[] When(Core core, ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek) =>
+            new[] { ((CoreEx)core).EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString() };
+
+        /// <summary>A standard's navigation message node in the GNSS tree, as its attributes name it: "GPS:NMES:LNAV", "GAL:NMES:INAV", "BEIDOU:NMES:DNAV", else "...:NMES:NAV".</summary>
+        internal static string Nmes(Core core, SatNavStandard standard) =>
+            Std(core, standard) + ":NMES:" + (standard == SatNavStandard.GPS ? "LNAV" : standard == SatNavStandard.Galileo ? "INAV" : standard == SatNavStandard.BeiDou ? "DNAV" : "NAV");
+    }
+
+    /// <summary>
+    /// The discrete tables of the enums only the classes below write: the keywords of the sibling table
+    /// of the same feature (logging, RO mode, monitor display, code on L2), else the SCPI short form of each member.
+    /// </summary>
+    internal partial class CoreEx
+    {
+        internal readonly RangeTableDiscrete<ADGDataFormatGLONASS> EvteTix_rngADGDataFormatGLONASS = new RangeTableDiscrete<ADGDataFormatGLONASS>(new Dictionary<ADGDataFormatGLONASS, string> { { ADGDataFormatGLONASS.G3GPP, "G3GPP" }, { ADGDataFormatGLONASS.GRS, "GRS" } });
+        internal readonly RangeTableDiscrete<SatNavGNSSCodeOnL2Mode> EvteTix_rngSatNavGNSSCodeOnL2Mode = new RangeTableDiscrete<SatNavGNSSCodeOnL2Mode>(new Dictionary<SatNavGNSSCodeOnL2Mode, string> { { SatNavGNSSCodeOnL2Mode.Reserved, "RES" }, { SatNavGNSSCodeOnL2Mode.PCode, "PCODEON" }, { SatNavGNSSCodeOnL2Mode.CACode, "CACODEON" } });
+        internal readonly RangeTableDiscrete<SatNavGNSSPseudorangeMode> EvteTix_rngSatNavGNSSPseudorangeMode = new RangeTableDiscrete<SatNavGNSSPseudorangeMode>(new Dictionary<SatNavGNSSPseudorangeMode, string> { { SatNavGNSSPseudorangeMode.FSBAS, "FSBAS" }, { SatNavGNSSPseudorangeMode.Constant, "CONS" }, { SatNavGNSSPseudorangeMode.Profile, "PROF" } });
+        internal readonly RangeTableDiscrete<SatNavGNSSSignalDynamicsPredefinedConfig> EvteTix_rngSatNavGNSSSignalDynamicsPredefinedConfig = new RangeTableDiscrete<SatNavGNSSSignalDynamicsPredefinedConfig>(new Dictionary<SatNavGNSSSignalDynamicsPredefinedConfig, string> { { SatNavGNSSSignalDynamicsPredefinedConfig.User, "USER" }, { SatNavGNSSSignalDynamicsPredefinedConfig.LowDynamics, "LDYN" }, { SatNavGNSSSignalDynamicsPredefinedConfig.HighDynamics, "HDYN" } });
+        internal readonly RangeTableDiscrete<SatNavGNSSSignalDynamicsVelocityProfile> EvteTix_rngSatNavGNSSSignalDynamicsVelocityProfile = new RangeTableDiscrete<SatNavGNSSSignalDynamicsVelocityProfile>(new Dictionary<SatNavGNSSSignalDynamicsVelocityProfile, string> { { SatNavGNSSSignalDynamicsVelocityProfile.Constant, "CONS" }, { SatNavGNSSSignalDynamicsVelocityProfile.High, "HIGH" } });
+        internal readonly RangeTableDiscrete<SatNavLogDestination> EvteTix_rngSatNavLogDestination = new RangeTableDiscrete<SatNavLogDestination>(new Dictionary<SatNavLogDestination, string> { { SatNavLogDestination.File, "FILE" }, { SatNavLogDestination.Stream, "STR" } });
+        internal readonly RangeTableDiscrete<SatNavLogFormat> EvteTix_rngSatNavLogFormat = new RangeTableDiscrete<SatNavLogFormat>(new Dictionary<SatNavLogFormat, string> { { SatNavLogFormat.CSV, "CSV" } });
+        internal readonly RangeTableDiscrete<SatNavLogMode> EvteTix_rngSatNavLogMode = new RangeTableDiscrete<SatNavLogMode>(new Dictionary<SatNavLogMode, string> { { SatNavLogMode.Realtime, "REAL" }, { SatNavLogMode.Offline, "OFFL" } });
+        internal readonly RangeTableDiscrete<SatNavLogUMotionStep> EvteTix_rngSatNavLogUMotionStep = new RangeTableDiscrete<SatNavLogUMotionStep>(new Dictionary<SatNavLogUMotionStep, string> { { SatNavLogUMotionStep.R1S, "R1S" }, { SatNavLogUMotionStep.R2S, "R2S" }, { SatNavLogUMotionStep.R5S, "R5S" }, { SatNavLogUMotionStep.R10S, "R10S" }, { SatNavLogUMotionStep.R02S, "R02S" }, { SatNavLogUMotionStep.R04S, "R04S" }, { SatNavLogUMotionStep.R08S, "R08S" } });
+        internal readonly RangeTableDiscrete<SatNavMConDataRate> EvteTix_rngSatNavMConDataRate = new RangeTableDiscrete<SatNavMConDataRate>(new Dictionary<SatNavMConDataRate, string> { { SatNavMConDataRate.Data50Hz, "D50" }, { SatNavMConDataRate.Data100Hz, "D100" }, { SatNavMConDataRate.Data250Hz, "D250" }, { SatNavMConDataRate.Data1000Hz, "D1000" } });
+        internal readonly RangeTableDiscrete<SatNavRoMode> EvteTix_rngSatNavRoMode = new RangeTableDiscrete<SatNavRoMode>(new Dictionary<SatNavRoMode, string> { { SatNavRoMode.Cyclic, "CYCL" }, { SatNavRoMode.OneWay, "ONEWAY" }, { SatNavRoMode.RoundTrip, "ROUNTRIP" } });
+        internal readonly RangeTableDiscrete<SatNavRTDisplayType> EvteTix_rngSatNavRTDisplayType = new RangeTableDiscrete<SatNavRTDisplayType>(new Dictionary<SatNavRTDisplayType, string> { { SatNavRTDisplayType.Sky, "SKY" }, { SatNavRTDisplayType.Map, "MAP" }, { SatNavRTDisplayType.Power, "POW" }, { SatNavRTDisplayType.Trajectory, "TRAJ" }, { SatNavRTDisplayType.Attitude, "ATT" } });
+        internal readonly RangeTableDiscrete<SatNavSignalDynamicsConfig> EvteTix_rngSatNavSignalDynamicsConfig = new RangeTableDiscrete<SatNavSignalDynamicsConfig>(new Dictionary<SatNavSignalDynamicsConfig, string> { { SatNavSignalDynamicsConfig.User, "USER" }, { SatNavSignalDynamicsConfig.Vel1, "VEL1" }, { SatNavSignalDynamicsConfig.Vel2, "VEL2" } });
+        internal readonly RangeTableDiscrete<SatNavSignalDynamicsDopplerShiftUnit> EvteTix_rngSatNavSignalDynamicsDopplerShiftUnit = new RangeTableDiscrete<SatNavSignalDynamicsDopplerShiftUnit>(new Dictionary<SatNavSignalDynamicsDopplerShiftUnit, string> { { SatNavSignalDynamicsDopplerShiftUnit.Hz, "HZ" }, { SatNavSignalDynamicsDopplerShiftUnit.MPS, "MPS" } });
+        internal readonly RangeTableDiscrete<SatNavSignalDynamicsProfile> EvteTix_rngSatNavSignalDynamicsProfile = new RangeTableDiscrete<SatNavSignalDynamicsProfile>(new Dictionary<SatNavSignalDynamicsProfile, string> { { SatNavSignalDynamicsProfile.Constant, "CONS" }, { SatNavSignalDynamicsProfile.High, "HIGH" } });
     }
 
     internal class EvteTixSatNavAlmanac : IEvteTixSatNavAlmanac
@@ -153,8 +184,6 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavRINEX(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavRINEX: no attribute or command of this driver stands for it");
-
         public void SatNavRINEXFileGPS(SatNavStandard standard, string fileName) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":NAV:RIN:GPS:FILE", ClassIO.Quote(fileName));
         public void SatNavRINEXEnabledGPS(SatNavStandard standard, bool enabledGPS) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":NAV:RIN:GPS:STAT", enabledGPS.ToBooleanString());
         public void SatNavRINEXFileGALILEO(SatNavStandard standard, string fileName) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":NAV:RIN:GAL:FILE", ClassIO.Quote(fileName));
@@ -166,7 +195,7 @@ namespace VelreFen.EvteTix
         public void SatNavRINEXFileQZSS(SatNavStandard standard, string fileNameQZSS) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":NAV:RIN:QZSS:FILE", ClassIO.Quote(fileNameQZSS));
         public void SatNavRINEXEnabledQZSS(SatNavStandard standard, bool enabledQZSS) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":NAV:RIN:QZSS:STAT", enabledQZSS.ToBooleanString());
         public void SatNavRINEXUTC(SatNavStandard standard, bool uTC) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":NAV:RIN:UUAS", uTC.ToBooleanString());
-        public void SatNavRINEXUpdateFrequencyGLONASS(SatNavStandard standard, bool updateFrequency) => throw NotAvailable();
+        public void SatNavRINEXUpdateFrequencyGLONASS(SatNavStandard standard, bool updateFrequency) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":NAV:RIN:GLON:UFR", updateFrequency.ToBooleanString());
         public void SatNavRINEXImport(SatNavStandard standard) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":NAV:RIN:IMP");
 
         public string RepCapName { get; set; }
@@ -187,31 +216,29 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavGNSSADG(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavGNSSADG: no attribute or command of this driver stands for it");
-
         public SatNavStandard Mode { get => Core.GetAttributeEnum<SatNavStandard>(this, 6272L); set => Core.SetAttributeEnum(this, 6272L, value); }
         public SatNavGNSSADGDataFormat DataFormat { get => Core.GetAttributeEnum<SatNavGNSSADGDataFormat>(this, 6273L); set => Core.SetAttributeEnum(this, 6273L, value); }
         public IVINET.Internal.RepCapGroup<IEvteTixSatNavGNSSADGSVID, RepCapSatNavSVID> SVID { get; }
-        public void SatNavGNSSADGSynchronize(SatNavStandard standard) => throw NotAvailable();
-        public void SatNavGNSSADGReferenceFrame(SatNavStandard standard, SatNavGNSSADGReferenceFrame referenceFrame) => throw NotAvailable();
-        public void SatNavGNSSADGPositionFormat(SatNavStandard standard, GPSPositionFormat format) => throw NotAvailable();
-        public void SatNavGNSSADGCoordinatesDecimalPZ(SatNavStandard standard, double longitude, double latitude, double altitude) => throw NotAvailable();
-        public void SatNavGNSSADGCoordinatesDecimal(SatNavStandard standard, double longitude, double latitude, double altitude) => throw NotAvailable();
-        public void SatNavGNSSADGCoordinatesDMSPZ(SatNavStandard standard, int longitudeDeg, int longitudeMin, double longitudeSec, GPSLongitudeDirection longitudeDirection, int latitudeDeg, int latitudeMin, double latitudeSec, GPSLatitudeDirection latitudeDirection, double altitude) => throw NotAvailable();
-        public void SatNavGNSSADGCoordinatesDMS(SatNavStandard standard, int longitudeDeg, int longitudeMin, double longitudeSec, GPSLongitudeDirection longitudeDirection, int latitudeDeg, int latitudeMin, double latitudeSec, GPSLatitudeDirection latitudeDirection, double altitude) => throw NotAvailable();
-        public void SatNavGNSSADGUncertainlyRadius(SatNavStandard standard, int uncertainlyRadius) => throw NotAvailable();
-        public void SatNavGNSSADGTimeBasis(SatNavStandard standard, ADGTimeBasis timeBasis) => throw NotAvailable();
-        public void SatNavGNSSADGDate(SatNavStandard standard, int year, int month, int day) => throw NotAvailable();
-        public void SatNavGNSSADGTime(SatNavStandard standard, int hour, int minute, double second) => throw NotAvailable();
-        public void SatNavGNSSADGDuration(SatNavStandard standard, double duration) => throw NotAvailable();
-        public void SatNavGNSSADGResolution(SatNavStandard standard, double resolution) => throw NotAvailable();
-        public void SatNavGNSSADGTimeofWeek(SatNavStandard standard, double timeOfWeek) => throw NotAvailable();
-        public void SatNavGNSSADGWeekNumber(SatNavStandard standard, double weekNumber) => throw NotAvailable();
-        public void SatNavGNSSADGCreateAcquisitionFile(string fileName) => throw NotAvailable();
-        public void SatNavGNSSADGCreateAlmanacFile(string fileName) => throw NotAvailable();
-        public void SatNavGNSSADGCreateUTCFile(string fileName) => throw NotAvailable();
-        public void SatNavGNSSADGCreateNavigationFile(string fileName) => throw NotAvailable();
-        public void SatNavGNSSADGCreateIonosphericFile(string fileName) => throw NotAvailable();
+        public void SatNavGNSSADGSynchronize(SatNavStandard standard) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:ADG:" + ClassIO.Std(Core, standard) + ":SYNC");
+        public void SatNavGNSSADGReferenceFrame(SatNavStandard standard, SatNavGNSSADGReferenceFrame referenceFrame) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:ADG:" + ClassIO.Std(Core, standard) + ":LOC:COOR:RFR", Core.Ex.EvteTix_rngSatNavGNSSADGReferenceFrame.GetCmdString(referenceFrame));
+        public void SatNavGNSSADGPositionFormat(SatNavStandard standard, GPSPositionFormat format) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:ADG:" + ClassIO.Std(Core, standard) + ":LOC:COOR:FORM", Core.Ex.EvteTix_rngGPSPositionFormat.GetCmdString(format));
+        public void SatNavGNSSADGCoordinatesDecimalPZ(SatNavStandard standard, double longitude, double latitude, double altitude) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:ADG:" + ClassIO.Std(Core, standard) + ":LOC:COOR:DEC:PZ", longitude.ToDoubleString(), latitude.ToDoubleString(), altitude.ToDoubleString());
+        public void SatNavGNSSADGCoordinatesDecimal(SatNavStandard standard, double longitude, double latitude, double altitude) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:ADG:" + ClassIO.Std(Core, standard) + ":LOC:COOR:DEC", longitude.ToDoubleString(), latitude.ToDoubleString(), altitude.ToDoubleString());
+        public void SatNavGNSSADGCoordinatesDMSPZ(SatNavStandard standard, int longitudeDeg, int longitudeMin, double longitudeSec, GPSLongitudeDirection longitudeDirection, int latitudeDeg, int latitudeMin, double latitudeSec, GPSLatitudeDirection latitudeDirection, double altitude) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:ADG:" + ClassIO.Std(Core, standard) + ":LOC:COOR:DMS:PZ", longitudeDeg.ToString(), longitudeMin.ToString(), longitudeSec.ToDoubleString(), Core.Ex.EvteTix_rngGPSLongitudeDirection.GetCmdString(longitudeDirection), latitudeDeg.ToString(), latitudeMin.ToString(), latitudeSec.ToDoubleString(), Core.Ex.EvteTix_rngGPSLatitudeDirection.GetCmdString(latitudeDirection), altitude.ToDoubleString());
+        public void SatNavGNSSADGCoordinatesDMS(SatNavStandard standard, int longitudeDeg, int longitudeMin, double longitudeSec, GPSLongitudeDirection longitudeDirection, int latitudeDeg, int latitudeMin, double latitudeSec, GPSLatitudeDirection latitudeDirection, double altitude) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:ADG:" + ClassIO.Std(Core, standard) + ":LOC:COOR:DMS", longitudeDeg.ToString(), longitudeMin.ToString(), longitudeSec.ToDoubleString(), Core.Ex.EvteTix_rngGPSLongitudeDirection.GetCmdString(longitudeDirection), latitudeDeg.ToString(), latitudeMin.ToString(), latitudeSec.ToDoubleString(), Core.Ex.EvteTix_rngGPSLatitudeDirection.GetCmdString(latitudeDirection), altitude.ToDoubleString());
+        public void SatNavGNSSADGUncertainlyRadius(SatNavStandard standard, int uncertainlyRadius) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:ADG:" + ClassIO.Std(Core, standard) + ":LOC:URAD", uncertainlyRadius.ToString());
+        public void SatNavGNSSADGTimeBasis(SatNavStandard standard, ADGTimeBasis timeBasis) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:ADG:" + ClassIO.Std(Core, standard) + ":TOAD:TBAS", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis));
+        public void SatNavGNSSADGDate(SatNavStandard standard, int year, int month, int day) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:ADG:" + ClassIO.Std(Core, standard) + ":TOAD:DATE", year.ToString(), month.ToString(), day.ToString());
+        public void SatNavGNSSADGTime(SatNavStandard standard, int hour, int minute, double second) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:ADG:" + ClassIO.Std(Core, standard) + ":TOAD:TIME", hour.ToString(), minute.ToString(), second.ToDoubleString());
+        public void SatNavGNSSADGDuration(SatNavStandard standard, double duration) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:ADG:" + ClassIO.Std(Core, standard) + ":TOAD:DUR", duration.ToDoubleString());
+        public void SatNavGNSSADGResolution(SatNavStandard standard, double resolution) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:ADG:" + ClassIO.Std(Core, standard) + ":TOAD:RES", resolution.ToDoubleString());
+        public void SatNavGNSSADGTimeofWeek(SatNavStandard standard, double timeOfWeek) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:ADG:" + ClassIO.Std(Core, standard) + ":TOAD:TOWeek", timeOfWeek.ToDoubleString());
+        public void SatNavGNSSADGWeekNumber(SatNavStandard standard, double weekNumber) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:ADG:" + ClassIO.Std(Core, standard) + ":TOAD:WNUM", weekNumber.ToDoubleString());
+        public void SatNavGNSSADGCreateAcquisitionFile(string fileName) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:ADG:ACQ:CRE", ClassIO.Quote(fileName));
+        public void SatNavGNSSADGCreateAlmanacFile(string fileName) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:ADG:ALM:CRE", ClassIO.Quote(fileName));
+        public void SatNavGNSSADGCreateUTCFile(string fileName) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:ADG:UTC:CRE", ClassIO.Quote(fileName));
+        public void SatNavGNSSADGCreateNavigationFile(string fileName) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:ADG:NAV:CRE", ClassIO.Quote(fileName));
+        public void SatNavGNSSADGCreateIonosphericFile(string fileName) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:ADG:ION:CRE", ClassIO.Quote(fileName));
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -250,16 +277,18 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavGNSSHIL(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavGNSSHIL: no attribute or command of this driver stands for it");
-
         public double HILLatency => Core.GetAttributeDouble(this, 7310L);
         public double SystemLatency { get => Core.GetAttributeDouble(this, 7311L); set => Core.SetAttributeDouble(this, 7311L, value); }
         public SatNavGNSSHILInterfaceType InterfaceType { get => Core.GetAttributeEnum<SatNavGNSSHILInterfaceType>(this, 7312L); set => Core.SetAttributeEnum(this, 7312L, value); }
         public int UDPPort { get => Core.GetAttributeInt(this, 7313L); set => Core.SetAttributeInt(this, 7313L, value); }
         public double ElapsedTime => Core.GetAttributeDouble(this, 7314L);
-        public void SatNavGNSSHILModeA(double elapsedTime, double x, double y, double z, double xDot, double yDot, double zDot, double xDotDot, double yDotDot, double zDotDot, double xDotDotDot, double yDotDotDot, double zDotDotDot, double roll, double pitch, double yaw, double rDot, double pDot, double yyDot, double rDotDot, double pDotDot, double yyDotDot, double rDotDotDot, double pDotDotDot, double yyDotDotDot) => throw NotAvailable();
-        public void SatNavGNSSHILModeB(double elapsedTime, int latitude, int longitude, int altitude, double nDot, double eDot, double dDot, double nDotDot, double eDotDot, double dDotDot, double nDotDotDot, double eDotDotDot, double dDotDotDot, double roll, double pitch, double yaw, double rDot, double pDot, double yDot, double rDotDot, double pDotDot, double yDotDot, double rDotDotDot, double pDotDotDot, double yDotDotDot) => throw NotAvailable();
-        public GNSSHILLatencyStatistics SatNavGNSSHILLatencyStatistics() => throw NotAvailable();
+        public void SatNavGNSSHILModeA(double elapsedTime, double x, double y, double z, double xDot, double yDot, double zDot, double xDotDot, double yDotDot, double zDotDot, double xDotDotDot, double yDotDotDot, double zDotDotDot, double roll, double pitch, double yaw, double rDot, double pDot, double yyDot, double rDotDot, double pDotDot, double yyDotDot, double rDotDotDot, double pDotDotDot, double yyDotDotDot) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:RT:HILP:MODA", elapsedTime.ToDoubleString(), x.ToDoubleString(), y.ToDoubleString(), z.ToDoubleString(), xDot.ToDoubleString(), yDot.ToDoubleString(), zDot.ToDoubleString(), xDotDot.ToDoubleString(), yDotDot.ToDoubleString(), zDotDot.ToDoubleString(), xDotDotDot.ToDoubleString(), yDotDotDot.ToDoubleString(), zDotDotDot.ToDoubleString(), roll.ToDoubleString(), pitch.ToDoubleString(), yaw.ToDoubleString(), rDot.ToDoubleString(), pDot.ToDoubleString(), yyDot.ToDoubleString(), rDotDot.ToDoubleString(), pDotDot.ToDoubleString(), yyDotDot.ToDoubleString(), rDotDotDot.ToDoubleString(), pDotDotDot.ToDoubleString(), yyDotDotDot.ToDoubleString());
+        public void SatNavGNSSHILModeB(double elapsedTime, int latitude, int longitude, int altitude, double nDot, double eDot, double dDot, double nDotDot, double eDotDot, double dDotDot, double nDotDotDot, double eDotDotDot, double dDotDotDot, double roll, double pitch, double yaw, double rDot, double pDot, double yDot, double rDotDot, double pDotDot, double yDotDot, double rDotDotDot, double pDotDotDot, double yDotDotDot) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:RT:HILP:MODB", elapsedTime.ToDoubleString(), latitude.ToString(), longitude.ToString(), altitude.ToString(), nDot.ToDoubleString(), eDot.ToDoubleString(), dDot.ToDoubleString(), nDotDot.ToDoubleString(), eDotDot.ToDoubleString(), dDotDot.ToDoubleString(), nDotDotDot.ToDoubleString(), eDotDotDot.ToDoubleString(), dDotDotDot.ToDoubleString(), roll.ToDoubleString(), pitch.ToDoubleString(), yaw.ToDoubleString(), rDot.ToDoubleString(), pDot.ToDoubleString(), yDot.ToDoubleString(), rDotDot.ToDoubleString(), pDotDot.ToDoubleString(), yDotDot.ToDoubleString(), rDotDotDot.ToDoubleString(), pDotDotDot.ToDoubleString(), yDotDotDot.ToDoubleString());
+        public GNSSHILLatencyStatistics SatNavGNSSHILLatencyStatistics()
+        {
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GNSS:RT:HILP:LAT:STAT?");
+            return new GNSSHILLatencyStatistics { lastLatency = ClassIO.Number(answer, 0), maxLatency = ClassIO.Number(answer, 1), minLatency = ClassIO.Number(answer, 2), noZeroValues = (int)ClassIO.Number(answer, 3), totalValues = (int)ClassIO.Number(answer, 4) };
+        }
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -277,8 +306,6 @@ namespace VelreFen.EvteTix
         }
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavGNSSReceiver(parent, core);
-
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavGNSSReceiver: no attribute or command of this driver stands for it");
 
         public IEvteTixSatNavGNSSReceiverEnvironment Environment => _environment ??= new EvteTixSatNavGNSSReceiverEnvironment(this, Core);
         private IEvteTixSatNavGNSSReceiverEnvironment _environment;
@@ -299,12 +326,12 @@ namespace VelreFen.EvteTix
         public bool SmoothMovement { get => Core.GetAttributeBoolean(this, 7329L); set => Core.SetAttributeBoolean(this, 7329L, value); }
         public System.Collections.Generic.IEnumerable<string> PredefinedVehicles => Core.GetAttributeIEnumerable<string>(this, 7330L);
         public System.Collections.Generic.IEnumerable<string> UserVehicles => Core.GetAttributeIEnumerable<string>(this, 7331L);
-        public void SatNavGNSSReceiverLocationCoordinatesDecimalPZ(double longitude, double latitude, double altitude) => throw NotAvailable();
-        public void SatNavGNSSReceiverLocationCoordinatesDecimal(double longitude, double latitude, double altitude) => throw NotAvailable();
-        public void SatNavGNSSReceiverLocationCoordinatesDMSPZ(int longitudeDeg, int longitudeMin, double longitudeSec, GPSLongitudeDirection longitudeDirection, int latitudeDeg, int latitudeMin, double latitudeSec, GPSLatitudeDirection latitudeDirection, double altitude) => throw NotAvailable();
-        public void SatNavGNSSReceiverLocationCoordinatesDMS(int longitudeDeg, int longitudeMin, double longitudeSec, GPSLongitudeDirection longitudeDirection, int latitudeDeg, int latitudeMin, double latitudeSec, GPSLatitudeDirection latitudeDirection, double altitude) => throw NotAvailable();
-        public void SatNavGNSSReceiverLocationWaypointsFile(string fileName) => throw NotAvailable();
-        public void SatNavGNSSReceiverLocationVehicleFile(string fileName) => throw NotAvailable();
+        public void SatNavGNSSReceiverLocationCoordinatesDecimalPZ(double longitude, double latitude, double altitude) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:RECeiver:LOC:COOR:DEC:PZ", longitude.ToDoubleString(), latitude.ToDoubleString(), altitude.ToDoubleString());
+        public void SatNavGNSSReceiverLocationCoordinatesDecimal(double longitude, double latitude, double altitude) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:RECeiver:LOC:COOR:DEC", longitude.ToDoubleString(), latitude.ToDoubleString(), altitude.ToDoubleString());
+        public void SatNavGNSSReceiverLocationCoordinatesDMSPZ(int longitudeDeg, int longitudeMin, double longitudeSec, GPSLongitudeDirection longitudeDirection, int latitudeDeg, int latitudeMin, double latitudeSec, GPSLatitudeDirection latitudeDirection, double altitude) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:RECeiver:LOC:COOR:DMS:PZ", longitudeDeg.ToString(), longitudeMin.ToString(), longitudeSec.ToDoubleString(), Core.Ex.EvteTix_rngGPSLongitudeDirection.GetCmdString(longitudeDirection), latitudeDeg.ToString(), latitudeMin.ToString(), latitudeSec.ToDoubleString(), Core.Ex.EvteTix_rngGPSLatitudeDirection.GetCmdString(latitudeDirection), altitude.ToDoubleString());
+        public void SatNavGNSSReceiverLocationCoordinatesDMS(int longitudeDeg, int longitudeMin, double longitudeSec, GPSLongitudeDirection longitudeDirection, int latitudeDeg, int latitudeMin, double latitudeSec, GPSLatitudeDirection latitudeDirection, double altitude) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:RECeiver:LOC:COOR:DMS", longitudeDeg.ToString(), longitudeMin.ToString(), longitudeSec.ToDoubleString(), Core.Ex.EvteTix_rngGPSLongitudeDirection.GetCmdString(longitudeDirection), latitudeDeg.ToString(), latitudeMin.ToString(), latitudeSec.ToDoubleString(), Core.Ex.EvteTix_rngGPSLatitudeDirection.GetCmdString(latitudeDirection), altitude.ToDoubleString());
+        public void SatNavGNSSReceiverLocationWaypointsFile(string fileName) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:RECeiver:LOC:WAYP:FILE", ClassIO.Quote(fileName));
+        public void SatNavGNSSReceiverLocationVehicleFile(string fileName) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:VEH:FILE", ClassIO.Quote(fileName));
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -357,11 +384,9 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixFSIMMIMORelativeGainVectorMatrix(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("FSIMMIMORelativeGainVectorMatrix: no attribute or command of this driver stands for it");
-
         public void Preset() => Core.SetAttributeEvent(this, 10753L);
-        public void Gain(FSIMMIMOPath path, double gain) => throw NotAvailable();
-        public void PhaseShift(FSIMMIMOPath path, double phaseShift) => throw NotAvailable();
+        public void Gain(FSIMMIMOPath path, double gain) => ClassIO.Write(this, Core, "SOUR{Path}:FSIM:MIMO:TAP{FSIMTab}:GVEC:" + path + ":GAIN", gain.ToDoubleString());
+        public void PhaseShift(FSIMMIMOPath path, double phaseShift) => ClassIO.Write(this, Core, "SOUR{Path}:FSIM:MIMO:TAP{FSIMTab}:GVEC:" + path + ":PHAS", phaseShift.ToDoubleString());
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -407,8 +432,6 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavAssistanceDataGeneration(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavAssistanceDataGeneration: no attribute or command of this driver stands for it");
-
         public IEvteTixSatNavADGReferenceLocation SatNavADGReferenceLocation => _satNavADGReferenceLocation ??= new EvteTixSatNavADGReferenceLocation(this, Core);
         private IEvteTixSatNavADGReferenceLocation _satNavADGReferenceLocation;
         public IEvteTixSatNavADGTimeOfAssistanceData SatNavADGTimeOfAssistanceData => _satNavADGTimeOfAssistanceData ??= new EvteTixSatNavADGTimeOfAssistanceData(this, Core);
@@ -423,7 +446,7 @@ namespace VelreFen.EvteTix
         public void SatNavADGSynchronizeSVIDGLONASS(SatNavStandard standard) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":ADG:GLON:SVID:SYNC");
         public void SatNavADGSynchronizeSVIDBeiDou(SatNavStandard standard) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":ADG:BEID:SVID:SYNC");
         public void SatNavADGSynchronizeSVIDQZSS(SatNavStandard standard) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":ADG:QZSS:SVID:SYNC");
-        public void SatNavADGDataFormatGLONASS(SatNavStandard standard, ADGDataFormatGLONASS format) => throw NotAvailable();
+        public void SatNavADGDataFormatGLONASS(SatNavStandard standard, ADGDataFormatGLONASS format) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":ADG:GLON:NAV:DFOR", Core.Ex.EvteTix_rngADGDataFormatGLONASS.GetCmdString(format));
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -1012,8 +1035,6 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavGNSSAdditionalData(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavGNSSAdditionalData: no attribute or command of this driver stands for it");
-
         public IEvteTixSatNavGNSSAdditionalDataSearchAndRescue SatNavGNSSSearchAndRescue => _satNavGNSSSearchAndRescue ??= new EvteTixSatNavGNSSAdditionalDataSearchAndRescue(this, Core);
         private IEvteTixSatNavGNSSAdditionalDataSearchAndRescue _satNavGNSSSearchAndRescue;
         public bool GPSAlertFlag { get => Core.GetAttributeBoolean(this, 6701L); set => Core.SetAttributeBoolean(this, 6701L, value); }
@@ -1055,13 +1076,13 @@ namespace VelreFen.EvteTix
         public SatNavGNSSAdditionalDataGLONAOE GLONASSAgeOfEmphemeris { get => Core.GetAttributeEnum<SatNavGNSSAdditionalDataGLONAOE>(this, 6737L); set => Core.SetAttributeEnum(this, 6737L, value); }
         public SatNavGNSSGLONTbAlignment GLONASSTbAlignment { get => Core.GetAttributeEnum<SatNavGNSSGLONTbAlignment>(this, 6738L); set => Core.SetAttributeEnum(this, 6738L, value); }
         public int GLONASSEn { get => Core.GetAttributeInt(this, 6739L); set => Core.SetAttributeInt(this, 6739L, value); }
-        public void SatNavGNSSAdditionalDataSVHealth(SatNavStandard standard, int svHealth) => throw NotAvailable();
-        public void SatNavGNSSAdditionalDataURA(SatNavStandard standard, int ura) => throw NotAvailable();
-        public void SatNavGNSSAdditionalDataAsFlag(SatNavStandard standard, int asFlag) => throw NotAvailable();
-        public void SatNavGNSSAdditionalDataCodeOnL2Mode(SatNavStandard standard, SatNavGNSSCodeOnL2Mode codeOnL2Mode) => throw NotAvailable();
-        public void SatNavGNSSAdditionalDataL2P(SatNavStandard standard, bool l2P) => throw NotAvailable();
-        public void SatNavGNSSAdditionalDataFitInterval(SatNavStandard standard, bool fitInterval) => throw NotAvailable();
-        public void SatNavGNSSAdditionalDataSubframe1(SatNavStandard standard, int reservedValue, int subframeValue) => throw NotAvailable();
+        public void SatNavGNSSAdditionalDataSVHealth(SatNavStandard standard, int svHealth) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Nmes(Core, standard) + ":EPH:HEAL", svHealth.ToString());
+        public void SatNavGNSSAdditionalDataURA(SatNavStandard standard, int ura) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Nmes(Core, standard) + ":EPH:URA", ura.ToString());
+        public void SatNavGNSSAdditionalDataAsFlag(SatNavStandard standard, int asFlag) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Nmes(Core, standard) + ":EPH:ASFL", asFlag.ToString());
+        public void SatNavGNSSAdditionalDataCodeOnL2Mode(SatNavStandard standard, SatNavGNSSCodeOnL2Mode codeOnL2Mode) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Nmes(Core, standard) + ":EPH:CLTM", Core.Ex.EvteTix_rngSatNavGNSSCodeOnL2Mode.GetCmdString(codeOnL2Mode));
+        public void SatNavGNSSAdditionalDataL2P(SatNavStandard standard, bool l2P) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Nmes(Core, standard) + ":EPH:LTPD", l2P.ToBooleanString());
+        public void SatNavGNSSAdditionalDataFitInterval(SatNavStandard standard, bool fitInterval) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Nmes(Core, standard) + ":EPH:FIFL", fitInterval.ToBooleanString());
+        public void SatNavGNSSAdditionalDataSubframe1(SatNavStandard standard, int reservedValue, int subframeValue) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Nmes(Core, standard) + ":EPH:SF1R" + reservedValue, subframeValue.ToString());
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -1080,17 +1101,15 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavGNSSSVID(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavGNSSSVID: no attribute or command of this driver stands for it");
-
         public IEvteTixSatNavGNSSPseudorange SatNavGNSSPseudorange => _satNavGNSSPseudorange ??= new EvteTixSatNavGNSSPseudorange(this, Core);
         private IEvteTixSatNavGNSSPseudorange _satNavGNSSPseudorange;
         public IEvteTixSatNavGNSSSignalDynamics SatNavGNSSSignalDynamics => _satNavGNSSSignalDynamics ??= new EvteTixSatNavGNSSSignalDynamics(this, Core);
         private IEvteTixSatNavGNSSSignalDynamics _satNavGNSSSignalDynamics;
         public IEvteTixSatNavGNSSSimulated SatNavGNSSSimulated => _satNavGNSSSimulated ??= new EvteTixSatNavGNSSSimulated(this, Core);
         private IEvteTixSatNavGNSSSimulated _satNavGNSSSimulated;
-        public void SatNavGNSSValidSatellitesGPS(SatNavStandard standard, SatNavStandard standard2, out string validSatellitesGPS) => throw NotAvailable();
-        public bool SatNavGNSSVisibleInTheConstellation(SatNavStandard standard) => throw NotAvailable();
-        public bool SVIDHealthy(SatNavStandard standard) => throw NotAvailable();
+        public void SatNavGNSSValidSatellitesGPS(SatNavStandard standard, SatNavStandard standard2, out string validSatellitesGPS) => validSatellitesGPS = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID:" + ClassIO.Std(Core, standard2) + ":LIST?"), -1);
+        public bool SatNavGNSSVisibleInTheConstellation(SatNavStandard standard) => ClassIO.Flag(ClassIO.Query(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":VIS?"), 0);
+        public bool SVIDHealthy(SatNavStandard standard) => ClassIO.Flag(ClassIO.Query(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":HEAL:STAT?"), 0);
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -1108,8 +1127,6 @@ namespace VelreFen.EvteTix
         }
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavGNSSSignalAndPowerSVID(parent, core);
-
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavGNSSSignalAndPowerSVID: no attribute or command of this driver stands for it");
 
         public double SBASL1BandCAPowerOffset { get => Core.GetAttributeDouble(this, 6980L); set => Core.SetAttributeDouble(this, 6980L, value); }
         public double SBASL5BandEL5SPowerOffset { get => Core.GetAttributeDouble(this, 6981L); set => Core.SetAttributeDouble(this, 6981L, value); }
@@ -1436,36 +1453,37 @@ namespace VelreFen.EvteTix
         public void GALILEOL1BandE1PRSNavMessageDataList(string value) => Core.SetAttributeString(this, 7298L, value);
         public void GALILEOL2BandE6PRSNavMessageDataList(string value) => Core.SetAttributeString(this, 7299L, value);
         public void BeiDouL5BandB2BNavMessageDataList(string value) => Core.SetAttributeString(this, 7300L, value);
-        public void SatNavGNSSSignalStandardSVEnabled(SatNavStandard standard, bool enabled) => throw NotAvailable();
-        public void SatNavGNSSSignalStandardPresentInConstellation(SatNavStandard standard, bool enabled) => throw NotAvailable();
-        public void SatNavGNSSSignalStandardPathLossEnabled(SatNavStandard standard, bool enabled) => throw NotAvailable();
-        public void SatNavGNSSPowerStandardOffset(SatNavStandard standard, double offset) => throw NotAvailable();
-        public void SatNavGNSSPowerCopySVID(SatNavStandard standard, SatNavGNSSMonitorShowSVID sVID) => throw NotAvailable();
-        public void SatNavGNSSPowerCopySVIDExecute(SatNavStandard standard) => throw NotAvailable();
-        public void SBASL1BandCANavMessageDataList(string fileName) => throw NotAvailable();
-        public void QZSSL1BandCANavMessageDataList(string fileName) => throw NotAvailable();
-        public void QZSSL2BandL2CNavMessageDataList(string fileName) => throw NotAvailable();
-        public void QZSSL5BandL5SNavMessageDataList(string fileName) => throw NotAvailable();
-        public void NavICL5BandSPSNavMessageDataList(string fileName) => throw NotAvailable();
-        public void GPSL1BandCANavMessageDataList(string fileName) => throw NotAvailable();
-        public void GPSL1BandPNavMessageDataList(string fileName) => throw NotAvailable();
-        public void GPSL2BandCANavMessageDataList(string fileName) => throw NotAvailable();
-        public void GPSL2BandL2CNavMessageDataList(string fileName) => throw NotAvailable();
-        public void GPSL2BandPNavMessageDataList(string fileName) => throw NotAvailable();
-        public void GPSL5BandL5SNavMessageDataList(string fileName) => throw NotAvailable();
-        public void GLONASSL1BandCANavMessageDataList(string fileName) => throw NotAvailable();
-        public void GLONASSL2BandCANavMessageDataList(string fileName) => throw NotAvailable();
-        public void GALILEOL1BandE1OSNavMessageDataList(string fileName) => throw NotAvailable();
-        public void GALILEOL2BandE6SNavMessageDataList(string fileName) => throw NotAvailable();
-        public void GALILEOL5BandE5ANavMessageDataList(string fileName) => throw NotAvailable();
-        public void GALILEOL5BandE5BNavMessageDataList(string fileName) => throw NotAvailable();
-        public void BeiDouL1BandB1CNavMessageDataList(string fileName) => throw NotAvailable();
-        public void BeiDouL1BandB1INavMessageDataList(string fileName) => throw NotAvailable();
-        public void BeiDouL2BandB3INavMessageDataList(string fileName) => throw NotAvailable();
-        public void BeiDouL5BandB2ANavMessageDataList(string fileName) => throw NotAvailable();
-        public void BeiDouL5BandB2INavMessageDataList(string fileName) => throw NotAvailable();
-        public void SatNavGNSSModulationControlCopySVID(SatNavStandard standard, SatNavGNSSMonitorShowSVID sVID) => throw NotAvailable();
-        public void SatNavGNSSModulationControlCopyExecute(SatNavStandard standard) => throw NotAvailable();
+        public void SatNavGNSSSignalStandardSVEnabled(SatNavStandard standard, bool enabled) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":STAT", enabled.ToBooleanString());
+        public void SatNavGNSSSignalStandardPresentInConstellation(SatNavStandard standard, bool enabled) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":PRES:STAT", enabled.ToBooleanString());
+        public void SatNavGNSSSignalStandardPathLossEnabled(SatNavStandard standard, bool enabled) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":PLOS:STAT", enabled.ToBooleanString());
+        public void SatNavGNSSPowerStandardOffset(SatNavStandard standard, double offset) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID:" + ClassIO.Std(Core, standard) + ":POW:OFF", offset.ToDoubleString());
+        public void SatNavGNSSPowerCopySVID(SatNavStandard standard, SatNavGNSSMonitorShowSVID sVID) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID:" + ClassIO.Std(Core, standard) + ":POW:COPY:SVID", Core.Ex.EvteTix_rngSatNavGNSSMonitorShowSVID.GetCmdString(sVID));
+        public void SatNavGNSSPowerCopySVIDExecute(SatNavStandard standard) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID:" + ClassIO.Std(Core, standard) + ":POW:COPY:EXEC");
+        private void DataList(string signal, string fileName) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + signal + ":DATA:NMES:DSEL", ClassIO.Quote(fileName));
+        public void SBASL1BandCANavMessageDataList(string fileName) => DataList("SBAS:SIGN:L1B:CA", fileName);
+        public void QZSSL1BandCANavMessageDataList(string fileName) => DataList("QZSS:SIGN:L1B:CA", fileName);
+        public void QZSSL2BandL2CNavMessageDataList(string fileName) => DataList("QZSS:SIGN:L2B:L2C", fileName);
+        public void QZSSL5BandL5SNavMessageDataList(string fileName) => DataList("QZSS:SIGN:L5B:L5S", fileName);
+        public void NavICL5BandSPSNavMessageDataList(string fileName) => DataList("NAV:SIGN:L5B:SPS", fileName);
+        public void GPSL1BandCANavMessageDataList(string fileName) => DataList("GPS:SIGN:L1B:CA", fileName);
+        public void GPSL1BandPNavMessageDataList(string fileName) => DataList("GPS:SIGN:L1B:P", fileName);
+        public void GPSL2BandCANavMessageDataList(string fileName) => DataList("GPS:SIGN:L2B:CA", fileName);
+        public void GPSL2BandL2CNavMessageDataList(string fileName) => DataList("GPS:SIGN:L2B:L2C", fileName);
+        public void GPSL2BandPNavMessageDataList(string fileName) => DataList("GPS:SIGN:L2B:P", fileName);
+        public void GPSL5BandL5SNavMessageDataList(string fileName) => DataList("GPS:SIGN:L5B:L5S", fileName);
+        public void GLONASSL1BandCANavMessageDataList(string fileName) => DataList("GLON:SIGN:L1B:CA", fileName);
+        public void GLONASSL2BandCANavMessageDataList(string fileName) => DataList("GLON:SIGN:L2B:CA", fileName);
+        public void GALILEOL1BandE1OSNavMessageDataList(string fileName) => DataList("GAL:SIGN:L1B:E1OS", fileName);
+        public void GALILEOL2BandE6SNavMessageDataList(string fileName) => DataList("GAL:SIGN:L2B:E6S", fileName);
+        public void GALILEOL5BandE5ANavMessageDataList(string fileName) => DataList("GAL:SIGN:L5B:E5A", fileName);
+        public void GALILEOL5BandE5BNavMessageDataList(string fileName) => DataList("GAL:SIGN:L5B:E5B", fileName);
+        public void BeiDouL1BandB1CNavMessageDataList(string fileName) => DataList("BEID:SIGN:L1B:B1C", fileName);
+        public void BeiDouL1BandB1INavMessageDataList(string fileName) => DataList("BEID:SIGN:L1B:B1I", fileName);
+        public void BeiDouL2BandB3INavMessageDataList(string fileName) => DataList("BEID:SIGN:L2B:B3I", fileName);
+        public void BeiDouL5BandB2ANavMessageDataList(string fileName) => DataList("BEID:SIGN:L5B:B2A", fileName);
+        public void BeiDouL5BandB2INavMessageDataList(string fileName) => DataList("BEID:SIGN:L5B:B2I", fileName);
+        public void SatNavGNSSModulationControlCopySVID(SatNavStandard standard, SatNavGNSSMonitorShowSVID sVID) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID:" + ClassIO.Std(Core, standard) + ":MCON:COPY:SVID", Core.Ex.EvteTix_rngSatNavGNSSMonitorShowSVID.GetCmdString(sVID));
+        public void SatNavGNSSModulationControlCopyExecute(SatNavStandard standard) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID:" + ClassIO.Std(Core, standard) + ":MCON:COPY:EXEC");
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -1596,8 +1614,6 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavLocalizationData(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavLocalizationData: no attribute or command of this driver stands for it");
-
         public ReadOnlyCollection<string> SatNavLocCatalog(SatNavStandard standard) => new ReadOnlyCollection<string>(RsDrvFormat.SplitList(ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOC:CAT?") ?? string.Empty));
         public void SatNavLocSelect(SatNavStandard standard, out string select)
         {
@@ -1615,8 +1631,8 @@ namespace VelreFen.EvteTix
         public void SatNavLocConstantRate(SatNavStandard standard, double constantRate) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOC:SPIN:RATE", constantRate.ToDoubleString());
         public void SatNavLocStartRollAngle(SatNavStandard standard, double startRollAngle) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOC:SPIN:SR", startRollAngle.ToDoubleString());
         public void SatNavLocSmoothMovement(SatNavStandard standard, bool smoothMovement) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOC:SMOV", smoothMovement.ToBooleanString());
-        public void SatNavLocDelay(SatNavStandard standard, double delay) => throw NotAvailable();
-        public void SatNavLocFileToBeRead(SatNavStandard standard, SatNavRoMode rOMode) => throw NotAvailable();
+        public void SatNavLocDelay(SatNavStandard standard, double delay) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOC:DEL", delay.ToDoubleString());
+        public void SatNavLocFileToBeRead(SatNavStandard standard, SatNavRoMode rOMode) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOC:WAYP:ROM", Core.Ex.EvteTix_rngSatNavRoMode.GetCmdString(rOMode));
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -1636,8 +1652,6 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavLogging(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavLogging: no attribute or command of this driver stands for it");
-
         public IEvteTixSatNavLogRealtime SatNavLogRealtime => _satNavLogRealtime ??= new EvteTixSatNavLogRealtime(this, Core);
         private IEvteTixSatNavLogRealtime _satNavLogRealtime;
         public IEvteTixSatNavLogParameters SatNavLogParameters => _satNavLogParameters ??= new EvteTixSatNavLogParameters(this, Core);
@@ -1645,23 +1659,27 @@ namespace VelreFen.EvteTix
         public IEvteTixSatNavLogOffline SatNavLogOffline => _satNavLogOffline ??= new EvteTixSatNavLogOffline(this, Core);
         private IEvteTixSatNavLogOffline _satNavLogOffline;
         public IVINET.Internal.RepCapGroup<IEvteTixSatNavLogSVID, RepCapSatNavSVID> SatNavLogSVID { get; }
-        public void SatNavLogMode(SatNavStandard standard, SatNavLogMode mode) => throw NotAvailable();
-        public void SatNavLogDestination(SatNavStandard standard, out SatNavLogDestination destination) => throw NotAvailable();
-        public void SatNavLogDestinationFileDirectory(SatNavStandard standard, string fileDirectory) => throw NotAvailable();
-        public void SatNavLogDestinationFilePrefix(SatNavStandard standard, string prefix) => throw NotAvailable();
-        public void SatNavLogDestinationFileTimeStamp(SatNavStandard standard, bool timeStamp) => throw NotAvailable();
-        public void SatNavLogSatelliteFormat(SatNavStandard standard, SatNavLogFormat format) => throw NotAvailable();
-        public void SatNavLogSatelliteFile(SatNavStandard standard, out string @file) => throw NotAvailable();
-        public void SatNavLogSatelliteStep(SatNavStandard standard, SatNavLogUMotionStep step) => throw NotAvailable();
-        public void SatNavLogUMotionFormat(SatNavStandard standard, SatNavLogFormat format) => throw NotAvailable();
-        public string SatNavLogUMotionFile(SatNavStandard standard) => throw NotAvailable();
-        public void SatNavLogUMotionStep(SatNavStandard standard, SatNavLogUMotionStep step) => throw NotAvailable();
-        public void SatNavLogUMotionEnableAllSVID(SatNavStandard standard) => throw NotAvailable();
-        public void SatNavLogUMotionDisableAllSVID(SatNavStandard standard) => throw NotAvailable();
-        public void SatNavLogSatelliteEnableAllSVID(SatNavStandard standard) => throw NotAvailable();
-        public void SatNavLogSatelliteDisableAllSVID(SatNavStandard standard) => throw NotAvailable();
-        public void SatNavLogSatelliteEnabled(SatNavStandard standard, bool enabled) => throw NotAvailable();
-        public void SatNavLogUMotionEnabled(SatNavStandard standard, bool enabled) => throw NotAvailable();
+        public void SatNavLogMode(SatNavStandard standard, SatNavLogMode mode) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:MODE", Core.Ex.EvteTix_rngSatNavLogMode.GetCmdString(mode));
+        public void SatNavLogDestination(SatNavStandard standard, out SatNavLogDestination destination)
+        {
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:DEST?");
+            destination = answer == null ? default(SatNavLogDestination) : Core.Ex.EvteTix_rngSatNavLogDestination.GetEnumValue(ClassIO.Text(answer, -1));
+        }
+        public void SatNavLogDestinationFileDirectory(SatNavStandard standard, string fileDirectory) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:DEST:FILE:DIR", ClassIO.Quote(fileDirectory));
+        public void SatNavLogDestinationFilePrefix(SatNavStandard standard, string prefix) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:DEST:FILE:PREF", ClassIO.Quote(prefix));
+        public void SatNavLogDestinationFileTimeStamp(SatNavStandard standard, bool timeStamp) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:DEST:FILE:TAPP", timeStamp.ToBooleanString());
+        public void SatNavLogSatelliteFormat(SatNavStandard standard, SatNavLogFormat format) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:CAT:SAT:FORM", Core.Ex.EvteTix_rngSatNavLogFormat.GetCmdString(format));
+        public void SatNavLogSatelliteFile(SatNavStandard standard, out string @file) => @file = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:CAT:SAT:FILE?"), -1);
+        public void SatNavLogSatelliteStep(SatNavStandard standard, SatNavLogUMotionStep step) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:CAT:SAT:STEP", Core.Ex.EvteTix_rngSatNavLogUMotionStep.GetCmdString(step));
+        public void SatNavLogUMotionFormat(SatNavStandard standard, SatNavLogFormat format) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:CAT:UMOT:FORM", Core.Ex.EvteTix_rngSatNavLogFormat.GetCmdString(format));
+        public string SatNavLogUMotionFile(SatNavStandard standard) => ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:CAT:UMOT:FILE?"), -1);
+        public void SatNavLogUMotionStep(SatNavStandard standard, SatNavLogUMotionStep step) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:CAT:UMOT:STEP", Core.Ex.EvteTix_rngSatNavLogUMotionStep.GetCmdString(step));
+        public void SatNavLogUMotionEnableAllSVID(SatNavStandard standard) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:CAT:UMOT:SEL:ALL");
+        public void SatNavLogUMotionDisableAllSVID(SatNavStandard standard) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:CAT:UMOT:SEL:NONE");
+        public void SatNavLogSatelliteEnableAllSVID(SatNavStandard standard) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:CAT:SAT:SEL:ALL");
+        public void SatNavLogSatelliteDisableAllSVID(SatNavStandard standard) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:CAT:SAT:SEL:NONE");
+        public void SatNavLogSatelliteEnabled(SatNavStandard standard, bool enabled) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:CAT:SAT:STAT", enabled.ToBooleanString());
+        public void SatNavLogUMotionEnabled(SatNavStandard standard, bool enabled) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:CAT:UMOT:STAT", enabled.ToBooleanString());
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -1681,12 +1699,10 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavModulationControl(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavModulationControl: no attribute or command of this driver stands for it");
-
         public IVINET.Internal.RepCapGroup<IEvteTixSatNavModulationControlSVID, RepCapSatNavSVID> SatNavModulationControlSVID { get; }
-        public void SatNavModulationControlDataRate(SatNavStandard standard, SatNavMConDataRate dataRate) => throw NotAvailable();
-        public void SatNavModulationControlMeanderingGLONASS(bool meandering) => throw NotAvailable();
-        public void SatNavModulationControlTimeSequenceGLONASS(bool timeSequence) => throw NotAvailable();
+        public void SatNavModulationControlDataRate(SatNavStandard standard, SatNavMConDataRate dataRate) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":MCON:DRAT", Core.Ex.EvteTix_rngSatNavMConDataRate.GetCmdString(dataRate));
+        public void SatNavModulationControlMeanderingGLONASS(bool meandering) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GLON:MCON:MEAN", meandering.ToBooleanString());
+        public void SatNavModulationControlTimeSequenceGLONASS(bool timeSequence) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GLON:MCON:TSEQ", timeSequence.ToBooleanString());
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -1739,8 +1755,6 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavRealTimeSPOT(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavRealTimeSPOT: no attribute or command of this driver stands for it");
-
         public IVINET.Internal.RepCapGroup<IEvteTixSatNavRTSVID, RepCapSatNavSVID> SatNavRTSVID { get; }
         public void SatNavRTReceiverAttitude(SatNavStandard standard, ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double yaw, out double pitch, out double roll)
         {
@@ -1768,8 +1782,8 @@ namespace VelreFen.EvteTix
             latitudeSec = ClassIO.Number(answer, 6);
             latitudeDir = answer == null ? default(GPSLatitudeDirection) : Core.Ex.EvteTix_rngGPSLatitudeDirection.GetEnumValue(ClassIO.Text(answer, 7));
         }
-        public void SatNavRTDisplayType(SatNavStandard standard, SatNavRTDisplayType displayType) => throw NotAvailable();
-        public void SatNavRTMapDeviation(SatNavStandard standard, out int mapDeviation) => throw NotAvailable();
+        public void SatNavRTDisplayType(SatNavStandard standard, SatNavRTDisplayType displayType) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:DISP", Core.Ex.EvteTix_rngSatNavRTDisplayType.GetCmdString(displayType));
+        public void SatNavRTMapDeviation(SatNavStandard standard, out int mapDeviation) => mapDeviation = (int)ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:DISP:MAP:DEV?"), 0);
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -1853,19 +1867,17 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavSignalDynamics(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavSignalDynamics: no attribute or command of this driver stands for it");
-
-        public void SatNavSignalDynamicsConfig(SatNavStandard standard, SatNavSignalDynamicsConfig config) => throw NotAvailable();
-        public void SatNavSignalDynamicsMaxAcceleration(SatNavStandard standard, double maxAcceleration) => throw NotAvailable();
-        public void SatNavSignalDynamicsConstantAccelerationPeriod(SatNavStandard standard, double constantAccelerationPeriod) => throw NotAvailable();
-        public void SatNavSignalDynamicsConstantVelocityPeriod(SatNavStandard standard, double constantVelocityPeriod) => throw NotAvailable();
-        public void SatNavSignalDynamicsDopplerShift(SatNavStandard standard, double dopplerShift) => throw NotAvailable();
-        public void SatNavSignalDynamicsDopplerShiftUnit(SatNavStandard standard, SatNavSignalDynamicsDopplerShiftUnit dopplerShiftUnit) => throw NotAvailable();
-        public void SatNavSignalDynamicsInitDopplerShift(SatNavStandard standard, double initDopplerShift) => throw NotAvailable();
-        public void SatNavSignalDynamicsMaximumJerk(SatNavStandard standard, double maximumJerk) => throw NotAvailable();
-        public void SatNavSignalDynamicsProfile(SatNavStandard standard, SatNavSignalDynamicsProfile profile) => throw NotAvailable();
-        public void SatNavSignalDynamicsDopplerPeriod(SatNavStandard standard, out double dopplerPeriod) => throw NotAvailable();
-        public void SatNavSignalDynamicsStartTimeOffset(SatNavStandard standard, double startTimeOffset) => throw NotAvailable();
+        public void SatNavSignalDynamicsConfig(SatNavStandard standard, SatNavSignalDynamicsConfig config) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SAT{SatNavSat}:SDYN:CONF", Core.Ex.EvteTix_rngSatNavSignalDynamicsConfig.GetCmdString(config));
+        public void SatNavSignalDynamicsMaxAcceleration(SatNavStandard standard, double maxAcceleration) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SAT{SatNavSat}:SDYN:ACC:MAX", maxAcceleration.ToDoubleString());
+        public void SatNavSignalDynamicsConstantAccelerationPeriod(SatNavStandard standard, double constantAccelerationPeriod) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SAT{SatNavSat}:SDYN:ACC:PER", constantAccelerationPeriod.ToDoubleString());
+        public void SatNavSignalDynamicsConstantVelocityPeriod(SatNavStandard standard, double constantVelocityPeriod) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SAT{SatNavSat}:SDYN:VEL:PER", constantVelocityPeriod.ToDoubleString());
+        public void SatNavSignalDynamicsDopplerShift(SatNavStandard standard, double dopplerShift) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SAT{SatNavSat}:SDYN:DSH", dopplerShift.ToDoubleString());
+        public void SatNavSignalDynamicsDopplerShiftUnit(SatNavStandard standard, SatNavSignalDynamicsDopplerShiftUnit dopplerShiftUnit) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SAT{SatNavSat}:SDYN:DSH:UNIT", Core.Ex.EvteTix_rngSatNavSignalDynamicsDopplerShiftUnit.GetCmdString(dopplerShiftUnit));
+        public void SatNavSignalDynamicsInitDopplerShift(SatNavStandard standard, double initDopplerShift) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SAT{SatNavSat}:SDYN:IDSH", initDopplerShift.ToDoubleString());
+        public void SatNavSignalDynamicsMaximumJerk(SatNavStandard standard, double maximumJerk) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SAT{SatNavSat}:SDYN:JERK:MAX", maximumJerk.ToDoubleString());
+        public void SatNavSignalDynamicsProfile(SatNavStandard standard, SatNavSignalDynamicsProfile profile) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SAT{SatNavSat}:SDYN:PROF", Core.Ex.EvteTix_rngSatNavSignalDynamicsProfile.GetCmdString(profile));
+        public void SatNavSignalDynamicsDopplerPeriod(SatNavStandard standard, out double dopplerPeriod) => dopplerPeriod = ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SAT{SatNavSat}:SDYN:DPER?"), 0);
+        public void SatNavSignalDynamicsStartTimeOffset(SatNavStandard standard, double startTimeOffset) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SAT{SatNavSat}:SDYN:TOFF", startTimeOffset.ToDoubleString());
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -1944,9 +1956,7 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavGNSSADGSVID(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavGNSSADGSVID: no attribute or command of this driver stands for it");
-
-        public void SatNavGNSSADGSVIDEnabled(SatNavStandard standard, bool enabled) => throw NotAvailable();
+        public void SatNavGNSSADGSVIDEnabled(SatNavStandard standard, bool enabled) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:ADG:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:STAT", enabled.ToBooleanString());
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -1965,8 +1975,6 @@ namespace VelreFen.EvteTix
         }
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavGNSSOrbitSVID(parent, core);
-
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavGNSSOrbitSVID: no attribute or command of this driver stands for it");
 
         public int GalileoFNAVIODnav { get => Core.GetAttributeInt(this, 6274L); set => Core.SetAttributeInt(this, 6274L, value); }
         public int GalileoINAVIODnav { get => Core.GetAttributeInt(this, 6275L); set => Core.SetAttributeInt(this, 6275L, value); }
@@ -2363,7 +2371,7 @@ namespace VelreFen.EvteTix
         public int NavICNAVTGD { get => Core.GetAttributeInt(this, 6666L); set => Core.SetAttributeInt(this, 6666L, value); }
         public int GPSCNAVTGDUnscaled { get => Core.GetAttributeInt(this, 6667L); set => Core.SetAttributeInt(this, 6667L, value); }
         public int GPSLNAVTGDUnscaled { get => Core.GetAttributeInt(this, 6668L); set => Core.SetAttributeInt(this, 6668L, value); }
-        public int SatNavGNSSOrbieiDouCNAVTGDUnscaled { get => throw NotAvailable(); set => throw NotAvailable(); }
+        public int SatNavGNSSOrbieiDouCNAVTGDUnscaled { get => Core.GetAttributeInt(this, 6669L); set => Core.SetAttributeInt(this, 6669L, value); }
         public int BeiDouDNAVTGD1Unscaled { get => Core.GetAttributeInt(this, 6670L); set => Core.SetAttributeInt(this, 6670L, value); }
         public int BeiDouDNAVTGD2Unscaled { get => Core.GetAttributeInt(this, 6671L); set => Core.SetAttributeInt(this, 6671L, value); }
         public int QZSSNAVTGDUnscaled { get => Core.GetAttributeInt(this, 6672L); set => Core.SetAttributeInt(this, 6672L, value); }
@@ -2376,8 +2384,12 @@ namespace VelreFen.EvteTix
         public int GLONASSDeltaTn { get => Core.GetAttributeInt(this, 6679L); set => Core.SetAttributeInt(this, 6679L, value); }
         public int GLONASSDeltaTnUnscaled { get => Core.GetAttributeInt(this, 6680L); set => Core.SetAttributeInt(this, 6680L, value); }
         public IVINET.Internal.RepCapGroup<IEvteTixSatNavGNSSOrbitAF, RepCapSatNavAF> AF { get; }
-        public GNSSTime SatNavGNSSOrbitGLONASST() => throw NotAvailable();
-        public void SatNavGNSSOrbitIODC(SatNavStandard standard, int iODC) => throw NotAvailable();
+        public GNSSTime SatNavGNSSOrbitGLONASST()
+        {
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:GLON:NMES:NAV:EPH:T?");
+            return new GNSSTime { hour = (int)ClassIO.Number(answer, 0), minute = (int)ClassIO.Number(answer, 1), seconds = ClassIO.Number(answer, 2) };
+        }
+        public void SatNavGNSSOrbitIODC(SatNavStandard standard, int iODC) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Nmes(Core, standard) + ":EPH:IODC", iODC.ToString());
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -2439,8 +2451,6 @@ namespace VelreFen.EvteTix
         }
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixNR5GSchedulingCORESETDCITableDCIContent(parent, core);
-
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("NR5GSchedulingCORESETDCITableDCIContent: no attribute or command of this driver stands for it");
 
         public string BitData => Core.GetAttributeString(this, 9938L);
         public int FrequencyDomainResourceAssignment { get => Core.GetAttributeInt(this, 9939L); set => Core.SetAttributeInt(this, 9939L, value); }
@@ -2547,7 +2557,12 @@ namespace VelreFen.EvteTix
         public RepCapGroup<IEvteTixNR5GSchedulingCORESETDCITableDCIContentDormancyIndication, RepCapNR5GDormIndic> DormancyIndication { get; }
         public RepCapGroup<IEvteTixNR5GSchedulingCORESETDCITableDCIContentInstance, RepCapDCIInstance> Instance { get; }
         public void NR5GSchedulingAllocationCORESETDCIDataList(string fileName) => Core.SetAttributeString(this, 9969L, fileName);
-        public void Pattern(double pattern, int bitCount) => throw NotAvailable();
+        public void Pattern(double pattern, int bitCount)
+        {
+            // The value's low bitCount bits, most significant first: 5 with 4 bits goes out as "#B0101,4".
+            var bits = Convert.ToString((long)pattern, 2).PadLeft(bitCount, '0');
+            ClassIO.Write(this, Core, "SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:CS:DCI{NR5GDCI}:PATT", bits.Substring(bits.Length - bitCount).FormatToBinaryWritePattern(BinPatternMode.BinWithLen));
+        }
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -2664,18 +2679,16 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavADGSVID(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavADGSVID: no attribute or command of this driver stands for it");
-
         public void SatNavADGSVIDEnabledGPS(SatNavStandard standard, bool enabledGPS) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":ADG:GPS:SVID{SatNavSVID}:STAT", enabledGPS.ToBooleanString());
         public void SatNavADGSVIDEnabledGALILEO(SatNavStandard standard, bool enabledGALILEO) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":ADG:GAL:SVID{SatNavSVID}:STAT", enabledGALILEO.ToBooleanString());
         public void SatNavADGSVIDEnabledGLONASS(SatNavStandard standard, bool enabledGLONASS) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":ADG:GLON:SVID{SatNavSVID}:STAT", enabledGLONASS.ToBooleanString());
         public void SatNavADGSVIDEnabledBeiDou(SatNavStandard standard, bool enabledBeiDou) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":ADG:BEID:SVID{SatNavSVID}:STAT", enabledBeiDou.ToBooleanString());
-        public void SatNavADGSVIDAcquisitionBlockGPS(SatNavStandard standard, double timeOffset, out string block) => throw NotAvailable();
-        public void SatNavADGSVIDAcquisitionBlockBeiDou(SatNavStandard standard, double timeOffset, out string block) => throw NotAvailable();
-        public void SatNavADGSVIDSensitivityMessageGPS(SatNavStandard standard, double timeOffset, int numberOfSymbols, out string data) => throw NotAvailable();
-        public void SatNavADGSVIDSensitivityMessageGALILEO(SatNavStandard standard, double timeOffset, int numberOfSymbols, out string data) => throw NotAvailable();
-        public void SatNavADGSVIDSensitivityMessageGLONASS(SatNavStandard standard, double timeOffset, int numberOfSymbols, out string data) => throw NotAvailable();
-        public void SatNavADGSVIDSensitivityMessageBeiDou(SatNavStandard standard, double timeOffset, int numberOfSymbols, out string data) => throw NotAvailable();
+        public void SatNavADGSVIDAcquisitionBlockGPS(SatNavStandard standard, double timeOffset, out string block) => block = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":ADG:GPS:SVID{SatNavSVID}:ACQ:BLOC?", timeOffset.ToDoubleString()), -1);
+        public void SatNavADGSVIDAcquisitionBlockBeiDou(SatNavStandard standard, double timeOffset, out string block) => block = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":ADG:BEID:SVID{SatNavSVID}:ACQ:BLOC?", timeOffset.ToDoubleString()), -1);
+        public void SatNavADGSVIDSensitivityMessageGPS(SatNavStandard standard, double timeOffset, int numberOfSymbols, out string data) => data = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":ADG:GPS:SVID{SatNavSVID}:SAD?", timeOffset.ToDoubleString(), numberOfSymbols.ToString()), -1);
+        public void SatNavADGSVIDSensitivityMessageGALILEO(SatNavStandard standard, double timeOffset, int numberOfSymbols, out string data) => data = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":ADG:GAL:SVID{SatNavSVID}:SAD?", timeOffset.ToDoubleString(), numberOfSymbols.ToString()), -1);
+        public void SatNavADGSVIDSensitivityMessageGLONASS(SatNavStandard standard, double timeOffset, int numberOfSymbols, out string data) => data = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":ADG:GLON:SVID{SatNavSVID}:SAD?", timeOffset.ToDoubleString(), numberOfSymbols.ToString()), -1);
+        public void SatNavADGSVIDSensitivityMessageBeiDou(SatNavStandard standard, double timeOffset, int numberOfSymbols, out string data) => data = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":ADG:BEID:SVID{SatNavSVID}:SAD?", timeOffset.ToDoubleString(), numberOfSymbols.ToString()), -1);
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -2860,18 +2873,16 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavBeiDouADGSVID(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavBeiDouADGSVID: no attribute or command of this driver stands for it");
-
         public bool EnabledBeiDou { get => Core.GetAttributeBoolean(this, 6103L); set => Core.SetAttributeBoolean(this, 6103L, value); }
         public bool EnabledGPS { get => Core.GetAttributeBoolean(this, 6104L); set => Core.SetAttributeBoolean(this, 6104L, value); }
         public bool EnabledGALILEO { get => Core.GetAttributeBoolean(this, 6105L); set => Core.SetAttributeBoolean(this, 6105L, value); }
         public bool EnabledGLONASS { get => Core.GetAttributeBoolean(this, 6106L); set => Core.SetAttributeBoolean(this, 6106L, value); }
-        public void SatNavBeiDouADGSVIDAcquisitionBlockGPS(double timeOffset, out string block) => throw NotAvailable();
-        public void SatNavBeiDouADGSVIDAcquisitionBlockBeiDou(double timeOffset, out string block) => throw NotAvailable();
-        public void SatNavBeiDouADGSVIDSensitivityMessageGPS(double timeOffset, int numberOfSymbols, out string data) => throw NotAvailable();
-        public void SatNavBeiDouADGSVIDSensitivityMessageGALILEO(double timeOffset, int numberOfSymbols, out string data) => throw NotAvailable();
-        public void SatNavBeiDouADGSVIDSensitivityMessageGLONASS(double timeOffset, int numberOfSymbols, out string data) => throw NotAvailable();
-        public void SatNavBeiDouADGSVIDSensitivityMessageBeiDou(double timeOffset, int numberOfSymbols, out string data) => throw NotAvailable();
+        public void SatNavBeiDouADGSVIDAcquisitionBlockGPS(double timeOffset, out string block) => block = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:ADG:GPS:SVID{SatNavSVID}:ACQ:BLOC?", timeOffset.ToDoubleString()), -1);
+        public void SatNavBeiDouADGSVIDAcquisitionBlockBeiDou(double timeOffset, out string block) => block = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:ADG:BEID:SVID{SatNavSVID}:ACQ:BLOC?", timeOffset.ToDoubleString()), -1);
+        public void SatNavBeiDouADGSVIDSensitivityMessageGPS(double timeOffset, int numberOfSymbols, out string data) => data = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:ADG:GPS:SVID{SatNavSVID}:SAD?", timeOffset.ToDoubleString(), numberOfSymbols.ToString()), -1);
+        public void SatNavBeiDouADGSVIDSensitivityMessageGALILEO(double timeOffset, int numberOfSymbols, out string data) => data = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:ADG:GAL:SVID{SatNavSVID}:SAD?", timeOffset.ToDoubleString(), numberOfSymbols.ToString()), -1);
+        public void SatNavBeiDouADGSVIDSensitivityMessageGLONASS(double timeOffset, int numberOfSymbols, out string data) => data = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:ADG:GLON:SVID{SatNavSVID}:SAD?", timeOffset.ToDoubleString(), numberOfSymbols.ToString()), -1);
+        public void SatNavBeiDouADGSVIDSensitivityMessageBeiDou(double timeOffset, int numberOfSymbols, out string data) => data = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:ADG:BEID:SVID{SatNavSVID}:SAD?", timeOffset.ToDoubleString(), numberOfSymbols.ToString()), -1);
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -3045,17 +3056,15 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavGALADGSVID(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavGALADGSVID: no attribute or command of this driver stands for it");
-
         public bool EnabledGPS { get => Core.GetAttributeBoolean(this, 5607L); set => Core.SetAttributeBoolean(this, 5607L, value); }
         public bool EnabledGALILEO { get => Core.GetAttributeBoolean(this, 5608L); set => Core.SetAttributeBoolean(this, 5608L, value); }
         public bool EnabledGLONASS { get => Core.GetAttributeBoolean(this, 5609L); set => Core.SetAttributeBoolean(this, 5609L, value); }
-        public void SatNavGALADGSVIDAcquisitionBlockGPS(double timeOffset, out string block) => throw NotAvailable();
-        public void SatNavGALADGSVIDAcquisitionBlockBeiDou(double timeOffset, out string block) => throw NotAvailable();
-        public void SatNavGALADGSVIDSensitivityMessageGPS(double timeOffset, int numberOfSymbols, out string data) => throw NotAvailable();
-        public void SatNavGALADGSVIDSensitivityMessageGALILEO(double timeOffset, int numberOfSymbols, out string data) => throw NotAvailable();
-        public void SatNavGALADGSVIDSensitivityMessageGLONASS(double timeOffset, int numberOfSymbols, out string data) => throw NotAvailable();
-        public void SatNavGALADGSVIDSensitivityMessageBeiDou(double timeOffset, int numberOfSymbols, out string data) => throw NotAvailable();
+        public void SatNavGALADGSVIDAcquisitionBlockGPS(double timeOffset, out string block) => block = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:GAL:ADG:GPS:SVID{SatNavSVID}:ACQ:BLOC?", timeOffset.ToDoubleString()), -1);
+        public void SatNavGALADGSVIDAcquisitionBlockBeiDou(double timeOffset, out string block) => block = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:GAL:ADG:BEID:SVID{SatNavSVID}:ACQ:BLOC?", timeOffset.ToDoubleString()), -1);
+        public void SatNavGALADGSVIDSensitivityMessageGPS(double timeOffset, int numberOfSymbols, out string data) => data = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:GAL:ADG:GPS:SVID{SatNavSVID}:SAD?", timeOffset.ToDoubleString(), numberOfSymbols.ToString()), -1);
+        public void SatNavGALADGSVIDSensitivityMessageGALILEO(double timeOffset, int numberOfSymbols, out string data) => data = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:GAL:ADG:GAL:SVID{SatNavSVID}:SAD?", timeOffset.ToDoubleString(), numberOfSymbols.ToString()), -1);
+        public void SatNavGALADGSVIDSensitivityMessageGLONASS(double timeOffset, int numberOfSymbols, out string data) => data = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:GAL:ADG:GLON:SVID{SatNavSVID}:SAD?", timeOffset.ToDoubleString(), numberOfSymbols.ToString()), -1);
+        public void SatNavGALADGSVIDSensitivityMessageBeiDou(double timeOffset, int numberOfSymbols, out string data) => data = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:GAL:ADG:BEID:SVID{SatNavSVID}:SAD?", timeOffset.ToDoubleString(), numberOfSymbols.ToString()), -1);
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -3150,12 +3159,10 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavGALRTTap(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavGALRTTap: no attribute or command of this driver stands for it");
-
-        public void SatNavGALRTReceiverAbsolutePowerGPS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => throw NotAvailable();
-        public void SatNavGALRTReceiverAbsolutePowerGALILEO(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => throw NotAvailable();
-        public void SatNavGALRTReceiverAbsolutePowerGLONASS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => throw NotAvailable();
-        public void SatNavGALRTReceiverAbsolutePowerBeiDou(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => throw NotAvailable();
+        public void SatNavGALRTReceiverAbsolutePowerGPS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => absolutePower = ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:GAL:RT:GPS:SVID{SatNavSVID}:TAP{SatNavTap}:POW:ABS?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek)), 0);
+        public void SatNavGALRTReceiverAbsolutePowerGALILEO(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => absolutePower = ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:GAL:RT:GAL:SVID{SatNavSVID}:TAP{SatNavTap}:POW:ABS?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek)), 0);
+        public void SatNavGALRTReceiverAbsolutePowerGLONASS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => absolutePower = ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:GAL:RT:GLON:SVID{SatNavSVID}:TAP{SatNavTap}:POW:ABS?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek)), 0);
+        public void SatNavGALRTReceiverAbsolutePowerBeiDou(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => absolutePower = ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:GAL:RT:BEID:SVID{SatNavSVID}:TAP{SatNavTap}:POW:ABS?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek)), 0);
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -3349,17 +3356,15 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavGLONADGSVID(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavGLONADGSVID: no attribute or command of this driver stands for it");
-
         public bool EnabledGPS { get => Core.GetAttributeBoolean(this, 5830L); set => Core.SetAttributeBoolean(this, 5830L, value); }
         public bool EnabledGALILEO { get => Core.GetAttributeBoolean(this, 5831L); set => Core.SetAttributeBoolean(this, 5831L, value); }
         public bool EnabledGLONASS { get => Core.GetAttributeBoolean(this, 5832L); set => Core.SetAttributeBoolean(this, 5832L, value); }
-        public void SatNavGLONADGSVIDAcquisitionBlockGPS(double timeOffset, out string block) => throw NotAvailable();
-        public void SatNavGLONADGSVIDAcquisitionBlockBeiDou(double timeOffset, out string block) => throw NotAvailable();
-        public void SatNavGLONADGSVIDSensitivityMessageGPS(double timeOffset, int numberOfSymbols, out string data) => throw NotAvailable();
-        public void SatNavGLONADGSVIDSensitivityMessageGALILEO(double timeOffset, int numberOfSymbols, out string data) => throw NotAvailable();
-        public void SatNavGLONADGSVIDSensitivityMessageGLONASS(double timeOffset, int numberOfSymbols, out string data) => throw NotAvailable();
-        public void SatNavGLONADGSVIDSensitivityMessageBeiDou(double timeOffset, int numberOfSymbols, out string data) => throw NotAvailable();
+        public void SatNavGLONADGSVIDAcquisitionBlockGPS(double timeOffset, out string block) => block = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:ADG:GPS:SVID{SatNavSVID}:ACQ:BLOC?", timeOffset.ToDoubleString()), -1);
+        public void SatNavGLONADGSVIDAcquisitionBlockBeiDou(double timeOffset, out string block) => block = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:ADG:BEID:SVID{SatNavSVID}:ACQ:BLOC?", timeOffset.ToDoubleString()), -1);
+        public void SatNavGLONADGSVIDSensitivityMessageGPS(double timeOffset, int numberOfSymbols, out string data) => data = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:ADG:GPS:SVID{SatNavSVID}:SAD?", timeOffset.ToDoubleString(), numberOfSymbols.ToString()), -1);
+        public void SatNavGLONADGSVIDSensitivityMessageGALILEO(double timeOffset, int numberOfSymbols, out string data) => data = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:ADG:GAL:SVID{SatNavSVID}:SAD?", timeOffset.ToDoubleString(), numberOfSymbols.ToString()), -1);
+        public void SatNavGLONADGSVIDSensitivityMessageGLONASS(double timeOffset, int numberOfSymbols, out string data) => data = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:ADG:GLON:SVID{SatNavSVID}:SAD?", timeOffset.ToDoubleString(), numberOfSymbols.ToString()), -1);
+        public void SatNavGLONADGSVIDSensitivityMessageBeiDou(double timeOffset, int numberOfSymbols, out string data) => data = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:ADG:BEID:SVID{SatNavSVID}:SAD?", timeOffset.ToDoubleString(), numberOfSymbols.ToString()), -1);
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -3487,18 +3492,16 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavGNSSPseudorange(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavGNSSPseudorange: no attribute or command of this driver stands for it");
-
         public string ErrorsCatalog => Core.GetAttributeString(this, 6136L);
         public IVINET.Internal.RepCapGroup<IEvteTixSatNavGNSSPseudorangeProfileTable, RepCapSatNavPseudorange> ProfileTable { get; }
-        public void Apply(SatNavStandard standard) => throw NotAvailable();
-        public void SVID(SatNavStandard standard, int sVID) => throw NotAvailable();
-        public void Mode(SatNavStandard standard, SatNavGNSSPseudorangeMode mode) => throw NotAvailable();
-        public void PseudorangeValue(SatNavStandard standard, double pseudorangeValue) => throw NotAvailable();
-        public void ErrorsFile(SatNavStandard standard, string fileName) => throw NotAvailable();
-        public void ProfileTableAppendRow(SatNavStandard standard) => throw NotAvailable();
-        public int ProfileTableEntries(SatNavStandard standard) => throw NotAvailable();
-        public void ProfileStartTimeOffset(SatNavStandard standard, double offset) => throw NotAvailable();
+        public void Apply(SatNavStandard standard) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":PERR:APPL");
+        public void SVID(SatNavStandard standard, int sVID) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":PERR:SVID", sVID.ToString());
+        public void Mode(SatNavStandard standard, SatNavGNSSPseudorangeMode mode) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":PERR:MODE", Core.Ex.EvteTix_rngSatNavGNSSPseudorangeMode.GetCmdString(mode));
+        public void PseudorangeValue(SatNavStandard standard, double pseudorangeValue) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":PERR:VAL", pseudorangeValue.ToDoubleString());
+        public void ErrorsFile(SatNavStandard standard, string fileName) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":PERR:FILE", ClassIO.Quote(fileName));
+        public void ProfileTableAppendRow(SatNavStandard standard) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":PERR:PROF:APP");
+        public int ProfileTableEntries(SatNavStandard standard) => (int)ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":PERR:PROF:COUN?"), 0);
+        public void ProfileStartTimeOffset(SatNavStandard standard, double offset) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":PERR:PROF:TOFF", offset.ToDoubleString());
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -3517,20 +3520,20 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavGNSSSignalDynamics(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavGNSSSignalDynamics: no attribute or command of this driver stands for it");
-
-        public void PredefinedConfiguration(VelreFen.EvteTix.SatNavStandard standard, VelreFen.EvteTix.SatNavGNSSSignalDynamicsPredefinedConfig configuration) => throw NotAvailable();
-        public void VelocityProfile(VelreFen.EvteTix.SatNavStandard standard, VelreFen.EvteTix.SatNavGNSSSignalDynamicsVelocityProfile profile) => throw NotAvailable();
-        public void InitialVelocity(VelreFen.EvteTix.SatNavStandard standard, double velocity) => throw NotAvailable();
-        public void Velocity(VelreFen.EvteTix.SatNavStandard standard, double velocity) => throw NotAvailable();
-        public void ConstantAccelerationPeriod(VelreFen.EvteTix.SatNavStandard standard, double acceleration) => throw NotAvailable();
-        public void ConstantVelocityPeriod(VelreFen.EvteTix.SatNavStandard standard, double velocityPeriod) => throw NotAvailable();
-        public void MaxAcceleration(VelreFen.EvteTix.SatNavStandard standard, double maxAcceleration) => throw NotAvailable();
-        public void MaxJerk(VelreFen.EvteTix.SatNavStandard standard, double maxJerk) => throw NotAvailable();
-        public double RepetitionPeriod(VelreFen.EvteTix.SatNavStandard standard) => throw NotAvailable();
-        public void InitialCarrierPhase(VelreFen.EvteTix.SatNavStandard standard, double carrierPhase) => throw NotAvailable();
-        public void InitialPseudorange(VelreFen.EvteTix.SatNavStandard standard, double pseudorange) => throw NotAvailable();
-        public void TimeOffset(VelreFen.EvteTix.SatNavStandard standard, double timeOffset) => throw NotAvailable();
+        public void PredefinedConfiguration(VelreFen.EvteTix.SatNavStandard standard, VelreFen.EvteTix.SatNavGNSSSignalDynamicsPredefinedConfig configuration) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SDYN:CONF", Core.Ex.EvteTix_rngSatNavGNSSSignalDynamicsPredefinedConfig.GetCmdString(configuration), (_initialPseudorange.TryGetValue(standard, out var pseudorange) ? pseudorange : 0).ToDoubleString());
+        public void VelocityProfile(VelreFen.EvteTix.SatNavStandard standard, VelreFen.EvteTix.SatNavGNSSSignalDynamicsVelocityProfile profile) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SDYN:VEL:PROF", Core.Ex.EvteTix_rngSatNavGNSSSignalDynamicsVelocityProfile.GetCmdString(profile));
+        public void InitialVelocity(VelreFen.EvteTix.SatNavStandard standard, double velocity) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SDYN:VEL:INIT", velocity.ToDoubleString());
+        public void Velocity(VelreFen.EvteTix.SatNavStandard standard, double velocity) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SDYN:VEL", velocity.ToDoubleString());
+        public void ConstantAccelerationPeriod(VelreFen.EvteTix.SatNavStandard standard, double acceleration) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SDYN:ACC:PER", acceleration.ToDoubleString());
+        public void ConstantVelocityPeriod(VelreFen.EvteTix.SatNavStandard standard, double velocityPeriod) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SDYN:VEL:PER", velocityPeriod.ToDoubleString());
+        public void MaxAcceleration(VelreFen.EvteTix.SatNavStandard standard, double maxAcceleration) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SDYN:ACC:MAX", maxAcceleration.ToDoubleString());
+        public void MaxJerk(VelreFen.EvteTix.SatNavStandard standard, double maxJerk) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SDYN:JERK:MAX", maxJerk.ToDoubleString());
+        public double RepetitionPeriod(VelreFen.EvteTix.SatNavStandard standard) => ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SDYN:PER?"), 0);
+        public void InitialCarrierPhase(VelreFen.EvteTix.SatNavStandard standard, double carrierPhase) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SDYN:ICPH", carrierPhase.ToDoubleString());
+        // No command sets the initial pseudorange on its own: it is kept here and sent with the predefined configuration.
+        public void InitialPseudorange(VelreFen.EvteTix.SatNavStandard standard, double pseudorange) => _initialPseudorange[standard] = pseudorange;
+        private readonly Dictionary<SatNavStandard, double> _initialPseudorange = new Dictionary<SatNavStandard, double>();
+        public void TimeOffset(VelreFen.EvteTix.SatNavStandard standard, double timeOffset) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SDYN:TOFF", timeOffset.ToDoubleString());
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -3667,17 +3670,15 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavGPSADGSVID(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavGPSADGSVID: no attribute or command of this driver stands for it");
-
         public bool EnabledGPS { get => Core.GetAttributeBoolean(this, 5348L); set => Core.SetAttributeBoolean(this, 5348L, value); }
         public bool EnabledGALILEO { get => Core.GetAttributeBoolean(this, 5349L); set => Core.SetAttributeBoolean(this, 5349L, value); }
         public bool EnabledGLONASS { get => Core.GetAttributeBoolean(this, 5350L); set => Core.SetAttributeBoolean(this, 5350L, value); }
-        public void SatNavGPSADGSVIDAcquisitionBlockGPS(double timeOffset, out string block) => throw NotAvailable();
-        public void SatNavGPSADGSVIDAcquisitionBlockBeiDou(double timeOffset, out string block) => throw NotAvailable();
-        public void SatNavGPSADGSVIDSensitivityMessageGPS(double timeOffset, int numberOfSymbols, out string data) => throw NotAvailable();
-        public void SatNavGPSADGSVIDSensitivityMessageGALILEO(double timeOffset, int numberOfSymbols, out string data) => throw NotAvailable();
-        public void SatNavGPSADGSVIDSensitivityMessageGLONASS(double timeOffset, int numberOfSymbols, out string data) => throw NotAvailable();
-        public void SatNavGPSADGSVIDSensitivityMessageBeiDou(double timeOffset, int numberOfSymbols, out string data) => throw NotAvailable();
+        public void SatNavGPSADGSVIDAcquisitionBlockGPS(double timeOffset, out string block) => block = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:GPS:ADG:GPS:SVID{SatNavSVID}:ACQ:BLOC?", timeOffset.ToDoubleString()), -1);
+        public void SatNavGPSADGSVIDAcquisitionBlockBeiDou(double timeOffset, out string block) => block = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:GPS:ADG:BEID:SVID{SatNavSVID}:ACQ:BLOC?", timeOffset.ToDoubleString()), -1);
+        public void SatNavGPSADGSVIDSensitivityMessageGPS(double timeOffset, int numberOfSymbols, out string data) => data = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:GPS:ADG:GPS:SVID{SatNavSVID}:SAD?", timeOffset.ToDoubleString(), numberOfSymbols.ToString()), -1);
+        public void SatNavGPSADGSVIDSensitivityMessageGALILEO(double timeOffset, int numberOfSymbols, out string data) => data = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:GPS:ADG:GAL:SVID{SatNavSVID}:SAD?", timeOffset.ToDoubleString(), numberOfSymbols.ToString()), -1);
+        public void SatNavGPSADGSVIDSensitivityMessageGLONASS(double timeOffset, int numberOfSymbols, out string data) => data = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:GPS:ADG:GLON:SVID{SatNavSVID}:SAD?", timeOffset.ToDoubleString(), numberOfSymbols.ToString()), -1);
+        public void SatNavGPSADGSVIDSensitivityMessageBeiDou(double timeOffset, int numberOfSymbols, out string data) => data = ClassIO.Text(ClassIO.Query(this, Core, "SOUR{Path}:BB:GPS:ADG:BEID:SVID{SatNavSVID}:SAD?", timeOffset.ToDoubleString(), numberOfSymbols.ToString()), -1);
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -3696,12 +3697,10 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavGPSRTTap(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavGPSRTTap: no attribute or command of this driver stands for it");
-
-        public void SatNavGPSRTReceiverAbsolutePowerGPS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => throw NotAvailable();
-        public void SatNavGPSRTReceiverAbsolutePowerGALILEO(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => throw NotAvailable();
-        public void SatNavGPSRTReceiverAbsolutePowerGLONASS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => throw NotAvailable();
-        public void SatNavGPSRTReceiverAbsolutePowerBeiDou(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => throw NotAvailable();
+        public void SatNavGPSRTReceiverAbsolutePowerGPS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => absolutePower = ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:GPS:RT:GPS:SVID{SatNavSVID}:TAP{SatNavTap}:POW:ABS?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek)), 0);
+        public void SatNavGPSRTReceiverAbsolutePowerGALILEO(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => absolutePower = ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:GPS:RT:GAL:SVID{SatNavSVID}:TAP{SatNavTap}:POW:ABS?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek)), 0);
+        public void SatNavGPSRTReceiverAbsolutePowerGLONASS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => absolutePower = ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:GPS:RT:GLON:SVID{SatNavSVID}:TAP{SatNavTap}:POW:ABS?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek)), 0);
+        public void SatNavGPSRTReceiverAbsolutePowerBeiDou(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => absolutePower = ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:GPS:RT:BEID:SVID{SatNavSVID}:TAP{SatNavTap}:POW:ABS?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek)), 0);
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -3746,9 +3745,7 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavLogRealtime(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavLogRealtime: no attribute or command of this driver stands for it");
-
-        public void SatNavLogRTEnabled(SatNavStandard standard, bool enabled) => throw NotAvailable();
+        public void SatNavLogRTEnabled(SatNavStandard standard, bool enabled) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:RT:STAT", enabled.ToBooleanString());
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -3789,18 +3786,16 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavLogOffline(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavLogOffline: no attribute or command of this driver stands for it");
-
-        public void SatNavLogOfflineAbort(SatNavStandard standard) => throw NotAvailable();
-        public void SatNavLogOfflineGenerate(SatNavStandard standard) => throw NotAvailable();
-        public void SatNavLogOfflineSynchronize(SatNavStandard standard) => throw NotAvailable();
-        public void SatNavLogOfflineTimeBasis(SatNavStandard standard, ADGTimeBasis timeBasis) => throw NotAvailable();
-        public void SatNavNavigationDate(SatNavStandard standard, int year, int month, int day) => throw NotAvailable();
-        public void SatNavLogOfflineTime(SatNavStandard standard, int hour, int minute, double seconds) => throw NotAvailable();
-        public void SatNavLogOfflineWeekNumber(SatNavStandard standard, int weekNumber) => throw NotAvailable();
-        public void SatNavLogOfflineTimeOfWeek(SatNavStandard standard, double timeOfWeek) => throw NotAvailable();
-        public void SatNavLogOfflineDuration(SatNavStandard standard, double duration) => throw NotAvailable();
-        public void SatNavLogOfflineProgress(SatNavStandard standard, out int progress) => throw NotAvailable();
+        public void SatNavLogOfflineAbort(SatNavStandard standard) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:OFFL:ABOR");
+        public void SatNavLogOfflineGenerate(SatNavStandard standard) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:OFFL:GEN");
+        public void SatNavLogOfflineSynchronize(SatNavStandard standard) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:OFFL:SYNC");
+        public void SatNavLogOfflineTimeBasis(SatNavStandard standard, ADGTimeBasis timeBasis) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:OFFL:TBAS", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis));
+        public void SatNavNavigationDate(SatNavStandard standard, int year, int month, int day) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:OFFL:DATE", year.ToString(), month.ToString(), day.ToString());
+        public void SatNavLogOfflineTime(SatNavStandard standard, int hour, int minute, double seconds) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:OFFL:TIME", hour.ToString(), minute.ToString(), seconds.ToDoubleString());
+        public void SatNavLogOfflineWeekNumber(SatNavStandard standard, int weekNumber) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:OFFL:WNUM", weekNumber.ToString());
+        public void SatNavLogOfflineTimeOfWeek(SatNavStandard standard, double timeOfWeek) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:OFFL:TOW", timeOfWeek.ToDoubleString());
+        public void SatNavLogOfflineDuration(SatNavStandard standard, double duration) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:OFFL:DUR", duration.ToDoubleString());
+        public void SatNavLogOfflineProgress(SatNavStandard standard, out int progress) => progress = (int)ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:OFFL:PROG?"), 0);
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -3819,14 +3814,12 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavLogSVID(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavLogSVID: no attribute or command of this driver stands for it");
-
-        public void SatNavLogSVIDBeiDouEnabled(SatNavStandard standard, bool enabled) => throw NotAvailable();
-        public void SatNavLogSVIDGALILEOEnabled(SatNavStandard standard, bool enabled) => throw NotAvailable();
-        public void SatNavLogSVIDGlonassEnabled(SatNavStandard standard, bool enabled) => throw NotAvailable();
-        public void SatNavLogSVIDQZSSEnabled(SatNavStandard standard, bool enabled) => throw NotAvailable();
-        public void SatNavLogSVIDSBASEnabled(SatNavStandard standard, bool enabled) => throw NotAvailable();
-        public void SatNavLogSVIDGPSEnabled(SatNavStandard standard, bool enabled) => throw NotAvailable();
+        public void SatNavLogSVIDBeiDouEnabled(SatNavStandard standard, bool enabled) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:CAT:SAT:BEID:SVID{SatNavSVID}:STAT", enabled.ToBooleanString());
+        public void SatNavLogSVIDGALILEOEnabled(SatNavStandard standard, bool enabled) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:CAT:SAT:GAL:SVID{SatNavSVID}:STAT", enabled.ToBooleanString());
+        public void SatNavLogSVIDGlonassEnabled(SatNavStandard standard, bool enabled) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:CAT:SAT:GLON:SVID{SatNavSVID}:STAT", enabled.ToBooleanString());
+        public void SatNavLogSVIDQZSSEnabled(SatNavStandard standard, bool enabled) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:CAT:SAT:QZSS:SVID{SatNavSVID}:STAT", enabled.ToBooleanString());
+        public void SatNavLogSVIDSBASEnabled(SatNavStandard standard, bool enabled) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:CAT:SAT:SBAS:SVID{SatNavSVID}:STAT", enabled.ToBooleanString());
+        public void SatNavLogSVIDGPSEnabled(SatNavStandard standard, bool enabled) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":LOGG:CAT:SAT:GPS:SVID{SatNavSVID}:STAT", enabled.ToBooleanString());
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -3845,10 +3838,8 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavModulationControlSVID(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavModulationControlSVID: no attribute or command of this driver stands for it");
-
-        public void SatNavModulationControlSecondaryCode(SatNavStandard standard, bool secondaryCode) => throw NotAvailable();
-        public void SatNavModulationControlSpreading(SatNavStandard standard, bool spreading) => throw NotAvailable();
+        public void SatNavModulationControlSecondaryCode(SatNavStandard standard, bool secondaryCode) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:MCON:SCOD", secondaryCode.ToBooleanString());
+        public void SatNavModulationControlSpreading(SatNavStandard standard, bool spreading) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:MCON:SPR", spreading.ToBooleanString());
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -3867,12 +3858,10 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavObscurationArea(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavObscurationArea: no attribute or command of this driver stands for it");
-
-        public void SatNavObscurationAreaInsert(SatNavStandard standard) => throw NotAvailable();
-        public void SatNavObscurationAreaDelete(SatNavStandard standard) => throw NotAvailable();
-        public void SatNavObscurationAreaReference(SatNavStandard standard, double reference) => throw NotAvailable();
-        public void SatNavObscurationAreaLength(SatNavStandard standard, double length) => throw NotAvailable();
+        public void SatNavObscurationAreaInsert(SatNavStandard standard) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":OBSC:FULL:AREA{Area}:INS");
+        public void SatNavObscurationAreaDelete(SatNavStandard standard) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":OBSC:FULL:AREA{Area}:DEL");
+        public void SatNavObscurationAreaReference(SatNavStandard standard, double reference) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":OBSC:FULL:AREA{Area}:REF", reference.ToDoubleString());
+        public void SatNavObscurationAreaLength(SatNavStandard standard, double length) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":OBSC:FULL:AREA{Area}:LENG", length.ToDoubleString());
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -3893,18 +3882,16 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavMultipath(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavMultipath: no attribute or command of this driver stands for it");
-
         public IVINET.Internal.RepCapGroup<IEvteTixSatNavMpathTap, RepCapSatNavTap> SatNavMpathTap { get; }
         public IVINET.Internal.RepCapGroup<IEvteTixSatNavMultipathLOS, RepCapSatNavVehicles> SatNavMpathLOS { get; }
-        public void SatNavMpathEnabledGPS(SatNavStandard standard, bool enabled) => throw NotAvailable();
-        public void SatNavMpathEnabledGALILEO(SatNavStandard standard, bool enabled) => throw NotAvailable();
-        public void SatNavMpathEnabledGLONASS(SatNavStandard standard, bool enabled) => throw NotAvailable();
-        public void SatNavMpathEnabledBeiDou(SatNavStandard standard, bool enabled) => throw NotAvailable();
-        public void SatNavMpathTapGPS(SatNavStandard standard, int tap) => throw NotAvailable();
-        public void SatNavMpathTapGALILEO(SatNavStandard standard, int tap) => throw NotAvailable();
-        public void SatNavMpathTapGLONASS(SatNavStandard standard, int tap) => throw NotAvailable();
-        public void SatNavMpathTapBeiDou(SatNavStandard standard, int tap) => throw NotAvailable();
+        public void SatNavMpathEnabledGPS(SatNavStandard standard, bool enabled) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:GPS:MPAT:STAT", enabled.ToBooleanString());
+        public void SatNavMpathEnabledGALILEO(SatNavStandard standard, bool enabled) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:GAL:MPAT:STAT", enabled.ToBooleanString());
+        public void SatNavMpathEnabledGLONASS(SatNavStandard standard, bool enabled) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:GLON:MPAT:STAT", enabled.ToBooleanString());
+        public void SatNavMpathEnabledBeiDou(SatNavStandard standard, bool enabled) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:BEID:MPAT:STAT", enabled.ToBooleanString());
+        public void SatNavMpathTapGPS(SatNavStandard standard, int tap) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:GPS:MPAT:TAP:COUN", tap.ToString());
+        public void SatNavMpathTapGALILEO(SatNavStandard standard, int tap) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:GAL:MPAT:TAP:COUN", tap.ToString());
+        public void SatNavMpathTapGLONASS(SatNavStandard standard, int tap) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:GLON:MPAT:TAP:COUN", tap.ToString());
+        public void SatNavMpathTapBeiDou(SatNavStandard standard, int tap) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:BEID:MPAT:TAP:COUN", tap.ToString());
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -4050,16 +4037,14 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavSatNavigationMessage(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavSatNavigationMessage: no attribute or command of this driver stands for it");
-
         public IEvteTixSatNavSatMessageEphemeris SatNavSatMessageEphemeris => _satNavSatMessageEphemeris ??= new EvteTixSatNavSatMessageEphemeris(this, Core);
         private IEvteTixSatNavSatMessageEphemeris _satNavSatMessageEphemeris;
         public IVINET.Internal.RepCapGroup<IEvteTixSatNavSatClockCorrection, RepCapSatNavSVID> SatNavSatClockCorrection { get; }
         public void SatNavSatMessageNavigationPages(SatNavStandard standard, int navigationPages) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":NMES:PAGE:COUN", navigationPages.ToString());
         public void SatNavSatMessageRealTimeProjection(SatNavStandard standard, bool realTimeProjection) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":NMES:RTPR", realTimeProjection.ToBooleanString());
-        public void SatNavSatMessageTGDCorrectionGPS(SatNavStandard standard, double tGDCorrectionGPS) => throw NotAvailable();
-        public void SatNavSatMessageTGDCorrectionBeiDou(SatNavStandard standard, double tGDCorrectionBeiDou) => throw NotAvailable();
-        public void SatNavSatMessageTGDCorrectionQZSS(SatNavStandard standard, double tGDCorrectionQZSS) => throw NotAvailable();
+        public void SatNavSatMessageTGDCorrectionGPS(SatNavStandard standard, double tGDCorrectionGPS) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:GPS:NMES:CCOR:TGD", tGDCorrectionGPS.ToDoubleString());
+        public void SatNavSatMessageTGDCorrectionBeiDou(SatNavStandard standard, double tGDCorrectionBeiDou) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:BEID:NMES:CCOR:TGD", tGDCorrectionBeiDou.ToDoubleString());
+        public void SatNavSatMessageTGDCorrectionQZSS(SatNavStandard standard, double tGDCorrectionQZSS) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:QZSS:NMES:CCOR:TGD", tGDCorrectionQZSS.ToDoubleString());
         public void SatNavSatMessageSetToAlmanac(SatNavStandard standard) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":NMES:PRES");
         public void SatNavSatMessageProjectNavigationMessage(SatNavStandard standard) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":NMES:PROJ");
 
@@ -4107,13 +4092,11 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavSatelliteConstellationImport(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavSatelliteConstellationImport: no attribute or command of this driver stands for it");
-
-        public void DedicatedFilesEnabled(SatNavStandard standard, bool enabled) => throw NotAvailable();
-        public void NavigationFile(SatNavStandard standard, string fileName) => throw NotAvailable();
-        public void ConstellationFile(SatNavStandard standard, string fileName) => throw NotAvailable();
-        public void Execute(SatNavStandard standard) => throw NotAvailable();
-        public void UseForAllActiveSystems(SatNavStandard standard, bool enabled) => throw NotAvailable();
+        public void DedicatedFilesEnabled(SatNavStandard standard, bool enabled) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SV:IMP:DFIL", enabled.ToBooleanString());
+        public void NavigationFile(SatNavStandard standard, string fileName) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SV:IMP:NAV:FILE", ClassIO.Quote(fileName));
+        public void ConstellationFile(SatNavStandard standard, string fileName) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SV:IMP:CONS:FILE", ClassIO.Quote(fileName));
+        public void Execute(SatNavStandard standard) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SV:IMP:EXEC");
+        public void UseForAllActiveSystems(SatNavStandard standard, bool enabled) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SV:IMP:UALL", enabled.ToBooleanString());
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -4208,8 +4191,6 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavGNSSReceiverEnvironmentVerticalObstacles(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavGNSSReceiverEnvironmentVerticalObstacles: no attribute or command of this driver stands for it");
-
         public SatNavGNSSEnvVerticalPredefined PredefinedEnvironment { get => Core.GetAttributeEnum<SatNavGNSSEnvVerticalPredefined>(this, 7337L); set => Core.SetAttributeEnum(this, 7337L, value); }
         public SatNavGNSSReceiverEnvPhysicalModel PhysicalModel { get => Core.GetAttributeEnum<SatNavGNSSReceiverEnvPhysicalModel>(this, 7338L); set => Core.SetAttributeEnum(this, 7338L, value); }
         public System.Collections.Generic.IEnumerable<string> PredefinedCatalog => Core.GetAttributeIEnumerable<string>(this, 7339L);
@@ -4218,7 +4199,7 @@ namespace VelreFen.EvteTix
         public double StartRecXOffset { get => Core.GetAttributeDouble(this, 7342L); set => Core.SetAttributeDouble(this, 7342L, value); }
         public double StartRecYOffset { get => Core.GetAttributeDouble(this, 7343L); set => Core.SetAttributeDouble(this, 7343L, value); }
         public double StartRecHeightOffset { get => Core.GetAttributeDouble(this, 7344L); set => Core.SetAttributeDouble(this, 7344L, value); }
-        public void LoadFile(string fileName) => throw NotAvailable();
+        public void LoadFile(string fileName) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:RECeiver:ENV:VOBS:FILE", ClassIO.Quote(fileName));
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -4237,8 +4218,6 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavGNSSReceiverEnvironmentRoadsidePlanes(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavGNSSReceiverEnvironmentRoadsidePlanes: no attribute or command of this driver stands for it");
-
         public SatNavGNSSEnvVerticalPredefined PredefinedEnvironment { get => Core.GetAttributeEnum<SatNavGNSSEnvVerticalPredefined>(this, 7345L); set => Core.SetAttributeEnum(this, 7345L, value); }
         public SatNavGNSSReceiverEnvPhysicalModel PhysicalModel { get => Core.GetAttributeEnum<SatNavGNSSReceiverEnvPhysicalModel>(this, 7346L); set => Core.SetAttributeEnum(this, 7346L, value); }
         public System.Collections.Generic.IEnumerable<string> PredefinedCatalog => Core.GetAttributeIEnumerable<string>(this, 7347L);
@@ -4248,7 +4227,7 @@ namespace VelreFen.EvteTix
         public double ReceiverHeightOffset { get => Core.GetAttributeDouble(this, 7351L); set => Core.SetAttributeDouble(this, 7351L, value); }
         public bool SetLengthToInfinite { get => Core.GetAttributeBoolean(this, 7352L); set => Core.SetAttributeBoolean(this, 7352L, value); }
         public SatNavGNSSReceiverEnvRoadsideDisplay Display { get => Core.GetAttributeEnum<SatNavGNSSReceiverEnvRoadsideDisplay>(this, 7353L); set => Core.SetAttributeEnum(this, 7353L, value); }
-        public void LoadFile(string fileName) => throw NotAvailable();
+        public void LoadFile(string fileName) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:RECeiver:ENV:RPL:FILE", ClassIO.Quote(fileName));
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -4297,13 +4276,11 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavGNSSReceiverEnvironmentFullObscuration(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavGNSSReceiverEnvironmentFullObscuration: no attribute or command of this driver stands for it");
-
         public SatNavGNSSEnvVerticalPredefined PredefinedEnvironment { get => Core.GetAttributeEnum<SatNavGNSSEnvVerticalPredefined>(this, 7365L); set => Core.SetAttributeEnum(this, 7365L, value); }
         public SatNavGNSSReceiverEnvFullScale ReferenceScale { get => Core.GetAttributeEnum<SatNavGNSSReceiverEnvFullScale>(this, 7366L); set => Core.SetAttributeEnum(this, 7366L, value); }
         public bool RepetitionEnabled { get => Core.GetAttributeBoolean(this, 7367L); set => Core.SetAttributeBoolean(this, 7367L, value); }
         public int Repetition { get => Core.GetAttributeInt(this, 7368L); set => Core.SetAttributeInt(this, 7368L, value); }
-        public int Areas { get => throw NotAvailable(); }
+        public int Areas => Core.GetAttributeInt(this, 7369L);
         public IVINET.Internal.RepCapGroup<IEvteTixSatNavGNSSReceiverEnvironmentFullObscurationArea, RepCapSatNavArea> Area { get; }
         public void AreaAppend() => Core.SetAttributeEvent(this, 7370L);
 
@@ -4324,12 +4301,10 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavBeiDouRTTap(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavBeiDouRTTap: no attribute or command of this driver stands for it");
-
-        public void SatNavBeiDouRTReceiverAbsolutePowerGPS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => throw NotAvailable();
-        public void SatNavBeiDouRTReceiverAbsolutePowerGALILEO(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => throw NotAvailable();
-        public void SatNavBeiDouRTReceiverAbsolutePowerGLONASS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => throw NotAvailable();
-        public void SatNavBeiDouRTReceiverAbsolutePowerBeiDou(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => throw NotAvailable();
+        public void SatNavBeiDouRTReceiverAbsolutePowerGPS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => absolutePower = ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:RT:GPS:SVID{SatNavSVID}:TAP{SatNavTap}:POW:ABS?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek)), 0);
+        public void SatNavBeiDouRTReceiverAbsolutePowerGALILEO(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => absolutePower = ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:RT:GAL:SVID{SatNavSVID}:TAP{SatNavTap}:POW:ABS?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek)), 0);
+        public void SatNavBeiDouRTReceiverAbsolutePowerGLONASS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => absolutePower = ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:RT:GLON:SVID{SatNavSVID}:TAP{SatNavTap}:POW:ABS?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek)), 0);
+        public void SatNavBeiDouRTReceiverAbsolutePowerBeiDou(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => absolutePower = ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:RT:BEID:SVID{SatNavSVID}:TAP{SatNavTap}:POW:ABS?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek)), 0);
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -4542,12 +4517,10 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavGLONRTTap(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavGLONRTTap: no attribute or command of this driver stands for it");
-
-        public void SatNavGLONRTReceiverAbsolutePowerGPS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => throw NotAvailable();
-        public void SatNavGLONRTReceiverAbsolutePowerGALILEO(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => throw NotAvailable();
-        public void SatNavGLONRTReceiverAbsolutePowerGLONASS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => throw NotAvailable();
-        public void SatNavGLONRTReceiverAbsolutePowerBeiDou(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => throw NotAvailable();
+        public void SatNavGLONRTReceiverAbsolutePowerGPS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => absolutePower = ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:RT:GPS:SVID{SatNavSVID}:TAP{SatNavTap}:POW:ABS?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek)), 0);
+        public void SatNavGLONRTReceiverAbsolutePowerGALILEO(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => absolutePower = ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:RT:GAL:SVID{SatNavSVID}:TAP{SatNavTap}:POW:ABS?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek)), 0);
+        public void SatNavGLONRTReceiverAbsolutePowerGLONASS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => absolutePower = ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:RT:GLON:SVID{SatNavSVID}:TAP{SatNavTap}:POW:ABS?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek)), 0);
+        public void SatNavGLONRTReceiverAbsolutePowerBeiDou(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => absolutePower = ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:RT:BEID:SVID{SatNavSVID}:TAP{SatNavTap}:POW:ABS?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek)), 0);
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -4585,12 +4558,10 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavGNSSPseudorangeProfileTable(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavGNSSPseudorangeProfileTable: no attribute or command of this driver stands for it");
-
-        public void Delete(SatNavStandard standard) => throw NotAvailable();
-        public void Insert(SatNavStandard standard) => throw NotAvailable();
-        public void ReferenceTime(SatNavStandard standard, double time) => throw NotAvailable();
-        public void ProfileValue(SatNavStandard standard, double profileValue) => throw NotAvailable();
+        public void Delete(SatNavStandard standard) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":PERR:PROF{SatNavPseudorange}:DEL");
+        public void Insert(SatNavStandard standard) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":PERR:PROF{SatNavPseudorange}:INS");
+        public void ReferenceTime(SatNavStandard standard, double time) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":PERR:PROF{SatNavPseudorange}:REF", time.ToDoubleString());
+        public void ProfileValue(SatNavStandard standard, double profileValue) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":PERR:PROF{SatNavPseudorange}:PRAN", profileValue.ToDoubleString());
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -4609,8 +4580,6 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavGNSSSimulatedOrbit(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavGNSSSimulatedOrbit: no attribute or command of this driver stands for it");
-
         public VelreFen.EvteTix.IEvteTixSatNavGNSSSimulatedOrbitPerturbation Perturbation => _perturbation ??= new EvteTixSatNavGNSSSimulatedOrbitPerturbation(this, Core);
         private VelreFen.EvteTix.IEvteTixSatNavGNSSSimulatedOrbitPerturbation _perturbation;
         public double GLONASSXn { get => Core.GetAttributeDouble(this, 6139L); set => Core.SetAttributeDouble(this, 6139L, value); }
@@ -4622,20 +4591,31 @@ namespace VelreFen.EvteTix
         public double GLONASSXnDotDot { get => Core.GetAttributeDouble(this, 6145L); set => Core.SetAttributeDouble(this, 6145L, value); }
         public double GLONASSYnDotDot { get => Core.GetAttributeDouble(this, 6146L); set => Core.SetAttributeDouble(this, 6146L, value); }
         public double GLONASSZnDotDot { get => Core.GetAttributeDouble(this, 6147L); set => Core.SetAttributeDouble(this, 6147L, value); }
-        public void ReferenceWeek(VelreFen.EvteTix.SatNavStandard standard, int referenceWeek) => throw NotAvailable();
-        public void ReferenceTimeofWeek(VelreFen.EvteTix.SatNavStandard standard, double referenceTimeofWeek) => throw NotAvailable();
-        public void SqrtA(VelreFen.EvteTix.SatNavStandard standard, double sqrtA) => throw NotAvailable();
-        public void Eccentricity(VelreFen.EvteTix.SatNavStandard standard, double eccentricity) => throw NotAvailable();
-        public void InclinationAngle(VelreFen.EvteTix.SatNavStandard standard, double i0) => throw NotAvailable();
-        public void LongitudeOfAscendingNode(VelreFen.EvteTix.SatNavStandard standard, double omega0) => throw NotAvailable();
-        public void ArgumentOfPerigee(VelreFen.EvteTix.SatNavStandard standard, double omega) => throw NotAvailable();
-        public void MeanAnomaly(VelreFen.EvteTix.SatNavStandard standard, double m0) => throw NotAvailable();
-        public void RateOfInclinationAngle(VelreFen.EvteTix.SatNavStandard standard, double iDot) => throw NotAvailable();
-        public void RateOfRightAscension(VelreFen.EvteTix.SatNavStandard standard, double omegaDot) => throw NotAvailable();
-        public void MeanMotionDifference(VelreFen.EvteTix.SatNavStandard standard, double deltan) => throw NotAvailable();
-        public void SetGLONASSPZ90ReferenceDateTime(int year, int month, int day, int hour, int minute, double second) => throw NotAvailable();
-        public void SetGLONASSPZ90ReferenceDateTime(System.DateTime dateTime) => throw NotAvailable();
-        public void SetGLONASSPZ90SimulatedOrbitParameters(double xn, double yn, double zn, double xnDot, double ynDot, double znDot, double xnDotDot, double ynDotDot, double znDotDot) => throw NotAvailable();
+        public void ReferenceWeek(VelreFen.EvteTix.SatNavStandard standard, int referenceWeek) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SIM:ORB:WNUM", referenceWeek.ToString());
+        public void ReferenceTimeofWeek(VelreFen.EvteTix.SatNavStandard standard, double referenceTimeofWeek) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SIM:ORB:TOE", referenceTimeofWeek.ToDoubleString());
+        public void SqrtA(VelreFen.EvteTix.SatNavStandard standard, double sqrtA) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SIM:ORB:SQRA", sqrtA.ToDoubleString());
+        public void Eccentricity(VelreFen.EvteTix.SatNavStandard standard, double eccentricity) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SIM:ORB:ECC", eccentricity.ToDoubleString());
+        public void InclinationAngle(VelreFen.EvteTix.SatNavStandard standard, double i0) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SIM:ORB:IZER", i0.ToDoubleString());
+        public void LongitudeOfAscendingNode(VelreFen.EvteTix.SatNavStandard standard, double omega0) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SIM:ORB:OZER", omega0.ToDoubleString());
+        public void ArgumentOfPerigee(VelreFen.EvteTix.SatNavStandard standard, double omega) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SIM:ORB:OMEG", omega.ToDoubleString());
+        public void MeanAnomaly(VelreFen.EvteTix.SatNavStandard standard, double m0) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SIM:ORB:MZER", m0.ToDoubleString());
+        public void RateOfInclinationAngle(VelreFen.EvteTix.SatNavStandard standard, double iDot) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SIM:ORB:IDOT", iDot.ToDoubleString());
+        public void RateOfRightAscension(VelreFen.EvteTix.SatNavStandard standard, double omegaDot) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SIM:ORB:ODOT", omegaDot.ToDoubleString());
+        public void MeanMotionDifference(VelreFen.EvteTix.SatNavStandard standard, double deltan) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SIM:ORB:NDEL", deltan.ToDoubleString());
+        public void SetGLONASSPZ90ReferenceDateTime(int year, int month, int day, int hour, int minute, double second)
+        {
+            Core.SetAttributeIEnumerable(this, 6137L, new[] { year, month, day });
+            Core.SetAttributeRawString(this, 6138L, hour + "," + minute + "," + second.ToDoubleString());
+        }
+        public void SetGLONASSPZ90ReferenceDateTime(System.DateTime dateTime) => SetGLONASSPZ90ReferenceDateTime(dateTime.Year, dateTime.Month, dateTime.Day, dateTime.Hour, dateTime.Minute, dateTime.TimeOfDay.TotalSeconds % 60);
+        public void SetGLONASSPZ90SimulatedOrbitParameters(double xn, double yn, double zn, double xnDot, double ynDot, double znDot, double xnDotDot, double ynDotDot, double znDotDot)
+        {
+            var values = new[] { xn, yn, zn, xnDot, ynDot, znDot, xnDotDot, ynDotDot, znDotDot };
+            for (var i = 0; i < values.Length; i++)
+            {
+                Core.SetAttributeDouble(this, 6139L + i, values[i]);
+            }
+        }
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -4655,14 +4635,16 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavGNSSSimulatedClock(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavGNSSSimulatedClock: no attribute or command of this driver stands for it");
-
         public IVINET.Internal.RepCapGroup<VelreFen.EvteTix.IEvteTixSatNavGNSSSimulatedClockAF, VelreFen.EvteTix.RepCapSatNavAF> AF { get; }
-        public void SetSimulatedClockPZ90ReferenceDateTime(int year, int month, int day, int hour, int minute, double second) => throw NotAvailable();
-        public void SetSimulatedClockPZ90ReferenceDateTime(System.DateTime dateTime) => throw NotAvailable();
-        public void ReferenceWeek(VelreFen.EvteTix.SatNavStandard standard, int referenceWeek) => throw NotAvailable();
-        public void TimeOfClock(VelreFen.EvteTix.SatNavStandard standard, double toc) => throw NotAvailable();
-        public void GroupDelay(VelreFen.EvteTix.SatNavStandard standard, double tgd) => throw NotAvailable();
+        public void SetSimulatedClockPZ90ReferenceDateTime(int year, int month, int day, int hour, int minute, double second)
+        {
+            Core.SetAttributeIEnumerable(this, 6148L, new[] { year, month, day });
+            Core.SetAttributeRawString(this, 6149L, hour + "," + minute + "," + second.ToDoubleString());
+        }
+        public void SetSimulatedClockPZ90ReferenceDateTime(System.DateTime dateTime) => SetSimulatedClockPZ90ReferenceDateTime(dateTime.Year, dateTime.Month, dateTime.Day, dateTime.Hour, dateTime.Minute, dateTime.TimeOfDay.TotalSeconds % 60);
+        public void ReferenceWeek(VelreFen.EvteTix.SatNavStandard standard, int referenceWeek) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SIM:CLOC:WNUM", referenceWeek.ToString());
+        public void TimeOfClock(VelreFen.EvteTix.SatNavStandard standard, double toc) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SIM:CLOC:TOC", toc.ToDoubleString());
+        public void GroupDelay(VelreFen.EvteTix.SatNavStandard standard, double tgd) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SIM:CLOC:TGD", tgd.ToDoubleString());
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -4681,28 +4663,26 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavMpathTap(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavMpathTap: no attribute or command of this driver stands for it");
-
-        public void SatNavMpathCarrierPhaseGPS(SatNavStandard standard, double carrierPhase) => throw NotAvailable();
-        public void SatNavMpathCarrierPhaseGALILEO(SatNavStandard standard, double carrierPhase) => throw NotAvailable();
-        public void SatNavMpathCarrierPhaseGLONASS(SatNavStandard standard, double carrierPhase) => throw NotAvailable();
-        public void SatNavMpathCarrierPhaseBeiDou(SatNavStandard standard, double carrierPhase) => throw NotAvailable();
-        public void SatNavMpathCarrierPhaseQZSS(SatNavStandard standard, double carrierPhase) => throw NotAvailable();
-        public void SatNavMpathDopplerShiftGPS(SatNavStandard standard, double dopplerShift) => throw NotAvailable();
-        public void SatNavMpathDopplerShiftGALILEO(SatNavStandard standard, double dopplerShift) => throw NotAvailable();
-        public void SatNavMpathDopplerShiftGLONASS(SatNavStandard standard, double dopplerShift) => throw NotAvailable();
-        public void SatNavMpathDopplerShiftBeiDou(SatNavStandard standard, double dopplerShift) => throw NotAvailable();
-        public void SatNavMpathDopplerShiftQZSS(SatNavStandard standard, double dopplerShift) => throw NotAvailable();
-        public void SatNavMpathPowerGPS(SatNavStandard standard, double power) => throw NotAvailable();
-        public void SatNavMpathPowerGALILEO(SatNavStandard standard, double power) => throw NotAvailable();
-        public void SatNavMpathPowerGLONASS(SatNavStandard standard, double power) => throw NotAvailable();
-        public void SatNavMpathPowerBeiDou(SatNavStandard standard, double power) => throw NotAvailable();
-        public void SatNavMpathPowerQZSS(SatNavStandard standard, double power) => throw NotAvailable();
-        public void SatNavMpathDelayGPS(SatNavStandard standard, double delay) => throw NotAvailable();
-        public void SatNavMpathDelayGALILEO(SatNavStandard standard, double delay) => throw NotAvailable();
-        public void SatNavMpathDelayGLONASS(SatNavStandard standard, double delay) => throw NotAvailable();
-        public void SatNavMpathDelayBeiDou(SatNavStandard standard, double delay) => throw NotAvailable();
-        public void SatNavMpathDelayQZSS(SatNavStandard standard, double delay) => throw NotAvailable();
+        public void SatNavMpathCarrierPhaseGPS(SatNavStandard standard, double carrierPhase) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:GPS:MPAT:TAP{SatNavTap}:CPH", carrierPhase.ToDoubleString());
+        public void SatNavMpathCarrierPhaseGALILEO(SatNavStandard standard, double carrierPhase) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:GAL:MPAT:TAP{SatNavTap}:CPH", carrierPhase.ToDoubleString());
+        public void SatNavMpathCarrierPhaseGLONASS(SatNavStandard standard, double carrierPhase) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:GLON:MPAT:TAP{SatNavTap}:CPH", carrierPhase.ToDoubleString());
+        public void SatNavMpathCarrierPhaseBeiDou(SatNavStandard standard, double carrierPhase) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:BEID:MPAT:TAP{SatNavTap}:CPH", carrierPhase.ToDoubleString());
+        public void SatNavMpathCarrierPhaseQZSS(SatNavStandard standard, double carrierPhase) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:QZSS:MPAT:TAP{SatNavTap}:CPH", carrierPhase.ToDoubleString());
+        public void SatNavMpathDopplerShiftGPS(SatNavStandard standard, double dopplerShift) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:GPS:MPAT:TAP{SatNavTap}:DSH", dopplerShift.ToDoubleString());
+        public void SatNavMpathDopplerShiftGALILEO(SatNavStandard standard, double dopplerShift) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:GAL:MPAT:TAP{SatNavTap}:DSH", dopplerShift.ToDoubleString());
+        public void SatNavMpathDopplerShiftGLONASS(SatNavStandard standard, double dopplerShift) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:GLON:MPAT:TAP{SatNavTap}:DSH", dopplerShift.ToDoubleString());
+        public void SatNavMpathDopplerShiftBeiDou(SatNavStandard standard, double dopplerShift) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:BEID:MPAT:TAP{SatNavTap}:DSH", dopplerShift.ToDoubleString());
+        public void SatNavMpathDopplerShiftQZSS(SatNavStandard standard, double dopplerShift) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:QZSS:MPAT:TAP{SatNavTap}:DSH", dopplerShift.ToDoubleString());
+        public void SatNavMpathPowerGPS(SatNavStandard standard, double power) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:GPS:MPAT:TAP{SatNavTap}:POW", power.ToDoubleString());
+        public void SatNavMpathPowerGALILEO(SatNavStandard standard, double power) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:GAL:MPAT:TAP{SatNavTap}:POW", power.ToDoubleString());
+        public void SatNavMpathPowerGLONASS(SatNavStandard standard, double power) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:GLON:MPAT:TAP{SatNavTap}:POW", power.ToDoubleString());
+        public void SatNavMpathPowerBeiDou(SatNavStandard standard, double power) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:BEID:MPAT:TAP{SatNavTap}:POW", power.ToDoubleString());
+        public void SatNavMpathPowerQZSS(SatNavStandard standard, double power) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:QZSS:MPAT:TAP{SatNavTap}:POW", power.ToDoubleString());
+        public void SatNavMpathDelayGPS(SatNavStandard standard, double delay) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:GPS:MPAT:TAP{SatNavTap}:TSH", delay.ToDoubleString());
+        public void SatNavMpathDelayGALILEO(SatNavStandard standard, double delay) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:GAL:MPAT:TAP{SatNavTap}:TSH", delay.ToDoubleString());
+        public void SatNavMpathDelayGLONASS(SatNavStandard standard, double delay) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:GLON:MPAT:TAP{SatNavTap}:TSH", delay.ToDoubleString());
+        public void SatNavMpathDelayBeiDou(SatNavStandard standard, double delay) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:BEID:MPAT:TAP{SatNavTap}:TSH", delay.ToDoubleString());
+        public void SatNavMpathDelayQZSS(SatNavStandard standard, double delay) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:QZSS:MPAT:TAP{SatNavTap}:TSH", delay.ToDoubleString());
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -4741,13 +4721,11 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavRTTap(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavRTTap: no attribute or command of this driver stands for it");
-
-        public void SatNavRTReceiverAbsolutePowerGPS(SatNavStandard standard, ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => throw NotAvailable();
-        public void SatNavRTReceiverAbsolutePowerGALILEO(SatNavStandard standard, ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => throw NotAvailable();
-        public void SatNavRTReceiverAbsolutePowerGLONASS(SatNavStandard standard, ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => throw NotAvailable();
-        public void SatNavRTReceiverAbsolutePowerBeiDou(SatNavStandard standard, ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => throw NotAvailable();
-        public void SatNavRTReceiverAbsolutePowerQZSS(SatNavStandard standard, ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => throw NotAvailable();
+        public void SatNavRTReceiverAbsolutePowerGPS(SatNavStandard standard, ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => absolutePower = ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:GPS:SVID{SatNavSVID}:TAP{SatNavTap}:POW:ABS?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek)), 0);
+        public void SatNavRTReceiverAbsolutePowerGALILEO(SatNavStandard standard, ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => absolutePower = ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:GAL:SVID{SatNavSVID}:TAP{SatNavTap}:POW:ABS?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek)), 0);
+        public void SatNavRTReceiverAbsolutePowerGLONASS(SatNavStandard standard, ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => absolutePower = ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:GLON:SVID{SatNavSVID}:TAP{SatNavTap}:POW:ABS?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek)), 0);
+        public void SatNavRTReceiverAbsolutePowerBeiDou(SatNavStandard standard, ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => absolutePower = ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:BEID:SVID{SatNavSVID}:TAP{SatNavTap}:POW:ABS?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek)), 0);
+        public void SatNavRTReceiverAbsolutePowerQZSS(SatNavStandard standard, ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double absolutePower) => absolutePower = ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:QZSS:SVID{SatNavSVID}:TAP{SatNavTap}:POW:ABS?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek)), 0);
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -4765,8 +4743,6 @@ namespace VelreFen.EvteTix
         }
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavSatMessageEphemeris(parent, core);
-
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavSatMessageEphemeris: no attribute or command of this driver stands for it");
 
         public void SatNavSatMessageCodeOnL2(SatNavStandard standard, GPSNMESCodeOnL2 codeOnL2) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":NMES:EPH:CLTM", Core.Ex.EvteTix_rngGPSNMESCodeOnL2.GetCmdString(codeOnL2));
         public void SatNavSatMessageL2PDataFlag(SatNavStandard standard, bool l2PDataFlag) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":NMES:EPH:LTPD", l2PDataFlag.ToBooleanString());
@@ -4797,13 +4773,13 @@ namespace VelreFen.EvteTix
         public void SatNavSatMessageSF1Reserved4(SatNavStandard standard, int sF1Reserved4) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":NMES:EPH:SF1R4", sF1Reserved4.ToString());
         public void SatNavSatMessageAODO(SatNavStandard standard, int aODO) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":NMES:EPH:AODO", aODO.ToString());
         public void SatNavSatMessageSVConfig(SatNavStandard standard, int sVConfig) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":NMES:EPH:SVC", sVConfig.ToString());
-        public void SatNavSatMessageIODAGALILEO(SatNavStandard standard, int iODA) => throw NotAvailable();
-        public void SatNavSatMessagePresetGPS(SatNavStandard standard) => throw NotAvailable();
-        public void SatNavSatMessagePresetGALILEO(SatNavStandard standard) => throw NotAvailable();
-        public void SatNavSatMessagePresetGLONASS(SatNavStandard standard) => throw NotAvailable();
-        public void SatNavSatMessagePresetBeiDou(SatNavStandard standard) => throw NotAvailable();
-        public void SatNavSatMessagePresetQZSS(SatNavStandard standard) => throw NotAvailable();
-        public void SatNavSatMessageSignalInSpaceAccuracy(SatNavStandard standard, int sISA) => throw NotAvailable();
+        public void SatNavSatMessageIODAGALILEO(SatNavStandard standard, int iODA) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:GAL:NMES:EPH:IODA", iODA.ToString());
+        public void SatNavSatMessagePresetGPS(SatNavStandard standard) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:GPS:NMES:PRES");
+        public void SatNavSatMessagePresetGALILEO(SatNavStandard standard) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:GAL:NMES:PRES");
+        public void SatNavSatMessagePresetGLONASS(SatNavStandard standard) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:GLON:NMES:PRES");
+        public void SatNavSatMessagePresetBeiDou(SatNavStandard standard) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:BEID:NMES:PRES");
+        public void SatNavSatMessagePresetQZSS(SatNavStandard standard) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:QZSS:NMES:PRES");
+        public void SatNavSatMessageSignalInSpaceAccuracy(SatNavStandard standard, int sISA) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:GAL:NMES:EPH:SISA", sISA.ToString());
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -4917,12 +4893,10 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixTDSCDMABitErrorInsertion(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("TDSCDMABitErrorInsertion: no attribute or command of this driver stands for it");
-
         public bool BitErrorInsertionEnableDL { get => Core.GetAttributeBoolean(this, 1253L); set => Core.SetAttributeBoolean(this, 1253L, value); }
         public bool BitErrorInsertionEnableUL { get => Core.GetAttributeBoolean(this, 1254L); set => Core.SetAttributeBoolean(this, 1254L, value); }
-        public double BitErrorInsertionRateDL { get => throw NotAvailable(); set => throw NotAvailable(); }
-        public double BitErrorInsertionRateUL { get => throw NotAvailable(); set => throw NotAvailable(); }
+        public double BitErrorInsertionRateDL { get => Core.GetAttributeDouble(this, 1255L); set => Core.SetAttributeDouble(this, 1255L, value); }
+        public double BitErrorInsertionRateUL { get => Core.GetAttributeDouble(this, 1256L); set => Core.SetAttributeDouble(this, 1256L, value); }
         public TDSCDMADCHInsertErrorsOn InsertErrorsOnDL { get => Core.GetAttributeEnum<TDSCDMADCHInsertErrorsOn>(this, 1257L); set => Core.SetAttributeEnum(this, 1257L, value); }
         public TDSCDMADCHInsertErrorsOn InsertErrorsOnUL { get => Core.GetAttributeEnum<TDSCDMADCHInsertErrorsOn>(this, 1258L); set => Core.SetAttributeEnum(this, 1258L, value); }
 
@@ -5117,14 +5091,12 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavGNSSSimulatedOrbitPerturbation(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavGNSSSimulatedOrbitPerturbation: no attribute or command of this driver stands for it");
-
-        public void CosineDifferenceOfLatitude(VelreFen.EvteTix.SatNavStandard standard, double cuc) => throw NotAvailable();
-        public void SineDifferenceOfLatitude(VelreFen.EvteTix.SatNavStandard standard, double cus) => throw NotAvailable();
-        public void CosineDifferenceOfOrbitalRadius(VelreFen.EvteTix.SatNavStandard standard, double crc) => throw NotAvailable();
-        public void SineDifferenceOfOrbitalRadius(VelreFen.EvteTix.SatNavStandard standard, double crs) => throw NotAvailable();
-        public void CosineDifferenceOfInclination(VelreFen.EvteTix.SatNavStandard standard, double cic) => throw NotAvailable();
-        public void SineDifferenceOfInclination(VelreFen.EvteTix.SatNavStandard standard, double cis) => throw NotAvailable();
+        public void CosineDifferenceOfLatitude(VelreFen.EvteTix.SatNavStandard standard, double cuc) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SIM:ORB:CUC", cuc.ToDoubleString());
+        public void SineDifferenceOfLatitude(VelreFen.EvteTix.SatNavStandard standard, double cus) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SIM:ORB:CUS", cus.ToDoubleString());
+        public void CosineDifferenceOfOrbitalRadius(VelreFen.EvteTix.SatNavStandard standard, double crc) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SIM:ORB:CRC", crc.ToDoubleString());
+        public void SineDifferenceOfOrbitalRadius(VelreFen.EvteTix.SatNavStandard standard, double crs) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SIM:ORB:CRS", crs.ToDoubleString());
+        public void CosineDifferenceOfInclination(VelreFen.EvteTix.SatNavStandard standard, double cic) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SIM:ORB:CIC", cic.ToDoubleString());
+        public void SineDifferenceOfInclination(VelreFen.EvteTix.SatNavStandard standard, double cis) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SIM:ORB:CIS", cis.ToDoubleString());
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -5144,18 +5116,16 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavMultipathLOSAntenna(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavMultipathLOSAntenna: no attribute or command of this driver stands for it");
-
         public IVINET.Internal.RepCapGroup<IEvteTixSatNavMultipathLOSAntennaEcho, RepCapSatNavEcho> Echo { get; }
-        public void Enabled(SatNavStandard standard, bool enabled) => throw NotAvailable();
-        public void EchoesNumber(SatNavStandard standard, int echoesNumber) => throw NotAvailable();
-        public double AngleOfArrivalAzimuth(SatNavStandard standard) => throw NotAvailable();
-        public double AngleOfArrivalElevation(SatNavStandard standard) => throw NotAvailable();
-        public double CodePhaseDrift(SatNavStandard standard) => throw NotAvailable();
-        public double CarrierPhase(SatNavStandard standard) => throw NotAvailable();
-        public double DopplerShift(SatNavStandard standard) => throw NotAvailable();
-        public double InitialCodePhase(SatNavStandard standard) => throw NotAvailable();
-        public double Power(SatNavStandard standard) => throw NotAvailable();
+        public void Enabled(SatNavStandard standard, bool enabled) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":MPAT:V{SatNavVehicles}:A{SatNavAnt}:LOS:STAT", enabled.ToBooleanString());
+        public void EchoesNumber(SatNavStandard standard, int echoesNumber) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":MPAT:V{SatNavVehicles}:A{SatNavAnt}:ECH:COUN", echoesNumber.ToString());
+        public double AngleOfArrivalAzimuth(SatNavStandard standard) => ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":MPAT:V{SatNavVehicles}:A{SatNavAnt}:LOS:AZIM?"), 0);
+        public double AngleOfArrivalElevation(SatNavStandard standard) => ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":MPAT:V{SatNavVehicles}:A{SatNavAnt}:LOS:ELEV?"), 0);
+        public double CodePhaseDrift(SatNavStandard standard) => ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":MPAT:V{SatNavVehicles}:A{SatNavAnt}:LOS:CPDR?"), 0);
+        public double CarrierPhase(SatNavStandard standard) => ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":MPAT:V{SatNavVehicles}:A{SatNavAnt}:LOS:CPH?"), 0);
+        public double DopplerShift(SatNavStandard standard) => ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":MPAT:V{SatNavVehicles}:A{SatNavAnt}:LOS:DSH?"), 0);
+        public double InitialCodePhase(SatNavStandard standard) => ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":MPAT:V{SatNavVehicles}:A{SatNavAnt}:LOS:ICPH?"), 0);
+        public double Power(SatNavStandard standard) => ClassIO.Number(ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":MPAT:V{SatNavVehicles}:A{SatNavAnt}:LOS:POW?"), 0);
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -5314,15 +5284,13 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavMultipathLOSAntennaEcho(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavMultipathLOSAntennaEcho: no attribute or command of this driver stands for it");
-
-        public void AngleOfArrivalAzimuth(SatNavStandard standard, double azimuth) => throw NotAvailable();
-        public void AngleOfArrivalElevation(SatNavStandard standard, double elevation) => throw NotAvailable();
-        public void CodePhaseDrift(SatNavStandard standard, double codePhaseDrift) => throw NotAvailable();
-        public void CarrierPhase(SatNavStandard standard, double carrierPhase) => throw NotAvailable();
-        public void DopplerShift(SatNavStandard standard, double dopplerShift) => throw NotAvailable();
-        public void InitialCodePhase(SatNavStandard standard, double initialCodePhase) => throw NotAvailable();
-        public void Power(SatNavStandard standard, double initialCodePhase) => throw NotAvailable();
+        public void AngleOfArrivalAzimuth(SatNavStandard standard, double azimuth) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":MPAT:V{SatNavVehicles}:A{SatNavAnt}:ECH{SatNavEcho}:AZIM", azimuth.ToDoubleString());
+        public void AngleOfArrivalElevation(SatNavStandard standard, double elevation) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":MPAT:V{SatNavVehicles}:A{SatNavAnt}:ECH{SatNavEcho}:ELEV", elevation.ToDoubleString());
+        public void CodePhaseDrift(SatNavStandard standard, double codePhaseDrift) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":MPAT:V{SatNavVehicles}:A{SatNavAnt}:ECH{SatNavEcho}:CPDR", codePhaseDrift.ToDoubleString());
+        public void CarrierPhase(SatNavStandard standard, double carrierPhase) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":MPAT:V{SatNavVehicles}:A{SatNavAnt}:ECH{SatNavEcho}:CPH", carrierPhase.ToDoubleString());
+        public void DopplerShift(SatNavStandard standard, double dopplerShift) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":MPAT:V{SatNavVehicles}:A{SatNavAnt}:ECH{SatNavEcho}:DSH", dopplerShift.ToDoubleString());
+        public void InitialCodePhase(SatNavStandard standard, double initialCodePhase) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":MPAT:V{SatNavVehicles}:A{SatNavAnt}:ECH{SatNavEcho}:ICPH", initialCodePhase.ToDoubleString());
+        public void Power(SatNavStandard standard, double initialCodePhase) => ClassIO.Write(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":MPAT:V{SatNavVehicles}:A{SatNavAnt}:ECH{SatNavEcho}:POW", initialCodePhase.ToDoubleString());
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
@@ -5341,16 +5309,14 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixTDSCDMAHsdpaHsupaHsdSelector(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("TDSCDMAHsdpaHsupaHsdSelector: no attribute or command of this driver stands for it");
-
         public int UECategoryDLHSDPA => Core.GetAttributeInt(this, 1284L);
         public int UECategoryDLHSUPA => Core.GetAttributeInt(this, 1285L);
         public int UECategoryULHSDPA => Core.GetAttributeInt(this, 1286L);
         public int UECategoryULHSUPA => Core.GetAttributeInt(this, 1287L);
-        public double MaximumInformationBitDLHSDPA { get => throw NotAvailable(); }
-        public double MaximumInformationBitDLHSUPA { get => throw NotAvailable(); }
-        public double MaximumInformationBitULHSDPA { get => throw NotAvailable(); }
-        public double MaximumInformationBitULHSUPA { get => throw NotAvailable(); }
+        public double MaximumInformationBitDLHSDPA => Core.GetAttributeDouble(this, 1288L);
+        public double MaximumInformationBitDLHSUPA => Core.GetAttributeDouble(this, 1289L);
+        public double MaximumInformationBitULHSDPA => Core.GetAttributeDouble(this, 1290L);
+        public double MaximumInformationBitULHSUPA => Core.GetAttributeDouble(this, 1291L);
         public int NumberOfTimeSlotsDLHSDPA { get => Core.GetAttributeInt(this, 1292L); set => Core.SetAttributeInt(this, 1292L, value); }
         public int NumberOfTimeSlotsDLHSUPA { get => Core.GetAttributeInt(this, 1293L); set => Core.SetAttributeInt(this, 1293L, value); }
         public int NumberOfTimeSlotsULHSDPA { get => Core.GetAttributeInt(this, 1294L); set => Core.SetAttributeInt(this, 1294L, value); }
@@ -5433,10 +5399,8 @@ namespace VelreFen.EvteTix
 
         internal static IRepCapValue Create(IRepCapValue parent, Core core) => new EvteTixSatNavGNSSSimulatedClockAF(parent, core);
 
-        private static OperationNotSupportedException NotAvailable() => new OperationNotSupportedException("SatNavGNSSSimulatedClockAF: no attribute or command of this driver stands for it");
-
         public double BeiDouAFGroupDelay { get => Core.GetAttributeDouble(this, 6150L); set => Core.SetAttributeDouble(this, 6150L, value); }
-        public void AF(VelreFen.EvteTix.SatNavStandard standard, double aF) => throw NotAvailable();
+        public void AF(VelreFen.EvteTix.SatNavStandard standard, double aF) => ClassIO.Write(this, Core, "SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:" + ClassIO.Std(Core, standard) + ":SIM:CLOC:AF{SatNavAF}", aF.ToDoubleString());
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
