@@ -304,6 +304,7 @@ namespace Tests
                 SetAndReadBack(v => content.Format3 = v, () => content.Format3, "10011100", "SOUR1:BB:EUTR:DL:EMTC:DCI:ALL2:TCMD #B10011100,8", "#B0110,4", "0110");
                 var events = bb.Bluetooth.BTLowEnergy.BTEventConfiguration;
                 SetAndReadBack(v => events.NewConnectionEventIntervalMinimum = v, () => events.NewConnectionEventIntervalMinimum, 0.01, ":SOUR1:BB:BTO:ECON:PCON:MNIN 10", "20", 0.02);
+                SetAndReadBack(v => events.AdvertisingEventDelay = v, () => events.AdvertisingEventDelay, PrecisionTimeSpan.FromMicroseconds(1.5), "SOUR1:BB:BTO:ECON:AED 1.5", "2.5", PrecisionTimeSpan.FromMicroseconds(2.5));
             }
         }
     }

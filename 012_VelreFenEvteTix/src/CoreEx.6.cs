@@ -203,12 +203,11 @@ namespace VelreFen.EvteTix
 					};
 				case 25: // BT LE Advertising Event Delay
 					// The value is a PrecisionTimeSpan in the driver and a number of microseconds
-					// on the instrument; the from/to string callbacks convert between the two, and
-					// the write callback formats the outgoing value.
+					// on the instrument; the from/to string callbacks convert between the two both
+					// ways.
 					return new Attr(id, "BT LE Advertising Event Delay", AttrDataType.PrecisionTimeSpan, AttrAccess.ReadWrite, new Ivi.Driver.PrecisionTimeSpan(0))
 					{
 						Command = "SOUR{Path}:BB:BTO:ECON:AED",
-						WriteCallback = evtetix_seconds_WriteCallback,
 						FromStringCallback = evtetix_FromDoubleStringMicroSecondsToPrecisionTimeSpan,
 						ToStringCallback = evtetix_ToDoubleStringMicroSecondsFromPrecisionTimeSpan,
                                                 InstrOptions = "(K60)"
@@ -217,7 +216,6 @@ namespace VelreFen.EvteTix
 					return new Attr(id, "BT LE Advertising Event Direct Interval", AttrDataType.PrecisionTimeSpan, AttrAccess.ReadWrite, new Ivi.Driver.PrecisionTimeSpan(0))
 					{
 						Command = "SOUR{Path}:BB:BTO:ECON:ADIN",
-						WriteCallback = evtetix_seconds_WriteCallback,
 						FromStringCallback = evtetix_FromDoubleStringMicroSecondsToPrecisionTimeSpan,
 						ToStringCallback = evtetix_ToDoubleStringMicroSecondsFromPrecisionTimeSpan,
                                                 InstrOptions = "(K60)"
@@ -233,7 +231,6 @@ namespace VelreFen.EvteTix
 					return new Attr(id, "BT LE Advertising Event Interval", AttrDataType.PrecisionTimeSpan, AttrAccess.ReadWrite, new Ivi.Driver.PrecisionTimeSpan(0))
 					{
 						Command = "SOUR{Path}:BB:BTO:ECON:AEIN",
-						WriteCallback = evtetix_seconds_WriteCallback,
 						FromStringCallback = evtetix_FromDoubleStringMicroSecondsToPrecisionTimeSpan,
 						ToStringCallback = evtetix_ToDoubleStringMicroSecondsFromPrecisionTimeSpan,
                                                 InstrOptions = "(K60)"
@@ -245,7 +242,6 @@ namespace VelreFen.EvteTix
 					return new Attr(id, "BT LE Connection Event Interval", AttrDataType.PrecisionTimeSpan, AttrAccess.ReadWrite, new Ivi.Driver.PrecisionTimeSpan(  0.0075m))
 					{
 						Command = "SOUR{Path}:BB:BTO:ECON:PCON:CINT",
-						WriteCallback = evtetix_seconds_WriteCallback,
 						FromStringCallback = evtetix_FromDoubleStringSecondsToPrecisionTimeSpan,
 						ToStringCallback = evtetix_ToDoubleStringSecondsFromPrecisionTimeSpan,
                                                 InstrOptions = "(K60)"
@@ -256,7 +252,6 @@ namespace VelreFen.EvteTix
 					return new Attr(id, "BT LE New Connection Event Interval", AttrDataType.PrecisionTimeSpan, AttrAccess.ReadWrite, new Ivi.Driver.PrecisionTimeSpan(0))
 					{
 						Command = "SOUR{Path}:BB:BTO:ECON:PCON:NCIN",
-						WriteCallback = evtetix_seconds_WriteCallback,
 						FromStringCallback = evtetix_FromDoubleStringSecondsToPrecisionTimeSpan,
 						ToStringCallback = evtetix_ToDoubleStringSecondsFromPrecisionTimeSpan,
                                                 InstrOptions = "(K60)"
@@ -290,14 +285,13 @@ namespace VelreFen.EvteTix
 						Command = ":SOUR{Path}:BB:BTO:ECON:PCON:OFFS{BTTableOffset}:STAT"
 					};
 				case 34: // BT LE Event Offset Value
-					// Real64 with the seconds PrecisionTimeSpan converters attached, like the
-					// interval limits above, and indexed by {BTTableOffset}.
+					// Real64 in seconds like the interval limits above (sent and read back in
+					// milliseconds), and indexed by {BTTableOffset}.
 					return new Attr(id, "BT LE Event Offset Value", AttrDataType.Real64, AttrAccess.ReadWrite, 0.0)
 					{
 						Command = ":SOUR{Path}:BB:BTO:ECON:PCON:OFFS{BTTableOffset}:VAL",
 						WriteCallback = evtetix_seconds_WriteCallback,
-						FromStringCallback = evtetix_FromDoubleStringSecondsToPrecisionTimeSpan,
-						ToStringCallback = evtetix_ToDoubleStringSecondsFromPrecisionTimeSpan
+						FromStringCallback = (at, text) => RsDrvFormat.ToDouble(text, null) / 1000
 					};
 				case 35: // BT LE Ref Connection Event Count
 					return new Attr(id, "BT LE Ref Connection Event Count", AttrDataType.Int32, AttrAccess.ReadWrite, 0)
