@@ -358,8 +358,8 @@ namespace IVINET.Internal
             CheckModelAndOptions(at);
             value = CoerceAndCheck(at, value);
 
-            var key = CacheKey(at, repCaps);
             var cacheable = Cache && at.Access == AttrAccess.ReadWrite && at.DataType != AttrDataType.None;
+            var key = cacheable ? CacheKey(at, repCaps) : null;
             if (cacheable && _cache.TryGetValue(key, out var cached) && Equals(cached, value))
             {
                 return;
@@ -436,8 +436,8 @@ namespace IVINET.Internal
                 return at.GetCacheValue();
             }
 
-            var key = CacheKey(at, repCaps);
             var cacheable = Cache && at.Access == AttrAccess.ReadWrite && !IsDriverOnly(at);
+            var key = cacheable ? CacheKey(at, repCaps) : null;
             if (cacheable && _cache.TryGetValue(key, out var cached))
             {
                 return cached;

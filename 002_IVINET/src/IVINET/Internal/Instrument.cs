@@ -114,8 +114,6 @@ namespace IVINET.Internal
         /// <summary>The instrument model, after the driver's model aliases.</summary>
         public string Model => _settings.ResolveModel(IdnField(1));
 
-        public string SerialNumber => IdnField(2);
-
         public string FirmwareRevision => IdnField(3);
 
         /// <summary>The *OPT? answer; queried once when first needed, or set (e.g. for simulation).</summary>

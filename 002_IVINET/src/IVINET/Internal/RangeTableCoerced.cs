@@ -17,8 +17,6 @@ namespace IVINET.Internal
             _values = values.OrderBy(v => v).ToArray();
         }
 
-        public double Min => _values[0];
-
         public double Max => _values[_values.Length - 1];
 
         /// <summary>The smallest entry not below the value; a value above the largest entry is refused.</summary>

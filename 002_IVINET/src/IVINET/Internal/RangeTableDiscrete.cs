@@ -50,10 +50,6 @@ namespace IVINET.Internal
             }
         }
 
-        public IEnumerable<T> Values => _table.Keys;
-
-        public bool Contains(T value) => _table.ContainsKey(value);
-
         /// <summary>The instrument string for a value; a value outside the table is refused.</summary>
         public string GetCmdString(T value)
         {
