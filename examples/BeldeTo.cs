@@ -5,7 +5,7 @@ using VelreFen.BeldeTo;
 
 namespace Examples
 {
-    /// <summary>Part 004: the BeldeTo cable (DOCSIS) signal analyzer; it has no IVI class interface (job 5).</summary>
+    /// <summary>Part 004: the BeldeTo cable (DOCSIS) signal analyzer; it has no IVI class interface (job 5 prints its IIviDriver service).</summary>
     public static class BeldeToExample
     {
         public static void Run(string resource)
@@ -42,6 +42,10 @@ namespace Examples
                 dsa.UtilityFunctions.ReadToFileFromInstrument("/user/plan.txt", file);
                 Console.WriteLine($"File written to the instrument and read back: '{System.IO.File.ReadAllText(file)}'");
                 System.IO.File.Delete(file);
+
+                Program.Job(5, "no IVI class interface: IBeldeTo is an IIviDriver");
+                var driver = (IIviDriver)dsa.GetService(typeof(IIviDriver));
+                Console.WriteLine($"IIviDriver service: {driver.Identity.InstrumentModel}, group capabilities {string.Join(", ", driver.Identity.GroupCapabilities)}");
 
                 Program.Job(6, "utility: reset, self-test, error query, status check");
                 dsa.Utility.Reset();

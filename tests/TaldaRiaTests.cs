@@ -204,6 +204,23 @@ namespace Tests
         }
 
         [Fact]
+        public void DdrFieldQueriesCarryTheSelectedFrameAndField()
+        {
+            _instrument.Options = "K91";
+            using (var rto = Open())
+            {
+                var results = rto.Protocols["SB1"].DDR.DecodingResults;
+                results.SelectedFrame = 2;
+                results.SelectedField = 3;
+                _instrument.SetAnswer("BUS1:DDR:RES:FRAM2:FLD3:STAT", "INC");
+                _instrument.SetAnswer("BUS1:DDR:RES:FRAM2:FLD3:VAL", "42");
+                Assert.Equal(DDRFrameStatus.Incomplete, results.FrameFieldStatus);
+                Assert.Equal(42, results.FrameFieldValue);
+                Assert.Contains("BUS1:DDR:RES:FRAM2:FLD3:VAL?", _instrument.Received);
+            }
+        }
+
+        [Fact]
         public void ManchesterFilterSendsOneEnumToTheChosenFrameField()
         {
             using (var rto = Open())

@@ -665,7 +665,8 @@ namespace VelreFen.TaldaRia
         public object taldaria_FormatDDRFieldRepCapInt32_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
             int p_1 = GetAttributeInt(2634L);
-            return queryFormatFrame(repCapValues, at, p_1, "taldaria_FormatDDRFieldRepCapInt32_ReadCallback");
+            int p_2 = GetAttributeInt(2640L);
+            return queryFormatFrameField(repCapValues, at, p_1, p_2, "taldaria_FormatDDRFieldRepCapInt32_ReadCallback");
         }
 
         /// <summary>
