@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using System.Globalization;
 using System.Linq;
 using Ivi.Driver;
 using IVINET.Internal;
@@ -67,7 +66,7 @@ namespace VelreFen.ZalvoBex
             Core.IO.Write($"{line}:{part} {Join(amplitude)}");
             Core.CheckStatus();
         }
-        internal static string Join(double[] values) => string.Join(",", values.Select(v => v.ToString("R", CultureInfo.InvariantCulture)));
+        internal static string Join(double[] values) => string.Join(",", values.Select(v => v.ToDoubleString()));
         public void Copy(int destination)
         {
             Core.IO.Write($"CALC:LIM{Core.RepCapManager.GetValue(RepCapName, RepCapKey)}:COPY {destination}");
@@ -95,7 +94,7 @@ namespace VelreFen.ZalvoBex
         public double Offset { get => Core.GetAttributeDouble(this, 510L); set => Core.SetAttributeDouble(this, 510L, value); }
         public void Shift(double distance)
         {
-            Core.IO.Write($"CALC:LIM{Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey)}:CONT:SHIF {distance.ToString("R", CultureInfo.InvariantCulture)}");
+            Core.IO.Write($"CALC:LIM{Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey)}:CONT:SHIF {distance.ToDoubleString()}");
             Core.CheckStatus();
         }
     }
@@ -126,7 +125,7 @@ namespace VelreFen.ZalvoBex
         public double Offset { get => Core.GetAttributeDouble(this, _id + 5); set => Core.SetAttributeDouble(this, _id + 5, value); }
         public void Shift(double distance)
         {
-            Core.IO.Write($"CALC:LIM{Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey)}:{_part}:SHIF {distance.ToString("R", CultureInfo.InvariantCulture)}");
+            Core.IO.Write($"CALC:LIM{Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey)}:{_part}:SHIF {distance.ToDoubleString()}");
             Core.CheckStatus();
         }
     }

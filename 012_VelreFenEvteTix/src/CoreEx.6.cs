@@ -265,7 +265,7 @@ namespace VelreFen.EvteTix
 					{
 						Command = ":SOUR{Path}:BB:BTO:ECON:PCON:MNIN",
 						WriteCallback = evtetix_seconds_WriteCallback,
-						FromStringCallback = (at, text) => RsDrvFormat.ToDouble(text, null) / 1000,
+						FromStringCallback = evtetix_FromDoubleStringMilliSecondsToSeconds,
                                                 InstrOptions = "(K117)"
 					};
 				case 32: // BT LE New Connection Event Interval Maximum
@@ -277,7 +277,7 @@ namespace VelreFen.EvteTix
 					{
 						Command = ":SOUR{Path}:BB:BTO:ECON:PCON:MXIN",
 						WriteCallback = evtetix_seconds_WriteCallback,
-						FromStringCallback = (at, text) => RsDrvFormat.ToDouble(text, null) / 1000
+						FromStringCallback = evtetix_FromDoubleStringMilliSecondsToSeconds
 					};
 				case 33: // BT LE Event Offset Enabled
 					return new Attr(id, "BT LE Event Offset Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
@@ -291,7 +291,7 @@ namespace VelreFen.EvteTix
 					{
 						Command = ":SOUR{Path}:BB:BTO:ECON:PCON:OFFS{BTTableOffset}:VAL",
 						WriteCallback = evtetix_seconds_WriteCallback,
-						FromStringCallback = (at, text) => RsDrvFormat.ToDouble(text, null) / 1000
+						FromStringCallback = evtetix_FromDoubleStringMilliSecondsToSeconds
 					};
 				case 35: // BT LE Ref Connection Event Count
 					return new Attr(id, "BT LE Ref Connection Event Count", AttrDataType.Int32, AttrAccess.ReadWrite, 0)

@@ -830,7 +830,6 @@ namespace VelreFen.EvteTix
         internal RangeTableDiscrete<ControlDirection> EvteTix_rngControlDirection;
         internal RangeTableDiscrete<ControlImpedance> EvteTix_rngControlImpedance;
         internal RangeTableRanged EvteTix_rngControlInputClockLevel;
-        internal RangeTableRanged EvteTix_rngControlInputClockLevel11686;
         internal RangeTableRanged EvteTix_rngControlInputThresholdLevel;
         internal RangeTableRanged EvteTix_rngControlInputTriggerLevel;
         internal RangeTableDiscrete<ConvolutionalCodeConstraintLength> EvteTix_rngConvolutionalCodeConstraintLength;
@@ -2538,7 +2537,6 @@ namespace VelreFen.EvteTix
         internal RangeTableDiscrete<PULMTriggerMode> EvteTix_rngPULMTriggerMode;
         internal RangeTableDiscrete<PowerBasebandAcquisition> EvteTix_rngPowerBasebandAcquisition;
         internal RangeTableRanged EvteTix_rngPowerBasebandDuration;
-        internal RangeTableRanged EvteTix_rngPowerBasebandDuration11620;
         internal RangeTableDiscrete<PowerBasebandGateSource> EvteTix_rngPowerBasebandGateSource;
         internal RangeTableDiscrete<PowerBasebandOutput> EvteTix_rngPowerBasebandOutput;
         internal RangeTableDiscrete<PowerBasebandRunMode> EvteTix_rngPowerBasebandRunMode;
@@ -2982,7 +2980,6 @@ namespace VelreFen.EvteTix
         internal RangeTableDiscrete<TestDirectParameter> EvteTix_rngTestDirectParameter;
         internal RangeTableRanged EvteTix_rngThresholdDataInput;
         internal RangeTableRanged EvteTix_rngThresholdTriggerControlInput;
-        internal RangeTableRanged EvteTix_rngThresholdTriggerControlInput11679;
         internal RangeTableDiscrete<TrgTriggerMode> EvteTix_rngTrgTriggerMode;
         internal RangeTableRanged EvteTix_rngTriggerInhibit;
         internal RangeTableDiscrete<TriggerMode> EvteTix_rngTriggerMode;

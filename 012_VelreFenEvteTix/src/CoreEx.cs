@@ -118,6 +118,13 @@ namespace VelreFen.EvteTix {
             return (object)PrecisionTimeSpan.FromSeconds(RsDrvFormat.ToDouble(text, null));
         }
 
+        public object evtetix_FromDoubleStringMilliSecondsToSeconds(Attr at, string text)
+        {
+            // The read-back of evtetix_seconds_WriteCallback: milliseconds on the instrument,
+            // seconds in the driver.
+            return RsDrvFormat.ToDouble(text, null) / 1000;
+        }
+
         public object evtetix_GetOPCTimeout_Callback(RepCapItemCollection repCapValues, Attr at)
         {
             return IO.GetOpcTimeout();

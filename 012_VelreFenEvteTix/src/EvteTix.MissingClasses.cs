@@ -22,8 +22,11 @@ namespace VelreFen.EvteTix
 
         internal static string Quote(string text) => "'" + (text ?? string.Empty).Replace("'", "''") + "'";
 
-        private static string Fill(IRepCapValue item, Core core, string command) =>
-            System.Text.RegularExpressions.Regex.Replace(command, @"\{(\w+)\}", m => core.RepCapManager.CollectRCItems(item).GetItemByName(m.Groups[1].Value, true).Value);
+        private static string Fill(IRepCapValue item, Core core, string command)
+        {
+            var items = core.RepCapManager.CollectRCItems(item);
+            return System.Text.RegularExpressions.Regex.Replace(command, @"\{(\w+)\}", m => items.GetItemByName(m.Groups[1].Value, true).Value);
+        }
 
         private static string Line(IRepCapValue item, Core core, string command, string[] args) =>
             Fill(item, core, command) + (args.Length == 0 ? string.Empty : " " + string.Join(",", args));
@@ -469,21 +472,21 @@ namespace VelreFen.EvteTix
         public IVINET.Internal.RepCapGroup<IEvteTixSatNavBeiDouRTSVID, RepCapSatNavSVID> SatNavBeiDouRTSVID { get; }
         public void SatNavBeiDouRTReceiverAttitude(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double yaw, out double pitch, out double roll)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:RT:RATT?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:RT:RATT?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             yaw = ClassIO.Number(answer, 0);
             pitch = ClassIO.Number(answer, 1);
             roll = ClassIO.Number(answer, 2);
         }
         public void SatNavBeiDouRTReceiverDecimal(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double longitude, out double latitude, out double altitude)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:RT:RLOC:COOR:DEC?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:RT:RLOC:COOR:DEC?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             longitude = ClassIO.Number(answer, 0);
             latitude = ClassIO.Number(answer, 1);
             altitude = ClassIO.Number(answer, 2);
         }
         public void SatNavBeiDouRTReceiverDMS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out int longitudeDeg, out int longitudeMin, out double longitudeSec, out GPSLongitudeDirection longitudeDir, out int latitudeDeg, out int latitudeMin, out double latitudeSec, out GPSLatitudeDirection latitudeDir)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:RT:RLOC:COOR:DMS?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:RT:RLOC:COOR:DMS?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             longitudeDeg = (int)ClassIO.Number(answer, 0);
             longitudeMin = (int)ClassIO.Number(answer, 1);
             longitudeSec = ClassIO.Number(answer, 2);
@@ -738,42 +741,42 @@ namespace VelreFen.EvteTix
         public IVINET.Internal.RepCapGroup<IEvteTixSatNavGALRTTap, RepCapSatNavTap> SatNavGALRTTap { get; }
         public void SatNavGALRTReceiverAzimuthGPS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double azimuth)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GAL:RT:GPS:SVID{SatNavSVID}:AZIM?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GAL:RT:GPS:SVID{SatNavSVID}:AZIM?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             azimuth = ClassIO.Number(answer, 0);
         }
         public void SatNavGALRTReceiverAzimuthGALILEO(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double azimuth)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GAL:RT:GAL:SVID{SatNavSVID}:AZIM?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GAL:RT:GAL:SVID{SatNavSVID}:AZIM?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             azimuth = ClassIO.Number(answer, 0);
         }
         public void SatNavGALRTReceiverAzimuthGLONASS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double azimuth)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GAL:RT:GLON:SVID{SatNavSVID}:AZIM?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GAL:RT:GLON:SVID{SatNavSVID}:AZIM?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             azimuth = ClassIO.Number(answer, 0);
         }
         public void SatNavGALRTReceiverAzimuthBeiDou(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double azimuth)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GAL:RT:BEID:SVID{SatNavSVID}:AZIM?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GAL:RT:BEID:SVID{SatNavSVID}:AZIM?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             azimuth = ClassIO.Number(answer, 0);
         }
         public void SatNavGALRTReceiverElevationGPS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double elevation)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GAL:RT:GPS:SVID{SatNavSVID}:ELEV?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GAL:RT:GPS:SVID{SatNavSVID}:ELEV?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             elevation = ClassIO.Number(answer, 0);
         }
         public void SatNavGALRTReceiverElevationGALILEO(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double elevation)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GAL:RT:GAL:SVID{SatNavSVID}:ELEV?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GAL:RT:GAL:SVID{SatNavSVID}:ELEV?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             elevation = ClassIO.Number(answer, 0);
         }
         public void SatNavGALRTReceiverElevationGLONASS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double elevation)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GAL:RT:GLON:SVID{SatNavSVID}:ELEV?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GAL:RT:GLON:SVID{SatNavSVID}:ELEV?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             elevation = ClassIO.Number(answer, 0);
         }
         public void SatNavGALRTReceiverElevationBeiDou(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double elevation)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GAL:RT:BEID:SVID{SatNavSVID}:ELEV?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GAL:RT:BEID:SVID{SatNavSVID}:ELEV?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             elevation = ClassIO.Number(answer, 0);
         }
 
@@ -953,21 +956,21 @@ namespace VelreFen.EvteTix
         public IVINET.Internal.RepCapGroup<IEvteTixSatNavGLONRTSVID, RepCapSatNavSVID> SatNavGLONRTSVID { get; }
         public void SatNavGLONRTReceiverAttitude(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double yaw, out double pitch, out double roll)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:RT:RATT?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:RT:RATT?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             yaw = ClassIO.Number(answer, 0);
             pitch = ClassIO.Number(answer, 1);
             roll = ClassIO.Number(answer, 2);
         }
         public void SatNavGLONRTReceiverDecimal(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double longitude, out double latitude, out double altitude)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:RT:RLOC:COOR:DEC?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:RT:RLOC:COOR:DEC?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             longitude = ClassIO.Number(answer, 0);
             latitude = ClassIO.Number(answer, 1);
             altitude = ClassIO.Number(answer, 2);
         }
         public void SatNavGLONRTReceiverDMS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out int longitudeDeg, out int longitudeMin, out double longitudeSec, out GPSLongitudeDirection longitudeDir, out int latitudeDeg, out int latitudeMin, out double latitudeSec, out GPSLatitudeDirection latitudeDir)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:RT:RLOC:COOR:DMS?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:RT:RLOC:COOR:DMS?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             longitudeDeg = (int)ClassIO.Number(answer, 0);
             longitudeMin = (int)ClassIO.Number(answer, 1);
             longitudeSec = ClassIO.Number(answer, 2);
@@ -1537,42 +1540,42 @@ namespace VelreFen.EvteTix
         public RepCapGroup<IEvteTixSatNavGPSRTTap, RepCapSatNavTap> SatNavGPSRTTap { get; }
         public void SatNavGPSRTReceiverAzimuthGPS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double azimuth)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GPS:RT:GPS:SVID{SatNavSVID}:AZIM?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GPS:RT:GPS:SVID{SatNavSVID}:AZIM?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             azimuth = ClassIO.Number(answer, 0);
         }
         public void SatNavGPSRTReceiverAzimuthGALILEO(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double azimuth)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GPS:RT:GAL:SVID{SatNavSVID}:AZIM?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GPS:RT:GAL:SVID{SatNavSVID}:AZIM?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             azimuth = ClassIO.Number(answer, 0);
         }
         public void SatNavGPSRTReceiverAzimuthGLONASS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out string azimuth)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GPS:RT:GLON:SVID{SatNavSVID}:AZIM?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GPS:RT:GLON:SVID{SatNavSVID}:AZIM?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             azimuth = ClassIO.Text(answer, -1);
         }
         public void SatNavGPSRTReceiverAzimuthBeiDou(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double azimuth)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GPS:RT:BEID:SVID{SatNavSVID}:AZIM?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GPS:RT:BEID:SVID{SatNavSVID}:AZIM?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             azimuth = ClassIO.Number(answer, 0);
         }
         public void SatNavGPSRTReceiverElevationGPS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double elevation)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GPS:RT:GPS:SVID{SatNavSVID}:ELEV?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GPS:RT:GPS:SVID{SatNavSVID}:ELEV?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             elevation = ClassIO.Number(answer, 0);
         }
         public void SatNavGPSRTReceiverElevationGALILEO(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double elevation)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GPS:RT:GAL:SVID{SatNavSVID}:ELEV?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GPS:RT:GAL:SVID{SatNavSVID}:ELEV?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             elevation = ClassIO.Number(answer, 0);
         }
         public void SatNavGPSRTReceiverElevationGLONASS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out string elevation)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GPS:RT:GLON:SVID{SatNavSVID}:ELEV?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GPS:RT:GLON:SVID{SatNavSVID}:ELEV?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             elevation = ClassIO.Text(answer, -1);
         }
         public void SatNavGPSRTReceiverElevationBeiDou(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double elevation)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GPS:RT:BEID:SVID{SatNavSVID}:ELEV?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GPS:RT:BEID:SVID{SatNavSVID}:ELEV?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             elevation = ClassIO.Number(answer, 0);
         }
 
@@ -1758,21 +1761,21 @@ namespace VelreFen.EvteTix
         public IVINET.Internal.RepCapGroup<IEvteTixSatNavRTSVID, RepCapSatNavSVID> SatNavRTSVID { get; }
         public void SatNavRTReceiverAttitude(SatNavStandard standard, ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double yaw, out double pitch, out double roll)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:RATT?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:RATT?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             yaw = ClassIO.Number(answer, 0);
             pitch = ClassIO.Number(answer, 1);
             roll = ClassIO.Number(answer, 2);
         }
         public void SatNavRTReceiverDecimal(SatNavStandard standard, ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double longitude, out double latitude, out double altitude)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:RLOC:COOR:DEC?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:RLOC:COOR:DEC?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             longitude = ClassIO.Number(answer, 0);
             latitude = ClassIO.Number(answer, 1);
             altitude = ClassIO.Number(answer, 2);
         }
         public void SatNavRTReceiverDMS(SatNavStandard standard, ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out int longitudeDeg, out int longitudeMin, out double longitudeSec, out GPSLongitudeDirection longitudeDir, out int latitudeDeg, out int latitudeMin, out double latitudeSec, out GPSLatitudeDirection latitudeDir)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:RLOC:COOR:DMS?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:RLOC:COOR:DMS?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             longitudeDeg = (int)ClassIO.Number(answer, 0);
             longitudeMin = (int)ClassIO.Number(answer, 1);
             longitudeSec = ClassIO.Number(answer, 2);
@@ -2711,42 +2714,42 @@ namespace VelreFen.EvteTix
         public IVINET.Internal.RepCapGroup<IEvteTixSatNavBeiDouRTTap, RepCapSatNavTap> SatNavBeiDouRTTap { get; }
         public void SatNavBeiDouRTReceiverAzimuthGPS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double azimuth)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:RT:GPS:SVID{SatNavSVID}:AZIM?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:RT:GPS:SVID{SatNavSVID}:AZIM?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             azimuth = ClassIO.Number(answer, 0);
         }
         public void SatNavBeiDouRTReceiverAzimuthGALILEO(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double azimuth)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:RT:GAL:SVID{SatNavSVID}:AZIM?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:RT:GAL:SVID{SatNavSVID}:AZIM?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             azimuth = ClassIO.Number(answer, 0);
         }
         public void SatNavBeiDouRTReceiverAzimuthGLONASS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out string azimuth)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:RT:GLON:SVID{SatNavSVID}:AZIM?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:RT:GLON:SVID{SatNavSVID}:AZIM?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             azimuth = ClassIO.Text(answer, -1);
         }
         public void SatNavBeiDouRTReceiverAzimuthBeiDou(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double azimuth)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:RT:BEID:SVID{SatNavSVID}:AZIM?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:RT:BEID:SVID{SatNavSVID}:AZIM?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             azimuth = ClassIO.Number(answer, 0);
         }
         public void SatNavBeiDouRTReceiverElevationGPS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double elevation)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:RT:GPS:SVID{SatNavSVID}:ELEV?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:RT:GPS:SVID{SatNavSVID}:ELEV?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             elevation = ClassIO.Number(answer, 0);
         }
         public void SatNavBeiDouRTReceiverElevationGALILEO(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double elevation)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:RT:GAL:SVID{SatNavSVID}:ELEV?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:RT:GAL:SVID{SatNavSVID}:ELEV?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             elevation = ClassIO.Number(answer, 0);
         }
         public void SatNavBeiDouRTReceiverElevationGLONASS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out string elevation)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:RT:GLON:SVID{SatNavSVID}:ELEV?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:RT:GLON:SVID{SatNavSVID}:ELEV?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             elevation = ClassIO.Text(answer, -1);
         }
         public void SatNavBeiDouRTReceiverElevationBeiDou(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double elevation)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:RT:BEID:SVID{SatNavSVID}:ELEV?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:BEID:RT:BEID:SVID{SatNavSVID}:ELEV?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             elevation = ClassIO.Number(answer, 0);
         }
 
@@ -3387,42 +3390,42 @@ namespace VelreFen.EvteTix
         public IVINET.Internal.RepCapGroup<IEvteTixSatNavGLONRTTap, RepCapSatNavTap> SatNavGLONRTTap { get; }
         public void SatNavGLONRTReceiverAzimuthGPS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double azimuth)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:RT:GPS:SVID{SatNavSVID}:AZIM?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:RT:GPS:SVID{SatNavSVID}:AZIM?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             azimuth = ClassIO.Number(answer, 0);
         }
         public void SatNavGLONRTReceiverAzimuthGALILEO(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double azimuth)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:RT:GAL:SVID{SatNavSVID}:AZIM?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:RT:GAL:SVID{SatNavSVID}:AZIM?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             azimuth = ClassIO.Number(answer, 0);
         }
         public void SatNavGLONRTReceiverAzimuthGLONASS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double azimuth)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:RT:GLON:SVID{SatNavSVID}:AZIM?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:RT:GLON:SVID{SatNavSVID}:AZIM?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             azimuth = ClassIO.Number(answer, 0);
         }
         public void SatNavGLONRTReceiverAzimuthBeiDou(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double azimuth)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:RT:BEID:SVID{SatNavSVID}:AZIM?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:RT:BEID:SVID{SatNavSVID}:AZIM?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             azimuth = ClassIO.Number(answer, 0);
         }
         public void SatNavGLONRTReceiverElevationGPS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double elevation)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:RT:GPS:SVID{SatNavSVID}:ELEV?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:RT:GPS:SVID{SatNavSVID}:ELEV?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             elevation = ClassIO.Number(answer, 0);
         }
         public void SatNavGLONRTReceiverElevationGALILEO(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double elevation)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:RT:GAL:SVID{SatNavSVID}:ELEV?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:RT:GAL:SVID{SatNavSVID}:ELEV?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             elevation = ClassIO.Number(answer, 0);
         }
         public void SatNavGLONRTReceiverElevationGLONASS(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double elevation)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:RT:GLON:SVID{SatNavSVID}:ELEV?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:RT:GLON:SVID{SatNavSVID}:ELEV?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             elevation = ClassIO.Number(answer, 0);
         }
         public void SatNavGLONRTReceiverElevationBeiDou(ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double elevation)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:RT:BEID:SVID{SatNavSVID}:ELEV?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:GLON:RT:BEID:SVID{SatNavSVID}:ELEV?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             elevation = ClassIO.Number(answer, 0);
         }
 
@@ -3914,52 +3917,52 @@ namespace VelreFen.EvteTix
         public IVINET.Internal.RepCapGroup<IEvteTixSatNavRTTap, RepCapSatNavTap> SatNavRTTap { get; }
         public void SatNavRTReceiverAzimuthGPS(SatNavStandard standard, ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double azimuth)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:GPS:SVID{SatNavSVID}:AZIM?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:GPS:SVID{SatNavSVID}:AZIM?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             azimuth = ClassIO.Number(answer, 0);
         }
         public void SatNavRTReceiverAzimuthGALILEO(SatNavStandard standard, ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double azimuth)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:GAL:SVID{SatNavSVID}:AZIM?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:GAL:SVID{SatNavSVID}:AZIM?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             azimuth = ClassIO.Number(answer, 0);
         }
         public void SatNavRTReceiverAzimuthGLONASS(SatNavStandard standard, ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double azimuth)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:GLON:SVID{SatNavSVID}:AZIM?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:GLON:SVID{SatNavSVID}:AZIM?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             azimuth = ClassIO.Number(answer, 0);
         }
         public void SatNavRTReceiverAzimuthBeiDou(SatNavStandard standard, ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double azimuth)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:BEID:SVID{SatNavSVID}:AZIM?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:BEID:SVID{SatNavSVID}:AZIM?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             azimuth = ClassIO.Number(answer, 0);
         }
         public void SatNavRTReceiverAzimuthQZSS(SatNavStandard standard, ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double azimuth)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:QZSS:SVID{SatNavSVID}:AZIM?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:QZSS:SVID{SatNavSVID}:AZIM?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             azimuth = ClassIO.Number(answer, 0);
         }
         public void SatNavRTReceiverElevationGPS(SatNavStandard standard, ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double elevation)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:GPS:SVID{SatNavSVID}:ELEV?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:GPS:SVID{SatNavSVID}:ELEV?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             elevation = ClassIO.Number(answer, 0);
         }
         public void SatNavRTReceiverElevationGALILEO(SatNavStandard standard, ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double elevation)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:GAL:SVID{SatNavSVID}:ELEV?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:GAL:SVID{SatNavSVID}:ELEV?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             elevation = ClassIO.Number(answer, 0);
         }
         public void SatNavRTReceiverElevationGLONASS(SatNavStandard standard, ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double elevation)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:GLON:SVID{SatNavSVID}:ELEV?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:GLON:SVID{SatNavSVID}:ELEV?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             elevation = ClassIO.Number(answer, 0);
         }
         public void SatNavRTReceiverElevationBeiDou(SatNavStandard standard, ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double elevation)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:BEID:SVID{SatNavSVID}:ELEV?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:BEID:SVID{SatNavSVID}:ELEV?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             elevation = ClassIO.Number(answer, 0);
         }
         public void SatNavRTReceiverElevationQZZS(SatNavStandard standard, ADGTimeBasis timeBasis, int year, int month, int day, int hour, int minutes, double seconds, int weekNumber, double timeOfWeek, out double elevation)
         {
-            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:QZSS:SVID{SatNavSVID}:ELEV?", Core.Ex.EvteTix_rngADGTimeBasis.GetCmdString(timeBasis), year.ToString(), month.ToString(), day.ToString(), hour.ToString(), minutes.ToString(), seconds.ToDoubleString(), weekNumber.ToString(), timeOfWeek.ToDoubleString());
+            var answer = ClassIO.Query(this, Core, "SOUR{Path}:BB:" + ClassIO.Std(Core, standard) + ":RT:QZSS:SVID{SatNavSVID}:ELEV?", ClassIO.When(Core, timeBasis, year, month, day, hour, minutes, seconds, weekNumber, timeOfWeek));
             elevation = ClassIO.Number(answer, 0);
         }
 

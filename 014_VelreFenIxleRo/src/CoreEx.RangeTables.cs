@@ -16,19 +16,14 @@ namespace VelreFen.IxleRo
 		/// Tables the attributes use that CoreEx.cs does not declare.
 		/// </summary>
 		protected RangeTable IxleRo_rng16BitRange;
-		protected RangeTable IxleRo_rngChannelAndDigitalSource;
-		protected RangeTable ixlero_rngMOSISource;
 		protected RangeTable ixlero_rngParallelBusAnalyzedLines;
 		protected RangeTable ixlero_rngProtocolCANDataLength;
 		protected RangeTable ixlero_rngProtocolLINDataLength;
 		protected RangeTable ixlero_rngReferenceWaveformParameter;
-		protected RangeTable ixlero_rngUARTSource;
-		protected RangeTable ixlero_rngUARTTxSource;
 
 		private void CreateRangeTables()
 		{
 			IxleRo_rng16BitRange = Ranged(0, 65535);
-			IxleRo_rngChannelAndDigitalSource = Discrete(new Dictionary<Source, string> { { Source.Ch1, "CH1" }, { Source.Ch2, "CH2" }, { Source.Ch3, "CH3" }, { Source.Ch4, "CH4" } });
 			IxleRo_rngClockedSource = Discrete(new Dictionary<ClockedSource, string> { { ClockedSource.D0, "D0" }, { ClockedSource.D1, "D1" }, { ClockedSource.D2, "D2" }, { ClockedSource.D3, "D3" }, { ClockedSource.D4, "D4" }, { ClockedSource.D5, "D5" }, { ClockedSource.D6, "D6" }, { ClockedSource.D7, "D7" }, { ClockedSource.D8, "D8" }, { ClockedSource.D9, "D9" }, { ClockedSource.D10, "D10" }, { ClockedSource.D11, "D11" }, { ClockedSource.D12, "D12" }, { ClockedSource.D13, "D13" }, { ClockedSource.D14, "D14" }, { ClockedSource.D15, "D15" } });
 			IxleRo_rngDVMPosition = Discrete(new Dictionary<DVMPosition, string> { { DVMPosition.TopLeftCorner, "TLEF" }, { DVMPosition.TopRightCorner, "TRIG" }, { DVMPosition.BottomLeftCorner, "BLEF" }, { DVMPosition.BottomRightCorner, "BRIG" } });
 			IxleRo_rngDVMType = Discrete(new Dictionary<DVMType, string> { { DVMType.DC, "DC" }, { DVMType.ACDC, "ACDC" }, { DVMType.AC, "ACRM" }, { DVMType.Max, "UPE" }, { DVMType.Min, "LPE" }, { DVMType.PeakToPeak, "PEAK" }, { DVMType.Crest, "CRES" }, { DVMType.Off, "OFF" } });
@@ -129,7 +124,6 @@ namespace VelreFen.IxleRo
 			ixlero_rngMILSTDTriggerType = Discrete(new Dictionary<MILSTDTriggerType, string> { { MILSTDTriggerType.Synchronization, "SYNC" }, { MILSTDTriggerType.Frame, "FRAM" }, { MILSTDTriggerType.Error, "ERR" }, { MILSTDTriggerType.Status, "STAT" }, { MILSTDTriggerType.Data, "DATA" }, { MILSTDTriggerType.Command, "COMM" } });
 			ixlero_rngMILSTDTriggerWord = Discrete(new Dictionary<MILSTDTriggerWord, string> { { MILSTDTriggerWord.Command, "COMM" }, { MILSTDTriggerWord.Status, "STAT" }, { MILSTDTriggerWord.Data, "DATA" }, { MILSTDTriggerWord.All, "ALL" } });
 			ixlero_rngMILSTDType = Discrete(new Dictionary<MILSTDType, string> { { MILSTDType.Command, "COMM" }, { MILSTDType.Status, "STAT" }, { MILSTDType.Data, "DATA" }, { MILSTDType.CMCMode, "CMCM" } });
-			ixlero_rngMOSISource = Discrete(new Dictionary<Source, string> { { Source.Ch1, "CH1" }, { Source.Ch2, "CH2" }, { Source.Ch3, "CH3" }, { Source.Ch4, "CH4" } });
 			ixlero_rngMaskCondition = Discrete(new Dictionary<MaskCondition, string> { { MaskCondition.Run, "RUN" }, { MaskCondition.Stop, "STOP" }, { MaskCondition.Pause, "PAUS" } });
 			ixlero_rngMaskTestActionExecution = Discrete(new Dictionary<MaskTestActionExe, string> { { MaskTestActionExe.Off, "OFF" }, { MaskTestActionExe.Each, "EACH" }, { MaskTestActionExe.Single, "SING" }, { MaskTestActionExe.Cyclic, "CYCL" } });
 			ixlero_rngMathVerticalScale = Ranged(-1E-24, 5E25);
@@ -239,8 +233,6 @@ namespace VelreFen.IxleRo
 			ixlero_rngTriggerSlope = Discrete(new Dictionary<Slope, string> { { Slope.Positive, "POS" }, { Slope.Negative, "NEG" }, { Slope.Either, "EITH" } });
 			ixlero_rngTriggerSource = Discrete(new Dictionary<TriggerSource, string> { { TriggerSource.Ch1, "CH1" }, { TriggerSource.Ch2, "CH2" }, { TriggerSource.Ch3, "CH3" }, { TriggerSource.Ch4, "CH4" }, { TriggerSource.External, "EXT" }, { TriggerSource.ACLine, "LINE" }, { TriggerSource.SerialBus1, "SBUS1" }, { TriggerSource.SerialBus2, "SBUS2" }, { TriggerSource.SerialBus3, "SBUS3" }, { TriggerSource.SerialBus4, "SBUS4" }, { TriggerSource.Digital0, "D0" }, { TriggerSource.Digital1, "D1" }, { TriggerSource.Digital2, "D2" }, { TriggerSource.Digital3, "D3" }, { TriggerSource.Digital4, "D4" }, { TriggerSource.Digital5, "D5" }, { TriggerSource.Digital6, "D6" }, { TriggerSource.Digital7, "D7" }, { TriggerSource.Digital8, "D8" }, { TriggerSource.Digital9, "D9" }, { TriggerSource.Digital10, "D10" }, { TriggerSource.Digital11, "D11" }, { TriggerSource.Digital12, "D12" }, { TriggerSource.Digital13, "D13" }, { TriggerSource.Digital14, "D14" }, { TriggerSource.Digital15, "D15" } });
 			ixlero_rngTriggerType = Discrete(new Dictionary<TriggerType, string> { { TriggerType.Edge, "EDGE" }, { TriggerType.Width, "WIDT" }, { TriggerType.Video, "TV" }, { TriggerType.Pattern, "LOG" }, { TriggerType.Bus, "BUS" }, { TriggerType.RiseTime, "RIS" }, { TriggerType.Runt, "RUNT" } });
-			ixlero_rngUARTSource = Discrete(new Dictionary<Source, string> { { Source.Ch1, "CH1" }, { Source.Ch2, "CH2" }, { Source.Ch3, "CH3" }, { Source.Ch4, "CH4" } });
-			ixlero_rngUARTTxSource = Discrete(new Dictionary<Source, string> { { Source.Ch1, "CH1" }, { Source.Ch2, "CH2" }, { Source.Ch3, "CH3" }, { Source.Ch4, "CH4" } });
 			ixlero_rngUARTWordEnabled = Discrete(new Dictionary<UARTWordEnabled, string> { { UARTWordEnabled.Ok, "OK" }, { UARTWordEnabled.Frst, "FRST" }, { UARTWordEnabled.Fren, "FREN" }, { UARTWordEnabled.Frme, "FRME" }, { UARTWordEnabled.Ster, "STER" }, { UARTWordEnabled.Sper, "SPER" }, { UARTWordEnabled.Prer, "PRER" }, { UARTWordEnabled.Insufficient, "INS" }, { UARTWordEnabled.Break, "BRE" } });
 			ixlero_rngUartLength = Ranged(1, 4);
 			ixlero_rngVerticalCoupling = Discrete(new Dictionary<VerticalCoupling, string> { { VerticalCoupling.AC, "AC" }, { VerticalCoupling.DC, "DC" }, { VerticalCoupling.DCLimit, "DCL" }, { VerticalCoupling.ACLimit, "ACL" }, { VerticalCoupling.GND, "GND" } });

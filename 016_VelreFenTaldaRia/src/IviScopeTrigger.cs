@@ -70,7 +70,7 @@ namespace VelreFen.TaldaRia
 		/// </summary>
 		private string _rsChannelToIviChannel(string rsChannel)
 		{
-			this._iviChannelToRsChannel(rsChannel);
+			this._iviChannelToRsChannel(rsChannel); // builds the shared table on first use
 			foreach (var channel in this._channels)
 			{
 				if (channel.Value == rsChannel)

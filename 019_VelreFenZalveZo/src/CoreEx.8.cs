@@ -76,8 +76,8 @@ namespace VelreFen.ZalveZo
 					// The VISA timeout of the session, given as a time span rather than milliseconds.
 					return new Attr(553, "IO Timeout", AttrDataType.PrecisionTimeSpan, AttrAccess.ReadWrite, PrecisionTimeSpan.FromSeconds(10))
 					{
-						ReadCallback = (rc, at) => PrecisionTimeSpan.FromSeconds(Instrument.VisaTimeoutMs / 1000.0),
-						WriteCallback = (rc, at, value) => Instrument.VisaTimeoutMs = (int)((PrecisionTimeSpan)value).TotalMilliseconds,
+						ReadCallback = zalvezo_GetVisaTimeout_Callback,
+						WriteCallback = zalvezo_SetVisaTimeout_Callback,
 						DontCheckStatus = true
 					};
 				case 554: return new Attr(554, "Status Preset", AttrDataType.None) { Command = "STAT:PRES" };

@@ -273,8 +273,8 @@ namespace VelreFen.ZalveZo
         public object zalvezo_GetVisaTimeout_Callback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
             // Read straight from the instrument session on each call, so it always reflects the
-            // value set by the matching setter callback.
-            return Instrument.VisaTimeoutMs;
+            // value set by the matching setter callback; the session holds milliseconds.
+            return Ivi.Driver.PrecisionTimeSpan.FromSeconds(Instrument.VisaTimeoutMs / 1000.0);
         }
 
         public object zalvezo_logging_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
@@ -320,9 +320,8 @@ namespace VelreFen.ZalveZo
         /// </summary>
         public void zalvezo_SetVisaTimeout_Callback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at, object value)
         {
-            // Stored in milliseconds as a 32-bit integer; the value is converted first, so the
-            // timeout changes only if the conversion succeeds.
-            Instrument.VisaTimeoutMs = IVINET.Internal.ConvertObject.ToInt32(value);
+            // Stored in milliseconds as a 32-bit integer; the value arrives as a time span.
+            Instrument.VisaTimeoutMs = (int)((Ivi.Driver.PrecisionTimeSpan)value).TotalMilliseconds;
         }
 
         public void zalvezo_stringToBin_WriteCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at, object value)

@@ -31,8 +31,7 @@ namespace InstrumentStandIn
         private readonly Dictionary<string, Value> _presets = new Dictionary<string, Value>(StringComparer.OrdinalIgnoreCase);
         private readonly HashSet<string> _rejected = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         private readonly List<string> _received = new List<string>();
-        private readonly List<string> _errors = new List<string>();    // "<code>,\"<message>\""
-        private readonly List<int> _errorCodes = new List<int>();
+        private readonly List<(int Code, string Text)> _errors = new List<(int Code, string Text)>();    // Text: "<code>,\"<message>\""
         private int _esr, _ese, _sre;
 
         /// <summary>Runs one message; returns the answer bytes (with '\n') or null when none.</summary>
@@ -193,15 +192,9 @@ namespace InstrumentStandIn
         {
             string text = code.ToString(CultureInfo.InvariantCulture) + ",\"" + message + "\"";
             if (_errors.Count >= ErrorQueueSize)
-            {
-                _errors[_errors.Count - 1] = "-350,\"Queue overflow\"";
-                _errorCodes[_errorCodes.Count - 1] = -350;
-            }
+                _errors[_errors.Count - 1] = (-350, "-350,\"Queue overflow\"");
             else
-            {
-                _errors.Add(text);
-                _errorCodes.Add(code);
-            }
+                _errors.Add((code, text));
             if (code <= -100 && code > -200) _esr |= 32;        // command error
             else if (code <= -200 && code > -300) _esr |= 16;   // execution error
             else if (code <= -400 && code > -500) _esr |= 4;    // query error
@@ -211,7 +204,6 @@ namespace InstrumentStandIn
         private void ClearErrors()
         {
             _errors.Clear();
-            _errorCodes.Clear();
         }
 
         /// <summary>SYST:ERR[:NEXT]?, SYST:ERR:ALL?, SYST:ERR:COUN?, SYST:ERR:CODE[:NEXT]?, SYST:ERR:CODE:ALL?</summary>
@@ -223,11 +215,11 @@ namespace InstrumentStandIn
             {
                 case "SYST:ERR":
                 case "SYST:ERR:NEXT":
-                    answer = Ascii(any ? _errors[0] : "0,\"No error\"");
-                    if (any) { _errors.RemoveAt(0); _errorCodes.RemoveAt(0); }
+                    answer = Ascii(any ? _errors[0].Text : "0,\"No error\"");
+                    if (any) _errors.RemoveAt(0);
                     return true;
                 case "SYST:ERR:ALL":
-                    answer = Ascii(any ? string.Join(",", _errors) : "0,\"No error\"");
+                    answer = Ascii(any ? string.Join(",", _errors.Select(e => e.Text)) : "0,\"No error\"");
                     ClearErrors();
                     return true;
                 case "SYST:ERR:COUN":
@@ -235,11 +227,11 @@ namespace InstrumentStandIn
                     return true;
                 case "SYST:ERR:CODE":
                 case "SYST:ERR:CODE:NEXT":
-                    answer = Number(any ? _errorCodes[0] : 0);
-                    if (any) { _errors.RemoveAt(0); _errorCodes.RemoveAt(0); }
+                    answer = Number(any ? _errors[0].Code : 0);
+                    if (any) _errors.RemoveAt(0);
                     return true;
                 case "SYST:ERR:CODE:ALL":
-                    answer = Ascii(any ? string.Join(",", _errorCodes) : "0");
+                    answer = Ascii(any ? string.Join(",", _errors.Select(e => e.Code)) : "0");
                     ClearErrors();
                     return true;
                 default:

@@ -55,8 +55,6 @@ namespace InstrumentStandIn
         /// <summary>The VISA resource name of this instrument.</summary>
         public string Resource => "TCPIP::127.0.0.1::" + Port + "::SOCKET";
 
-        public bool IsRunning => _running;
-
         /// <summary>Starts listening on 127.0.0.1. Returns this instrument.</summary>
         public ScpiInstrument Start()
         {
@@ -111,22 +109,10 @@ namespace InstrumentStandIn
             lock (_gate) _received.Clear();
         }
 
-        /// <summary>The queued errors, oldest first, as they would be answered (a snapshot).</summary>
-        public IReadOnlyList<string> Errors
-        {
-            get { lock (_gate) return _errors.ToArray(); }
-        }
-
         /// <summary>The value last set under a header (as text), or null.</summary>
         public string Get(string header)
         {
             lock (_gate) return _settings.TryGetValue(Key(header), out Value v) ? v.Text : null;
-        }
-
-        /// <summary>The binary block last set under a header, or null.</summary>
-        public byte[] GetBlock(string header)
-        {
-            lock (_gate) return _settings.TryGetValue(Key(header), out Value v) ? v.Block : null;
         }
 
         /// <summary>

@@ -66,9 +66,6 @@ namespace IVINET.Internal
 
         internal bool InterchangeCheck { get; set; }
 
-        /// <summary>The coercions made while RecordCoercions is on, oldest first.</summary>
-        internal List<string> CoercionRecords { get; } = new List<string>();
-
         /// <summary>Whether the instrument's error state is checked after each attribute access and method.</summary>
         internal bool QueryInstrumentStatus
         {
@@ -395,11 +392,6 @@ namespace IVINET.Internal
             {
                 var wanted = ConvertObject.ToDouble(value);
                 var coerced = at.RangeTableCoerced.Coerce(wanted);
-                if (RecordCoercions && coerced != wanted)
-                {
-                    CoercionRecords.Add(string.Format(CultureInfo.InvariantCulture, "{0}: {1} coerced to {2}", at.Name, wanted, coerced));
-                }
-
                 value = at.DataType == AttrDataType.Real64 ? (object)coerced : Convert.ChangeType(coerced, value.GetType(), CultureInfo.InvariantCulture);
             }
 
