@@ -14,18 +14,8 @@ namespace Tests
     public class WeldaTroTests : IDisposable
     {
         /// <summary>The driver's own simulated *IDN? answer, so the stand-in passes its ID query.</summary>
-        private static readonly string Idn;
-        private readonly ScpiInstrument _instrument;
-
-        static WeldaTroTests()
-        {
-            using (var simulated = new WeldaTro("TCPIP::127.0.0.1::1::SOCKET", false, false, "Simulate=true"))
-            {
-                Idn = string.Join(",", simulated.Identity.InstrumentManufacturer, simulated.Identity.InstrumentModel, "123456/789", simulated.Identity.InstrumentFirmwareRevision);
-            }
-        }
-
-        public WeldaTroTests() => _instrument = ScpiInstrument.StartNew(Idn);
+        private static readonly string Idn = CoreEx.WELDATRO_SIMULATION_ID_QUERY;
+        private readonly ScpiInstrument _instrument = ScpiInstrument.StartNew(Idn);
 
         public void Dispose() => _instrument.Dispose();
 

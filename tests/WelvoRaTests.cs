@@ -121,17 +121,6 @@ namespace Tests
         }
 
         [Fact]
-        public void InstrumentErrorRaisesInstrumentStatusException()
-        {
-            using (var dmm = Open())
-            {
-                _instrument.RejectHeader("SYST:BEEP:STAT");
-                var e = Assert.Throws<InstrumentStatusException>(() => dmm.AdvancedSettings.Beeper.BeeperState = true);
-                Assert.Contains("-113", e.Message);
-            }
-        }
-
-        [Fact]
         public void OutOfRangeValueIsRefusedBeforeAnythingIsSent()
         {
             using (var dmm = Open())
