@@ -305,6 +305,9 @@ namespace Tests
                 var events = bb.Bluetooth.BTLowEnergy.BTEventConfiguration;
                 SetAndReadBack(v => events.NewConnectionEventIntervalMinimum = v, () => events.NewConnectionEventIntervalMinimum, 0.01, ":SOUR1:BB:BTO:ECON:PCON:MNIN 10", "20", 0.02);
                 SetAndReadBack(v => events.AdvertisingEventDelay = v, () => events.AdvertisingEventDelay, PrecisionTimeSpan.FromMicroseconds(1.5), "SOUR1:BB:BTO:ECON:AED 1.5", "2.5", PrecisionTimeSpan.FromMicroseconds(2.5));
+                var le = bb.Bluetooth.BTLowEnergy;
+                SetAndReadBack(v => le.AdvertisingPacketInterval = v, () => le.AdvertisingPacketInterval, PrecisionTimeSpan.FromSeconds(0.02), "SOUR1:BB:BTO:ECON:APIN 0.02", "0.03", PrecisionTimeSpan.FromSeconds(0.03));
+                SetAndReadBack(v => le.ScanWindow = v, () => le.ScanWindow, 0.01, "SOUR1:BB:BTO:ECON:SWIN 10", "20", 0.02);
             }
         }
     }

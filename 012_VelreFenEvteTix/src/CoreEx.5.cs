@@ -117,10 +117,9 @@ namespace VelreFen.EvteTix
                     return new IVINET.Internal.Attr(233, "BT DTT Long Table Modulation Index", IVINET.Internal.AttrDataType.Real64, IVINET.Internal.AttrAccess.ReadWrite, 0.28) { Command = "SOUR{Path}:BB:BTO:DTT:TABL:LONG:SET{BTLongTable}:MIND", RangeTableRanged = EvteTix_rngBTDTTModulationIndex, InstrOptions = "(K60)", };
                 // The default is held as a decimal, 0.625m, so the seconds value keeps its exact
                 // digits; 0.625 s is 625 ms. The from/to string callbacks convert between the
-                // instrument's text in seconds and a PrecisionTimeSpan, and the write callback
-                // handles the outgoing value.
+                // instrument's text in seconds and a PrecisionTimeSpan, both ways.
                 case 234:
-                    return new IVINET.Internal.Attr(234, "BT DTT TPC Packet Interval", IVINET.Internal.AttrDataType.PrecisionTimeSpan, IVINET.Internal.AttrAccess.ReadWrite, new Ivi.Driver.PrecisionTimeSpan(0.625m)) { Command = "SOUR{Path}:BB:BTO:DTT:TPC:TPIN", WriteCallback = new IVINET.Internal.WriteDelegate(evtetix_seconds_WriteCallback), FromStringCallback = new IVINET.Internal.FromStringDelegate(evtetix_FromDoubleStringSecondsToPrecisionTimeSpan), ToStringCallback = new IVINET.Internal.ToStringDelegate(evtetix_ToDoubleStringSecondsFromPrecisionTimeSpan), InstrOptions = "(K60)", };
+                    return new IVINET.Internal.Attr(234, "BT DTT TPC Packet Interval", IVINET.Internal.AttrDataType.PrecisionTimeSpan, IVINET.Internal.AttrAccess.ReadWrite, new Ivi.Driver.PrecisionTimeSpan(0.625m)) { Command = "SOUR{Path}:BB:BTO:DTT:TPC:TPIN", FromStringCallback = new IVINET.Internal.FromStringDelegate(evtetix_FromDoubleStringSecondsToPrecisionTimeSpan), ToStringCallback = new IVINET.Internal.ToStringDelegate(evtetix_ToDoubleStringSecondsFromPrecisionTimeSpan), InstrOptions = "(K60)", };
                 case 235:
                     return new IVINET.Internal.Attr(235, "BT DTT TPC Payload Type", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rngBTDTTPayloadType.Generic, BTDTTPayloadType.PRBS9) { Command = "SOUR{Path}:BB:BTO:DTT:TPC:UPS", InstrOptions = "(K60)", };
                 // Filed under DTT TPC, but the command uses the ECON:PCON path. It also lists no
@@ -154,7 +153,7 @@ namespace VelreFen.EvteTix
                     return new IVINET.Internal.Attr(245, "BT LE Role", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rngBTLERole.Generic, BTLERole.Central) { Command = "SOUR{Path}:BB:BTO:BCR", InstrOptions = "(K60)", };
                 // Same time-span handling as id 234, with a zero default.
                 case 246:
-                    return new IVINET.Internal.Attr(246, "BT LE Advertising Packet Interval", IVINET.Internal.AttrDataType.PrecisionTimeSpan, IVINET.Internal.AttrAccess.ReadWrite, new Ivi.Driver.PrecisionTimeSpan(0.0m)) { Command = "SOUR{Path}:BB:BTO:ECON:APIN", WriteCallback = new IVINET.Internal.WriteDelegate(evtetix_seconds_WriteCallback), FromStringCallback = new IVINET.Internal.FromStringDelegate(evtetix_FromDoubleStringSecondsToPrecisionTimeSpan), ToStringCallback = new IVINET.Internal.ToStringDelegate(evtetix_ToDoubleStringSecondsFromPrecisionTimeSpan), InstrOptions = "(K60)", };
+                    return new IVINET.Internal.Attr(246, "BT LE Advertising Packet Interval", IVINET.Internal.AttrDataType.PrecisionTimeSpan, IVINET.Internal.AttrAccess.ReadWrite, new Ivi.Driver.PrecisionTimeSpan(0.0m)) { Command = "SOUR{Path}:BB:BTO:ECON:APIN", FromStringCallback = new IVINET.Internal.FromStringDelegate(evtetix_FromDoubleStringSecondsToPrecisionTimeSpan), ToStringCallback = new IVINET.Internal.ToStringDelegate(evtetix_ToDoubleStringSecondsFromPrecisionTimeSpan), InstrOptions = "(K60)", };
                 case 247:
                     return new IVINET.Internal.Attr(247, "BT LE Advertisers Name", IVINET.Internal.AttrDataType.String, IVINET.Internal.AttrAccess.ReadWrite, "advertiser") { Command = "SOUR{Path}:BB:BTO:ECON:PCON:ANAM", InstrOptions = "(K60)", };
                 case 248:
@@ -169,9 +168,9 @@ namespace VelreFen.EvteTix
                 case 252:
                     return new IVINET.Internal.Attr(252, "BT LE LL Connection Event Count", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0) { Command = "SOUR{Path}:BB:BTO:ECON:PCON:CEC", RangeTableRanged = EvteTix_rngBTLELLConnectionEventCount, InstrOptions = "(K60)", };
                 case 253:
-                    return new IVINET.Internal.Attr(253, "BT LE LL Connection Timeout", IVINET.Internal.AttrDataType.PrecisionTimeSpan, IVINET.Internal.AttrAccess.ReadWrite, new Ivi.Driver.PrecisionTimeSpan(0.0m)) { Command = "SOUR{Path}:BB:BTO:ECON:PCON:LCT", WriteCallback = new IVINET.Internal.WriteDelegate(evtetix_seconds_WriteCallback), FromStringCallback = new IVINET.Internal.FromStringDelegate(evtetix_FromDoubleStringSecondsToPrecisionTimeSpan), ToStringCallback = new IVINET.Internal.ToStringDelegate(evtetix_ToDoubleStringSecondsFromPrecisionTimeSpan), InstrOptions = "(K60)", };
+                    return new IVINET.Internal.Attr(253, "BT LE LL Connection Timeout", IVINET.Internal.AttrDataType.PrecisionTimeSpan, IVINET.Internal.AttrAccess.ReadWrite, new Ivi.Driver.PrecisionTimeSpan(0.0m)) { Command = "SOUR{Path}:BB:BTO:ECON:PCON:LCT", FromStringCallback = new IVINET.Internal.FromStringDelegate(evtetix_FromDoubleStringSecondsToPrecisionTimeSpan), ToStringCallback = new IVINET.Internal.ToStringDelegate(evtetix_ToDoubleStringSecondsFromPrecisionTimeSpan), InstrOptions = "(K60)", };
                 case 254:
-                    return new IVINET.Internal.Attr(254, "BT LE New LL Connection Timeout", IVINET.Internal.AttrDataType.PrecisionTimeSpan, IVINET.Internal.AttrAccess.ReadWrite, new Ivi.Driver.PrecisionTimeSpan(0.0m)) { Command = "SOUR{Path}:BB:BTO:ECON:PCON:NLCT", WriteCallback = new IVINET.Internal.WriteDelegate(evtetix_seconds_WriteCallback), FromStringCallback = new IVINET.Internal.FromStringDelegate(evtetix_FromDoubleStringSecondsToPrecisionTimeSpan), ToStringCallback = new IVINET.Internal.ToStringDelegate(evtetix_ToDoubleStringSecondsFromPrecisionTimeSpan), InstrOptions = "(K60)", };
+                    return new IVINET.Internal.Attr(254, "BT LE New LL Connection Timeout", IVINET.Internal.AttrDataType.PrecisionTimeSpan, IVINET.Internal.AttrAccess.ReadWrite, new Ivi.Driver.PrecisionTimeSpan(0.0m)) { Command = "SOUR{Path}:BB:BTO:ECON:PCON:NLCT", FromStringCallback = new IVINET.Internal.FromStringDelegate(evtetix_FromDoubleStringSecondsToPrecisionTimeSpan), ToStringCallback = new IVINET.Internal.ToStringDelegate(evtetix_ToDoubleStringSecondsFromPrecisionTimeSpan), InstrOptions = "(K60)", };
                 case 255:
                     return new IVINET.Internal.Attr(255, "BT LE LL Connection Instant", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 1) { Command = "SOUR{Path}:BB:BTO:ECON:PCON:CINS", InstrOptions = "(K60)", };
                 case 256:
@@ -181,7 +180,7 @@ namespace VelreFen.EvteTix
                 // Stored as a plain Real64 in seconds rather than a PrecisionTimeSpan, yet still
                 // written through the seconds write callback. Id 285 is handled the same way.
                 case 258:
-                    return new IVINET.Internal.Attr(258, "BT LE New Transmit Window Offset", IVINET.Internal.AttrDataType.Real64, IVINET.Internal.AttrAccess.ReadWrite, 0.0) { Command = "SOUR{Path}:BB:BTO:ECON:PCON:NWOF", WriteCallback = new IVINET.Internal.WriteDelegate(evtetix_seconds_WriteCallback), InstrOptions = "(K60)", };
+                    return new IVINET.Internal.Attr(258, "BT LE New Transmit Window Offset", IVINET.Internal.AttrDataType.Real64, IVINET.Internal.AttrAccess.ReadWrite, 0.0) { Command = "SOUR{Path}:BB:BTO:ECON:PCON:NWOF", WriteCallback = new IVINET.Internal.WriteDelegate(evtetix_seconds_WriteCallback), FromStringCallback = new IVINET.Internal.FromStringDelegate(evtetix_FromDoubleStringMilliSecondsToSeconds), InstrOptions = "(K60)", };
                 // Real64 seconds with no write callback, so the value goes out through the default
                 // numeric path. The default 0.00125 is 1.25 ms. Id 286 is set up the same way.
                 case 259:
@@ -212,7 +211,7 @@ namespace VelreFen.EvteTix
                     return new IVINET.Internal.Attr(267, "BT LE Scan Interval", IVINET.Internal.AttrDataType.PrecisionTimeSpan, IVINET.Internal.AttrAccess.ReadWrite, new Ivi.Driver.PrecisionTimeSpan(0.0m)) { Command = "SOUR{Path}:BB:BTO:ECON:SINT", FromStringCallback = new IVINET.Internal.FromStringDelegate(evtetix_FromDoubleStringSecondsToPrecisionTimeSpan), ToStringCallback = new IVINET.Internal.ToStringDelegate(evtetix_ToDoubleStringSecondsFromPrecisionTimeSpan), InstrOptions = "(K60)", };
                 // Real64 seconds written through the seconds callback. The default 0.01 is 10 ms.
                 case 268:
-                    return new IVINET.Internal.Attr(268, "BT LE Scan Window", IVINET.Internal.AttrDataType.Real64, IVINET.Internal.AttrAccess.ReadWrite, 0.01) { Command = "SOUR{Path}:BB:BTO:ECON:SWIN", WriteCallback = new IVINET.Internal.WriteDelegate(evtetix_seconds_WriteCallback), InstrOptions = "(K60)", };
+                    return new IVINET.Internal.Attr(268, "BT LE Scan Window", IVINET.Internal.AttrDataType.Real64, IVINET.Internal.AttrAccess.ReadWrite, 0.01) { Command = "SOUR{Path}:BB:BTO:ECON:SWIN", WriteCallback = new IVINET.Internal.WriteDelegate(evtetix_seconds_WriteCallback), FromStringCallback = new IVINET.Internal.FromStringDelegate(evtetix_FromDoubleStringMilliSecondsToSeconds), InstrOptions = "(K60)", };
                 case 269:
                     return new IVINET.Internal.Attr(269, "BT LE SN Start Value", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0) { Command = "SOUR{Path}:BB:BTO:ECON:PCON:SSV", RangeTableRanged = EvteTix_rngBTSEQNValue, InstrOptions = "(K60)", };
                 case 270:
@@ -258,7 +257,7 @@ namespace VelreFen.EvteTix
                 case 284:
                     return new IVINET.Internal.Attr(284, "BT LE Slave Latency", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0) { Command = "SOUR{Path}:BB:BTO:ECON:PCON:SLAT", InstrOptions = "(K60)", };
                 case 285:
-                    return new IVINET.Internal.Attr(285, "BT LE Transmit Window Offset", IVINET.Internal.AttrDataType.Real64, IVINET.Internal.AttrAccess.ReadWrite, 0.0) { Command = "SOUR{Path}:BB:BTO:ECON:PCON:WOFF", WriteCallback = new IVINET.Internal.WriteDelegate(evtetix_seconds_WriteCallback), InstrOptions = "(K60)", };
+                    return new IVINET.Internal.Attr(285, "BT LE Transmit Window Offset", IVINET.Internal.AttrDataType.Real64, IVINET.Internal.AttrAccess.ReadWrite, 0.0) { Command = "SOUR{Path}:BB:BTO:ECON:PCON:WOFF", WriteCallback = new IVINET.Internal.WriteDelegate(evtetix_seconds_WriteCallback), FromStringCallback = new IVINET.Internal.FromStringDelegate(evtetix_FromDoubleStringMilliSecondsToSeconds), InstrOptions = "(K60)", };
                 case 286:
                     return new IVINET.Internal.Attr(286, "BT LE Transmit Window Size", IVINET.Internal.AttrDataType.Real64, IVINET.Internal.AttrAccess.ReadWrite, 0.00125) { Command = "SOUR{Path}:BB:BTO:ECON:PCON:WSIZ", InstrOptions = "(K60)", };
                 // Shares its command with id 252 but uses a different range table. A write through
