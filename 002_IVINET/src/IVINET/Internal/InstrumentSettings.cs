@@ -9,6 +9,8 @@ namespace IVINET.Internal
     /// The I/O settings of an instrument session: the driver's defaults from its constructor,
     /// overridden by the DriverSetup entries of the option string, e.g.
     /// "DriverSetup=OpcTimeout=5000;VisaTimeout=3000;WriteDelay=20;OpcWaitMode=OpcQuery".
+    /// The constructor takes every polling and retry setting the drivers name; those the
+    /// session does not use are not kept.
     /// </summary>
     internal class InstrumentSettings
     {
@@ -20,26 +22,12 @@ namespace IVINET.Internal
             InstrOptionsParseMode instrOptionsParseMode, InstrBinaryFloatNumbersFormat instrBinaryFloatNumbersFormat,
             InstrBinaryIntegerNumbersFormat instrBinaryIntegerNumbersFormat, NonVxiSessionKinds nonVxiSessionKind, bool checkMandatoryOpc = false)
         {
-            ViClearMode = instrViClearMode;
-            DoNotPollBeforeIOCompletes = instrViDoNotPollBeforeIOCompletes;
-            MaxQueryWaitRetriesForOpcStbPolling = instrViMaxQueryWaitRetriesForOpcStbPolling;
-            PostVisaReadFirstStbAttemptWaitDelay = instrViPostVisaReadFirstStbAttemptWaitDelay;
             OpcTimeout = instrOpcStbPollingTimeout;
             OpcWaitMode = instrViWaitForOpcMethod;
-            AfterOpStbPollingDelayTime = instrAfterOpStbPollingDelayTime;
-            IoRetryUntilNoTimeoutDelayTime = instrIoRetryUntilNoTimeoutDelayTime;
-            IoRetryUntilNoTimeoutMaxTime = instrIoRetryUntilNoTimeoutMaxTime;
             OptionsParseMode = instrOptionsParseMode;
             BinaryFloatNumbersFormat = instrBinaryFloatNumbersFormat;
             BinaryIntegerNumbersFormat = instrBinaryIntegerNumbersFormat;
-            NonVxiSessionKind = nonVxiSessionKind;
-            CheckMandatoryOpc = checkMandatoryOpc;
         }
-
-        public InstrViClearMode ViClearMode { get; set; }
-        public bool DoNotPollBeforeIOCompletes { get; set; }
-        public int MaxQueryWaitRetriesForOpcStbPolling { get; set; }
-        public int PostVisaReadFirstStbAttemptWaitDelay { get; set; }
 
         /// <summary>How long an operation may take to complete, in milliseconds.</summary>
         public int OpcTimeout { get; set; }
@@ -47,14 +35,9 @@ namespace IVINET.Internal
         /// <summary>How the end of an operation is waited for.</summary>
         public WaitForOpcMode OpcWaitMode { get; set; }
 
-        public int AfterOpStbPollingDelayTime { get; set; }
-        public int IoRetryUntilNoTimeoutDelayTime { get; set; }
-        public int IoRetryUntilNoTimeoutMaxTime { get; set; }
         public InstrOptionsParseMode OptionsParseMode { get; set; }
         public InstrBinaryFloatNumbersFormat BinaryFloatNumbersFormat { get; set; }
         public InstrBinaryIntegerNumbersFormat BinaryIntegerNumbersFormat { get; set; }
-        public NonVxiSessionKinds NonVxiSessionKind { get; set; }
-        public bool CheckMandatoryOpc { get; set; }
 
         /// <summary>The VISA timeout of each read, in milliseconds.</summary>
         public int VisaTimeout { get; set; } = 10000;
