@@ -32,6 +32,27 @@ namespace IVINET.Internal
             _repCaps[name] = keys.Select((k, i) => new KeyValuePair<string, string>(k, values[i])).ToList();
         }
 
+        /// <summary>Registers the names of the enum <typeparamref name="T"/> as keys, in order, numbered from <paramref name="first"/>.</summary>
+        protected void AddRepCap<T>(string name, int first = 1) where T : Enum
+        {
+            var keys = Enum.GetNames(typeof(T));
+            AddRepCap(name, keys, keys.Select((k, i) => (first + i).ToString(CultureInfo.InvariantCulture)).ToArray());
+        }
+
+        /// <summary>
+        /// Registers the names of the enum <typeparamref name="T"/> as keys, in order; each stands
+        /// for the number it ends with (CH2 gives "2"), else for its position from 1.
+        /// </summary>
+        protected void AddNumberedRepCap<T>(string name) where T : Enum
+        {
+            var keys = Enum.GetNames(typeof(T));
+            AddRepCap(name, keys, keys.Select((k, i) =>
+            {
+                var digits = new string(k.Reverse().TakeWhile(char.IsDigit).Reverse().ToArray());
+                return digits.Length > 0 ? digits : (i + 1).ToString(CultureInfo.InvariantCulture);
+            }).ToArray());
+        }
+
         private List<KeyValuePair<string, string>> Entries(string name)
         {
             if (!_repCaps.TryGetValue(name, out var entries))

@@ -1,5 +1,3 @@
-using System.Linq;
-
 namespace IVINET.Internal
 {
     /// <summary>
@@ -10,21 +8,15 @@ namespace IVINET.Internal
     {
         public override void CreateRepCaps()
         {
-            Add<VelreFen.DorroTor.RepCapPath>("Path");
-            Add<VelreFen.DorroTor.RepCapPowerSensor>("PowerSensor");
-            Add<VelreFen.DorroTor.RepCapObject>("Object");
-            Add<VelreFen.DorroTor.RepCapSensor>("Sensor");
-            Add<VelreFen.DorroTor.RepCapTRX>("TRX");
-            Add<VelreFen.DorroTor.RepCapQAT>("QAT");
-            Add<VelreFen.DorroTor.RepCapCableCorrectionChannel>("CableCorrectionChannel");
-            Add<VelreFen.DorroTor.RepCapSecondary>("Secondary");
-            Add<VelreFen.DorroTor.RepCapMappingElement>("MappingElement");
-        }
-
-        private void Add<T>(string name) where T : struct, System.Enum
-        {
-            var keys = System.Enum.GetNames(typeof(T));
-            AddRepCap(name, keys, keys.Select((k, i) => (i + 1).ToString()).ToArray());
+            AddRepCap<VelreFen.DorroTor.RepCapPath>("Path");
+            AddRepCap<VelreFen.DorroTor.RepCapPowerSensor>("PowerSensor");
+            AddRepCap<VelreFen.DorroTor.RepCapObject>("Object");
+            AddRepCap<VelreFen.DorroTor.RepCapSensor>("Sensor");
+            AddRepCap<VelreFen.DorroTor.RepCapTRX>("TRX");
+            AddRepCap<VelreFen.DorroTor.RepCapQAT>("QAT");
+            AddRepCap<VelreFen.DorroTor.RepCapCableCorrectionChannel>("CableCorrectionChannel");
+            AddRepCap<VelreFen.DorroTor.RepCapSecondary>("Secondary");
+            AddRepCap<VelreFen.DorroTor.RepCapMappingElement>("MappingElement");
         }
     }
 }

@@ -1,5 +1,3 @@
-using System;
-using System.Linq;
 using VelreFen.BeldeTo;
 
 namespace IVINET.Internal
@@ -12,22 +10,15 @@ namespace IVINET.Internal
     {
         public override void CreateRepCaps()
         {
-            Add<RepCapTrace>("Trace");
-            Add<RepCapMarker>("Marker");
-            Add<RepCapDelta>("Delta");
-            Add<RepCapMask>("Mask");
-            Add<RepCapSavedState>("SavedState");
-            Add<RepCapBand>("Band");
-            Add<RepCapProfile>("Profile");
-            Add<RepCapIUC_ATDMA>("IUC_ATDMA");
-            Add<RepCapIUC_OFDMA>("IUC_OFDMA");
-        }
-
-        // Member N (0-based) stands for suffix N + 1.
-        private void Add<T>(string name) where T : struct, Enum
-        {
-            var members = Enum.GetValues<T>();
-            AddRepCap(name, members.Select(m => m.ToString()).ToArray(), members.Select(m => (Convert.ToInt32(m) + 1).ToString()).ToArray());
+            AddRepCap<RepCapTrace>("Trace");
+            AddRepCap<RepCapMarker>("Marker");
+            AddRepCap<RepCapDelta>("Delta");
+            AddRepCap<RepCapMask>("Mask");
+            AddRepCap<RepCapSavedState>("SavedState");
+            AddRepCap<RepCapBand>("Band");
+            AddRepCap<RepCapProfile>("Profile");
+            AddRepCap<RepCapIUC_ATDMA>("IUC_ATDMA");
+            AddRepCap<RepCapIUC_OFDMA>("IUC_OFDMA");
         }
     }
 }

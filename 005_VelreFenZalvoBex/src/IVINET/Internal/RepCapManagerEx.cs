@@ -1,5 +1,3 @@
-using System;
-using System.Linq;
 using VelreFen.ZalvoBex;
 
 namespace IVINET.Internal
@@ -13,35 +11,28 @@ namespace IVINET.Internal
     {
         public override void CreateRepCaps()
         {
-            Add<RepCapWindow>("Window", 0);
-            Add<RepCapSubwindow>("Subwindow", 0);
-            Add<RepCapTrace>("Trace", 1);
-            Add<RepCapMarker>("Marker", 1);
-            Add<RepCapRange>("Range", 1);
-            Add<RepCapSubblock>("Subblock", 1);
-            Add<RepCapLimitLine>("LimitLine", 1);
-            Add<RepCapPowerSensor>("PowerSensor", 1);
-            Add<RepCapPowerClass>("PowerClass", 1);
-            Add<RepCapRNRange>("RNRange", 1);
-            Add<RepCapADEMDetector>("ADEMDetector", 1);
-            Add<RepCapDisplayLine>("DisplayLine", 1);
-            Add<RepCapSNMarker>("SNMarker", 1);
-            Add<RepCapChannel>("Channel", 1);
-            Add<RepCapPNRange>("PNRange", 1);
-            Add<RepCapAlternateChannel>("AlternateChannel", 1);
-            Add<RepCapHeaderLine>("HeaderLine", 1);
-            Add<RepCapPNLimSeg>("PNLimSeg", 1);
-            Add<RepCapEGateRange>("EGateRange", 1);
-            Add<RepCapZoomWindow>("ZoomWindow", 1);
-            Add<RepCapStartStop>("StartStop", 1);
-            Add<RepCapTriggerPort>("TriggerPort", 1);
-        }
-
-        /// <summary>Registers the enum's names as keys, numbered from <paramref name="first"/> in enum order.</summary>
-        private void Add<T>(string name, int first) where T : Enum
-        {
-            var keys = Enum.GetNames(typeof(T));
-            AddRepCap(name, keys, keys.Select((k, i) => (first + i).ToString()).ToArray());
+            AddRepCap<RepCapWindow>("Window", 0);
+            AddRepCap<RepCapSubwindow>("Subwindow", 0);
+            AddRepCap<RepCapTrace>("Trace", 1);
+            AddRepCap<RepCapMarker>("Marker", 1);
+            AddRepCap<RepCapRange>("Range", 1);
+            AddRepCap<RepCapSubblock>("Subblock", 1);
+            AddRepCap<RepCapLimitLine>("LimitLine", 1);
+            AddRepCap<RepCapPowerSensor>("PowerSensor", 1);
+            AddRepCap<RepCapPowerClass>("PowerClass", 1);
+            AddRepCap<RepCapRNRange>("RNRange", 1);
+            AddRepCap<RepCapADEMDetector>("ADEMDetector", 1);
+            AddRepCap<RepCapDisplayLine>("DisplayLine", 1);
+            AddRepCap<RepCapSNMarker>("SNMarker", 1);
+            AddRepCap<RepCapChannel>("Channel", 1);
+            AddRepCap<RepCapPNRange>("PNRange", 1);
+            AddRepCap<RepCapAlternateChannel>("AlternateChannel", 1);
+            AddRepCap<RepCapHeaderLine>("HeaderLine", 1);
+            AddRepCap<RepCapPNLimSeg>("PNLimSeg", 1);
+            AddRepCap<RepCapEGateRange>("EGateRange", 1);
+            AddRepCap<RepCapZoomWindow>("ZoomWindow", 1);
+            AddRepCap<RepCapStartStop>("StartStop", 1);
+            AddRepCap<RepCapTriggerPort>("TriggerPort", 1);
         }
     }
 }

@@ -1,5 +1,4 @@
-using System.Globalization;
-using System.Linq;
+using VelreFen.ObvoNo;
 
 namespace IVINET.Internal
 {
@@ -12,41 +11,34 @@ namespace IVINET.Internal
     {
         public override void CreateRepCaps()
         {
-            Add("Channel", "CH", 1, 8);
-            Add("Measurement", "Measurement", 1, 24);
-            Add("GateRC", "Gate", 1, 8);
-            Add("Cursor", "Cursor", 1, 2);
-            Add("CursorLine", "CS", 1, 2);
-            Add("Spectrum", "Spectrum", 0, 5);
-            Add("Math", "M", 1, 8);
-            Add("SerialBus", "SB", 1, 4);
-            Add("Logic", "Logic", 1, 4);
-            Add("BusWordBit", "BusWordBit", 0, 16);
-            Add("ChannelGroup", "ChannelGroup", 1, 4);
-            Add("ClockedLogic", "ClockedLogic", 1, 2);
-            Add("DigitalChannel", "D", 0, 16);
-            Add("PowerAnalysis", "PowAn", 1, 6);
-            Add("PowerHarmonics", "PowHarm", 1, 100);
-            Add("PowerReference", "PowRef", 1, 4);
-            Add("VoltmeterChannel", "VCH", 1, 4);
-            Add("ReferenceWaveform", "ReferenceWaveform", 1, 8);
-            Add("Generator", "Gen", 1, 2);
+            AddNumberedRepCap<RepCapChannel>("Channel");
+            AddNumberedRepCap<RepCapMeasurement>("Measurement");
+            AddNumberedRepCap<RepCapGateRC>("GateRC");
+            AddNumberedRepCap<RepCapCursor>("Cursor");
+            AddNumberedRepCap<RepCapCursorLine>("CursorLine");
+            AddNumberedRepCap<RepCapSpectrum>("Spectrum");
+            AddNumberedRepCap<RepCapMath>("Math");
+            AddNumberedRepCap<RepCapSerialBus>("SerialBus");
+            AddNumberedRepCap<RepCapLogic>("Logic");
+            AddNumberedRepCap<RepCapBusWordBit>("BusWordBit");
+            AddNumberedRepCap<RepCapChannelGroup>("ChannelGroup");
+            AddNumberedRepCap<RepCapClockedLogic>("ClockedLogic");
+            AddNumberedRepCap<RepCapDigitalChannel>("DigitalChannel");
+            AddNumberedRepCap<RepCapPowerAnalysis>("PowerAnalysis");
+            AddNumberedRepCap<RepCapPowerHarmonics>("PowerHarmonics");
+            AddNumberedRepCap<RepCapPowerReference>("PowerReference");
+            AddNumberedRepCap<RepCapVoltmeterChannel>("VoltmeterChannel");
+            AddNumberedRepCap<RepCapReferenceWaveform>("ReferenceWaveform");
+            AddNumberedRepCap<RepCapGenerator>("Generator");
             // Trigger events A, B and the reset event R are TRIG:EVEN1, 2 and 3.
             AddRepCap("TriggerEvent", new[] { "TrigA", "TrigB", "TrigR" }, new[] { "1", "2", "3" });
-            Add("ReferenceLevel", "ReferenceLevel", 1, 2);
-            Add("DelayRC", "Delay", 1, 2);
-            Add("FRAMarker", "FRAMarker", 1, 2);
-            Add("LayoutSet", "Layout", 1, 8);
-            Add("DiagramRC", "Diagram", 1, 8);
-            Add("Zoom", "Zoom", 1, 8);
-            Add("SmartgridChild", "SmartgridChild", 1, 2);
-        }
-
-        /// <summary>Keys prefix+first .. prefix+(first+count-1), each standing for its number.</summary>
-        private void Add(string name, string prefix, int first, int count)
-        {
-            var numbers = Enumerable.Range(first, count).Select(i => i.ToString(CultureInfo.InvariantCulture)).ToArray();
-            AddRepCap(name, numbers.Select(n => prefix + n).ToArray(), numbers);
+            AddNumberedRepCap<RepCapReferenceLevel>("ReferenceLevel");
+            AddNumberedRepCap<RepCapDelayRC>("DelayRC");
+            AddNumberedRepCap<RepCapFRAMarker>("FRAMarker");
+            AddNumberedRepCap<RepCapLayoutSet>("LayoutSet");
+            AddNumberedRepCap<RepCapDiagramRC>("DiagramRC");
+            AddNumberedRepCap<RepCapZoom>("Zoom");
+            AddNumberedRepCap<RepCapSmartgridChild>("SmartgridChild");
         }
     }
 }

@@ -1,5 +1,3 @@
-using System;
-using System.Linq;
 using VelreFen.TalviLio;
 
 namespace IVINET.Internal
@@ -12,46 +10,36 @@ namespace IVINET.Internal
     {
         public override void CreateRepCaps()
         {
-            Add<RepCapPath>("Path");
-            Add<RepCapSense>("Sense");
-            Add<RepCapConnector>("Connector");
-            Add<RepCapMarker>("Marker");
-            Add<RepCapDMSymbol>("DMSymbol");
-            Add<RepCapARBCarrier>("ARBCarrier");
-            Add<RepCapBBINChannel>("BBINChannel");
-            Add<RepCapHSD>("HSD");
-            Add<RepCapHSDigChannel>("HSDigChannel");
-            Add<RepCapStream>("Stream");
-            Add<RepCapIPChannel>("IPChannel");
-            Add<RepCapIPInterface>("IPInterface");
-            Add<RepCapStereoChannel>("StereoChannel");
-            Add<RepCapDarcBIC>("DarcBIC");
-            Add<RepCapAFAFreq>("AFAFreq");
-            Add<RepCapAFMapFreq>("AFMapFreq");
-            Add<RepCapAFBList>("AFBList");
-            Add<RepCapAFBFreq>("AFBFreq");
-            Add<RepCapTMCGroup3AVar>("TMCGroup3AVar");
-            Add<RepCapTMCGroup8A>("TMCGroup8A");
-            Add<RepCapSDCChannel>("SDCChannel");
-            Add<RepCapMSCChannel>("MSCChannel");
-            Add<RepCapETIStream>("ETIStream");
-            Add<RepCapISDBTEpicenter>("ISDBTEpicenter");
-            Add<RepCapPLP>("PLP");
-            Add<RepCapATSC3Subframe>("ATSC3Subframe");
-            Add<RepCapDVBT2PLP>("DVBT2PLP");
-            Add<RepCapDVBT2Timing>("DVBT2Timing");
-            Add<RepCapDVBS2InputStream>("DVBS2InputStream");
-            Add<RepCapDVBS2TimeSlice>("DVBS2TimeSlice");
-        }
-
-        private void Add<T>(string name) where T : struct, Enum
-        {
-            var keys = Enum.GetNames(typeof(T));
-            AddRepCap(name, keys, keys.Select((k, i) =>
-            {
-                var digits = new string(k.Reverse().TakeWhile(char.IsDigit).Reverse().ToArray());
-                return digits.Length > 0 ? int.Parse(digits).ToString() : (i + 1).ToString();
-            }).ToArray());
+            AddNumberedRepCap<RepCapPath>("Path");
+            AddNumberedRepCap<RepCapSense>("Sense");
+            AddNumberedRepCap<RepCapConnector>("Connector");
+            AddNumberedRepCap<RepCapMarker>("Marker");
+            AddNumberedRepCap<RepCapDMSymbol>("DMSymbol");
+            AddNumberedRepCap<RepCapARBCarrier>("ARBCarrier");
+            AddNumberedRepCap<RepCapBBINChannel>("BBINChannel");
+            AddNumberedRepCap<RepCapHSD>("HSD");
+            AddNumberedRepCap<RepCapHSDigChannel>("HSDigChannel");
+            AddNumberedRepCap<RepCapStream>("Stream");
+            AddNumberedRepCap<RepCapIPChannel>("IPChannel");
+            AddNumberedRepCap<RepCapIPInterface>("IPInterface");
+            AddNumberedRepCap<RepCapStereoChannel>("StereoChannel");
+            AddNumberedRepCap<RepCapDarcBIC>("DarcBIC");
+            AddNumberedRepCap<RepCapAFAFreq>("AFAFreq");
+            AddNumberedRepCap<RepCapAFMapFreq>("AFMapFreq");
+            AddNumberedRepCap<RepCapAFBList>("AFBList");
+            AddNumberedRepCap<RepCapAFBFreq>("AFBFreq");
+            AddRepCap<RepCapTMCGroup3AVar>("TMCGroup3AVar", 0);
+            AddNumberedRepCap<RepCapTMCGroup8A>("TMCGroup8A");
+            AddNumberedRepCap<RepCapSDCChannel>("SDCChannel");
+            AddNumberedRepCap<RepCapMSCChannel>("MSCChannel");
+            AddNumberedRepCap<RepCapETIStream>("ETIStream");
+            AddNumberedRepCap<RepCapISDBTEpicenter>("ISDBTEpicenter");
+            AddNumberedRepCap<RepCapPLP>("PLP");
+            AddNumberedRepCap<RepCapATSC3Subframe>("ATSC3Subframe");
+            AddNumberedRepCap<RepCapDVBT2PLP>("DVBT2PLP");
+            AddNumberedRepCap<RepCapDVBT2Timing>("DVBT2Timing");
+            AddNumberedRepCap<RepCapDVBS2InputStream>("DVBS2InputStream");
+            AddNumberedRepCap<RepCapDVBS2TimeSlice>("DVBS2TimeSlice");
         }
     }
 }

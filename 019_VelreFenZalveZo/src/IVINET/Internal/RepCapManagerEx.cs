@@ -1,5 +1,3 @@
-using System;
-using System.Linq;
 using VelreFen.ZalveZo;
 
 namespace IVINET.Internal
@@ -15,26 +13,19 @@ namespace IVINET.Internal
     {
         public override void CreateRepCaps()
         {
-            Add<RepCapChannel>("Channel");
-            Add<RepCapMarker>("Marker");
-            Add<RepCapPort>("Port");
-            Add<RepCapLogicalPort>("LogicalPort");
-            Add<RepCapSegment>("Segment");
+            AddRepCap<RepCapChannel>("Channel");
+            AddRepCap<RepCapMarker>("Marker");
+            AddRepCap<RepCapPort>("Port");
+            AddRepCap<RepCapLogicalPort>("LogicalPort");
+            AddRepCap<RepCapSegment>("Segment");
             AddRepCap("LimitSegment", new string[0], new string[0]);
             AddRepCap("RippleSegment", new string[0], new string[0]);
-            Add<RepCapWindow>("Window");
-            Add<RepCapPowMeter>("PowMeter");
-            Add<RepCapOutputNumber>("OutputNumber");
-            Add<RepCapList_idx_embedding>("List_idx_embedding");
-            Add<RepCapList_idx_deembedding>("List_idx_deembedding");
-            Add<RepCapList_Number>("ListNo");
-        }
-
-        /// <summary>Registers the enum's names as keys, numbered from 1 in enum order.</summary>
-        private void Add<T>(string name) where T : Enum
-        {
-            var keys = Enum.GetNames(typeof(T));
-            AddRepCap(name, keys, keys.Select((k, i) => (i + 1).ToString()).ToArray());
+            AddRepCap<RepCapWindow>("Window");
+            AddRepCap<RepCapPowMeter>("PowMeter");
+            AddRepCap<RepCapOutputNumber>("OutputNumber");
+            AddRepCap<RepCapList_idx_embedding>("List_idx_embedding");
+            AddRepCap<RepCapList_idx_deembedding>("List_idx_deembedding");
+            AddRepCap<RepCapList_Number>("ListNo");
         }
     }
 }

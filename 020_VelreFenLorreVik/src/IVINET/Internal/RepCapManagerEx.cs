@@ -1,5 +1,3 @@
-using System;
-using System.Linq;
 using VelreFen.LorreVik;
 
 namespace IVINET.Internal
@@ -15,51 +13,41 @@ namespace IVINET.Internal
     {
         public override void CreateRepCaps()
         {
-            Add<RepCapAssignemnt>("Assignment");
-            Add<RepCapCalibration>("Calibration");
-            Add<RepCapChannel>("Channel");
-            Add<RepCapDCInput>("DCInput");
-            Add<RepCapDisplayElement>("DisplayElement");
-            Add<RepCapFavorite>("Favorite");
-            Add<RepCapFilterTap>("FilterTap");
-            Add<RepCapGenerator>("Generator");
-            Add<RepCapGenericDevice>("GenericDevice");
-            Add<RepCapGPIO>("GPIO");
-            Add<RepCapGroup>("Group");
-            Add<RepCapLimitSegment>("LimitSegment");
-            Add<RepCapList_idx_deembedding>("List_idx_deembedding");
-            Add<RepCapList_idx_embedding>("List_idx_embedding");
-            Add<RepCapLogicalPort>("LogicalPort");
-            Add<RepCapMarker>("Marker");
-            Add<RepCapMatrix>("Matrix");
-            Add<RepCapMixer>("Mixer");
-            Add<RepCapOrder>("Order");
-            Add<RepCapOutputNumber>("OutputNumber");
-            Add<RepCapPort>("Port");
-            Add<RepCapPowMeter>("PowMeter");
-            Add<RepCapRFFE>("RFFE");
-            Add<RepCapRippleSegment>("RippleSegment");
-            Add<RepCapRule>("Rule");
-            Add<RepCapSFK>("SFK");
-            Add<RepCapSegment>("Segment");
-            Add<RepCapSeq>("Sequence");
-            Add<RepCapSplitter>("Splitter");
-            Add<RepCapStep>("Step");
-            Add<RepCapStructurePosition>("StructurePosition");
-            Add<RepCapTrainSegment>("TrainSegment");
-            Add<RepCapTriggerEvent>("TriggerEvent");
-            Add<RepCapTriggerOut>("TriggerOut");
-            Add<RepCapWindow>("Window");
-        }
-
-        private void Add<T>(string name) where T : Enum
-        {
-            var keys = Enum.GetNames(typeof(T));
-            AddRepCap(name, keys, keys.Select((k, i) =>
-            {
-                var digits = new string(k.Reverse().TakeWhile(char.IsDigit).Reverse().ToArray());
-                return digits.Length > 0 ? digits : (i + 1).ToString();
-            }).ToArray());
+            AddNumberedRepCap<RepCapAssignemnt>("Assignment");
+            AddNumberedRepCap<RepCapCalibration>("Calibration");
+            AddNumberedRepCap<RepCapChannel>("Channel");
+            AddNumberedRepCap<RepCapDCInput>("DCInput");
+            AddNumberedRepCap<RepCapDisplayElement>("DisplayElement");
+            AddNumberedRepCap<RepCapFavorite>("Favorite");
+            AddNumberedRepCap<RepCapFilterTap>("FilterTap");
+            AddNumberedRepCap<RepCapGenerator>("Generator");
+            AddNumberedRepCap<RepCapGenericDevice>("GenericDevice");
+            AddNumberedRepCap<RepCapGPIO>("GPIO");
+            AddNumberedRepCap<RepCapGroup>("Group");
+            AddNumberedRepCap<RepCapLimitSegment>("LimitSegment");
+            AddNumberedRepCap<RepCapList_idx_deembedding>("List_idx_deembedding");
+            AddNumberedRepCap<RepCapList_idx_embedding>("List_idx_embedding");
+            AddNumberedRepCap<RepCapLogicalPort>("LogicalPort");
+            AddNumberedRepCap<RepCapMarker>("Marker");
+            AddNumberedRepCap<RepCapMatrix>("Matrix");
+            AddNumberedRepCap<RepCapMixer>("Mixer");
+            AddNumberedRepCap<RepCapOrder>("Order");
+            AddNumberedRepCap<RepCapOutputNumber>("OutputNumber");
+            AddNumberedRepCap<RepCapPort>("Port");
+            AddNumberedRepCap<RepCapPowMeter>("PowMeter");
+            AddNumberedRepCap<RepCapRFFE>("RFFE");
+            AddNumberedRepCap<RepCapRippleSegment>("RippleSegment");
+            AddNumberedRepCap<RepCapRule>("Rule");
+            AddNumberedRepCap<RepCapSFK>("SFK");
+            AddNumberedRepCap<RepCapSegment>("Segment");
+            AddNumberedRepCap<RepCapSeq>("Sequence");
+            AddNumberedRepCap<RepCapSplitter>("Splitter");
+            AddNumberedRepCap<RepCapStep>("Step");
+            AddNumberedRepCap<RepCapStructurePosition>("StructurePosition");
+            AddNumberedRepCap<RepCapTrainSegment>("TrainSegment");
+            AddNumberedRepCap<RepCapTriggerEvent>("TriggerEvent");
+            AddNumberedRepCap<RepCapTriggerOut>("TriggerOut");
+            AddNumberedRepCap<RepCapWindow>("Window");
         }
     }
 }
