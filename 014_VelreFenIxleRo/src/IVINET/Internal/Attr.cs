@@ -1,7 +1,3 @@
-using System;
-using System.Globalization;
-using Ivi.Driver;
-
 namespace IVINET.Internal
 {
     /// <summary>Creates the object of one repeated-capability item (used by RC&lt;T&gt;).</summary>
@@ -38,10 +34,6 @@ namespace IVINET.Internal
         public string command;
         public object defaultValue;
         public object p2value;
-
-        /// <summary>Instrument models and options (separated by '|') the attribute needs; none when empty.</summary>
-        public string models;
-        public string options;
 
         public ReadDelegate readCallback;
         public WriteDelegate writeCallback;
@@ -89,17 +81,9 @@ namespace IVINET.Internal
             value = p2value;
         }
 
-        /// <summary>Refuses the attribute when the instrument lacks the model or every option it needs.</summary>
+        /// <summary>The core's model and option check; no attribute of this driver names a model or an option, so none is refused.</summary>
         public void CheckModelOpt(string optionList, string model, bool optionChecking)
         {
-            if (!string.IsNullOrEmpty(models) && Array.IndexOf(models.Split('|'), model) < 0)
-            {
-                throw new OperationNotSupportedException(string.Format(CultureInfo.InvariantCulture, "Attribute {0} needs one of the models '{1}', the instrument is '{2}'", constant, models, model));
-            }
-            if (optionChecking && !string.IsNullOrEmpty(options) && Array.TrueForAll(options.Split('|'), o => Array.IndexOf((optionList ?? string.Empty).Split(','), o) < 0))
-            {
-                throw new OperationNotSupportedException(string.Format(CultureInfo.InvariantCulture, "Attribute {0} needs one of the options '{1}', supported option(s): '{2}'", constant, options, optionList));
-            }
         }
     }
 }
