@@ -355,7 +355,7 @@ namespace VelreFen.DorroRex
             if (Core.Simulating) return;
             // The format is written to the instrument before the transfer query. Reversing these
             // two steps would export the history in whatever format was set before.
-            Core.SetAttributeEnum<HUMSDataFormat>(628, format);
+            Core.SetAttributeEnum<HUMSDataFormat>(this, 628, format);
             IVINET.Internal.Attr CmdAttr;
             if (data == HUMSData.Html)
                 CmdAttr = this.Core.Ex.GetAttributeById(630);
