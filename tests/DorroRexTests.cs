@@ -114,6 +114,17 @@ namespace Tests
         }
 
         [Fact]
+        public void MethodsSendTheirArgumentsAndReadTheAnswers()
+        {
+            _instrument.Options = "K28";
+            using (var gen = Open())
+            {
+                _instrument.SetAnswer(":TRAC2:SWE:DATA:YSV? 1.5", "-3.25");
+                Assert.Equal(-3.25, gen.PowerAnalysis.Traces["TR2"].Data.YValue(1.5));
+            }
+        }
+
+        [Fact]
         public void IviRFSigGenConfiguresThroughTheDriversSubsystems()
         {
             using (var gen = Open())

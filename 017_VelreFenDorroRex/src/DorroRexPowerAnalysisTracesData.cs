@@ -125,9 +125,9 @@ namespace VelreFen.DorroRex
 		    double returnStructure = default(double);
 		    if (!Core.Simulating)
 			{
-			// The query string does not include xValue, so the argument is not sent to the
+			// The query string includes xValue as its parameter, so the argument is sent to the
 			// instrument.
-			returnStructure = Core.IO.QueryDouble((":TRAC" + repCapTrace) + ":SWE:DATA:YSV?");
+			returnStructure = Core.IO.QueryDouble((":TRAC" + repCapTrace) + ":SWE:DATA:YSV? " + xValue.ToString("R", System.Globalization.CultureInfo.InvariantCulture));
 			Core.CheckStatus();
 			}
 			return returnStructure;
