@@ -85,11 +85,11 @@ namespace VelreFen.DorroRex
 		
 		    if (!Core.Simulating)
 			{
-			// String.Format uses the current culture, so the doubles are written with the thread's
-			// decimal separator.
-			Core.IO.Write(String.Format("SENS:SWE:TIME:REF:DATA:XVAL {0},{1}", pointA.X, pointB.X));
+			// String.Format uses the invariant culture, so the doubles are always written with a
+			// period as the decimal separator.
+			Core.IO.Write(String.Format(System.Globalization.CultureInfo.InvariantCulture, "SENS:SWE:TIME:REF:DATA:XVAL {0},{1}", pointA.X, pointB.X));
 			Core.CheckStatus();
-			Core.IO.Write(String.Format("SENS:SWE:TIME:REF:DATA:YVAL {0},{1}", pointA.Y, pointB.Y));
+			Core.IO.Write(String.Format(System.Globalization.CultureInfo.InvariantCulture, "SENS:SWE:TIME:REF:DATA:YVAL {0},{1}", pointA.Y, pointB.Y));
 			Core.CheckStatus();
 			}
 		}
