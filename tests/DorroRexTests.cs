@@ -121,6 +121,9 @@ namespace Tests
             {
                 _instrument.SetAnswer(":TRAC2:SWE:DATA:YSV? 1.5", "-3.25");
                 Assert.Equal(-3.25, gen.PowerAnalysis.Traces["TR2"].Data.YValue(1.5));
+
+                gen.System.WriteString("*IDN?");
+                Assert.Equal(_instrument.Idn, gen.System.ReadString().TrimEnd('\n'));
             }
         }
 

@@ -66,9 +66,9 @@ namespace VelreFen.DorroRex
         /// </summary>
         public System.String ReadString()
         {
-            // BitConverter formats bytes as hex pairs joined by dashes, e.g. {0x41, 0x0A} gives
-            // "41-0A", not the decoded text.
-            return BitConverter.ToString(ReadBytes());
+            // Decodes the buffer as ASCII text, e.g. {0x41, 0x0A} gives "A\n".
+            byte[] data = ReadBytes();
+            return System.Text.Encoding.ASCII.GetString(data, 0, data.Length);
         }
         /// <summary>
         /// [FUNCTION]<para/>
@@ -76,9 +76,9 @@ namespace VelreFen.DorroRex
         /// </summary>
         public void WriteBytes(System.Byte[] buffer)
         {
-            // Unlike WriteString, this writes even when simulating; a null buffer throws on
+            // Like WriteString, this is skipped in simulation; a null buffer throws on
             // buffer.Length, and bytes above 0x7F become '?' under ASCII decoding.
-            this.Core.IO.Write(System.Text.Encoding.ASCII.GetString(buffer, 0, buffer.Length));
+            if (!this.Core.Simulating) this.Core.IO.Write(System.Text.Encoding.ASCII.GetString(buffer, 0, buffer.Length));
         }
         /// <summary>
         /// [FUNCTION]<para/>
