@@ -179,6 +179,20 @@ namespace Tests
         }
 
         [Fact]
+        public void TurningGatingOffKeepsTheExternalTrigger()
+        {
+            using (var gen = Open("QueryInstrStatus=true, Cache=false"))
+            {
+                IIviRFSigGen ivi = gen;
+                ivi.PulseGenerator.TriggerSource = "External";
+                ivi.PulseGenerator.GatingEnabled = true;
+                ivi.PulseGenerator.GatingEnabled = false;
+                Assert.False(ivi.PulseGenerator.GatingEnabled);
+                Assert.Equal("External", ivi.PulseGenerator.TriggerSource);
+            }
+        }
+
+        [Fact]
         public void SweepAndListSwitchesWriteTheFrequencyAndPowerModes()
         {
             using (var gen = Open())

@@ -150,8 +150,11 @@ namespace VelreFen.DorroRex
 				}
 				else
 				{
-					// Turning gating off selects Auto, which TriggerSource reports as Internal.
-					rsAnalogModulations.PulseModulation.PulseGenerator.TriggerMode = PULMTriggerMode.Auto;
+					// Turning gating off returns a gated trigger to External; other modes are kept.
+					if (rsAnalogModulations.PulseModulation.PulseGenerator.TriggerMode == PULMTriggerMode.ExtGated)
+					{
+						rsAnalogModulations.PulseModulation.PulseGenerator.TriggerMode = PULMTriggerMode.External;
+					}
 				}
 			}
 		}
