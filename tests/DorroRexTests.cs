@@ -121,6 +121,8 @@ namespace Tests
             {
                 _instrument.SetAnswer(":TRAC2:SWE:DATA:YSV? 1.5", "-3.25");
                 Assert.Equal(-3.25, gen.PowerAnalysis.Traces["TR2"].Data.YValue(1.5));
+                gen.PowerMeasurement["S1"].PowerSensorMapping.Mapping("NRP18S 101234", PowerSensorMapping.Sensor2);
+                Assert.Contains(":SLIS:ELEM:MAP \"NRP18S 101234\",SENS2", _instrument.Received);
 
                 gen.System.WriteString("*IDN?");
                 Assert.Equal(_instrument.Idn, gen.System.ReadString().TrimEnd('\n'));

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
+using System.Globalization;
 using Ivi.Driver;
 using RsDevice = IVINET.Internal.Core;
 using RsVxiPnp = IVINET.Internal;
@@ -852,10 +853,10 @@ namespace VelreFen.DorroRex
 				// The mapping goes through the same enum-to-token conversion as the overload that
 				// takes a list position.
 				string mappingCmd = this.Core.Ex.DorroRex_rngPowerSensorMapping.GetCmdString(mapping);
-				// Here the sensor ID is joined into the command as is, with no quoting or
-				// escaping, and with the MAP keyword where the other overload uses MAPP. For
-				// example, ID "ABC" and token SENS1 give ":SLIS:ELEM:MAP ABC,SENS1".
-				this.Core.IO.Write(":SLIS:ELEM:MAP " + sensorId + "," + mappingCmd);
+				// Here the sensor ID is wrapped in double quotes but not escaped, and the MAP
+				// keyword is used where the other overload uses MAPP. For example, ID "ABC" and
+				// token SENS1 give ":SLIS:ELEM:MAP "ABC",SENS1".
+				this.Core.IO.Write(":SLIS:ELEM:MAP \"" + sensorId + "\"," + mappingCmd);
 				this.Core.CheckStatus();
 			}
 		}
@@ -1307,12 +1308,12 @@ namespace VelreFen.DorroRex
 				// separate commands, with the status checked after each one. If the X write fails,
 				// the Y write is never sent, which can leave only the X half defined on the
 				// instrument.
-				this.Core.IO.Write(string.Format("SENS:SWE:FREQ:REF:DATA:XVAL {0},{1}", pointA.X, pointB.X));
+				this.Core.IO.Write(string.Format(CultureInfo.InvariantCulture, "SENS:SWE:FREQ:REF:DATA:XVAL {0},{1}", pointA.X, pointB.X));
 				this.Core.CheckStatus();
-				// The numbers are formatted with string.Format under the current culture. A
-				// culture that uses a comma as the decimal separator turns 1.5 into 1,5, which no
-				// longer splits cleanly into two values.
-				this.Core.IO.Write(string.Format("SENS:SWE:FREQ:REF:DATA:YVAL {0},{1}", pointA.Y, pointB.Y));
+				// The numbers are formatted with string.Format under the invariant culture, so
+				// the decimal separator is always a point and the list splits cleanly into two
+				// values.
+				this.Core.IO.Write(string.Format(CultureInfo.InvariantCulture, "SENS:SWE:FREQ:REF:DATA:YVAL {0},{1}", pointA.Y, pointB.Y));
 				this.Core.CheckStatus();
 			}
 		}
@@ -1379,11 +1380,11 @@ namespace VelreFen.DorroRex
 			// Y values and a status check, all skipped when simulating.
 			if (!this.Core.Simulating)
 			{
-				// Culture-dependent number formatting applies here as well. Point A is always sent
+				// Invariant-culture number formatting applies here as well. Point A is always sent
 				// before point B in each list.
-				this.Core.IO.Write(string.Format("SENS:SWE:POW:REF:DATA:XVAL {0},{1}", pointA.X, pointB.X));
+				this.Core.IO.Write(string.Format(CultureInfo.InvariantCulture, "SENS:SWE:POW:REF:DATA:XVAL {0},{1}", pointA.X, pointB.X));
 				this.Core.CheckStatus();
-				this.Core.IO.Write(string.Format("SENS:SWE:POW:REF:DATA:YVAL {0},{1}", pointA.Y, pointB.Y));
+				this.Core.IO.Write(string.Format(CultureInfo.InvariantCulture, "SENS:SWE:POW:REF:DATA:YVAL {0},{1}", pointA.Y, pointB.Y));
 				this.Core.CheckStatus();
 			}
 		}
