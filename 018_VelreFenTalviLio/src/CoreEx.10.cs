@@ -155,7 +155,7 @@ namespace VelreFen.TalviLio
                 case (long)AttrID.TalviLio_ISDBTSpecialAlertBroadcastingFlagEnabled:
                     return new Attr((long)AttrID.TalviLio_ISDBTSpecialAlertBroadcastingFlagEnabled, "ISDB-T Special Alert Broadcasting Flag Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, false) { Command = ":SOUR{Path}:BB:ISDB:ALER", InstrOptions = "(K165)" };
                 case (long)AttrID.TalviLio_ISDBTSpecialACData:
-                    return new Attr((long)AttrID.TalviLio_ISDBTSpecialACData, "ISDB-T Special AC Data", AttrAccess.ReadWrite, this.TalviLio_rngISDBTSpecialACData.Generic, ISDBTSpecialACData.All1) { Command = ":SOUR:BB:ISDB:ACD", InstrOptions = "(K165)" };
+                    return new Attr((long)AttrID.TalviLio_ISDBTSpecialACData, "ISDB-T Special AC Data", AttrAccess.ReadWrite, this.TalviLio_rngISDBTSpecialACData.Generic, ISDBTSpecialACData.All1) { Command = ":SOUR{Path}:BB:ISDB:ACD", InstrOptions = "(K165)" };
                 case (long)AttrID.TalviLio_ISDBTSpecialTXParameterSwitchingIndicator:
                     return new Attr((long)AttrID.TalviLio_ISDBTSpecialTXParameterSwitchingIndicator, "ISDB-T Special TX Parameter Switching Indicator", AttrAccess.ReadWrite, this.TalviLio_rngISDBTSpecialTXParameterSwitchingIndicator.Generic, ISDBTSpecialTXParameterSwitchingIndicator.Normal) { Command = ":SOUR{Path}:BB:ISDB:TXP", InstrOptions = "(K165)" };
                 case (long)AttrID.TalviLio_ISDBTSpecialTMCCNext:
