@@ -93,6 +93,20 @@ namespace Tests
         }
 
         [Fact]
+        public void ISDBTCodingPortionSendsTheKeywordOfTheChosenPortion()
+        {
+            using (var gen = Open())
+            {
+                gen.UtilityFunctions.OptionChecking = false;
+                var system = gen.Path["A"].BasebandSignal.ISDBTTSB.Coding.System;
+                system.PortionA = ISDBTCodingPortion.PartialReception;
+                system.PortionB = ISDBTCodingPortion.CoherentModulation;
+                Assert.Contains(":SOUR1:BB:ISDB:PORT:A PRR", _instrument.Received);
+                Assert.Contains(":SOUR1:BB:ISDB:PORT:B PCM", _instrument.Received);
+            }
+        }
+
+        [Fact]
         public void ListsAndWaveformsAreSentAndReadBack()
         {
             using (var gen = Open())

@@ -1546,9 +1546,9 @@ namespace VelreFen.TalviLio
 			t0240.Add(ISDBTCodingGuardInterval.G132, "G1_32");
 			TalviLio_rngISDBTCodingGuardInterval = new IVINET.Internal.RangeTableDiscrete<ISDBTCodingGuardInterval>(t0240);
 			var t0241 = new Dictionary<ISDBTCodingPortion, string>();
-			t0241.Add(ISDBTCodingPortion.PartialReception, "PCM");
+			t0241.Add(ISDBTCodingPortion.PartialReception, "PRR");
 			t0241.Add(ISDBTCodingPortion.DifferentialModulation, "PDM");
-			t0241.Add(ISDBTCodingPortion.CoherentModulation, "PRR");
+			t0241.Add(ISDBTCodingPortion.CoherentModulation, "PCM");
 			TalviLio_rngISDBTCodingPortion = new IVINET.Internal.RangeTableDiscrete<ISDBTCodingPortion>(t0241);
 			var t0242 = new Dictionary<ISDBTCodingConstellation, string>();
 			t0242.Add(ISDBTCodingConstellation.DQPSK, "C_DQPSK");
