@@ -124,6 +124,19 @@ namespace Tests
         }
 
         [Fact]
+        public void DirectoryCatalogSendsThePathQuoted()
+        {
+            using (var gen = Open())
+            {
+                var mmem = gen.GeneralInstrumentSettings.MMEMorySubsystem;
+                mmem.DirectoryCatalog("/var/user");
+                mmem.DirectoryCatalogLength("/var/user");
+                Assert.Contains("MMEM:DCAT? '/var/user'", _instrument.Received);
+                Assert.Contains("MMEM:DCAT:LENG? '/var/user'", _instrument.Received);
+            }
+        }
+
+        [Fact]
         public void IviRFSigGenConfiguresTheRFPathAndAnalogModulation()
         {
             using (var gen = Open())

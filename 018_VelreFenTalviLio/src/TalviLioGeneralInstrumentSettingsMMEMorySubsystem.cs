@@ -186,8 +186,8 @@ namespace VelreFen.TalviLio
 			string returnValue = string.Empty;
 			if (!Core.Simulating)
 			{
-				// Unlike Catalog, the path is not quoted here; it is sent exactly as given.
-				returnValue = Core.IO.QueryString("MMEM:DCAT? " + directoryPath);
+				// As in Catalog, the path is sent in single quotes.
+				returnValue = Core.IO.QueryString("MMEM:DCAT? '" + directoryPath + "'");
 				Core.CheckStatus();
 			}
 			return returnValue;
@@ -201,8 +201,8 @@ namespace VelreFen.TalviLio
 			int returnValue = int.MaxValue;
 			if (!Core.Simulating)
 			{
-				// No quotes are added; the same rule applies as for DirectoryCatalog.
-				returnValue = Core.IO.QueryInt32("MMEM:DCAT:LENG? " + directoryPath);
+				// The path is single-quoted; the same rule applies as for DirectoryCatalog.
+				returnValue = Core.IO.QueryInt32("MMEM:DCAT:LENG? '" + directoryPath + "'");
 				Core.CheckStatus();
 			}
 			return returnValue;
