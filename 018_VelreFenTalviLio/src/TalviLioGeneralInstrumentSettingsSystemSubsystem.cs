@@ -670,9 +670,9 @@ namespace VelreFen.TalviLio
 			string returnValue = string.Empty;
 			if (!Core.Simulating)
 			{
-				// The parameter is formatted with the current culture, so where the decimal
-				// separator is a comma, 1.5 becomes "1,5" and reads as an extra argument.
-				returnValue = this.Core.IO.QueryString(string.Format(":SYST:SPEC:PAR? {0},{1}", id, parameter));
+				// The parameter is formatted with the invariant culture, so 1.5 is always sent as
+				// "1.5" whatever the local decimal separator.
+				returnValue = this.Core.IO.QueryString(string.Format(System.Globalization.CultureInfo.InvariantCulture, ":SYST:SPEC:PAR? {0},{1}", id, parameter));
 				this.Core.CheckStatus();
 			}
 			return returnValue;
