@@ -251,10 +251,10 @@ namespace VelreFen.TalviLio
 		{
 			if (!Core.Simulating)
 			{
-				// Both numbers are formatted by string.Format with the current culture. Check that
-				// the decimal separator matches what the instrument accepts. The sample count is a
+				// Both numbers are formatted by string.Format with the invariant culture, so the
+				// decimal separator is always a point. The sample count is a
 				// double and is sent as formatted, so 1000.0 goes out as 1000.
-				Core.IO.Write(string.Format("SOUR{0}:BB:ARB:WSEG:CONF:BLAN:APP {1},{2}", repCapPath, sampleCount, frequency));
+				Core.IO.Write(string.Format(System.Globalization.CultureInfo.InvariantCulture, "SOUR{0}:BB:ARB:WSEG:CONF:BLAN:APP {1},{2}", repCapPath, sampleCount, frequency));
 				// The segment is built asynchronously after this returns. A clean status check
 				// does not mean it is already in the catalog.
 				Core.CheckStatus();
