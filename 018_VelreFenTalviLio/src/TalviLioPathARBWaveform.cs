@@ -173,9 +173,9 @@ namespace VelreFen.TalviLio
         {
             if ( !(Core.Simulating) )
             {
-                // The clock is formatted with string.Format under the current culture, so a
-                // decimal comma can change the command, for example 1,5 for 1.5.
-                Core.IO.Write(string.Format("SOUR{0}:BB:ARB:WAV:CLOC '{1}',{2}", repCapPath, fileName, clock));
+                // The clock is formatted with string.Format under the invariant culture, so it is
+                // always written with a decimal point, for example 1.5.
+                Core.IO.Write(string.Format(System.Globalization.CultureInfo.InvariantCulture, "SOUR{0}:BB:ARB:WAV:CLOC '{1}',{2}", repCapPath, fileName, clock));
                 Core.CheckStatus();
             }
         }
