@@ -200,5 +200,15 @@ namespace Tests
                 Assert.Contains("SOUR1:LPOR:CLE ALL", _instrument.Received);
             }
         }
+
+        [Fact]
+        public void TraceDataIsExportedInTheAskedForm()
+        {
+            using (var vna = Open())
+            {
+                vna.Channel.Channels["Channel1"].Trace.TraceData.ExportData("Trc1", "a.csv", ExportFormat.Unformatted, OutputFormat.ComplexValues, DecimalSeparator.Point, FieldSeparator.Semicolon);
+                Assert.Equal("'Trc1','a.csv',UNF,COMP,POIN,SEM", _instrument.Get("MMEM:STOR:TRAC"));
+            }
+        }
     }
 }

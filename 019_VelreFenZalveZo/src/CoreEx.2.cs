@@ -452,8 +452,8 @@ namespace VelreFen.ZalveZo
 				});
 			ZalveZo_rngExportFormat = new IVINET.Internal.RangeTableDiscrete<ExportFormat>(new System.Collections.Generic.Dictionary<ExportFormat, System.String>()
 			{
-				{ExportFormat.Unformatted,  "FORM"},
-				{ExportFormat.Formatted,  "UNF"},
+				{ExportFormat.Unformatted,  "UNF"},
+				{ExportFormat.Formatted,  "FORM"},
 				});
 			ZalveZo_rngOutputFormat = new IVINET.Internal.RangeTableDiscrete<OutputFormat>(new System.Collections.Generic.Dictionary<OutputFormat, System.String>()
 			{
