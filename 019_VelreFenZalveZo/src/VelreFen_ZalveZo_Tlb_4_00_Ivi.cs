@@ -340,9 +340,9 @@ namespace VelreFen.ZalveZo
         {
 			if (!Core.Simulating) 
 			{
-				// Unlike Rename and Replace, the channel name here is sent without quotes, so a
-				// name with spaces or commas is split by the instrument's parser.
-				Core.IO.WriteWithOpc(string.Format("INST {0}", channelName), default(int?));
+				// Like Rename and Replace, the channel name here is sent in single quotes, so a
+				// name with spaces or commas is kept as one argument.
+				Core.IO.WriteWithOpc(string.Format("INST '{0}'", channelName), default(int?));
 				Core.CheckStatus();
 			}
         }
