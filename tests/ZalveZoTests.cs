@@ -210,5 +210,17 @@ namespace Tests
                 Assert.Equal("'Trc1','a.csv',UNF,COMP,POIN,SEM", _instrument.Get("MMEM:STOR:TRAC"));
             }
         }
+
+        [Fact]
+        public void RatioTraceIsRedefinedOnlyUnderItsExactName()
+        {
+            using (var vna = Open())
+            {
+                _instrument.SetAnswer("CALC1:PAR:CAT", "'Trc10,S21'");
+                vna.Channel.Channels["Channel1"].Meas.Ratios.SelectRatios("Trc1", Ratios.b2a1SourcePort1);
+                Assert.Equal("'Trc1','B2/A1'", _instrument.Get("CALC1:PAR:SDEF"));
+                Assert.Null(_instrument.Get("CALC1:PAR:MEAS"));
+            }
+        }
     }
 }

@@ -1,3 +1,5 @@
+using System.Linq;
+
 namespace VelreFen.ZalveZo
 {
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -58,11 +60,15 @@ namespace VelreFen.ZalveZo
 			string traceCatalog = Core.IO.QueryString(string.Format("CALC{0}:PAR:CAT?", repCapChannel));
 			Core.CheckStatus();
 
-			// Substring match on the raw catalog text, not an exact name match. A name that is
-			// part of an existing trace name, or that appears as a measurement string in the
-			// catalog, counts as existing. An empty traceName always counts as existing, and a
-			// null traceName makes Contains throw.
-			return(traceCatalog.Contains(traceName));
+			// The catalog lists trace names and measurement strings in alternating order. Only
+			// the name entries are compared, and a trace counts as existing on an exact match.
+			string[] catalogItems = traceCatalog.Trim().Trim('\'', '"').Split(',');
+			for (int i = 0; i < catalogItems.Length; i += 2)
+			{
+				if (catalogItems[i].Trim() == traceName)
+					return true;
+			}
+			return false;
 		}
 		/// <summary>
 		/// Configures a ratio measurement in an existing channel
@@ -235,7 +241,7 @@ namespace VelreFen.ZalveZo
 			string traceCatalog = Core.IO.QueryString(string.Format("CALC{0}:PAR:CAT?", repCapChannel));
 			Core.CheckStatus();
 
-			return (traceCatalog.Contains(traceName));
+			return traceCatalog.Trim().Trim('\'', '"').Split(',').Where((item, index) => index % 2 == 0).Any(item => item.Trim() == traceName);
 		}
 		/// <summary>
 		/// Configures a single wave quantity measurement in an existing channel
@@ -397,7 +403,7 @@ namespace VelreFen.ZalveZo
 			string traceCatalog = Core.IO.QueryString(string.Format("CALC{0}:PAR:CAT?", repCapChannel));
 			Core.CheckStatus();
 
-			return (traceCatalog.Contains(traceName));
+			return traceCatalog.Trim().Trim('\'', '"').Split(',').Where((item, index) => index % 2 == 0).Any(item => item.Trim() == traceName);
 		}
 		/// <summary>
 		///	 Configures an impedance measurement and defines port numbers. 
@@ -511,7 +517,7 @@ namespace VelreFen.ZalveZo
 			string traceCatalog = Core.IO.QueryString(string.Format("CALC{0}:PAR:CAT?", repCapChannel));
 			Core.CheckStatus();
 
-			return (traceCatalog.Contains(traceName));
+			return traceCatalog.Trim().Trim('\'', '"').Split(',').Where((item, index) => index % 2 == 0).Any(item => item.Trim() == traceName);
 		}
 		/// <summary>
 		///	 Configures an admittance measurement and defines port numbers. 
@@ -621,7 +627,7 @@ namespace VelreFen.ZalveZo
 			string traceCatalog = Core.IO.QueryString(string.Format("CALC{0}:PAR:CAT?", repCapChannel));
 			Core.CheckStatus();
 
-			return (traceCatalog.Contains(traceName));
+			return traceCatalog.Trim().Trim('\'', '"').Split(',').Where((item, index) => index % 2 == 0).Any(item => item.Trim() == traceName);
 		}
 		/// <summary>
 		///	 Configures a Z parameter measurement and defines port numbers.  
@@ -708,7 +714,7 @@ namespace VelreFen.ZalveZo
 			string traceCatalog = Core.IO.QueryString(string.Format("CALC{0}:PAR:CAT?", repCapChannel));
 			Core.CheckStatus();
 
-			return (traceCatalog.Contains(traceName));
+			return traceCatalog.Trim().Trim('\'', '"').Split(',').Where((item, index) => index % 2 == 0).Any(item => item.Trim() == traceName);
 		}
 		/// <summary>
 		///	 Configures a Y parameter measurement and defines port numbers.  
@@ -793,7 +799,7 @@ namespace VelreFen.ZalveZo
 			string traceCatalog = Core.IO.QueryString(string.Format("CALC{0}:PAR:CAT?", repCapChannel));
 			Core.CheckStatus();
 
-			return (traceCatalog.Contains(traceName));
+			return traceCatalog.Trim().Trim('\'', '"').Split(',').Where((item, index) => index % 2 == 0).Any(item => item.Trim() == traceName);
 		}
 		/// <summary>
 		///	 Configures a feed-forward measurement and defines port numbers.  
@@ -872,7 +878,7 @@ namespace VelreFen.ZalveZo
 			string traceCatalog = Core.IO.QueryString(string.Format("CALC{0}:PAR:CAT?", repCapChannel));
 			Core.CheckStatus();
 
-			return (traceCatalog.Contains(traceName));
+			return traceCatalog.Trim().Trim('\'', '"').Split(',').Where((item, index) => index % 2 == 0).Any(item => item.Trim() == traceName);
 		}
 		/// <summary>
 		///	 Configures a stability factor measurement and defines port numbers. Ports must be defined on all available test set connectors.   
@@ -1053,7 +1059,7 @@ namespace VelreFen.ZalveZo
 			string traceCatalog = Core.IO.QueryString(string.Format("CALC{0}:PAR:CAT?", repCapChannel));
 			Core.CheckStatus();
 
-			return (traceCatalog.Contains(traceName));
+			return traceCatalog.Trim().Trim('\'', '"').Split(',').Where((item, index) => index % 2 == 0).Any(item => item.Trim() == traceName);
 		}
 
 		/// <summary>
