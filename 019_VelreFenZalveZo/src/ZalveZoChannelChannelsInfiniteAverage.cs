@@ -8,7 +8,7 @@ namespace VelreFen.ZalveZo
 	/// individual commands that all have the common parent node ‘CHANnel#: AVERage '. This command set is used
 	/// for configuring infinite averaging. </summary>
 	[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-	public class ZalveZoChannelChannelsInfiniteAverage : IZalveZoChannelChannelsInfiniteAverage
+	public class ZalveZoChannelChannelsInfiniteAverage : IZalveZoChannelChannelsInfiniteAverage, IRepCapValue
 	{
 		#region Properties
 		/// <summary> Enables or disables the averaging function. </summary>
