@@ -222,5 +222,16 @@ namespace Tests
                 Assert.Null(_instrument.Get("CALC1:PAR:MEAS"));
             }
         }
+
+        [Fact]
+        public void LimitLineStimulusIsWrittenWhenTheInstrumentHoldsMoreSegments()
+        {
+            using (var vna = Open())
+            {
+                _instrument.SetAnswer("CALC1:LIM:CONT", "1,2,-10,-10,3,4,-20,-20");
+                vna.Channel.Channels["Channel1"].LimitTest.WriteLimitLineSegmentList(LimitLineSegmentType.Upper, new[] { 5e9 }, new[] { 6e9 }, new[] { -5.0 }, new[] { -5.0 });
+                Assert.Equal("5000000000,6000000000,-10,-10", _instrument.Get("CALC1:LIM:CONT"));
+            }
+        }
     }
 }

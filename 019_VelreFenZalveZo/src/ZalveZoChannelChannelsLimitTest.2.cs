@@ -262,7 +262,7 @@ namespace VelreFen.ZalveZo
 				Core.CheckStatus();
 				
 				// Four values per segment as returned by the instrument
-				double[] limitValue = new double[startStimulus.Length * 4];
+				double[] limitValue = new double[Math.Max(startStimulus.Length * 4, segmentLine.Length)];
 				
 				// Map the returned values into the array
 				int i = 0;
