@@ -224,6 +224,18 @@ namespace Tests
         }
 
         [Fact]
+        public void SParameterTraceIsRedefinedOnlyUnderItsExactName()
+        {
+            using (var vna = Open())
+            {
+                _instrument.SetAnswer("CALC1:PAR:CAT", "'Trc10,S21'");
+                vna.Channel.Channels["Channel1"].Meas.SParameters.SelectSParameters("Trc1", 2, 1);
+                Assert.Equal("'Trc1','S0201'", _instrument.Get("CALC1:PAR:SDEF"));
+                Assert.Null(_instrument.Get("CALC1:PAR:MEAS"));
+            }
+        }
+
+        [Fact]
         public void LimitLineStimulusIsWrittenWhenTheInstrumentHoldsMoreSegments()
         {
             using (var vna = Open())

@@ -42,9 +42,9 @@ namespace VelreFen.ZalveZo
             // Unlike the select methods, this query is sent even in simulation.
             string resultString = this.Core.IO.QueryString("CALC" + this.repCapChannel + ":PAR:CAT?");
             this.Core.CheckStatus();
-            // Plain substring match on the catalog reply, so "Tr1" also matches "Tr10". A null
-            // name throws.
-            return resultString.Contains(traceName);
+            // The catalog reply lists name,parameter pairs; only whole trace names are compared.
+            string[] items = resultString.Trim().Trim('\'', '"').Split(',');
+            return items.Where((item, index) => index % 2 == 0).Any(item => item.Trim() == traceName);
         }
 
         private string repCapChannel
