@@ -185,13 +185,6 @@ namespace VelreFen.ZalveZo
             if (!this.Core.Simulating)
             {
 
-                // The local segment group grows by one per call, with key Count+1. For example,
-                // with 2 existing segments the new one is "RippleSegment3" with key "3". Keys
-                // assume segments are numbered contiguously from 1.
-                var numberOfSegments = Segment.Count;
-                var segment = $"RippleSegment{++numberOfSegments}";
-                Segment.Create(segment, numberOfSegments.ToString());
-
                 string cmd = $"CALC{repCapChannel}:RIPP:DATA ";
 
                 // The four arrays are read in parallel by the index of type. The other arrays must
@@ -220,6 +213,16 @@ namespace VelreFen.ZalveZo
 				cmd = cmd.Substring(0, cmd.Length - 1);
                 this.Core.IO.WriteWithOpc(cmd);
                 this.Core.CheckStatus();
+
+                // The local segment group grows by one per sent segment, with keys from Count+1.
+                // For example, with 2 existing segments the next one is "RippleSegment3" with key
+                // "3". Keys assume segments are numbered contiguously from 1.
+                var numberOfSegments = Segment.Count;
+                for (var i = 0; i < type.Length; i++)
+                {
+                    var segment = $"RippleSegment{++numberOfSegments}";
+                    Segment.Create(segment, numberOfSegments.ToString());
+                }
             }
         }
 		/// <summary>Deletes all repeated limit ranges.</summary>
