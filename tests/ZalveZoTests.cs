@@ -236,6 +236,19 @@ namespace Tests
         }
 
         [Fact]
+        public void SweepSegmentsAreAddedAndDeletedInTheirOwnChannel()
+        {
+            using (var vna = Open())
+            {
+                var sweep = vna.Channel.Channels["Channel2"].Sweep;
+                sweep.AddSegment(1);
+                sweep.Delete(1);
+                Assert.Contains("SENS2:SEGM1:ADD", _instrument.Received);
+                Assert.Contains("SENS2:SEGM1:DEL:DUMM", _instrument.Received);
+            }
+        }
+
+        [Fact]
         public void LimitLineStimulusIsWrittenWhenTheInstrumentHoldsMoreSegments()
         {
             using (var vna = Open())

@@ -302,9 +302,9 @@ namespace VelreFen.ZalveZo
 				// or the status check throws, the group still holds a segment the instrument may
 				// not have.
 				Segment.Create (repcapString, segment.ToString());
-				// The segment number is written directly into the header, for example
-				// "SENS:SEGM2:ADD". No channel is included here, unlike Redefine.
-				Core.IO.WriteWithOpc (string.Format("SENS:SEGM{0}:ADD", segment));
+				// The channel and segment numbers are written directly into the header, for
+				// example "SENS3:SEGM2:ADD".
+				Core.IO.WriteWithOpc (string.Format("SENS{0}:SEGM{1}:ADD", repCapChannel, segment));
 
 				Core.CheckStatus();
 			}
@@ -327,7 +327,7 @@ namespace VelreFen.ZalveZo
 			{
 				// The command goes out and is checked before the local entry is removed, so a
 				// failing instrument delete leaves the tracked segment in place.
-				Core.IO.WriteWithOpc (string.Format("SENS:SEGM{0}:DEL:DUMM", segment));
+				Core.IO.WriteWithOpc (string.Format("SENS{0}:SEGM{1}:DEL:DUMM", repCapChannel, segment));
 				Core.CheckStatus();
 				// This must build the same key as AddSegment, otherwise Remove would look up the
 				// wrong name.
