@@ -212,6 +212,19 @@ namespace Tests
         }
 
         [Fact]
+        public void DiagramNumberReadsTheDiagramAndTheTraceInIt()
+        {
+            using (var vna = Open())
+            {
+                _instrument.SetAnswer("CONF:TRAC:WIND", "2");
+                _instrument.SetAnswer("CONF:TRAC:WIND:TRAC", "3");
+                var numbers = vna.Channel.Channels["Channel1"].Trace.DiagramNumber("Trc1");
+                Assert.Equal(2, numbers.diagramNumber);
+                Assert.Equal(3, numbers.traceNumber);
+            }
+        }
+
+        [Fact]
         public void RatioTraceIsRedefinedOnlyUnderItsExactName()
         {
             using (var vna = Open())

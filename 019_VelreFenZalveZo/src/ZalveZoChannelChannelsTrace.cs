@@ -361,12 +361,12 @@ namespace VelreFen.ZalveZo
 
 			if ( !Core.Simulating)
 			{
-				// The WIND? answer is stored as the trace number and WIND:TRAC? as the diagram
+				// The WIND? answer is stored as the diagram number and WIND:TRAC? as the trace
 				// number. Each query is followed by its own status check.
-				result.traceNumber = Core.IO.QueryInt32 ("CONF:TRAC:WIND? " + "'" + traceName + "'");
+				result.diagramNumber = Core.IO.QueryInt32 ("CONF:TRAC:WIND? " + "'" + traceName + "'");
 				
 				Core.CheckStatus();
-				result.diagramNumber = Core.IO.QueryInt32 ("CONF:TRAC:WIND:TRAC? " + "'" + traceName + "'");
+				result.traceNumber = Core.IO.QueryInt32 ("CONF:TRAC:WIND:TRAC? " + "'" + traceName + "'");
 				
 				Core.CheckStatus();
 			}
