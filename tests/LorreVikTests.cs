@@ -183,5 +183,21 @@ namespace Tests
                 Assert.Contains("CALC2:PAR:SDEF 'Trc2','Pmtr1D03'", _instrument.Received);
             }
         }
+
+        [Fact]
+        public void ATraceIsReassignedOnlyWhenItsExactNameIsInTheCatalog()
+        {
+            using (var vna = Open())
+            {
+                var meas = vna.Channel.Channels["CH1"].Meas.SParameters;
+                _instrument.SetAnswer("CALC1:PAR:CAT", "'Trc10,S21'");
+                meas.SelectSParameters("Trc1", 2, 1);
+                meas.SelectSParameters("S21", 2, 1);
+                meas.SelectSParameters("Trc10", 1, 1);
+                Assert.Contains("CALC1:PAR:SDEF 'Trc1','S0201'", _instrument.Received);
+                Assert.Contains("CALC1:PAR:SDEF 'S21','S0201'", _instrument.Received);
+                Assert.Contains("CALC1:PAR:MEAS 'Trc10','S0101'", _instrument.Received);
+            }
+        }
     }
 }

@@ -56,7 +56,7 @@ namespace VelreFen.LorreVik
             // goes unnoticed.
             if (!Simulating)
             {
-                using (var stream = System.IO.File.Open(touchstoneFile, System.IO.FileMode.Open))
+                using (var stream = System.IO.File.Open(touchstoneFile, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite))
                 {
                     IO.WriteBinaryDataBlock(cmd, stream);
                 }
@@ -70,8 +70,15 @@ namespace VelreFen.LorreVik
             IO.Write(":FORM REAL,32");
             // Binary REAL,32 transfer is switched on only around this one query and ASCII is
             // restored afterwards, so every other attribute read keeps parsing ASCII responses.
-            var result = IO.QueryBinaryOrAsciiFloatArray(query);
-            IO.Write(":FORM ASC");
+            double[] result;
+            try
+            {
+                result = IO.QueryBinaryOrAsciiFloatArray(query);
+            }
+            finally
+            {
+                IO.Write(":FORM ASC");
+            }
             // Status is checked after the format is reset to ASCII, so an instrument error from
             // the query does not leave the session in binary mode.
             CheckStatus();
@@ -81,9 +88,9 @@ namespace VelreFen.LorreVik
         internal bool ExistingTrace(IRepCapValue repCapValues, string traceName)
         {
             var traceCatalog = GetAttributeString(repCapValues, 157L);
-            // Plain substring test on the catalog string, so a name that is part of a longer trace
-            // name also counts as existing.
-            return traceCatalog.Contains(traceName);
+            // The catalog alternates trace names and measured quantities; only the names are
+            // compared, each whole, so only an exact trace name counts as existing.
+            return traceCatalog.Split(',').Where((_, i) => i % 2 == 0).Any(entry => entry.Trim(' ', '\'', '"') == traceName);
         }
 
         internal void SynchronizeDynamicRepeatedCapability(RepeatedCapability repeatedCapability)
