@@ -199,5 +199,16 @@ namespace Tests
                 Assert.Contains("CALC1:PAR:MEAS 'Trc10','S0101'", _instrument.Received);
             }
         }
+
+        [Fact]
+        public void ChannelMethodsSendTheirArgumentsAndRepeatedCapabilitiesAsTheInstrumentTakesThem()
+        {
+            using (var vna = Open())
+            {
+                var ch2 = vna.Channel.Channels["CH2"];
+                ch2.Trace.TraceData.ExportData("Trc1", "t.csv", ExportFormat.Formatted, OutputFormat.ComplexValues, DecimalSeparator.Point, FieldSeparator.Semicolon);
+                Assert.Contains("MMEM:STOR:TRAC 'Trc1','t.csv',FORM,COMP,POIN,SEM", _instrument.Received);
+            }
+        }
     }
 }

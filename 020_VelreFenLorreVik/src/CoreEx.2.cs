@@ -670,8 +670,8 @@ namespace VelreFen.LorreVik
 			(
 				new Dictionary<ExportFormat, String>()
 				{
-					{ ExportFormat.Unformatted, "FORM" },
-					{ ExportFormat.Formatted, "UNF" }
+					{ ExportFormat.Unformatted, "UNF" },
+					{ ExportFormat.Formatted, "FORM" }
 				}
 			);
 			this.LorreVik_rngOutputFormat = new RangeTableDiscrete<OutputFormat>
