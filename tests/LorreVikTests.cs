@@ -208,6 +208,8 @@ namespace Tests
                 var ch2 = vna.Channel.Channels["CH2"];
                 ch2.Trace.TraceData.ExportData("Trc1", "t.csv", ExportFormat.Formatted, OutputFormat.ComplexValues, DecimalSeparator.Point, FieldSeparator.Semicolon);
                 Assert.Contains("MMEM:STOR:TRAC 'Trc1','t.csv',FORM,COMP,POIN,SEM", _instrument.Received);
+                ch2.Calibration.Power.Generator[RepCapGenerator.Gen1].PowerCalibrationOffset(-3, PowerCalibrationMode.CPAD);
+                Assert.Contains("SOUR2:POW:GEN1:OFFS -3,CPAD", _instrument.Received);
             }
         }
     }

@@ -339,7 +339,7 @@ namespace VelreFen.LorreVik
                     { 
                         Command = "SOUR{Channel}:POW:CORR:GEN{Generator}",
                     };
-                    case 59: return new Attr(559, "Hidden Generator Power Calibration Offset", AttrDataType.String, AttrAccess.WriteOnly, new String[] { "<Offset>", "<Mode>" }) 
+                    case 59: return new Attr(559, "Hidden Generator Power Calibration Offset", AttrDataType.RawString, AttrAccess.WriteOnly, new String[] { "<Offset>", "<Mode>" }) 
                     { 
                         Command = "SOUR{Channel}:POW:GEN{Generator}:OFFS",
                         DataTypeCollection = true,
