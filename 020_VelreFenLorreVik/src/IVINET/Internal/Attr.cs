@@ -92,7 +92,7 @@ namespace IVINET.Internal
         /// <summary>
         /// AttrAccess.None is treated as readable.
         /// </summary>
-        public bool Readable => Access == AttrAccess.None || Access == AttrAccess.ReadWrite;
+        public bool Readable => Access == AttrAccess.None || Access == AttrAccess.ReadOnly || Access == AttrAccess.ReadWrite;
 
         public bool Writable => Access == AttrAccess.WriteOnly || Access == AttrAccess.ReadWrite;
 
