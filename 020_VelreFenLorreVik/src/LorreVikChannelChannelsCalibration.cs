@@ -471,10 +471,10 @@ namespace VelreFen.LorreVik
             {
                 return;
             }
-            // string.Format renders the permittivity and impedance with the current culture. On
-            // hosts that use a decimal comma this would change the argument count seen by the
+            // string.Format renders the permittivity and impedance with the invariant culture, so
+            // a host that uses a decimal comma cannot change the argument count seen by the
             // instrument.
-            string _command = string.Format("SENS{0}:CORR:CONN '{1}',{2},{3},{4},{5}", new object[] { this.repCapChannel, connectorName, cmd_propagationMode, cmd_connectorType, relativePermittivity, impedance });
+            string _command = string.Format(CultureInfo.InvariantCulture, "SENS{0}:CORR:CONN '{1}',{2},{3},{4},{5}", new object[] { this.repCapChannel, connectorName, cmd_propagationMode, cmd_connectorType, relativePermittivity, impedance });
             this.Core.IO.WriteWithOpc(_command);
             this.Core.CheckStatus();
         }
