@@ -210,6 +210,8 @@ namespace Tests
                 Assert.Contains("MMEM:STOR:TRAC 'Trc1','t.csv',FORM,COMP,POIN,SEM", _instrument.Received);
                 ch2.Calibration.Power.Generator[RepCapGenerator.Gen1].PowerCalibrationOffset(-3, PowerCalibrationMode.CPAD);
                 Assert.Contains("SOUR2:POW:GEN1:OFFS -3,CPAD", _instrument.Received);
+                ch2.Deembedding.Balanced[RepCapLogicalPort.LogPort1].DeembeddingBalancedCapacitance(1, PortSetsCircuitModel.FileImport, 0.5);
+                Assert.Contains("CALC2:TRAN:VNET:BAL:DEEM1:PAR:C1 FIMP,0.5", _instrument.Received);
             }
         }
     }

@@ -115,9 +115,9 @@ namespace VelreFen.LorreVik
 			string valueCircuitModel = Core.Ex.LorreVik_rngPortSetsCircuitModel.GetCmdString(circuitModel);
 			if (Core.Simulating)
 				return;
-			// Both placeholders in the BAL:DEEM node take repCapChannel. With channel 2 and index
-			// 1 this gives "CALC2:TRAN:VNET:BAL:DEEM2:PAR:C1 <model>,<value>".
-			String cmd = string.Format("CALC{0}:TRAN:VNET:BAL:DEEM{1}:PAR:C{2} {3},{4}", repCapChannel, repCapChannel, numberOfCapacitances, valueCircuitModel, RsDrvFormat.ToDoubleString(capacitance));
+			// CALC takes repCapChannel and DEEM takes repCapLogicalPort. With channel 2, logical
+			// port 1 and index 1 this gives "CALC2:TRAN:VNET:BAL:DEEM1:PAR:C1 <model>,<value>".
+			String cmd = string.Format("CALC{0}:TRAN:VNET:BAL:DEEM{1}:PAR:C{2} {3},{4}", repCapChannel, repCapLogicalPort, numberOfCapacitances, valueCircuitModel, RsDrvFormat.ToDoubleString(capacitance));
 			// WriteWithOpc waits for completion, so the status check that follows reflects this
 			// command.
 			Core.IO.WriteWithOpc(cmd);
@@ -175,7 +175,7 @@ namespace VelreFen.LorreVik
 				return;
 			// "L" selects the inductance element. The argument order is the same as in the
 			// capacitance setter.
-			String cmd = string.Format("CALC{0}:TRAN:VNET:BAL:DEEM{1}:PAR:L{2} {3},{4}", repCapChannel, repCapChannel, numberOfInductances, valueCircuitModel, RsDrvFormat.ToDoubleString(inductance));
+			String cmd = string.Format("CALC{0}:TRAN:VNET:BAL:DEEM{1}:PAR:L{2} {3},{4}", repCapChannel, repCapLogicalPort, numberOfInductances, valueCircuitModel, RsDrvFormat.ToDoubleString(inductance));
 			Core.IO.WriteWithOpc(cmd);
 			Core.CheckStatus();
 		}
@@ -231,7 +231,7 @@ namespace VelreFen.LorreVik
 				return;
 			// "R" selects the resistance element. The argument order is the same as in the
 			// capacitance setter.
-			String cmd = string.Format("CALC{0}:TRAN:VNET:BAL:DEEM{1}:PAR:R{2} {3},{4}", repCapChannel, repCapChannel, numberOfResistances, valueCircuitModel, RsDrvFormat.ToDoubleString(resistance));
+			String cmd = string.Format("CALC{0}:TRAN:VNET:BAL:DEEM{1}:PAR:R{2} {3},{4}", repCapChannel, repCapLogicalPort, numberOfResistances, valueCircuitModel, RsDrvFormat.ToDoubleString(resistance));
 			Core.IO.WriteWithOpc(cmd);
 			Core.CheckStatus();
 		}
@@ -287,7 +287,7 @@ namespace VelreFen.LorreVik
 				return;
 			// "G" selects the conductance element. The argument order is the same as in the
 			// capacitance setter.
-			String cmd = string.Format("CALC{0}:TRAN:VNET:BAL:DEEM{1}:PAR:G{2} {3},{4}", repCapChannel, repCapChannel, numberOfConductances, valueCircuitModel, RsDrvFormat.ToDoubleString(conductance));
+			String cmd = string.Format("CALC{0}:TRAN:VNET:BAL:DEEM{1}:PAR:G{2} {3},{4}", repCapChannel, repCapLogicalPort, numberOfConductances, valueCircuitModel, RsDrvFormat.ToDoubleString(conductance));
 			Core.IO.WriteWithOpc(cmd);
 			Core.CheckStatus();
 		}
@@ -337,7 +337,7 @@ namespace VelreFen.LorreVik
 			// The port number is appended directly to DATA, so port 1 gives "...:PAR:DATA1
 			// <interchange>,". The trailing comma is where SendTouchstoneFileToInstrument appends
 			// the file contents.
-			String cmd = string.Format("CALC{0}:TRAN:VNET:BAL:DEEM{1}:PAR:DATA{2} {3},", repCapChannel, repCapChannel, port, valueInterchange);
+			String cmd = string.Format("CALC{0}:TRAN:VNET:BAL:DEEM{1}:PAR:DATA{2} {3},", repCapChannel, repCapLogicalPort, port, valueInterchange);
 			// No CheckStatus follows here. Status handling after the file transfer is left to
 			// SendTouchstoneFileToInstrument.
 			Core.Ex.SendTouchstoneFileToInstrument(cmd, touchstoneFile);
@@ -377,9 +377,9 @@ namespace VelreFen.LorreVik
 			if (Core.Simulating)
 				return;
 			// The same placeholder pattern as the setters is used here, with repCapChannel filling
-			// both the VNET and DEEM numbers. The path is quoted with its single quotes doubled,
+			// the VNET number and repCapLogicalPort the DEEM number. The path is quoted with its single quotes doubled,
 			// and a null path becomes ''.
-			String cmd = "MMEM:LOAD:VNET" + repCapChannel + ":BAL:DEEM" + repCapChannel + " '" + (touchstoneFile ?? string.Empty).Replace("'", "''") + "'," + valuePort + "," + valueInterchange;
+			String cmd = "MMEM:LOAD:VNET" + repCapChannel + ":BAL:DEEM" + repCapLogicalPort + " '" + (touchstoneFile ?? string.Empty).Replace("'", "''") + "'," + valuePort + "," + valueInterchange;
 			Core.IO.WriteWithOpc(cmd);
 			Core.CheckStatus();
 		}
