@@ -214,5 +214,15 @@ namespace Tests
                 Assert.Contains("CALC2:TRAN:VNET:BAL:DEEM1:PAR:C1 FIMP,0.5", _instrument.Received);
             }
         }
+
+        [Fact]
+        public void GroundLoopDeembeddingRaisesTheInstrumentError()
+        {
+            using (var vna = Open())
+            {
+                _instrument.RejectHeader("CALC1:TRAN:VNET:GLO:DEEM:PAR:R");
+                Assert.Throws<InstrumentStatusException>(() => vna.Channel.Channels["CH1"].Deembedding.GroundLoop[RepCapGroup.Grp1].DeembeddingGroundLoopResistance(GroundLoopNetworks.ShuntL, 50));
+            }
+        }
     }
 }

@@ -193,6 +193,7 @@ namespace VelreFen.LorreVik
 			// "R" selects the resistance element. Otherwise the command matches the capacitance
 			// setter.
 			Core.IO.WriteWithOpc("CALC" + repCapChannel + ":TRAN:VNET:GLO:DEEM:PAR:R " + valueCircuitModel + "," + RsDrvFormat.ToDoubleString(resistance));
+			Core.CheckStatus();
 		}
 
 		/// <summary> 
@@ -233,6 +234,7 @@ namespace VelreFen.LorreVik
 			// "G" selects the conductance element. Otherwise the command matches the capacitance
 			// setter.
 			Core.IO.WriteWithOpc("CALC" + repCapChannel + ":TRAN:VNET:GLO:DEEM:PAR:G " + valueCircuitModel + "," + RsDrvFormat.ToDoubleString(conductance));
+			Core.CheckStatus();
 		}
 	}
 }
