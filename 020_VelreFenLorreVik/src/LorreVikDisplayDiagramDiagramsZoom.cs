@@ -51,9 +51,9 @@ namespace VelreFen.LorreVik {
 		/// <param name="traceName">traceName</param>
 		public void Start(double start, string traceName) {
 			if (Core.Simulating) return;
-			// The double is formatted with the current culture, so a comma decimal separator would
-			// end up in the command.
-			this.Core.IO.WriteWithOpc( "DISP:TRAC" + this.repCapWindow + ":ZOOM:STAR "+start+",'"+traceName+"'" );
+			// The double is formatted with the invariant culture, so the decimal separator is always
+			// a point.
+			this.Core.IO.WriteWithOpc( "DISP:TRAC" + this.repCapWindow + ":ZOOM:STAR "+start.ToString(System.Globalization.CultureInfo.InvariantCulture)+",'"+traceName+"'" );
 			this.Core.CheckStatus();
 		}
 
@@ -66,7 +66,7 @@ namespace VelreFen.LorreVik {
 		/// <param name="traceName">traceName</param>
 		public void Stop(double stop, string traceName) {
 			if (Core.Simulating) return;
-			this.Core.IO.WriteWithOpc( "DISP:TRAC" + this.repCapWindow + ":ZOOM:STOP "+stop+",'"+traceName+"'" );
+			this.Core.IO.WriteWithOpc( "DISP:TRAC" + this.repCapWindow + ":ZOOM:STOP "+stop.ToString(System.Globalization.CultureInfo.InvariantCulture)+",'"+traceName+"'" );
 			this.Core.CheckStatus();
 		}
 
@@ -81,7 +81,7 @@ namespace VelreFen.LorreVik {
 			// Each zoom method is a single write followed by CheckStatus, so instrument errors
 			// surface as exceptions on the same call.
 			if (Core.Simulating) return;
-			this.Core.IO.WriteWithOpc( "DISP:TRAC" + this.repCapWindow + ":ZOOM:TOP "+max+",'"+traceName+"'" );
+			this.Core.IO.WriteWithOpc( "DISP:TRAC" + this.repCapWindow + ":ZOOM:TOP "+max.ToString(System.Globalization.CultureInfo.InvariantCulture)+",'"+traceName+"'" );
 			this.Core.CheckStatus();
 		}
 
@@ -94,7 +94,7 @@ namespace VelreFen.LorreVik {
 		/// <param name="traceName">traceName</param>
 		public void Min(double min, string traceName) {
 			if (Core.Simulating) return;
-			this.Core.IO.WriteWithOpc( "DISP:TRAC" + this.repCapWindow + ":ZOOM:BOTT "+min+",'"+traceName+"'" );
+			this.Core.IO.WriteWithOpc( "DISP:TRAC" + this.repCapWindow + ":ZOOM:BOTT "+min.ToString(System.Globalization.CultureInfo.InvariantCulture)+",'"+traceName+"'" );
 			this.Core.CheckStatus();
 		}
 	}
