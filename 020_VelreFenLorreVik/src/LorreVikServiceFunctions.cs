@@ -9,7 +9,7 @@ namespace VelreFen.LorreVik
     /// Functions for maintenance of the instrument.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class LorreVikServiceFunctions : ILorreVikServiceFunctions 
+    public class LorreVikServiceFunctions : ILorreVikServiceFunctions, IRepCapValue
     {
         /// <summary>
         /// Triggers internal adjustments by selecting a function from the hardware service menu.
