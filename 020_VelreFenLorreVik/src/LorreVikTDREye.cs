@@ -271,11 +271,14 @@ namespace VelreFen.LorreVik
 		/// </summary>
 		public void EyeBitStreamLoad(string traceName, string traceFile)
 		{
-			// No command is sent when simulating. Unlike EyeBitStreamStore, the names are passed
-			// unquoted, and null is not replaced with an empty string.
+			// No command is sent when simulating. The core quotes each name of this String
+			// attribute; as in EyeBitStreamStore, single quotes are doubled and null becomes an
+			// empty name.
 			if (this.Core.Simulating) return;
+			string _escapedTraceName = (traceName ?? "").Replace("'", "''");
+			string _escapedTraceFile = (traceFile ?? "").Replace("'", "''");
 			// Argument order is trace name, then file name.
-			this.Core.SetAttributeIEnumerable(this, 1149, new string[] { traceName, traceFile });
+			this.Core.SetAttributeIEnumerable(this, 1149, new string[] { _escapedTraceName, _escapedTraceFile });
 		}
 
 		/// <summary>
