@@ -212,6 +212,9 @@ namespace Tests
                 Assert.Contains("SOUR2:POW:GEN1:OFFS -3,CPAD", _instrument.Received);
                 ch2.Deembedding.Balanced[RepCapLogicalPort.LogPort1].DeembeddingBalancedCapacitance(1, PortSetsCircuitModel.FileImport, 0.5);
                 Assert.Contains("CALC2:TRAN:VNET:BAL:DEEM1:PAR:C1 FIMP,0.5", _instrument.Received);
+                _instrument.SetAnswer("CALC:LIM:POIN:UPP", "-40,-30");
+                Assert.Equal(new[] { -40.0, -30.0 }, ch2.LimitTest.LimitCheckPoints(LimitLineSegmentType.Upper, "Trc2"));
+                Assert.Contains("CALC:LIM:POIN:UPP? 'Trc2'", _instrument.Received);
             }
         }
 

@@ -442,7 +442,7 @@ namespace VelreFen.LorreVik
 			// The simulated reply is two zeros.
 			if (Core.Simulating) 
 				return new double[2];  
-			return Core.GetAttributeIEnumerable<double>(this, attrId).ToArray(); 
+			return Core.GetAttributeIEnumerable<double>(this, attrId, "'" + traceName + "'").ToArray(); 
 		} 
 	} 
  
@@ -767,16 +767,20 @@ namespace VelreFen.LorreVik
  
 		public void AddRippleLimitLineRangesSegment(LimitState[] type, double[] startStimulus, double[] stopStimulus, double[] limit)  
 		{ 
-			// As in the limit-line case, the group is created before the simulation return. The
-			// new number is one past the current count.
-			int segment = Segment.Count + 1; 
-			string groupName = string.Format("RippleSegment{0}", segment); 
-			Segment.Create(groupName, segment.ToString()); 
-			if (Core.Simulating) 
-				return;  
 			// Only the shortest of the four arrays' lengths is sent, and extra elements in longer
 			// arrays are ignored. Example: lengths 3, 3, 2 and 3 send two ranges, eight values.
 			int minLength = new int[] { type.Length, startStimulus.Length, stopStimulus.Length, limit.Length }.Aggregate((a,b) => Math.Min(a,b));
+			// As in the limit-line case, the groups are created before the simulation return, one
+			// per range sent. The new numbers follow the current count.
+			int segment = Segment.Count; 
+			for (int i = 0; i < minLength; i++) 
+			{ 
+				segment++; 
+				string groupName = string.Format("RippleSegment{0}", segment); 
+				Segment.Create(groupName, segment.ToString()); 
+			} 
+			if (Core.Simulating) 
+				return;  
 			List<string> array = new List<string>(minLength * 4); 
 			for (int i = 0; i < minLength; i++) 
 			{ 
