@@ -392,13 +392,12 @@ namespace VelreFen.LorreVik
 			if (Core.Simulating)
 				return;
 
-			// Numerator and denominator are sent with double.ToString(), which uses the current
-			// culture. Only the offset goes through RsDrvFormat. The order is numerator,
-			// denominator, offset, sweep type.
+			// Numerator, denominator and offset are all sent through RsDrvFormat. The order is
+			// numerator, denominator, offset, sweep type.
 			Core.SetAttributeIEnumerable(this, 969, new string[]
 			{
-			numerator.ToString(),
-			denominator.ToString(),
+			RsDrvFormat.ToDoubleString(numerator),
+			RsDrvFormat.ToDoubleString(denominator),
 			RsDrvFormat.ToDoubleString(offset),
 			sweepTypeAsString,
 			});
