@@ -264,7 +264,7 @@ namespace VelreFen.LorreVik
 
             // The source file is opened before the command is built, so a missing local file
             // throws before anything is sent to the instrument.
-            using (FileStream fs = File.Open(source, FileMode.Open))
+            using (FileStream fs = File.Open(source, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             {
                 // The trailing comma is required because the binary block is appended directly
                 // after the path argument.
