@@ -84,6 +84,9 @@ namespace Tests
                 dmm.Hardcopy.Data(HardcopyFormat.Png, out var data);
                 Assert.Equal(image, data);
                 Assert.Contains("HCOP:FORM PNG", _instrument.Received);
+
+                dmm.System.WriteString("*IDN?");
+                Assert.Equal(Idn, dmm.System.ReadString().TrimEnd('\n'));
             }
         }
 

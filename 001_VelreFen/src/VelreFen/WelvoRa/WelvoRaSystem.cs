@@ -94,9 +94,9 @@ namespace VelreFen.WelvoRa
         /// <returns>Returned data</returns>
         public string ReadString()
         {
-            // The bytes come back as hex pairs joined by dashes, for example {0x31, 0x0A} gives
-            // "31-0A", and not as the decoded text.
-            return System.BitConverter.ToString(this.ReadBytes());
+            // Decodes the bytes as ASCII text, for example {0x31, 0x0A} gives "1\n".
+            byte[] data = this.ReadBytes();
+            return Encoding.ASCII.GetString(data, 0, data.Length);
         }
 
         /// <summary>
@@ -105,10 +105,9 @@ namespace VelreFen.WelvoRa
         /// <param name="buffer">The buffer of the bytes that needs to be written</param>
         public void WriteBytes(byte[] buffer)
         {
-            // Nothing here checks for simulation, so this call still reaches Core.IO when
-            // simulating. ASCII decoding turns any byte above 0x7F into '?', and a null buffer
-            // throws before anything is written.
-            this.Core.IO.Write(Encoding.ASCII.GetString(buffer, 0, buffer.Length));
+            // Like WriteString, this is skipped when simulating. ASCII decoding turns any byte
+            // above 0x7F into '?', and a null buffer throws before anything is written.
+            if (!this.Core.Simulating) this.Core.IO.Write(Encoding.ASCII.GetString(buffer, 0, buffer.Length));
         }
 
         /// <summary>
