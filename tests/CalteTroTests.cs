@@ -96,6 +96,9 @@ namespace Tests
                 Assert.Equal(3.25, meter.Measurement.Read(PrecisionTimeSpan.FromSeconds(1)));
                 Assert.Contains("INIT:ALL:CONT OFF", _instrument.Received);
                 Assert.Contains(_instrument.Received, s => s.StartsWith("INIT:ALL"));
+
+                meter.System.WriteString("*IDN?");
+                Assert.Equal(BaseUnitIdn, meter.System.ReadString().TrimEnd('\n'));
             }
         }
 

@@ -79,15 +79,16 @@ namespace VelreFen.CalteTro
 
 		public string ReadString()
 		{
-			// The result is a hex dump of the bytes, for example "41-42", not decoded text.
-			return BitConverter.ToString(ReadBytes());
+			// Decodes the buffer as ASCII text, for example {0x41, 0x42} gives "AB".
+			byte[] data = ReadBytes();
+			return Encoding.ASCII.GetString(data, 0, data.Length);
 		}
 
 		public void WriteBytes(byte[] buffer)
 		{
-			// Bytes are converted through ASCII, so values above 0x7F become "?". Unlike
-			// WriteString, this does not skip IO while simulating, and a null buffer throws.
-			Core.IO.Write(Encoding.ASCII.GetString(buffer, 0, buffer.Length));
+			// Bytes are converted through ASCII, so values above 0x7F become "?". Like
+			// WriteString, this skips IO while simulating; a null buffer throws.
+			if (!Core.Simulating) Core.IO.Write(Encoding.ASCII.GetString(buffer, 0, buffer.Length));
 		}
 
 		public void WriteString(string data)
