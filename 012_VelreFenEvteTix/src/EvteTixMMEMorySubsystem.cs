@@ -97,8 +97,8 @@ namespace VelreFen.EvteTix
 
 			if (!Core.Simulating)
 			{
-				// The path is sent unquoted, unlike in Catalog. In simulation the length stays 0.
-				catalogLength = Core.IO.QueryInt32("MMEM:CAT:LENG? "+directoryPath);
+				// As in Catalog, the path is sent in single quotes. In simulation the length stays 0.
+				catalogLength = Core.IO.QueryInt32("MMEM:CAT:LENG? '"+directoryPath+"'");
 				Core.CheckStatus();
 			}
 		}
@@ -174,8 +174,8 @@ namespace VelreFen.EvteTix
 
 			if (!Core.Simulating)
 			{
-				// The path is sent unquoted. In simulation the catalog stays an empty string.
-				catalogList = Core.IO.QueryString("MMEM:DCAT? "+directoryPath);
+				// The path is sent in single quotes. In simulation the catalog stays an empty string.
+				catalogList = Core.IO.QueryString("MMEM:DCAT? '"+directoryPath+"'");
 				Core.CheckStatus();
 			}
 		}
@@ -189,7 +189,7 @@ namespace VelreFen.EvteTix
 
 			if (!Core.Simulating)
 			{
-				catalogLength = Core.IO.QueryInt32("MMEM:DCAT:LENG? "+directoryPath);
+				catalogLength = Core.IO.QueryInt32("MMEM:DCAT:LENG? '"+directoryPath+"'");
 				Core.CheckStatus();
 			}
 		}
