@@ -119,6 +119,10 @@ namespace Tests
                 // A settled output returns even when no time is allowed.
                 ivi.RF.WaitUntilSettled(PrecisionTimeSpan.Zero);
                 Assert.True(ivi.RF.IsSettled());
+
+                // An external pulse trigger stays external when gating is off.
+                ivi.PulseGenerator.Configure("External", PrecisionTimeSpan.FromSeconds(1e-6), false);
+                Assert.Equal("External", ivi.PulseGenerator.TriggerSource);
             }
         }
 

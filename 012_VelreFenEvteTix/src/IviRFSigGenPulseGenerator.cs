@@ -46,7 +46,7 @@ namespace VelreFen.EvteTix
         public void Configure(string pulseTriggerSource, PrecisionTimeSpan pulseWidth, bool gatingEnabled)
         {
             // Order matters: the GatingEnabled write runs last and overwrites the trigger mode set
-            // by TriggerSource, so gating true leaves ExtGated and false leaves Auto.
+            // by TriggerSource, so gating true leaves ExtGated and false keeps the trigger source.
             this.TriggerSource = pulseTriggerSource;
             this.Width = pulseWidth;
             this.GatingEnabled = gatingEnabled;
@@ -176,9 +176,11 @@ namespace VelreFen.EvteTix
 				}
 				else
 				{
-                    // Turning gating off selects Auto, which reads back as the Internal trigger
-                    // source.
-                    this.rsAM.RFPULMInputandTriggerSettings.TriggerMode = PULMTriggerMode.Auto;
+                    // Turning gating off returns a gated trigger to External; other modes are kept.
+                    if (this.rsAM.RFPULMInputandTriggerSettings.TriggerMode == PULMTriggerMode.ExtGated)
+                    {
+                        this.rsAM.RFPULMInputandTriggerSettings.TriggerMode = PULMTriggerMode.External;
+                    }
 				}
 			}
 		}
