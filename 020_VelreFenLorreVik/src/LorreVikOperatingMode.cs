@@ -106,13 +106,13 @@ namespace VelreFen.LorreVik
         }
 		
 	    /// <summary>
-	    /// Sends the name exactly as given, with no quotes added, so the caller must pass a name
-	    /// the instrument accepts unquoted.
+	    /// Sends the name in single quotes, as CONF:CHAN:NAME does, so a name with spaces or
+	    /// commas is kept as one argument.
 	    /// </summary>
 	    public void Select(string channelName)
 	    {
 		    if (Core.Simulating) return;
-		    Core.IO.WriteWithOpc("INST " + channelName);
+		    Core.IO.WriteWithOpc("INST '" + channelName + "'");
             Core.CheckStatus();
 	    }
 	}
