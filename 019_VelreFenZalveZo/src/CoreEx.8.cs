@@ -194,6 +194,13 @@ namespace VelreFen.ZalveZo
 			Properties.Identifier = ZALVEZO_IDENTIFIER;
 		}
 
+		/// <summary>
+		/// Whether a CALC:PAR:CAT? answer, trace names and measured quantities in turn, holds the
+		/// trace name; only the name entries are compared, each whole.
+		/// </summary>
+		internal static bool CatalogHasTrace(string traceCatalog, string traceName) =>
+			traceCatalog.Trim().Trim('\'', '"').Split(',').Where((item, index) => index % 2 == 0).Any(item => item.Trim() == traceName);
+
 		/// <summary>Sends a Touchstone file of the controller as a binary block after the command.</summary>
 		public void SendTouchstoneFileToInstrument(string cmd, string touchstoneFile)
 		{

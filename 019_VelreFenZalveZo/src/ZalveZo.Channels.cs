@@ -1,5 +1,3 @@
-using System.Linq;
-
 namespace VelreFen.ZalveZo
 {
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -60,15 +58,7 @@ namespace VelreFen.ZalveZo
 			string traceCatalog = Core.IO.QueryString(string.Format("CALC{0}:PAR:CAT?", repCapChannel));
 			Core.CheckStatus();
 
-			// The catalog lists trace names and measurement strings in alternating order. Only
-			// the name entries are compared, and a trace counts as existing on an exact match.
-			string[] catalogItems = traceCatalog.Trim().Trim('\'', '"').Split(',');
-			for (int i = 0; i < catalogItems.Length; i += 2)
-			{
-				if (catalogItems[i].Trim() == traceName)
-					return true;
-			}
-			return false;
+			return CoreEx.CatalogHasTrace(traceCatalog, traceName);
 		}
 		/// <summary>
 		/// Configures a ratio measurement in an existing channel
@@ -241,7 +231,7 @@ namespace VelreFen.ZalveZo
 			string traceCatalog = Core.IO.QueryString(string.Format("CALC{0}:PAR:CAT?", repCapChannel));
 			Core.CheckStatus();
 
-			return traceCatalog.Trim().Trim('\'', '"').Split(',').Where((item, index) => index % 2 == 0).Any(item => item.Trim() == traceName);
+			return CoreEx.CatalogHasTrace(traceCatalog, traceName);
 		}
 		/// <summary>
 		/// Configures a single wave quantity measurement in an existing channel
@@ -403,7 +393,7 @@ namespace VelreFen.ZalveZo
 			string traceCatalog = Core.IO.QueryString(string.Format("CALC{0}:PAR:CAT?", repCapChannel));
 			Core.CheckStatus();
 
-			return traceCatalog.Trim().Trim('\'', '"').Split(',').Where((item, index) => index % 2 == 0).Any(item => item.Trim() == traceName);
+			return CoreEx.CatalogHasTrace(traceCatalog, traceName);
 		}
 		/// <summary>
 		///	 Configures an impedance measurement and defines port numbers. 
@@ -517,7 +507,7 @@ namespace VelreFen.ZalveZo
 			string traceCatalog = Core.IO.QueryString(string.Format("CALC{0}:PAR:CAT?", repCapChannel));
 			Core.CheckStatus();
 
-			return traceCatalog.Trim().Trim('\'', '"').Split(',').Where((item, index) => index % 2 == 0).Any(item => item.Trim() == traceName);
+			return CoreEx.CatalogHasTrace(traceCatalog, traceName);
 		}
 		/// <summary>
 		///	 Configures an admittance measurement and defines port numbers. 
@@ -627,7 +617,7 @@ namespace VelreFen.ZalveZo
 			string traceCatalog = Core.IO.QueryString(string.Format("CALC{0}:PAR:CAT?", repCapChannel));
 			Core.CheckStatus();
 
-			return traceCatalog.Trim().Trim('\'', '"').Split(',').Where((item, index) => index % 2 == 0).Any(item => item.Trim() == traceName);
+			return CoreEx.CatalogHasTrace(traceCatalog, traceName);
 		}
 		/// <summary>
 		///	 Configures a Z parameter measurement and defines port numbers.  
@@ -714,7 +704,7 @@ namespace VelreFen.ZalveZo
 			string traceCatalog = Core.IO.QueryString(string.Format("CALC{0}:PAR:CAT?", repCapChannel));
 			Core.CheckStatus();
 
-			return traceCatalog.Trim().Trim('\'', '"').Split(',').Where((item, index) => index % 2 == 0).Any(item => item.Trim() == traceName);
+			return CoreEx.CatalogHasTrace(traceCatalog, traceName);
 		}
 		/// <summary>
 		///	 Configures a Y parameter measurement and defines port numbers.  
@@ -799,7 +789,7 @@ namespace VelreFen.ZalveZo
 			string traceCatalog = Core.IO.QueryString(string.Format("CALC{0}:PAR:CAT?", repCapChannel));
 			Core.CheckStatus();
 
-			return traceCatalog.Trim().Trim('\'', '"').Split(',').Where((item, index) => index % 2 == 0).Any(item => item.Trim() == traceName);
+			return CoreEx.CatalogHasTrace(traceCatalog, traceName);
 		}
 		/// <summary>
 		///	 Configures a feed-forward measurement and defines port numbers.  
@@ -878,7 +868,7 @@ namespace VelreFen.ZalveZo
 			string traceCatalog = Core.IO.QueryString(string.Format("CALC{0}:PAR:CAT?", repCapChannel));
 			Core.CheckStatus();
 
-			return traceCatalog.Trim().Trim('\'', '"').Split(',').Where((item, index) => index % 2 == 0).Any(item => item.Trim() == traceName);
+			return CoreEx.CatalogHasTrace(traceCatalog, traceName);
 		}
 		/// <summary>
 		///	 Configures a stability factor measurement and defines port numbers. Ports must be defined on all available test set connectors.   
@@ -1059,7 +1049,7 @@ namespace VelreFen.ZalveZo
 			string traceCatalog = Core.IO.QueryString(string.Format("CALC{0}:PAR:CAT?", repCapChannel));
 			Core.CheckStatus();
 
-			return traceCatalog.Trim().Trim('\'', '"').Split(',').Where((item, index) => index % 2 == 0).Any(item => item.Trim() == traceName);
+			return CoreEx.CatalogHasTrace(traceCatalog, traceName);
 		}
 
 		/// <summary>

@@ -42,9 +42,7 @@ namespace VelreFen.ZalveZo
             // Unlike the select methods, this query is sent even in simulation.
             string resultString = this.Core.IO.QueryString("CALC" + this.repCapChannel + ":PAR:CAT?");
             this.Core.CheckStatus();
-            // The catalog reply lists name,parameter pairs; only whole trace names are compared.
-            string[] items = resultString.Trim().Trim('\'', '"').Split(',');
-            return items.Where((item, index) => index % 2 == 0).Any(item => item.Trim() == traceName);
+            return CoreEx.CatalogHasTrace(resultString, traceName);
         }
 
         private string repCapChannel
