@@ -127,7 +127,7 @@ namespace VelreFen.DorroRex
 			{
 			// The query string includes xValue as its parameter, so the argument is sent to the
 			// instrument.
-			returnStructure = Core.IO.QueryDouble((":TRAC" + repCapTrace) + ":SWE:DATA:YSV? " + xValue.ToString("R", System.Globalization.CultureInfo.InvariantCulture));
+			returnStructure = Core.IO.QueryDouble((":TRAC" + repCapTrace) + ":SWE:DATA:YSV? " + IVINET.Internal.RsDrvFormat.ToDoubleString(xValue));
 			Core.CheckStatus();
 			}
 			return returnStructure;

@@ -51,9 +51,8 @@ namespace VelreFen.LorreVik {
 		/// <param name="traceName">traceName</param>
 		public void Start(double start, string traceName) {
 			if (Core.Simulating) return;
-			// The double is formatted with the invariant culture, so the decimal separator is always
-			// a point.
-			this.Core.IO.WriteWithOpc( "DISP:TRAC" + this.repCapWindow + ":ZOOM:STAR "+start.ToString(System.Globalization.CultureInfo.InvariantCulture)+",'"+traceName+"'" );
+			// The double is formatted by RsDrvFormat, so the decimal separator is always a point.
+			this.Core.IO.WriteWithOpc( "DISP:TRAC" + this.repCapWindow + ":ZOOM:STAR "+RsDrvFormat.ToDoubleString(start)+",'"+traceName+"'" );
 			this.Core.CheckStatus();
 		}
 
@@ -66,7 +65,7 @@ namespace VelreFen.LorreVik {
 		/// <param name="traceName">traceName</param>
 		public void Stop(double stop, string traceName) {
 			if (Core.Simulating) return;
-			this.Core.IO.WriteWithOpc( "DISP:TRAC" + this.repCapWindow + ":ZOOM:STOP "+stop.ToString(System.Globalization.CultureInfo.InvariantCulture)+",'"+traceName+"'" );
+			this.Core.IO.WriteWithOpc( "DISP:TRAC" + this.repCapWindow + ":ZOOM:STOP "+RsDrvFormat.ToDoubleString(stop)+",'"+traceName+"'" );
 			this.Core.CheckStatus();
 		}
 
@@ -81,7 +80,7 @@ namespace VelreFen.LorreVik {
 			// Each zoom method is a single write followed by CheckStatus, so instrument errors
 			// surface as exceptions on the same call.
 			if (Core.Simulating) return;
-			this.Core.IO.WriteWithOpc( "DISP:TRAC" + this.repCapWindow + ":ZOOM:TOP "+max.ToString(System.Globalization.CultureInfo.InvariantCulture)+",'"+traceName+"'" );
+			this.Core.IO.WriteWithOpc( "DISP:TRAC" + this.repCapWindow + ":ZOOM:TOP "+RsDrvFormat.ToDoubleString(max)+",'"+traceName+"'" );
 			this.Core.CheckStatus();
 		}
 
@@ -94,7 +93,7 @@ namespace VelreFen.LorreVik {
 		/// <param name="traceName">traceName</param>
 		public void Min(double min, string traceName) {
 			if (Core.Simulating) return;
-			this.Core.IO.WriteWithOpc( "DISP:TRAC" + this.repCapWindow + ":ZOOM:BOTT "+min.ToString(System.Globalization.CultureInfo.InvariantCulture)+",'"+traceName+"'" );
+			this.Core.IO.WriteWithOpc( "DISP:TRAC" + this.repCapWindow + ":ZOOM:BOTT "+RsDrvFormat.ToDoubleString(min)+",'"+traceName+"'" );
 			this.Core.CheckStatus();
 		}
 	}
