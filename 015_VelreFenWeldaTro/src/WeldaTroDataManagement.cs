@@ -377,7 +377,7 @@ namespace VelreFen.WeldaTro
             }
             // FileMode.Open requires the file to exist; a missing file throws before anything
             // reaches the instrument.
-            using (FileStream stream = File.Open(path, FileMode.Open))
+            using (FileStream stream = File.Open(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             {
                 // The whole file is sent as one binary block after the ":SYST:SET " header; the
                 // trailing space separates header and block.

@@ -260,7 +260,7 @@ namespace VelreFen.WeldaTro
             if (Core.Simulating) return;
             // FileMode.Open throws if the source file is missing. That happens before anything is
             // sent to the instrument.
-            using (FileStream file = File.Open(source, FileMode.Open))
+            using (FileStream file = File.Open(source, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             {
                 // The trailing comma ends the path parameter, so the data block from the file is
                 // the second parameter of the command. Quotes in the path are doubled as in

@@ -225,7 +225,7 @@ namespace VelreFen.DorroRex
             {
                 // FileMode.Open throws if the source file does not exist; nothing is sent in that
                 // case.
-                using (var stream = System.IO.File.Open(source, System.IO.FileMode.Open))
+                using (var stream = System.IO.File.Open(source, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite))
                     this.Core.IO.WriteBinaryDataBlock(":MMEM:DATA '" + destination.Replace("'", "''") + "',", stream);
                 Core.CheckStatus();
             }

@@ -216,7 +216,7 @@ namespace VelreFen.ZalveZo
 
 			if (!Simulating)
 			{
-				using (var stream = System.IO.File.Open(touchstoneFile, System.IO.FileMode.Open))
+				using (var stream = System.IO.File.Open(touchstoneFile, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite))
 				{
 					IO.WriteBinaryDataBlock(cmd, stream);
 				}
