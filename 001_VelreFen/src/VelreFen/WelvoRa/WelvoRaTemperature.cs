@@ -64,8 +64,7 @@ namespace VelreFen.WelvoRa
         }
 
         /// <summary>
-        /// Sends nothing while simulating. The fixed "1" argument turns auto range on, and
-        /// resolution is formatted with the current culture.
+        /// Sends nothing while simulating. The fixed "1" argument turns auto range on.
         /// </summary>
         public void Configure(TransducerType transducerType, TemperatureSensorType sensorType, double resolution)
         {
@@ -77,7 +76,7 @@ namespace VelreFen.WelvoRa
                 Core.IO.Write(string.Format("CONF:TEMP {0},{1},1,{2}",
                                             transducerType == TransducerType.FourWireRtd ? "FRTD" : "RTD",
                                             sensorTypeArr[(int)sensorType],
-                                            resolution));
+                                            RsDrvFormat.ToDoubleString(resolution)));
                 // Checked after the write, so a rejected command is reported here rather than on
                 // the next call.
                 Core.CheckStatus();
