@@ -285,7 +285,7 @@ public void WriteFromFileToInstrument(string source, string destination)
 if (!Core.Simulating)
 {
 	// The local source must exist; FileMode.Open throws before anything is sent.
-	FileStream fileStream = File.Open(source, FileMode.Open);
+	FileStream fileStream = File.Open(source, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 	try
 	{
 		// The trailing comma separates the target name from the binary block appended after it.
