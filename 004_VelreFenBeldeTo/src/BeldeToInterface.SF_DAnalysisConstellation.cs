@@ -130,9 +130,9 @@ namespace VelreFen.BeldeTo {
 			// written, so one bad argument leaves the display unchanged.
 			try { (Core as CoreEx).BeldeTo_rngIQZoomLevel.CheckRange(attr2, zoom); } catch (System.Exception e) { throw new System.ArgumentOutOfRangeException("zoom", zoom, e.Message); }
 			// All three values go in one raw comma-separated string. For example, x=0.5, y=-0.25
-			// and zoom=3 produce "0.5,-0.25,3" when the current culture uses '.' as its decimal
-			// separator.
-			Core.SetAttributeRawString(this, 1052, string.Format("{0},{1},{2}", x, y, zoom));
+			// and zoom=3 produce "0.5,-0.25,3" in any culture, as InvariantCulture always uses '.'
+			// as its decimal separator.
+			Core.SetAttributeRawString(this, 1052, string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0},{1},{2}", x, y, zoom));
 		}
 	}
 }

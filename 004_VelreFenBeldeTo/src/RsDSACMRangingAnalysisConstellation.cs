@@ -129,9 +129,9 @@ namespace VelreFen.BeldeTo
 				throw new System.ArgumentOutOfRangeException( "zoom", zoom, ex.Message );
 			}
 			// All three values go out together as one comma-joined raw string, for example
-			// 0.5,-0.25,4. String.Format uses the current culture, so a decimal comma would add
+			// 0.5,-0.25,4. String.Format uses InvariantCulture, so a decimal comma cannot add
 			// separators to the string.
-			Core.SetAttributeRawString( this, 1157, String.Format( "{0},{1},{2}", x, y, zoom ) );
+			Core.SetAttributeRawString( this, 1157, String.Format( System.Globalization.CultureInfo.InvariantCulture, "{0},{1},{2}", x, y, zoom ) );
 		}
 		#endregion
 	}

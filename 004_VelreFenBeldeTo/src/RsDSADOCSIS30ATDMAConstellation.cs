@@ -1,6 +1,7 @@
 namespace VelreFen.BeldeTo
 {
 	using System;
+	using System.Globalization;
 	using IVINET.Internal;
 
 	/// <summary>
@@ -106,8 +107,8 @@ namespace VelreFen.BeldeTo
 			try { ((CoreEx)Core).BeldeTo_rngIQZoomLevel.CheckRange(range1, zoom); }
 			catch (Exception e) { throw new ArgumentOutOfRangeException("zoom", zoom, e.Message); }
 			// All three values go in one comma-joined string, for example x 0, y 0, zoom 1 gives
-			// "0,0,1"; the number format follows the current culture.
-			this.Core.SetAttributeRawString(this, 568, string.Format("{0},{1},{2}", x, y, zoom));
+			// "0,0,1"; the number format is InvariantCulture's, whatever the current culture.
+			this.Core.SetAttributeRawString(this, 568, string.Format(CultureInfo.InvariantCulture, "{0},{1},{2}", x, y, zoom));
 		}
 	}
 }

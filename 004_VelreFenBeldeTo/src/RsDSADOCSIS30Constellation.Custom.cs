@@ -108,11 +108,11 @@ namespace VelreFen.BeldeTo
 
                 // Written only after all three checks pass, as one comma-joined string; for
                 // example x 0.5, y -0.25 and zoom 4 give "0.5,-0.25,4". The decimal separator
-                // follows the current culture.
+                // is InvariantCulture's '.', whatever the current culture.
                 this.Core.SetAttributeRawString(
                     this,
                     110L,
-                    $"{x},{y},{zoom}");
+                    string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0},{1},{2}", x, y, zoom));
             }
         }
 

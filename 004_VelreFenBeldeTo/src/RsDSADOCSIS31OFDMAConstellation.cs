@@ -125,9 +125,9 @@ namespace VelreFen.BeldeTo
                 throw new System.ArgumentOutOfRangeException("zoom", zoom, e.Message);
             }
             // The three values go out as one comma-joined string, e.g. 0.5, -1 and 4 become
-            // "0.5,-1,4". string.Format uses the current culture, so a decimal comma in some
-            // locales would change the text.
-            Core.SetAttributeRawString(this, 672, (string.Format("{0},{1},{2}", x, y, zoom)));
+            // "0.5,-1,4". string.Format uses InvariantCulture, so a decimal comma in some
+            // locales cannot change the text.
+            Core.SetAttributeRawString(this, 672, (string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0},{1},{2}", x, y, zoom)));
         }
     }
 }

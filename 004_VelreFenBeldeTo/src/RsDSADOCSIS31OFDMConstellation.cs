@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Globalization;
 using Ivi.Driver;
 using IVINET.Internal;
 
@@ -153,9 +154,9 @@ namespace VelreFen.BeldeTo
 				throw new ArgumentOutOfRangeException("zoom", zoom, ex.Message);
 			}
 			// All three values go as one comma-separated string, x first, then y, then zoom, e.g.
-			// "0.5,-0.25,4". The string is built with the current culture, so a culture with a
-			// decimal comma would put extra commas into it.
-			Core.SetAttributeRawString(this, 362, $"{x},{y},{zoom}");
+			// "0.5,-0.25,4". The string is built with InvariantCulture, so a culture with a
+			// decimal comma cannot put extra commas into it.
+			Core.SetAttributeRawString(this, 362, string.Format(CultureInfo.InvariantCulture, "{0},{1},{2}", x, y, zoom));
 		}
 	}
 }

@@ -325,7 +325,7 @@ namespace VelreFen.BeldeTo
 				#region Write Value
 				// All three values go in one raw string write, joined by commas in the order x, y,
 				// zoom. For x = 1.5, y = -2, zoom = 4 the written text is "1.5,-2,4".
-				Core.SetAttributeRawString(this, 252, $"{x},{y},{zoom}");
+				Core.SetAttributeRawString(this, 252, string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0},{1},{2}", x, y, zoom));
 				#endregion
 			}
 		}
