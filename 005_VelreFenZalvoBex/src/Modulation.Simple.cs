@@ -315,7 +315,7 @@ namespace VelreFen.ZalvoBex
 					cmdList.Add(item.NoOfSymbols.ToString());
 					cmdList.Add(modulation);
 					cmdList.Add(type);
-					cmdList.Add(item.boosting.ToString());
+					cmdList.Add(item.boosting.ToString(System.Globalization.CultureInfo.InvariantCulture));
 					cmdList.Add(ScpiText.Quote(item.description));
 				}
 

@@ -75,9 +75,7 @@ namespace VelreFen.ZalvoBex
             }
             var s_triggerSource = Core.Ex.ZalvoBex_rngTriggerSource.GetCmdString(triggerSource);
             var s_triggerSlope = Core.Ex.ZalvoBex_rngPosNeg.GetCmdString(triggerSlope);
-            // Numbers are formatted with the current culture, so a locale that uses a comma
-            // decimal separator would add extra commas inside this comma-separated list.
-            var s = string.Format("ADEM:SET {0},{1},{2},{3},{4},{5}", sampleRate, recordLength, s_triggerSource, s_triggerSlope, offsetSamples, noOfMeas);
+            var s = string.Format(System.Globalization.CultureInfo.InvariantCulture, "ADEM:SET {0},{1},{2},{3},{4},{5}", sampleRate, recordLength, s_triggerSource, s_triggerSlope, offsetSamples, noOfMeas);
             // WriteWithOpc waits for the operation to complete before CheckStatus reads back any
             // error.
             Core.IO.WriteWithOpc(s);

@@ -992,7 +992,7 @@ namespace VelreFen.ZalvoBex
                 // The seven fields go in a fixed order: three measurement switches, trigger
                 // source, trigger slope, trigger offset and gate length. The instrument reads them
                 // by position.
-                string value = string.Format("{0},{1},{2},{3},{4},{5},{6}", RsDrvFormat.ToBooleanString(peakPower), RsDrvFormat.ToBooleanString(rMSPower), RsDrvFormat.ToBooleanString(aVGPower), att1.RangeTableDiscrete.GetCmdString(triggerSource), att2.RangeTableDiscrete.GetCmdString(triggerSlope), triggerOffset, gateLength);
+                string value = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0},{1},{2},{3},{4},{5},{6}", RsDrvFormat.ToBooleanString(peakPower), RsDrvFormat.ToBooleanString(rMSPower), RsDrvFormat.ToBooleanString(aVGPower), att1.RangeTableDiscrete.GetCmdString(triggerSource), att2.RangeTableDiscrete.GetCmdString(triggerSlope), triggerOffset, gateLength);
                 Core.IO.Write($"SENS:LIST:POW:SET {value}");
                 Core.CheckStatus();
             }
@@ -1040,7 +1040,7 @@ namespace VelreFen.ZalvoBex
                     // OFF for electronic attenuation, the filter command string, RBW, VBW, meas
                     // time and a trailing 0. Every entry ends in a comma so that the next one can
                     // follow.
-                    value += string.Format("{0},{1},{2},OFF,{3},{4},{5},{6},0,", frequency[i], refLevel[i], rFAttenuation[i], att.RangeTableDiscrete.GetCmdString(filterType[i]), rBW[i], vBW[i], measTime[i]);
+                    value += string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0},{1},{2},OFF,{3},{4},{5},{6},0,", frequency[i], refLevel[i], rFAttenuation[i], att.RangeTableDiscrete.GetCmdString(filterType[i]), rBW[i], vBW[i], measTime[i]);
                 }
                 // This strips only the final comma. For one entry with frequency 1E9, ref level 0
                 // and attenuation 10, the list reads
@@ -1099,7 +1099,7 @@ namespace VelreFen.ZalvoBex
                     // well as 0 and negative values, since NaN > 0 is false. Each entry yields
                     // nine fields: frequency, ref level, attenuation, electronic attenuation or
                     // OFF, filter, RBW, VBW, meas time and a final 0.
-                    value += string.Format("{0},{1},{2},{3},{4},{5},{6},{7},0,", frequency[i], refLevel[i], rFAttenuation[i], electronicRFAttenuation[i] > 0 ? electronicRFAttenuation[i].ToString() : "OFF", att.RangeTableDiscrete.GetCmdString(filterType[i]), rBW[i], vBW[i], measTime[i]);
+                    value += string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0},{1},{2},{3},{4},{5},{6},{7},0,", frequency[i], refLevel[i], rFAttenuation[i], electronicRFAttenuation[i] > 0 ? electronicRFAttenuation[i].ToString(System.Globalization.CultureInfo.InvariantCulture) : "OFF", att.RangeTableDiscrete.GetCmdString(filterType[i]), rBW[i], vBW[i], measTime[i]);
                 }
                 value = value.Trim(',');
                 // A plain Write is used here, so the call returns without waiting for the sequence
@@ -1148,7 +1148,7 @@ namespace VelreFen.ZalvoBex
                 // least that long. An empty frequency array sends the command with an empty list.
                 for (int i = 0; i < frequency.Length; i++)
                 {
-                    value += string.Format("{0},{1},{2},OFF,{3},{4},{5},{6},0,", frequency[i], refLevel[i], rFAttenuation[i], att.RangeTableDiscrete.GetCmdString(filterType[i]), rBW[i], vBW[i], measTime[i]);
+                    value += string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0},{1},{2},OFF,{3},{4},{5},{6},0,", frequency[i], refLevel[i], rFAttenuation[i], att.RangeTableDiscrete.GetCmdString(filterType[i]), rBW[i], vBW[i], measTime[i]);
                 }
                 value = value.Trim(',');
                 // Unlike ConfigureAndInitiate, this write goes through WriteWithOpc, so it waits
@@ -1203,8 +1203,8 @@ namespace VelreFen.ZalvoBex
                 {
                     // A value that is not above zero is sent as OFF, and that includes double.NaN,
                     // because NaN > 0 is false. A positive value such as 10 is sent as its
-                    // ToString() text, here "10".
-                    value += string.Format("{0},{1},{2},{3},{4},{5},{6},{7},0,", frequency[i], refLevel[i], rFAttenuation[i], electronicRFAttenuation[i] > 0 ? electronicRFAttenuation[i].ToString() : "OFF", att.RangeTableDiscrete.GetCmdString(filterType[i]), rBW[i], vBW[i], measTime[i]);
+                    // invariant-culture text, here "10".
+                    value += string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0},{1},{2},{3},{4},{5},{6},{7},0,", frequency[i], refLevel[i], rFAttenuation[i], electronicRFAttenuation[i] > 0 ? electronicRFAttenuation[i].ToString(System.Globalization.CultureInfo.InvariantCulture) : "OFF", att.RangeTableDiscrete.GetCmdString(filterType[i]), rBW[i], vBW[i], measTime[i]);
                 }
                 value = value.Trim(',');
                 // WriteWithOpc is used so the call waits for operation complete before the status
@@ -1256,7 +1256,7 @@ namespace VelreFen.ZalvoBex
             // that long, or an IndexOutOfRangeException is thrown before the query is sent.
             for (int i = 0; i < frequency.Length; i++)
             {
-                value += string.Format("{0},{1},{2},OFF,{3},{4},{5},{6},0,", frequency[i], refLevel[i], rFAttenuation[i], att.RangeTableDiscrete.GetCmdString(filterType[i]), rBW[i], vBW[i], measTime[i]);
+                value += string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0},{1},{2},OFF,{3},{4},{5},{6},0,", frequency[i], refLevel[i], rFAttenuation[i], att.RangeTableDiscrete.GetCmdString(filterType[i]), rBW[i], vBW[i], measTime[i]);
             }
             value = value.Trim(',');
             // Setting the list and reading it back happen in one query, so the reply holds the

@@ -201,7 +201,7 @@ namespace VelreFen.ZalvoBex
                 String cmdString1 = Core.Ex.ZalvoBex_rngPosNeg.GetCmdString(triggerSlope);
 
                 // Send the command string.
-                Core.IO.Write($"TRAC:IQ:SET NORM,0,{sampleRate},{cmdString},{cmdString1},{pretriggerSamp},{numberSamples}");
+                Core.IO.Write($"TRAC:IQ:SET NORM,0,{sampleRate.ToString(System.Globalization.CultureInfo.InvariantCulture)},{cmdString},{cmdString1},{pretriggerSamp},{numberSamples}");
 
                 Core.CheckStatus();
             }

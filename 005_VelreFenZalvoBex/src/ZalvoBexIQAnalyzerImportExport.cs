@@ -66,7 +66,7 @@ namespace VelreFen.ZalvoBex
             if (!Core.Simulating)
             {
                 // Build the parameters string.
-                SelectIQDataFileRawString = $"'{fileName}'" + (analysisBW > 0 ? $",{analysisBW}" : "");
+                SelectIQDataFileRawString = $"'{fileName}'" + (analysisBW > 0 ? $",{analysisBW.ToString(System.Globalization.CultureInfo.InvariantCulture)}" : "");
             }
         }
         public void SaveIQData(string fileName)

@@ -82,9 +82,7 @@ namespace VelreFen.ZalvoBex
 		{
 			if (!Core.Simulating)
 			{
-				// The numbers are formatted with the current culture. In a culture that uses a
-				// decimal comma, 1.5 becomes "1,5", which splits the argument list.
-				Core.IO.Write($"CALC:LIM:ACP:ACH:ABS {lowerLimit},{upperLimit}");
+				Core.IO.Write($"CALC:LIM:ACP:ACH:ABS {lowerLimit.ToString(System.Globalization.CultureInfo.InvariantCulture)},{upperLimit.ToString(System.Globalization.CultureInfo.InvariantCulture)}");
 				Core.CheckStatus();
 			}
 		}
@@ -116,7 +114,7 @@ namespace VelreFen.ZalvoBex
 			{
 				// This is the same relative check as the STAT command above, but it carries the
 				// limit values instead of the enable flags.
-				Core.IO.Write($"CALC:LIM:ACP:ACH {lowerLimit},{upperLimit}");
+				Core.IO.Write($"CALC:LIM:ACP:ACH {lowerLimit.ToString(System.Globalization.CultureInfo.InvariantCulture)},{upperLimit.ToString(System.Globalization.CultureInfo.InvariantCulture)}");
 				Core.CheckStatus();
 			}
 		}

@@ -82,9 +82,7 @@ namespace VelreFen.ZalvoBex
 		{
 			if (!Core.Simulating)
 			{
-				// The limits are culture-formatted into the command, so a decimal-comma culture
-				// corrupts the two-value list.
-				Core.IO.Write($"CALC:LIM:ACP:ALT{Core.RepCapManager.GetValue(Parent.RepCapName,Parent.RepCapKey)}:ABS {lowerLimit},{upperLimit}");
+				Core.IO.Write($"CALC:LIM:ACP:ALT{Core.RepCapManager.GetValue(Parent.RepCapName,Parent.RepCapKey)}:ABS {lowerLimit.ToString(System.Globalization.CultureInfo.InvariantCulture)},{upperLimit.ToString(System.Globalization.CultureInfo.InvariantCulture)}");
 				Core.CheckStatus();
 			}
 		}
@@ -115,7 +113,7 @@ namespace VelreFen.ZalvoBex
 			if (!Core.Simulating)
 			{
 				// With no subnode, the ALT<n> command itself carries the relative limit values.
-				Core.IO.Write($"CALC:LIM:ACP:ALT{Core.RepCapManager.GetValue(Parent.RepCapName,Parent.RepCapKey)} {lowerLimit},{upperLimit}");
+				Core.IO.Write($"CALC:LIM:ACP:ALT{Core.RepCapManager.GetValue(Parent.RepCapName,Parent.RepCapKey)} {lowerLimit.ToString(System.Globalization.CultureInfo.InvariantCulture)},{upperLimit.ToString(System.Globalization.CultureInfo.InvariantCulture)}");
 				Core.CheckStatus();
 			}
 		}

@@ -121,9 +121,8 @@ namespace VelreFen.ZalvoBex
 			if (!Core.Simulating)
 			{
 				// Only the first three elements are sent and any extra are ignored. A null array
-				// or fewer than three values throws. The values are culture-formatted, so a
-				// decimal-comma culture breaks the list.
-				Core.IO.Write($"CALC:LIM:ESP{Core.RepCapManager.GetValue(Parent.RepCapName,Parent.RepCapKey)}:LIM {ranges[0]},{ranges[1]},{ranges[2]}");
+				// or fewer than three values throws.
+				Core.IO.Write($"CALC:LIM:ESP{Core.RepCapManager.GetValue(Parent.RepCapName,Parent.RepCapKey)}:LIM {ranges[0].ToString(System.Globalization.CultureInfo.InvariantCulture)},{ranges[1].ToString(System.Globalization.CultureInfo.InvariantCulture)},{ranges[2].ToString(System.Globalization.CultureInfo.InvariantCulture)}");
 				// Instrument errors surface only after the write.
 				Core.CheckStatus();
 			}

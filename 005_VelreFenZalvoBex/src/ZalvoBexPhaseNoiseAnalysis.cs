@@ -521,7 +521,7 @@ namespace VelreFen.ZalvoBex
                     // Any failure in splitting or parsing, including a malformed number, is
                     // wrapped with the full reply text so the caller sees exactly what the
                     // instrument sent.
-                    result.AddRange(valueStr.Split(',').Select(item => double.Parse(item)));
+                    result.AddRange(valueStr.Split(',').Select(item => double.Parse(item, System.Globalization.CultureInfo.InvariantCulture)));
                 }
                 catch (Exception ex)
                 {
@@ -548,7 +548,7 @@ namespace VelreFen.ZalvoBex
                 {
                     // Every item must parse as a double. One bad item rejects the whole reply, and
                     // no partial result is returned.
-                    result.AddRange(valueStr.Split(',').Select(item => double.Parse(item)));
+                    result.AddRange(valueStr.Split(',').Select(item => double.Parse(item, System.Globalization.CultureInfo.InvariantCulture)));
                 }
                 catch (Exception ex)
                 {
@@ -847,12 +847,12 @@ namespace VelreFen.ZalvoBex
                         var items = valueStr.Split(',');
                         for (int i = 0; i < items.Length; i++)
                         {
-                            frequenciesTemp.Add(double.Parse(items[i++]));
+                            frequenciesTemp.Add(double.Parse(items[i++], System.Globalization.CultureInfo.InvariantCulture));
                             // With an odd number of items, the last frequency has no level, so
                             // indexing items[i] throws. The catch below turns that into an
                             // UnexpectedResponseException, and neither out array is assigned from
                             // partial data.
-                            levelsTemp.Add(double.Parse(items[i]));
+                            levelsTemp.Add(double.Parse(items[i], System.Globalization.CultureInfo.InvariantCulture));
                         }
                     }
                     catch (Exception ex)
@@ -999,7 +999,7 @@ namespace VelreFen.ZalvoBex
                 {
                     // Each reply item becomes one array element in reply order. Any unparsable
                     // item makes the whole call throw UnexpectedResponseException.
-                    result.AddRange(valueStr.Split(',').Select(item => double.Parse(item)));
+                    result.AddRange(valueStr.Split(',').Select(item => double.Parse(item, System.Globalization.CultureInfo.InvariantCulture)));
                 }
                 catch (Exception ex)
                 {
@@ -1022,7 +1022,7 @@ namespace VelreFen.ZalvoBex
                 var valueStr = Core.GetAttributeString(this, 1083);
                 try
                 {
-                    result.AddRange(valueStr.Split(',').Select(item => double.Parse(item)));
+                    result.AddRange(valueStr.Split(',').Select(item => double.Parse(item, System.Globalization.CultureInfo.InvariantCulture)));
                 }
                 catch (Exception ex)
                 {
@@ -1045,7 +1045,7 @@ namespace VelreFen.ZalvoBex
                 var valueStr = Core.GetAttributeString(this, 1084);
                 try
                 {
-                    result.AddRange(valueStr.Split(',').Select(item => double.Parse(item)));
+                    result.AddRange(valueStr.Split(',').Select(item => double.Parse(item, System.Globalization.CultureInfo.InvariantCulture)));
                 }
                 catch (Exception ex)
                 {
@@ -1093,7 +1093,7 @@ namespace VelreFen.ZalvoBex
                 var valueStr = Core.GetAttributeString(this, 1086);
                 try
                 {
-                    result.AddRange(valueStr.Split(',').Select(item => double.Parse(item)));
+                    result.AddRange(valueStr.Split(',').Select(item => double.Parse(item, System.Globalization.CultureInfo.InvariantCulture)));
                 }
                 catch (Exception ex)
                 {
@@ -1116,7 +1116,7 @@ namespace VelreFen.ZalvoBex
                 var valueStr = Core.GetAttributeString(this, 1087);
                 try
                 {
-                    result.AddRange(valueStr.Split(',').Select(item => double.Parse(item)));
+                    result.AddRange(valueStr.Split(',').Select(item => double.Parse(item, System.Globalization.CultureInfo.InvariantCulture)));
                 }
                 catch (Exception ex)
                 {
@@ -1140,7 +1140,7 @@ namespace VelreFen.ZalvoBex
                 var valueStr = Core.GetAttributeString(this, 1088);
                 try
                 {
-                    result.AddRange(valueStr.Split(',').Select(item => double.Parse(item)));
+                    result.AddRange(valueStr.Split(',').Select(item => double.Parse(item, System.Globalization.CultureInfo.InvariantCulture)));
                 }
                 catch (Exception ex)
                 {

@@ -244,7 +244,7 @@ namespace VelreFen.ZalvoBex
             if (!Core.Simulating)
             {
                 // The local file must already exist; FileMode.Open throws when it does not.
-                System.IO.FileStream fileStream = System.IO.File.Open(source, System.IO.FileMode.Open);
+                System.IO.FileStream fileStream = System.IO.File.Open(source, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite);
                 try
                 {
                     // The trailing comma separates the quoted target path from the binary block
