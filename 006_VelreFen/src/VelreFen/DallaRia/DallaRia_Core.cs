@@ -854,7 +854,7 @@ namespace VelreFen.DallaRia
             {
                 // FileMode.Open requires the local source file to exist; a missing file throws
                 // before anything is sent to the instrument.
-                using (System.IO.FileStream stream = System.IO.File.Open(source, System.IO.FileMode.Open))
+                using (System.IO.FileStream stream = System.IO.File.Open(source, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite))
                 {
                     // The trailing comma separates the quoted destination name from the binary
                     // block that WriteBinaryDataBlock appends after it.
