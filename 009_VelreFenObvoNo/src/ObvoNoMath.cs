@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Globalization;
 using Ivi.Driver;
 using IVINET.Internal;
 
@@ -224,10 +225,8 @@ namespace VelreFen.ObvoNo
                     expression = $"{opValue}({source1Value},{noiseReject})";
                     break;
                 case MathOperator.Rescale:
-                    // a and b are formatted with the current culture by string interpolation. A
-                    // culture that uses a decimal comma would put extra commas into the argument
-                    // list.
-                    expression = $"{opValue}({source1Value},{a},{b})";
+                    // a and b are formatted with the invariant culture, so the decimal separator is a point.
+                    expression = $"{opValue}({source1Value},{a.ToString(CultureInfo.InvariantCulture)},{b.ToString(CultureInfo.InvariantCulture)})";
                     break;
                 case MathOperator.AbsoluteValue:
                 case MathOperator.Integral:
