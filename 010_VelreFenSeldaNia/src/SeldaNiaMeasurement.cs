@@ -1,6 +1,7 @@
 namespace VelreFen.SeldaNia
 {
 	using System;
+	using System.Globalization;
 
 	/// <summary>
 	/// Defines the members that make up the SeldaNiaMeasurement class.
@@ -205,9 +206,9 @@ namespace VelreFen.SeldaNia
 			Core.CheckStatus();
 
 			Double resultDbl;
-			// A reply that does not parse returns NaN instead of throwing; TryParse uses the
-			// current culture, so a comma-decimal locale can turn valid replies into NaN.
-			if (! Double.TryParse(result, out resultDbl))
+			// A reply that does not parse returns NaN instead of throwing; it is parsed with the
+			// invariant culture, so the decimal point is '.' whatever the current locale.
+			if (! Double.TryParse(result, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out resultDbl))
 			{
 				return Double.NaN;
 			}
