@@ -261,7 +261,7 @@ namespace VelreFen.EvteTix {
             DataTypeErrors.AssertAttrDataType(at, AttrDataType.Real64, "Callback evtetix_seconds_WriteCallback");
             // The value is multiplied by 1000 before sending, so 0.5 goes out as 500. It must
             // already be a boxed double, because a boxed int fails the cast.
-            var cmd = $"{at.BuildCommandString(repCapValues)} {(double)value * 1000}";
+            var cmd = $"{at.BuildCommandString(repCapValues)} {RsDrvFormat.ToDoubleString((double)value * 1000)}";
             WriteAttrCommand(at, cmd);
         }
 

@@ -1,6 +1,7 @@
 namespace VelreFen.EvteTix
 {
 	using System;
+	using System.Globalization;
 	using System.Linq;
 	using System.ComponentModel;
 	using Ivi.Driver;
@@ -151,8 +152,7 @@ namespace VelreFen.EvteTix
 				// back as zero rather than throwing.
 				int.TryParse(splittedResults[0], out dataBits);
 				int.TryParse(splittedResults[1], out errors);
-				// The rate is parsed with the current culture's double.TryParse overload.
-				double.TryParse(splittedResults[2], out bitErrorRate);
+				double.TryParse(splittedResults[2], NumberStyles.Float, CultureInfo.InvariantCulture, out bitErrorRate);
 				int.TryParse(splittedResults[3], out measurementStatus);
 				int.TryParse(splittedResults[4], out clockLineStatus);
 				int.TryParse(splittedResults[5], out dataLineStatus);

@@ -279,7 +279,7 @@ namespace VelreFen.EvteTix
             {
                 // FileMode.Open requires the source to exist. A missing file throws from File.Open
                 // before anything is sent to the instrument.
-                using (FileStream fs = File.Open(source, FileMode.Open))
+                using (FileStream fs = File.Open(source, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 {
                     // The trailing comma after the quoted name separates it from the binary block
                     // that follows. The path quoting matches the read direction, so apostrophes in
