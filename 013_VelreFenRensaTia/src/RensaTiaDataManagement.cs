@@ -320,7 +320,7 @@ namespace VelreFen.RensaTia {
                 string command = ":MMEM:DATA '" + EscapeQuotes(destination) + "'," ;
 
                 // Read file and write it as data block
-                using (FileStream fs = File.Open(source, FileMode.Open))
+                using (FileStream fs = File.Open(source, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 {
                     Core.IO.WriteBinaryDataBlock(command, fs);
                 }
