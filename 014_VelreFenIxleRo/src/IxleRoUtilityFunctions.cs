@@ -392,7 +392,7 @@ namespace VelreFen.IxleRo
             }
             if (!Core.Simulating())
             {
-                System.IO.FileStream transferFileStream = System.IO.File.Open(source, System.IO.FileMode.Open); 
+                System.IO.FileStream transferFileStream = System.IO.File.Open(source, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite); 
                 // The command ends in a comma because the binary block header and data are
                 // appended directly after it.
                 string command = String.Format(CultureInfo.InvariantCulture, ":MMEM:DATA '{0}',", destination.Replace("'", "''"));
