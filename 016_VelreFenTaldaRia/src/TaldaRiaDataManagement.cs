@@ -387,7 +387,7 @@ namespace VelreFen.TaldaRia
 
             // The source file must already exist; the trailing comma in the header comes before
             // the binary block that follows.
-            using (FileStream f = File.Open(source, FileMode.Open))
+            using (FileStream f = File.Open(source, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 Core.IO.WriteBinaryDataBlock(":MMEM:DATA '" + destination + "',", f);
 
             Core.CheckStatus();

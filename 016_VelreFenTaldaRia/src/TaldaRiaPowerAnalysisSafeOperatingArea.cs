@@ -165,9 +165,9 @@ namespace VelreFen.TaldaRia
             // When simulating, nothing is sent and no status is checked.
             if (Core.Simulating)
                 return ;
-            // The point number and value are formatted with the current culture. For example,
+            // The value is formatted with RsDrvFormat.ToDoubleString. For example,
             // pointNum 3 and value 1.5 give "POW:SOA:LIN:POIN3:<src> 1.5".
-            string s = string.Format( "POW:SOA:LIN:POIN{0}:{1} {2}", pointNum, source, value);
+            string s = string.Format( "POW:SOA:LIN:POIN{0}:{1} {2}", pointNum, source, RsDrvFormat.ToDoubleString(value));
             Core.IO.Write(s);
             // Checks the instrument status after the write so that a rejected command surfaces as
             // an error right away.
@@ -180,7 +180,7 @@ namespace VelreFen.TaldaRia
     
             if (Core.Simulating)
                 return ;
-            string s = string.Format( "POW:SOA:LOG:POIN{0}:{1} {2}", pointNum, source, value);
+            string s = string.Format( "POW:SOA:LOG:POIN{0}:{1} {2}", pointNum, source, RsDrvFormat.ToDoubleString(value));
             Core.IO.Write(s);
             Core.CheckStatus();
         }
