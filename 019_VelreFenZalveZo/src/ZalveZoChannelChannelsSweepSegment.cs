@@ -133,7 +133,7 @@ namespace VelreFen.ZalveZo
 				else
 					measDelayString = IVINET.Internal.RsDrvFormat.ToDoubleString (measDelay);
 				command = string.Format ("{0} {1},{2},{3},{4},{5},0,{6},{7},{8},AUTO,{9}", command, IVINET.Internal.RsDrvFormat.ToDoubleString (startFrequency), IVINET.Internal.RsDrvFormat.ToDoubleString (stopFrequency), numberOfSweepPoints, 
-				                         IVINET.Internal.RsDrvFormat.ToDoubleString (power), measDelayString, measBandwidth, pSideband, pSelectivity, pFrequencyMode);
+				                         IVINET.Internal.RsDrvFormat.ToDoubleString (power), measDelayString, IVINET.Internal.RsDrvFormat.ToDoubleString (measBandwidth), pSideband, pSelectivity, pFrequencyMode);
 				Core.IO.WriteWithOpc (command);
 				
 				Core.CheckStatus();
@@ -151,11 +151,11 @@ namespace VelreFen.ZalveZo
 		/// </param>
 		public void Import ( Double channel, string sweepSegmentFile )
 		{
-            // The channel is a Double written with the current culture's format. The file name is
+            // The channel is a Double written with RsDrvFormat.ToDoubleString. The file name is
             // wrapped in single quotes, so a quote inside the name would end the argument early.
             if ( !Core.Simulating)
 			{
-				Core.IO.WriteWithOpc (string.Format("MMEM:LOAD:SEGM {0},'{1}'", channel, sweepSegmentFile));
+				Core.IO.WriteWithOpc (string.Format("MMEM:LOAD:SEGM {0},'{1}'", IVINET.Internal.RsDrvFormat.ToDoubleString (channel), sweepSegmentFile));
 				Core.CheckStatus();
 			}
         }
@@ -173,7 +173,7 @@ namespace VelreFen.ZalveZo
             // Uses the same argument layout as Import, with STOR in place of LOAD.
             if ( !Core.Simulating)
 			{
-				Core.IO.WriteWithOpc (string.Format("MMEM:STOR:SEGM {0},'{1}'", channel, sweepSegmentFile));
+				Core.IO.WriteWithOpc (string.Format("MMEM:STOR:SEGM {0},'{1}'", IVINET.Internal.RsDrvFormat.ToDoubleString (channel), sweepSegmentFile));
 				Core.CheckStatus();
 			}
         }

@@ -336,7 +336,7 @@ namespace VelreFen.ZalveZo
             {
                 // FileMode.Open throws if the local source file does not exist, before anything is
                 // sent.
-                var dataStream = File.Open(source, FileMode.Open);
+                var dataStream = File.Open(source, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 // The trailing comma is needed because the binary block follows directly after it
                 // as the second argument.
                 var command = ":MMEM:DATA '" + destination + "',";
