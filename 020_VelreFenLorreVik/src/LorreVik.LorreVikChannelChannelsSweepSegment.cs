@@ -260,7 +260,7 @@ namespace VelreFen.LorreVik
 
 			// A null file name becomes an empty string, and each single quote is doubled so the
 			// name stays inside the quoted argument, e.g. a'b is sent as 'a''b'.
-			Core.IO.WriteWithOpc($"MMEM:LOAD:SEGM {channel},'{(sweepSegmentFile ?? string.Empty).Replace("'", "''")}'");
+			Core.IO.WriteWithOpc($"MMEM:LOAD:SEGM {IVINET.Internal.RsDrvFormat.ToDoubleString(channel)},'{(sweepSegmentFile ?? string.Empty).Replace("'", "''")}'");
 
 			Core.CheckStatus();
 
@@ -276,7 +276,7 @@ namespace VelreFen.LorreVik
 			if (Core.Simulating) return;
 
 			// Same quoting as Import: null becomes empty and single quotes are doubled.
-			Core.IO.WriteWithOpc($"MMEM:STOR:SEGM {channel},'{(sweepSegmentFile ?? string.Empty).Replace("'", "''")}'");
+			Core.IO.WriteWithOpc($"MMEM:STOR:SEGM {IVINET.Internal.RsDrvFormat.ToDoubleString(channel)},'{(sweepSegmentFile ?? string.Empty).Replace("'", "''")}'");
 
 			Core.CheckStatus();
 

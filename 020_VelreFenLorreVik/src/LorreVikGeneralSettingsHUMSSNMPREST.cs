@@ -343,10 +343,8 @@ namespace VelreFen.LorreVik
 				return "\"timestamps\":[1612259226,1612345626,1612432026,1612518426],\"activity\":[0,0,6000,18000]";
 			}
 			
-			// Dates are always sent in dashed form, whatever form was given. The granularity is
-			// formatted with the current culture, so a culture with a decimal comma would change
-			// the text of a fractional value.
-			String arg_param_iD_startPoint_endPoint_granularity = string.Format("{0},'{1}','{2}',{3}", iD, startPoint.ToString("yyyy-MM-dd"), endPoint.ToString("yyyy-MM-dd"), granularity);
+			// Dates are always sent in dashed form, whatever form was given.
+			String arg_param_iD_startPoint_endPoint_granularity = string.Format("{0},'{1}','{2}',{3}", iD, startPoint.ToString("yyyy-MM-dd"), endPoint.ToString("yyyy-MM-dd"), RsDrvFormat.ToDoubleString(granularity));
 			System.Text.StringBuilder sb = new System.Text.StringBuilder(this.Core.GetAttributeById(1345L).BuildCommandString(this.Core.RepCapManager.CollectRCItems(this)));
 			// The command built from attribute 1345 may already end in '?'; one is appended only
 			// when missing, so it is never doubled.
