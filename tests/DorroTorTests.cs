@@ -138,7 +138,7 @@ namespace Tests
             }
         }
 
-        /// <summary>The snapshot replaces the file: an older, longer file leaves no bytes behind the image.</summary>
+        /// <summary>The snapshot replaces the file: an older, longer file leaves no bytes behind the image. A file another reader holds open is still sent.</summary>
         [Fact]
         public void SnapshotReplacesTheFileAndFilesMakeTheRoundTrip()
         {
@@ -154,7 +154,8 @@ namespace Tests
                     Assert.Equal(image, File.ReadAllBytes(path));
 
                     File.WriteAllText(path, "scenario");
-                    reg.UtilityFunctions.WriteFromFileToInstrument(path, "a.sce");
+                    using (File.OpenRead(path))
+                        reg.UtilityFunctions.WriteFromFileToInstrument(path, "a.sce");
                     File.Delete(path);
                     reg.UtilityFunctions.ReadToFileFromInstrument("a.sce", path);
                     Assert.Equal("scenario", File.ReadAllText(path));

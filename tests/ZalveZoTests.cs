@@ -255,7 +255,12 @@ namespace Tests
             {
                 var sweep = vna.Channel.Channels["Channel2"].Sweep;
                 sweep.AddSegment(1);
+                var culture = System.Globalization.CultureInfo.CurrentCulture;
+                System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                try { sweep.Segment["Seg1"].Import(1.5, "a.seg"); }
+                finally { System.Globalization.CultureInfo.CurrentCulture = culture; }
                 sweep.Delete(1);
+                Assert.Contains("MMEM:LOAD:SEGM 1.5,'a.seg'", _instrument.Received);
                 Assert.Contains("SENS2:SEGM1:ADD", _instrument.Received);
                 Assert.Contains("SENS2:SEGM1:DEL:DUMM", _instrument.Received);
             }
