@@ -82,7 +82,7 @@ namespace VelreFen.ZalvoBex
 		{
 			if (!Core.Simulating)
 			{
-				Core.IO.Write($"CALC:LIM:ACP:ACH:ABS {lowerLimit.ToString(System.Globalization.CultureInfo.InvariantCulture)},{upperLimit.ToString(System.Globalization.CultureInfo.InvariantCulture)}");
+				Core.IO.Write(string.Create(System.Globalization.CultureInfo.InvariantCulture, $"CALC:LIM:ACP:ACH:ABS {lowerLimit},{upperLimit}"));
 				Core.CheckStatus();
 			}
 		}
@@ -114,7 +114,7 @@ namespace VelreFen.ZalvoBex
 			{
 				// This is the same relative check as the STAT command above, but it carries the
 				// limit values instead of the enable flags.
-				Core.IO.Write($"CALC:LIM:ACP:ACH {lowerLimit.ToString(System.Globalization.CultureInfo.InvariantCulture)},{upperLimit.ToString(System.Globalization.CultureInfo.InvariantCulture)}");
+				Core.IO.Write(string.Create(System.Globalization.CultureInfo.InvariantCulture, $"CALC:LIM:ACP:ACH {lowerLimit},{upperLimit}"));
 				Core.CheckStatus();
 			}
 		}

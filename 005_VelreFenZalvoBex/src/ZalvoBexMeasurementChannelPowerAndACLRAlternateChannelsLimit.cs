@@ -82,7 +82,7 @@ namespace VelreFen.ZalvoBex
 		{
 			if (!Core.Simulating)
 			{
-				Core.IO.Write($"CALC:LIM:ACP:ALT{Core.RepCapManager.GetValue(Parent.RepCapName,Parent.RepCapKey)}:ABS {lowerLimit.ToString(System.Globalization.CultureInfo.InvariantCulture)},{upperLimit.ToString(System.Globalization.CultureInfo.InvariantCulture)}");
+				Core.IO.Write(string.Create(System.Globalization.CultureInfo.InvariantCulture, $"CALC:LIM:ACP:ALT{Core.RepCapManager.GetValue(Parent.RepCapName,Parent.RepCapKey)}:ABS {lowerLimit},{upperLimit}"));
 				Core.CheckStatus();
 			}
 		}
@@ -113,7 +113,7 @@ namespace VelreFen.ZalvoBex
 			if (!Core.Simulating)
 			{
 				// With no subnode, the ALT<n> command itself carries the relative limit values.
-				Core.IO.Write($"CALC:LIM:ACP:ALT{Core.RepCapManager.GetValue(Parent.RepCapName,Parent.RepCapKey)} {lowerLimit.ToString(System.Globalization.CultureInfo.InvariantCulture)},{upperLimit.ToString(System.Globalization.CultureInfo.InvariantCulture)}");
+				Core.IO.Write(string.Create(System.Globalization.CultureInfo.InvariantCulture, $"CALC:LIM:ACP:ALT{Core.RepCapManager.GetValue(Parent.RepCapName,Parent.RepCapKey)} {lowerLimit},{upperLimit}"));
 				Core.CheckStatus();
 			}
 		}

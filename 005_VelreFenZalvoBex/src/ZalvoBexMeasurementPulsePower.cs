@@ -120,7 +120,7 @@ namespace VelreFen.ZalvoBex
 			{
 				// The four values are sent comma-separated in parameter order, for example
 				// "0,0.001,0.01,2". Reordering the arguments changes what the instrument receives.
-				string cmdValue = $"{timeOffset.ToString(System.Globalization.CultureInfo.InvariantCulture)},{measTime.ToString(System.Globalization.CultureInfo.InvariantCulture)},{pulsePeriod.ToString(System.Globalization.CultureInfo.InvariantCulture)},{numberOfPulses}";
+				string cmdValue = string.Create(System.Globalization.CultureInfo.InvariantCulture, $"{timeOffset},{measTime},{pulsePeriod},{numberOfPulses}");
 				Core.IO.Write("CALC:MARK:FUNC:MSUM " + cmdValue);
 				Core.CheckStatus();
 			}
@@ -136,7 +136,7 @@ namespace VelreFen.ZalvoBex
 			{
 				// Trigger source and detector are turned into instrument keywords by the Ex range
 				// tables. The numeric values are formatted with the invariant culture.
-				string cmdValue = $"{frequency.ToString(System.Globalization.CultureInfo.InvariantCulture)},{rBW.ToString(System.Globalization.CultureInfo.InvariantCulture)},{measTime.ToString(System.Globalization.CultureInfo.InvariantCulture)},{Core.Ex.ZalvoBex_rngTriggerSource.GetCmdString(triggerSource)},{triggerLevel.ToString(System.Globalization.CultureInfo.InvariantCulture)},{triggerOffset.ToString(System.Globalization.CultureInfo.InvariantCulture)},{Core.Ex.ZalvoBex_rngPulsePowerDetector.GetCmdString(detector)},{numberOfPulses}";
+				string cmdValue = string.Create(System.Globalization.CultureInfo.InvariantCulture, $"{frequency},{rBW},{measTime},{Core.Ex.ZalvoBex_rngTriggerSource.GetCmdString(triggerSource)},{triggerLevel},{triggerOffset},{Core.Ex.ZalvoBex_rngPulsePowerDetector.GetCmdString(detector)},{numberOfPulses}");
 				Core.IO.Write("SENS:MPOW:SEQ " + cmdValue);
 				Core.CheckStatus();
 			}
@@ -151,7 +151,7 @@ namespace VelreFen.ZalvoBex
 			// waits for the operation-complete state before CheckStatus runs.
 			if(!Core.Simulating)
 			{
-				string cmdValue = $"{frequency.ToString(System.Globalization.CultureInfo.InvariantCulture)},{rBW.ToString(System.Globalization.CultureInfo.InvariantCulture)},{measTime.ToString(System.Globalization.CultureInfo.InvariantCulture)},{Core.Ex.ZalvoBex_rngTriggerSource.GetCmdString(triggerSource)},{triggerLevel.ToString(System.Globalization.CultureInfo.InvariantCulture)},{triggerOffset.ToString(System.Globalization.CultureInfo.InvariantCulture)},{Core.Ex.ZalvoBex_rngPulsePowerDetector.GetCmdString(detector)},{numberOfPulses}";
+				string cmdValue = string.Create(System.Globalization.CultureInfo.InvariantCulture, $"{frequency},{rBW},{measTime},{Core.Ex.ZalvoBex_rngTriggerSource.GetCmdString(triggerSource)},{triggerLevel},{triggerOffset},{Core.Ex.ZalvoBex_rngPulsePowerDetector.GetCmdString(detector)},{numberOfPulses}");
 				string buffer = "SENS:MPOW:SEQ " + cmdValue;
 				Core.IO.WriteWithOpc(buffer);
 				Core.CheckStatus();
@@ -166,7 +166,7 @@ namespace VelreFen.ZalvoBex
 			// As in QueryListOfPulsePowers, simulation returns five zeros without sending the
 			// query.
 			if(Core.Simulating) {return new double[5];}
-			string cmdValue = $"{frequency.ToString(System.Globalization.CultureInfo.InvariantCulture)},{rBW.ToString(System.Globalization.CultureInfo.InvariantCulture)},{measTime.ToString(System.Globalization.CultureInfo.InvariantCulture)},{Core.Ex.ZalvoBex_rngTriggerSource.GetCmdString(triggerSource)},{triggerLevel.ToString(System.Globalization.CultureInfo.InvariantCulture)},{triggerOffset.ToString(System.Globalization.CultureInfo.InvariantCulture)},{Core.Ex.ZalvoBex_rngPulsePowerDetector.GetCmdString(detector)},{numberOfPulses}";
+			string cmdValue = string.Create(System.Globalization.CultureInfo.InvariantCulture, $"{frequency},{rBW},{measTime},{Core.Ex.ZalvoBex_rngTriggerSource.GetCmdString(triggerSource)},{triggerLevel},{triggerOffset},{Core.Ex.ZalvoBex_rngPulsePowerDetector.GetCmdString(detector)},{numberOfPulses}");
 			// The configuration travels as parameters of the query itself, so setup and readback
 			// happen in a single exchange.
 			double[] result = Core.IO.QueryAsciiDoubleArray("SENS:MPOW:SEQ? " + cmdValue, null);

@@ -122,7 +122,7 @@ namespace VelreFen.ZalvoBex
 			{
 				// Only the first three elements are sent and any extra are ignored. A null array
 				// or fewer than three values throws.
-				Core.IO.Write($"CALC:LIM:ESP{Core.RepCapManager.GetValue(Parent.RepCapName,Parent.RepCapKey)}:LIM {ranges[0].ToString(System.Globalization.CultureInfo.InvariantCulture)},{ranges[1].ToString(System.Globalization.CultureInfo.InvariantCulture)},{ranges[2].ToString(System.Globalization.CultureInfo.InvariantCulture)}");
+				Core.IO.Write(string.Create(System.Globalization.CultureInfo.InvariantCulture, $"CALC:LIM:ESP{Core.RepCapManager.GetValue(Parent.RepCapName,Parent.RepCapKey)}:LIM {ranges[0]},{ranges[1]},{ranges[2]}"));
 				// Instrument errors surface only after the write.
 				Core.CheckStatus();
 			}
