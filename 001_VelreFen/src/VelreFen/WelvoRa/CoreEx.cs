@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text;
 using System.Threading;
 using Ivi.Driver;
@@ -264,14 +265,13 @@ namespace VelreFen.WelvoRa
 			switch (at.DataType)
 			{
 				// The instrument may answer these integer queries in floating-point form.
-				// Convert.ToInt32 on a string uses the current culture and does not accept a
-				// decimal point or exponent, so the text response must already be a plain integer
-				// for this to succeed.
+				// The text response is parsed as a double with the invariant culture, so a decimal
+				// point or exponent is accepted, and then converted to the integer type.
 				case AttrDataType.Int32:
-					retVal = Convert.ToInt32(response);
+					retVal = Convert.ToInt32(Convert.ToDouble(response, CultureInfo.InvariantCulture));
 					break;
 				case AttrDataType.Int64:
-					retVal = Convert.ToInt64(response);
+					retVal = Convert.ToInt64(Convert.ToDouble(response, CultureInfo.InvariantCulture));
 					break;
 				case AttrDataType.Enum:
 					// The discrete table maps the number by value, so "5.000000E+01" matches "50".
