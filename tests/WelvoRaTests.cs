@@ -68,6 +68,8 @@ namespace Tests
 
                 _instrument.SetAnswer("VOLT:AC:BAND", "5.000000E+01");
                 Assert.Equal(Bandwidth.Medium, dmm.ACMeasurements.Voltage.ACVoltageDetectorBandwidth);
+                _instrument.SetAnswer("TRIG:COUN", "1.000000E+01");
+                Assert.Equal(10, dmm.TriggerConfiguration.Count);
             }
         }
 
