@@ -199,7 +199,7 @@ namespace VelreFen.DorroTor
 								return new byte[]{0};
 						}
 						
-						byte[] value = Core.IO.QueryBinaryDataBlock("MMEM:DATA? '" + EscapeQuotes(fileName) + "',");
+						byte[] value = Core.IO.QueryBinaryDataBlock("MMEM:DATA? '" + EscapeQuotes(fileName) + "'");
 						Core.CheckStatus();
 						return value;
 				}
