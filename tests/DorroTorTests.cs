@@ -138,7 +138,7 @@ namespace Tests
             }
         }
 
-        /// <summary>The snapshot replaces the file: an older, longer file leaves no bytes behind the image. A file another reader holds open is still sent.</summary>
+        /// <summary>The snapshot replaces the file: an older, longer file leaves no bytes behind the image. A file another reader holds open is still sent, and a block written to a file reads back.</summary>
         [Fact]
         public void SnapshotReplacesTheFileAndFilesMakeTheRoundTrip()
         {
@@ -159,6 +159,10 @@ namespace Tests
                     File.Delete(path);
                     reg.UtilityFunctions.ReadToFileFromInstrument("a.sce", path);
                     Assert.Equal("scenario", File.ReadAllText(path));
+
+                    reg.GeneralInstrumentSettings.MMEMorySubsystem.BlockDataWrite("b.bin", 5, "hello");
+                    Assert.Equal("hello", System.Text.Encoding.ASCII.GetString(reg.GeneralInstrumentSettings.MMEMorySubsystem.BlockDataRead("b.bin", 5)));
+                    Assert.Contains("MMEM:DATA? 'b.bin'", _instrument.Received);
                 }
             }
             finally
