@@ -147,9 +147,9 @@ namespace VelreFen.BeldeTo
                         return new Attr(232L, "JQD Query BER Post-Reed-Solomon Uncorrected Bits", AttrDataType.Real64, AttrAccess.ReadOnly, 0.0) { Command = "READ:JQD:BER:BITS:RSOL:POST:UNC?" };
 
                     case 0x21:
-                        // This is the only JQD query here that uses the READ:D30 prefix. Change
+                        // This query uses the READ:JQD prefix like the other JQD queries here. Change
                         // the command text only together with the instrument command it targets.
-                        return new Attr(233L, "JQD Query CER Corrected", AttrDataType.Real64, AttrAccess.ReadOnly, 0.0) { Command = "READ:D30:CER:CORR?" };
+                        return new Attr(233L, "JQD Query CER Corrected", AttrDataType.Real64, AttrAccess.ReadOnly, 0.0) { Command = "READ:JQD:CER:CORR?" };
 
                     case 0x22:
                         return new Attr(234L, "JQD Query CER Uncorrected", AttrDataType.Real64, AttrAccess.ReadOnly, 0.0) { Command = "READ:JQD:CER:UNC?" };
