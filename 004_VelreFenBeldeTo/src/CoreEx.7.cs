@@ -137,7 +137,7 @@ namespace VelreFen.BeldeTo
                 // tables.
                 case 63L: return new Attr(463, @"DS SpecAn Configure Auto RBW Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, true) { Command = @"SAD:BWID:AUTO" };
                 case 64L: return new Attr(464, @"DS SpecAn Configure Manual RBW", AttrDataType.Real64, AttrAccess.ReadWrite, 1000000d) { Command = @"SAD:BWID", RangeTableRanged = BeldeTo_rngRBW };
-                case 65L: return new Attr(465, @"DS SpecAn Configure Auto VBW Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, true) { Command = @"BWID:VID:AUTO" };
+                case 65L: return new Attr(465, @"DS SpecAn Configure Auto VBW Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, true) { Command = @"SAD:BWID:VID:AUTO" };
                 case 66L: return new Attr(466, @"DS SpecAn Configure Manual VBW", AttrDataType.Real64, AttrAccess.ReadWrite, 10000d) { Command = @"SAD:BWID:VID", RangeTableRanged = BeldeTo_rngVBW };
                 case 67L: return new Attr(467, @"DS SpecAn Configure Auto Average Count", AttrDataType.Boolean, AttrAccess.ReadWrite, true) { Command = @"SAD:AVER:COUN:AUTO" };
                 case 68L: return new Attr(468, @"DS SpecAn Configure Manual Average Count", AttrDataType.Int32, AttrAccess.ReadWrite, 1) { Command = @"SAD:AVER:COUN", RangeTableRanged = BeldeTo_rngAveragesCount };
