@@ -321,7 +321,7 @@ namespace VelreFen.BeldeTo {
 				// The Real64 value is checked against the attenuation range table, and the default
 				// of 0.0 must fall inside that range.
 				case 88:return new IVINET.Internal.Attr(588L,"D30A Configure Attenuation",IVINET.Internal.AttrDataType.Real64,IVINET.Internal.AttrAccess.ReadWrite,0.0){
-					Command="INP:DS:ATT",RangeTableRanged=BeldeTo_rngUSAttenuation
+					Command="INP:US:ATT",RangeTableRanged=BeldeTo_rngUSAttenuation
 				};
 				case 89:return new IVINET.Internal.Attr(589L,"D30A Configure Preamplifier Enabled",IVINET.Internal.AttrDataType.Boolean,IVINET.Internal.AttrAccess.ReadWrite,false){
 					Command="INP:US:GAIN:STAT"
