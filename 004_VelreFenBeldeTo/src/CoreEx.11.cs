@@ -33,9 +33,7 @@ namespace VelreFen.BeldeTo
 				// tables. The default of 1000000.0 here must fall inside BeldeTo_rngRBW, or the
 				// default would fail its own check.
 				case 5: return new Attr(805, "US SpecAn Configure Manual RBW", AttrDataType.Real64, AttrAccess.ReadWrite, 1000000.0) { Command = "SAUP:BWID", RangeTableRanged = BeldeTo_rngRBW };
-				// This command has no SAUP node, unlike the manual VBW entry below it. A change to
-				// one of this pair should be checked against the other.
-				case 6: return new Attr(806, "US SpecAn Configure Auto VBW Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, true) { Command = "BWID:VID:AUTO" };
+				case 6: return new Attr(806, "US SpecAn Configure Auto VBW Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, true) { Command = "SAUP:BWID:VID:AUTO" };
 				case 7: return new Attr(807, "US SpecAn Configure Manual VBW", AttrDataType.Real64, AttrAccess.ReadWrite, 10000.0) { Command = "SAUP:BWID:VID", RangeTableRanged = BeldeTo_rngVBW };
 				case 8: return new Attr(808, "US SpecAn Configure Auto Average Count", AttrDataType.Boolean, AttrAccess.ReadWrite, true) { Command = "SAUP:AVER:COUN:AUTO" };
 				case 9: return new Attr(809, "US SpecAn Configure Manual Average Count", AttrDataType.Int32, AttrAccess.ReadWrite, 1) { Command = "SAUP:AVER:COUN", RangeTableRanged = BeldeTo_rngAveragesCount };
