@@ -156,6 +156,25 @@ namespace Tests
         }
 
         [Fact]
+        public void UpstreamAttenuationAutoVbwAndJqdCerGoToTheirOwnCommands()
+        {
+            using (var dsa = Open())
+            {
+                dsa.DOCSIS30ATDMA.Configuration.SignalPath.Attenuation = 10;
+                dsa.DOCSIS31OFDMA.Configuration.SignalPath.Attenuation = 20;
+                dsa.DSSpecAn.Bandwidth.AutoVBWEnabled = false;
+                dsa.USSpecAn.Bandwidth.AutoVBWEnabled = false;
+                Assert.Contains("INP:US:ATT 10", _instrument.Received);
+                Assert.Contains("INP:US:ATT 20", _instrument.Received);
+                Assert.NotNull(_instrument.Get("SAD:BWID:VID:AUTO"));
+                Assert.NotNull(_instrument.Get("SAUP:BWID:VID:AUTO"));
+
+                _instrument.SetAnswer("READ:JQD:CER:CORR?", "0.25");
+                Assert.Equal(0.25, dsa.J83_QAM.ErrorAnalysis.CER.Corrected);
+            }
+        }
+
+        [Fact]
         public void CmRangingIqZoomGoesToTheCmRangingDisplayAfterItsRangeChecks()
         {
             using (var dsa = Open())
