@@ -453,14 +453,15 @@ namespace VelreFen.ZalvoBex
             string[] errorDelimiter = { "\",\"" };
             string[] errorRecords = Core.IO.QueryString("SYST:ERR:LIST? REM\n").Split(errorDelimiter, StringSplitOptions.None);
             Core.CheckStatus();
+            errorRecords = errorRecords.Where(r => r.Split('|').Length >= 5).ToArray();
 
 
             ErrorMessage[] entries = new ErrorMessage[errorRecords.Length];
             for (int i = 0; i < errorRecords.Length; i++)
             {
                 entries[i] = new ErrorMessage();
-                // Each record is pipe-separated as number, description, command, date and time; a
-                // record with fewer than five fields throws IndexOutOfRangeException.
+                // Each record is pipe-separated as number, description, command, date and time;
+                // records with fewer than five fields are skipped above.
                 string[] fields = errorRecords[i].Replace('\"', ' ').Trim().Split('|');
 
                 //Default the deviceErrorCode to an invalid code.
