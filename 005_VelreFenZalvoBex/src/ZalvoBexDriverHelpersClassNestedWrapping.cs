@@ -1098,8 +1098,8 @@ namespace VelreFen.ZalvoBex
                     // A value that is not above zero is sent as OFF, which covers double.NaN as
                     // well as 0 and negative values, since NaN > 0 is false. Each entry yields
                     // nine fields: frequency, ref level, attenuation, electronic attenuation or
-                    // OFF, filter, RBW, VBW, meas time and a final 0.
-                    value += string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0},{1},{2},{3},{4},{5},{6},{7},0,", frequency[i], refLevel[i], rFAttenuation[i], electronicRFAttenuation[i] > 0 ? electronicRFAttenuation[i].ToString(System.Globalization.CultureInfo.InvariantCulture) : "OFF", att.RangeTableDiscrete.GetCmdString(filterType[i]), rBW[i], vBW[i], measTime[i]);
+                    // OFF, filter, RBW, VBW, meas time and trigger level or OFF for double.NaN.
+                    value += string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0},{1},{2},{3},{4},{5},{6},{7},{8},", frequency[i], refLevel[i], rFAttenuation[i], electronicRFAttenuation[i] > 0 ? electronicRFAttenuation[i].ToString(System.Globalization.CultureInfo.InvariantCulture) : "OFF", att.RangeTableDiscrete.GetCmdString(filterType[i]), rBW[i], vBW[i], measTime[i], double.IsNaN(triggerLevel[i]) ? "OFF" : triggerLevel[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 }
                 value = value.Trim(',');
                 // A plain Write is used here, so the call returns without waiting for the sequence
@@ -1204,7 +1204,7 @@ namespace VelreFen.ZalvoBex
                     // A value that is not above zero is sent as OFF, and that includes double.NaN,
                     // because NaN > 0 is false. A positive value such as 10 is sent as its
                     // invariant-culture text, here "10".
-                    value += string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0},{1},{2},{3},{4},{5},{6},{7},0,", frequency[i], refLevel[i], rFAttenuation[i], electronicRFAttenuation[i] > 0 ? electronicRFAttenuation[i].ToString(System.Globalization.CultureInfo.InvariantCulture) : "OFF", att.RangeTableDiscrete.GetCmdString(filterType[i]), rBW[i], vBW[i], measTime[i]);
+                    value += string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0},{1},{2},{3},{4},{5},{6},{7},{8},", frequency[i], refLevel[i], rFAttenuation[i], electronicRFAttenuation[i] > 0 ? electronicRFAttenuation[i].ToString(System.Globalization.CultureInfo.InvariantCulture) : "OFF", att.RangeTableDiscrete.GetCmdString(filterType[i]), rBW[i], vBW[i], measTime[i], double.IsNaN(triggerLevel[i]) ? "OFF" : triggerLevel[i].ToString(System.Globalization.CultureInfo.InvariantCulture));
                 }
                 value = value.Trim(',');
                 // WriteWithOpc is used so the call waits for operation complete before the status
