@@ -95,8 +95,26 @@ namespace Tests
             {
                 Assert.Equal(0, sa.Utility.SelfTest().Code);
                 Assert.Equal(0, sa.Utility.ErrorQuery().Code);
+                _instrument.SetAnswer("SYST:ERR:LIST? REM", "\"\"");
+                Assert.Empty(sa.System.QueryRemoteErrors());
+                _instrument.SetAnswer("SYST:ERR:LIST? REM", "\"-222|Data out of range|FREQ:CENT 9E9|2024-03-05|12:34:56\"");
+                Assert.Equal(-222, sa.System.QueryRemoteErrors().Single().ErrorNumber);
                 sa.System.WriteString("1BAD");
                 Assert.Throws<InstrumentStatusException>(() => sa.Frequency.Center = 1.5e9);
+            }
+        }
+
+        [Fact]
+        public void ListEvaluationSendsTheGivenTriggerLevels()
+        {
+            using (var sa = Open())
+            {
+                var list = sa.Measurement.ListEvaluations;
+                double[] one = { 1 };
+                list.ConfigureAndInitiate(new[] { 1e9 }, new[] { 0.0 }, new[] { 10.0 }, new[] { double.NaN }, new[] { FilterType.Normal }, one, one, new[] { 0.001 }, new[] { 5.5 });
+                Assert.EndsWith(",0.001,5.5", _instrument.Get("SENS:LIST:POW:SEQ"));
+                list.ConfigureAndInitiateSynchronized(new[] { 1e9 }, new[] { 0.0 }, new[] { 10.0 }, new[] { double.NaN }, new[] { FilterType.Normal }, one, one, new[] { 0.001 }, new[] { double.NaN }, PrecisionTimeSpan.FromSeconds(5));
+                Assert.EndsWith(",0.001,OFF", _instrument.Get("SENS:LIST:POW:SEQ"));
             }
         }
 
