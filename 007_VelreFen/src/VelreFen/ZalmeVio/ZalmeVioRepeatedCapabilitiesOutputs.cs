@@ -1315,7 +1315,7 @@ namespace VelreFen.ZalmeVio
                 catch (Exception ex)
                 {
                     Console.Write(ex.Message);
-                    Console.ReadKey(true);
+                    throw;
                 }
                 // The instrument status is checked after the file has been written.
                 Core.CheckStatus();
