@@ -195,6 +195,9 @@ namespace Tests
                     _instrument.SetBlockAnswer("DATA:DATA?", Encoding.ASCII.GetBytes("1.0,2.0"));
                     psu.Outputs.Measurement.Logging.File.ReadFileFromInstrument("log1", Device.Internal, destination);
                     Assert.Equal("1.0,2.0", File.ReadAllText(destination));
+
+                    _instrument.SetBlockAnswer("HCOP:DATA?", new byte[] { 1, 2 });
+                    Assert.Throws<DirectoryNotFoundException>(() => psu.GeneralInstrumentSettings.HardCopy.ImageSnapshot(Path.Combine(destination + ".missing", "a.png")));
                 }
                 finally
                 {
