@@ -89,8 +89,8 @@ namespace VelreFen.CyroTro
 				{
 					// Read image data
 					Byte[] image = this.Core.IO.QueryBinaryDataBlock("HCOP:DATA?");
-					// File errors are caught here, so this method does not throw for them. It
-					// writes the message to the console and waits for a key press instead.
+					// File errors are caught here so the instrument status is still checked,
+					// and are then passed on to the caller.
 					try
 						{
 							// Create file and write image data
@@ -102,14 +102,13 @@ namespace VelreFen.CyroTro
 							writer.Close();
 							fs.Close();
 						}
-					catch (Exception e)
+					catch (Exception)
 						{
 							// file read/write Error!
-							Console.Write(e.Message);
-							// On user input
-							Console.ReadKey(true);
+							this.Core.CheckStatus();
+							throw;
 						}
-					// Runs even if the file write failed, so instrument errors are still reported.
+					// Runs after a successful file write; a failed write checks status in the catch block.
 					this.Core.CheckStatus();
 				}
 		}
