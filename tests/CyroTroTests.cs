@@ -140,6 +140,7 @@ namespace Tests
                     _instrument.SetBlockAnswer("HCOP:DATA?", new byte[] { 0x89, 0x50, 0x4E, 0x47 });
                     lcr.Device.Hardcopy.ImageSnapshot(image);
                     Assert.Equal(new byte[] { 0x89, 0x50, 0x4E, 0x47 }, File.ReadAllBytes(image));
+                    Assert.Throws<DirectoryNotFoundException>(() => lcr.Device.Hardcopy.ImageSnapshot(Path.Combine(image + ".missing", "a.png")));
                 }
                 finally
                 {
