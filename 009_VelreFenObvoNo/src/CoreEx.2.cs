@@ -320,17 +320,21 @@ namespace VelreFen.ObvoNo
         /// </summary>
         private string queryFormatHexString(RepCapItemCollection repCapValues, Attr attribute, string context)
         {
+            // Attribute 1204 is switched to Hex before the query runs and restored after the
+            // reply was read.
+            var previous = GetAttributeEnum<DataFormat>(repCapValues, 1204L);
+            if (previous != DataFormat.Hex)
+                SetAttributeEnum(repCapValues, 1204L, DataFormat.Hex);
+
             var cmd = buildQueryCommand(repCapValues, attribute);
 
             var retVal = queryAnyAttrDataType(cmd, attribute, context) as string;
             if (retVal == null)
+            {
+                if (previous != DataFormat.Hex)
+                    SetAttributeEnum(repCapValues, 1204L, previous);
                 throw new UnexpectedResponseException(context);
-
-            // The query has already run at this point, so the switch of attribute 1204 to Hex and
-            // its restore come after the reply was read.
-            var previous = GetAttributeEnum<DataFormat>(repCapValues, 1204L);
-            if (previous != DataFormat.Hex)
-                SetAttributeEnum(repCapValues, 1204L, DataFormat.Hex);
+            }
 
             // The prefix is removed only when it sits at the very start. Text without it is
             // returned unchanged.
