@@ -663,6 +663,7 @@ namespace VelreFen.ObvoNo
         {
             if (!_iviChanToTriggerSrc.ContainsKey(source)) throw new ValueNotSupportedException(nameof(source), source);
             rsTrigger.Event[RepCapTriggerEvent.TrigA].Source = _iviChanToTriggerSrc[source];
+            rsTrigger.Event[RepCapTriggerEvent.TrigA].Channel[_triggerSrcToIviChan[TrigASource]].Level = level;
             // The instrument stores a width window as a centre width plus a half-span delta, not
             // as two edges, so the two IVI thresholds are folded into that form here. For a low of
             // 2 µs and a high of 6 µs, width is (6 + 2) / 2 = 4 µs and delta is |6 − 2| / 2 = 2
