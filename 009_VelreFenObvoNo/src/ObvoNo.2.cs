@@ -235,8 +235,8 @@ namespace VelreFen.ObvoNo {
         public double ReadMeasurementResultsStatistics(Ivi.Driver.PrecisionTimeSpan maximumTime, MeasurementStatistics statisticsType) {
             {
                 int timeout = Core.GetAttributeInt(1362);
-                // Only the Milliseconds member of maximumTime is passed here, as an int.
-                Core.SetAttributeInt(1362, maximumTime.Milliseconds);
+                // The whole of maximumTime is passed here in milliseconds, as an int.
+                Core.SetAttributeInt(1362, (int)maximumTime.TotalMilliseconds);
                 try {
                     // The fetch below runs only after this event returns and the timeout is
                     // restored. If the event throws, no value is fetched.
