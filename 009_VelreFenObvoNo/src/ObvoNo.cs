@@ -345,12 +345,12 @@ namespace VelreFen.ObvoNo
             {
                 switch (value)
                 {
-                    case Ivi.Scope.AcquisitionType.Normal: rsAcquisition.Mode = AcquisitionMode.Sample; break;
-                    case Ivi.Scope.AcquisitionType.PeakDetect: rsAcquisition.Mode = AcquisitionMode.PeakDetect; break;
-                    case Ivi.Scope.AcquisitionType.Envelope: rsAcquisition.Mode = AcquisitionMode.Envelope; break;
-                    case Ivi.Scope.AcquisitionType.Average: rsAcquisition.Mode = AcquisitionMode.Average; break;
-                    // HighResolution is expressed as Sample mode plus high definition. Other
-                    // values do not switch high definition off, so it stays enabled after a later
+                    case Ivi.Scope.AcquisitionType.Normal: rsAcquisition.HighDefinition.Enabled = false; rsAcquisition.Mode = AcquisitionMode.Sample; break;
+                    case Ivi.Scope.AcquisitionType.PeakDetect: rsAcquisition.HighDefinition.Enabled = false; rsAcquisition.Mode = AcquisitionMode.PeakDetect; break;
+                    case Ivi.Scope.AcquisitionType.Envelope: rsAcquisition.HighDefinition.Enabled = false; rsAcquisition.Mode = AcquisitionMode.Envelope; break;
+                    case Ivi.Scope.AcquisitionType.Average: rsAcquisition.HighDefinition.Enabled = false; rsAcquisition.Mode = AcquisitionMode.Average; break;
+                    // HighResolution is expressed as Sample mode plus high definition. The other
+                    // types switch high definition off, so it does not stay enabled after a later
                     // change of type.
                     case Ivi.Scope.AcquisitionType.HighResolution: rsAcquisition.Mode = AcquisitionMode.Sample; rsAcquisition.HighDefinition.Enabled = true; break;
                     default: throw new Ivi.Driver.ValueNotSupportedException("Type", value.ToString());
