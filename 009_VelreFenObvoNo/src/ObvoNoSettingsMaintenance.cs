@@ -105,7 +105,7 @@ namespace VelreFen.ObvoNo
 			// The current timeout is saved first so that it can be put back after the call.
 			int existingMilliseconds = Core.GetAttributeInt(1362);
 			// This timeout stays in force only for the event below.
-			Core.SetAttributeInt(1362, maximumTimeout.Milliseconds);
+			Core.SetAttributeInt(1362, (int)maximumTimeout.TotalMilliseconds);
 			try
 			{
 				// This is the same event as the parameterless ExecuteAlignment, so both overloads
