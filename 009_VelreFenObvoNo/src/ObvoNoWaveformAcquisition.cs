@@ -180,8 +180,8 @@ namespace VelreFen.ObvoNo
             // The current value of attribute 1362 is saved so that the per-call time limit below
             // only applies while the event is sent.
             int oldMeasurementTimeout = Core.GetAttributeInt((1362));
-            // The casts keep only the Milliseconds component of maximumTime, as an int.
-            Core.SetAttributeInt((1362),(int) maximumTime.Milliseconds);
+            // The cast converts the total milliseconds of maximumTime to an int.
+            Core.SetAttributeInt((1362),(int) maximumTime.TotalMilliseconds);
             try
             {
                 // Sends event 183 for this capability. This happens under the temporary time
@@ -303,7 +303,7 @@ namespace VelreFen.ObvoNo
         {
             // Saves attribute 1362 so that maximumTime only limits the event call below.
             int oldMeasurementTimeout = Core.GetAttributeInt((1362));
-            Core.SetAttributeInt((1362),(int) maximumTime.Milliseconds);
+            Core.SetAttributeInt((1362),(int) maximumTime.TotalMilliseconds);
             try
             {
                 Core.SetAttributeEvent(this, (183));
@@ -382,7 +382,7 @@ namespace VelreFen.ObvoNo
             // Saves attribute 1362, applies maximumTime for the event only, then restores the
             // saved value in finally.
             int oldMeasurementTimeout = Core.GetAttributeInt((1362));
-            Core.SetAttributeInt((1362),(int) maximumTime.Milliseconds);
+            Core.SetAttributeInt((1362),(int) maximumTime.TotalMilliseconds);
             try
             {
                 Core.SetAttributeEvent(this, (183));
