@@ -133,7 +133,7 @@ namespace VelreFen.ObvoNo
         {
             // Saves attribute 1362 so that maximumTime only limits the event call below.
             int oldMeasurementTimeout = Core.GetAttributeInt((1362));
-            Core.SetAttributeInt((1362),(int) maximumTime.Milliseconds);
+            Core.SetAttributeInt((1362),(int) maximumTime.TotalMilliseconds);
             try
             {
                 Core.SetAttributeEvent(this, (183));
@@ -211,7 +211,7 @@ namespace VelreFen.ObvoNo
             // Saves attribute 1362, applies maximumTime for the event only, and restores the saved
             // value afterwards.
             int oldMeasurementTimeout = Core.GetAttributeInt((1362));
-            Core.SetAttributeInt((1362),(int) maximumTime.Milliseconds);
+            Core.SetAttributeInt((1362),(int) maximumTime.TotalMilliseconds);
             try
             {
                 Core.SetAttributeEvent(this, (183));
