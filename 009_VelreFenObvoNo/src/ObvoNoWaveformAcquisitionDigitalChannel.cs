@@ -111,7 +111,7 @@ namespace VelreFen.ObvoNo
 			// The timeout attribute 1362 is saved and set for the trigger only. The finally block
 			// restores it before the fetch, so the fetch runs under the previous value.
 			int previousValue = Core.GetAttributeInt(1362L);
-			Core.SetAttributeInt(1362L, maximumTime.Milliseconds);
+			Core.SetAttributeInt(1362L, (int) maximumTime.TotalMilliseconds);
 			try
 			{
 				{
