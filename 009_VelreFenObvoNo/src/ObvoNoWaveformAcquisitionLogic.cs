@@ -119,7 +119,7 @@ namespace VelreFen.ObvoNo
 			// Timeout 1362 is overridden only around the trigger and then restored. The fetch that
 			// follows uses the prior value.
 			int previousValue = Core.GetAttributeInt(1362L);
-			Core.SetAttributeInt(1362L, maximumTime.Milliseconds);
+			Core.SetAttributeInt(1362L, (int) maximumTime.TotalMilliseconds);
 			try
 			{
 				{
