@@ -135,7 +135,7 @@ namespace VelreFen.ObvoNo
         {
             // Saves attribute 1362 so that the maximumTime limit covers only the event call.
             int oldMeasurementTimeout = Core.GetAttributeInt((1362));
-            Core.SetAttributeInt((1362),(int) maximumTime.Milliseconds);
+            Core.SetAttributeInt((1362),(int) maximumTime.TotalMilliseconds);
             try
             {
                 Core.SetAttributeEvent(this, (183));
@@ -211,7 +211,7 @@ namespace VelreFen.ObvoNo
             // Saves attribute 1362, applies maximumTime for the event, and restores the saved
             // value in finally.
             int oldMeasurementTimeout = Core.GetAttributeInt((1362));
-            Core.SetAttributeInt((1362),(int) maximumTime.Milliseconds);
+            Core.SetAttributeInt((1362),(int) maximumTime.TotalMilliseconds);
             try
             {
                 Core.SetAttributeEvent(this, (183));
