@@ -109,7 +109,7 @@ namespace VelreFen.ObvoNo
 			// Timeout 1362 is saved, set for the initiate-and-wait event, and restored in finally
 			// before fetching.
 			int previousValue = Core.GetAttributeInt(1362L);
-			Core.SetAttributeInt(1362L, maximumTime.Milliseconds);
+			Core.SetAttributeInt(1362L, (int) maximumTime.TotalMilliseconds);
 			try
 			{
 				{
@@ -195,7 +195,7 @@ namespace VelreFen.ObvoNo
 			// The timeout is overridden for the trigger only, and the previous value is restored
 			// even if the trigger fails.
 			int previousValue = Core.GetAttributeInt(1362L);
-			Core.SetAttributeInt(1362L, maximumTime.Milliseconds);
+			Core.SetAttributeInt(1362L, (int) maximumTime.TotalMilliseconds);
 			try
 			{
 				{
