@@ -117,7 +117,7 @@ namespace VelreFen.ObvoNo
 			// Timeout 1362 is saved and overridden for event 183 only. It is restored in finally
 			// before the fetch.
 			int previousValue = Core.GetAttributeInt(1362L);
-			Core.SetAttributeInt(1362L, maximumTime.Milliseconds);
+			Core.SetAttributeInt(1362L, (int) maximumTime.TotalMilliseconds);
 			try
 			{
 				{
@@ -199,7 +199,7 @@ namespace VelreFen.ObvoNo
 		{
 			// The timeout override is scoped to the trigger and restored in finally.
 			int previousValue = Core.GetAttributeInt(1362L);
-			Core.SetAttributeInt(1362L, maximumTime.Milliseconds);
+			Core.SetAttributeInt(1362L, (int) maximumTime.TotalMilliseconds);
 			try
 			{
 				{
