@@ -197,7 +197,7 @@ namespace VelreFen.ObvoNo
 			// Timeout 1362 applies only to the initiate-and-wait event and is restored in finally.
 			// The trace type matters only for the fetch.
 			int previousValue = Core.GetAttributeInt(1362L);
-			Core.SetAttributeInt(1362L, maximumTime.Milliseconds);
+			Core.SetAttributeInt(1362L, (int) maximumTime.TotalMilliseconds);
 			try
 			{
 				{
@@ -341,7 +341,7 @@ namespace VelreFen.ObvoNo
 			// The timeout is overridden for the trigger only, and the prior value is restored
 			// before the fetch runs.
 			int previousValue = Core.GetAttributeInt(1362L);
-			Core.SetAttributeInt(1362L, maximumTime.Milliseconds);
+			Core.SetAttributeInt(1362L, (int) maximumTime.TotalMilliseconds);
 			try
 			{
 				{
