@@ -406,7 +406,7 @@ namespace VelreFen.ObvoNo
 			var ioTimeoutOriginalValue = this.Core.GetAttributeInt(1362L);
 			// The override applies to the whole session until the finally block runs. Other I/O
 			// issued on the same session meanwhile sees the changed timeout.
-			this.Core.SetAttributeInt(1362L, maximumTimeout.Milliseconds);
+			this.Core.SetAttributeInt(1362L, (int)maximumTimeout.TotalMilliseconds);
 			
 			try
 			{
