@@ -700,14 +700,14 @@ namespace VelreFen.ObvoNo
         {
             DataTypeErrors.AssertAttrDataType(at, _stringDataTypes, "obvono_FormatProtocolLINFrameFieldRepCapHexString_ReadCallback");
 
-            var queryString = obvono_FormatProtocolLINFrameFieldRepCapString_ReadCallback(repCapValues, at) as string;
-            if (queryString == null)
-                throw new UnexpectedResponseException("obvono_FormatProtocolLINFrameFieldRepCapHexString_ReadCallback");
-
             var previous = DataFormat.Hex;
             previous = GetAttributeEnum<DataFormat>(repCapValues, 1204L);
             if (previous != DataFormat.Hex)
                 SetAttributeEnum(repCapValues, 1204L, DataFormat.Hex);
+
+            var queryString = obvono_FormatProtocolLINFrameFieldRepCapString_ReadCallback(repCapValues, at) as string;
+            if (queryString == null)
+                throw new UnexpectedResponseException("obvono_FormatProtocolLINFrameFieldRepCapHexString_ReadCallback");
 
             if (queryString.StartsWith("#H")) queryString = queryString.Substring(2);
 

@@ -87,13 +87,6 @@ namespace VelreFen.ObvoNo
             // The type check runs before any instrument traffic, so a non-string attribute fails
             // without touching the device or the format setting.
             DataTypeErrors.AssertAttrDataType(at, _stringDataTypes, "obvono_FormatProtocolCANFrameFieldRepCapHexString_ReadCallback");
-            string text = obvono_FormatProtocolCANFrameFieldRepCapString_ReadCallback(repCapValues, at) as string;
-            // A null or non-string reply is reported as an unexpected response rather than
-            // returned. That keeps the StartsWith call below from ever seeing null.
-            if (text == null)
-            {
-                throw new UnexpectedResponseException("obvono_FormatProtocolCANFrameFieldRepCapHexString_ReadCallback");
-            }
             DataFormat attributeEnum = DataFormat.Hex;
             // The current value of attribute 1204 for these repeated-capability values is saved,
             // so it can be put back after this call.
@@ -103,6 +96,13 @@ namespace VelreFen.ObvoNo
             if (attributeEnum != 0)
             {
                 SetAttributeEnum(repCapValues, 1204L, DataFormat.Hex);
+            }
+            string text = obvono_FormatProtocolCANFrameFieldRepCapString_ReadCallback(repCapValues, at) as string;
+            // A null or non-string reply is reported as an unexpected response rather than
+            // returned. That keeps the StartsWith call below from ever seeing null.
+            if (text == null)
+            {
+                throw new UnexpectedResponseException("obvono_FormatProtocolCANFrameFieldRepCapHexString_ReadCallback");
             }
             // A reply without the "#H" prefix is passed through unchanged. Callers can therefore
             // get either form, and only the exact upper-case prefix is stripped.
@@ -196,24 +196,24 @@ namespace VelreFen.ObvoNo
         }
 
         /// <summary>
-        /// This follows the same pattern as the CAN hex read: it reads the string form, then
-        /// removes a leading "#H" while attribute 1204 is temporarily set to Hex.
+        /// This follows the same pattern as the CAN hex read: while attribute 1204 is temporarily
+        /// set to Hex, it reads the string form, then removes a leading "#H".
         /// </summary>
         public object obvono_FormatProtocolHBTOFrameFieldRepCapHexString_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
             DataTypeErrors.AssertAttrDataType(at, _stringDataTypes, "obvono_FormatProtocolHBTOFrameFieldRepCapHexString_ReadCallback");
+            DataFormat attributeEnum = DataFormat.Hex;
+            attributeEnum = GetAttributeEnum<DataFormat>(repCapValues, 1204L);
+            if (attributeEnum != 0)
+            {
+                SetAttributeEnum(repCapValues, 1204L, DataFormat.Hex);
+            }
             // The string read goes through this class's own string callback, so it uses the same
             // 801 and 810 indices as that callback.
             string text = obvono_FormatProtocolHBTOFrameFieldRepCapString_ReadCallback(repCapValues, at) as string;
             if (text == null)
             {
                 throw new UnexpectedResponseException("obvono_FormatProtocolHBTOFrameFieldRepCapHexString_ReadCallback");
-            }
-            DataFormat attributeEnum = DataFormat.Hex;
-            attributeEnum = GetAttributeEnum<DataFormat>(repCapValues, 1204L);
-            if (attributeEnum != 0)
-            {
-                SetAttributeEnum(repCapValues, 1204L, DataFormat.Hex);
             }
             // Only a leading "#H" is removed. Any other prefix or a lower-case form is returned as
             // is.
@@ -487,16 +487,16 @@ namespace VelreFen.ObvoNo
         public object obvono_FormatProtocolI2CFrameFieldRepCapHexString_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
             DataTypeErrors.AssertAttrDataType(at, _stringDataTypes, "obvono_FormatProtocolI2CFrameFieldRepCapHexString_ReadCallback");
-            string text = obvono_FormatProtocolI2CFrameFieldRepCapString_ReadCallback(repCapValues, at) as string;
-            if (text == null)
-            {
-                throw new UnexpectedResponseException("obvono_FormatProtocolI2CFrameFieldRepCapHexString_ReadCallback");
-            }
             DataFormat attributeEnum = DataFormat.Hex;
             attributeEnum = GetAttributeEnum<DataFormat>(repCapValues, 1204L);
             if (attributeEnum != 0)
             {
                 SetAttributeEnum(repCapValues, 1204L, DataFormat.Hex);
+            }
+            string text = obvono_FormatProtocolI2CFrameFieldRepCapString_ReadCallback(repCapValues, at) as string;
+            if (text == null)
+            {
+                throw new UnexpectedResponseException("obvono_FormatProtocolI2CFrameFieldRepCapHexString_ReadCallback");
             }
             // A reply of exactly "#H" gives an empty string, because Substring(2) on a
             // two-character string returns an empty string rather than throwing.

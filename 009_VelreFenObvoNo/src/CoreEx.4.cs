@@ -44,13 +44,19 @@ namespace VelreFen.ObvoNo
         /// <summary>
         /// Reads the SPI frame field as a hex string and strips the "#H" prefix. For example, a
         /// reply of "#H1A" returns "1A", and a reply without the prefix is returned unchanged. The
-        /// string is queried first, before the format is saved and switched below.
+        /// format is saved and switched to Hex before the string is queried.
         /// </summary>
         public object obvono_FormatProtocolSPIFrameFieldRepCapHexString_ReadCallback(RepCapItemCollection repCapValues,
             Attr at)
         {
             DataTypeErrors.AssertAttrDataType(at, _stringDataTypes,
                 "obvono_FormatProtocolSPIFrameFieldRepCapHexString_ReadCallback");
+            DataFormat dataFormat = DataFormat.Hex;
+            dataFormat = GetAttributeEnum<DataFormat>(repCapValues, 1204L);
+            if (dataFormat != DataFormat.Hex)
+            {
+                SetAttributeEnum<DataFormat>(repCapValues, 1204L, DataFormat.Hex);
+            }
             var hexString =
                 obvono_FormatProtocolSPIFrameFieldRepCapString_ReadCallback(repCapValues, at) as string;
             // A null reply, or one that is not a string, becomes an UnexpectedResponseException
@@ -58,12 +64,6 @@ namespace VelreFen.ObvoNo
             if (hexString == null)
                 throw new SM.UnexpectedResponseException(
                     "obvono_FormatProtocolSPIFrameFieldRepCapHexString_ReadCallback");
-            DataFormat dataFormat = DataFormat.Hex;
-            dataFormat = GetAttributeEnum<DataFormat>(repCapValues, 1204L);
-            if (dataFormat != DataFormat.Hex)
-            {
-                SetAttributeEnum<DataFormat>(repCapValues, 1204L, DataFormat.Hex);
-            }
 
             // This is an ordinal, case-sensitive prefix test, so only an upper-case "#H" is
             // removed. Only the first two characters are dropped, so "#H#H1" becomes "#H1".
@@ -195,9 +195,9 @@ namespace VelreFen.ObvoNo
         }
 
         /// <summary>
-        /// This works the same way as the SPI hex read. It reads the SPMI field string, checks that
-        /// it is not null, toggles the 1204 format around the prefix strip, and returns the digits
-        /// without "#H".
+        /// This works the same way as the SPI hex read. It reads the SPMI field string while the
+        /// 1204 format is held at Hex, checks that it is not null, strips the prefix, and returns
+        /// the digits without "#H".
         /// </summary>
         public object obvono_FormatProtocolSPMIFrameFieldRepCapHexString_ReadCallback(
             RepCapItemCollection repCapValues,
@@ -205,17 +205,17 @@ namespace VelreFen.ObvoNo
         {
             DataTypeErrors.AssertAttrDataType(at, _stringDataTypes,
                 "obvono_FormatProtocolSPMIFrameFieldRepCapHexString_ReadCallback");
-            var hexString =
-                obvono_FormatProtocolSPMIFrameFieldRepCapString_ReadCallback(repCapValues, at) as string;
-            if (hexString == null)
-                throw new SM.UnexpectedResponseException(
-                    "obvono_FormatProtocolSPMIFrameFieldRepCapHexString_ReadCallback");
             DataFormat dataFormat = DataFormat.Hex;
             dataFormat = GetAttributeEnum<DataFormat>(repCapValues, 1204L);
             if (dataFormat != DataFormat.Hex)
             {
                 SetAttributeEnum<DataFormat>(repCapValues, 1204L, DataFormat.Hex);
             }
+            var hexString =
+                obvono_FormatProtocolSPMIFrameFieldRepCapString_ReadCallback(repCapValues, at) as string;
+            if (hexString == null)
+                throw new SM.UnexpectedResponseException(
+                    "obvono_FormatProtocolSPMIFrameFieldRepCapHexString_ReadCallback");
 
             if (hexString.StartsWith("#H"))
             {
@@ -420,17 +420,17 @@ namespace VelreFen.ObvoNo
         {
             DataTypeErrors.AssertAttrDataType(at, _stringDataTypes,
                 "obvono_FormatProtocolTNOSFrameFieldRepCapHexString_ReadCallback");
-            var hexString =
-                obvono_FormatProtocolTNOSFrameFieldRepCapString_ReadCallback(repCapValues, at) as string;
-            if (hexString == null)
-                throw new SM.UnexpectedResponseException(
-                    "obvono_FormatProtocolTNOSFrameFieldRepCapHexString_ReadCallback");
             DataFormat dataFormat = DataFormat.Hex;
             dataFormat = GetAttributeEnum<DataFormat>(repCapValues, 1204L);
             if (dataFormat != DataFormat.Hex)
             {
                 SetAttributeEnum<DataFormat>(repCapValues, 1204L, DataFormat.Hex);
             }
+            var hexString =
+                obvono_FormatProtocolTNOSFrameFieldRepCapString_ReadCallback(repCapValues, at) as string;
+            if (hexString == null)
+                throw new SM.UnexpectedResponseException(
+                    "obvono_FormatProtocolTNOSFrameFieldRepCapHexString_ReadCallback");
 
             if (hexString.StartsWith("#H"))
             {
@@ -638,17 +638,17 @@ namespace VelreFen.ObvoNo
         {
             DataTypeErrors.AssertAttrDataType(at, _stringDataTypes,
                 "obvono_FormatProtocolUARTFrameFieldRepCapHexString_ReadCallback");
-            var hexString =
-                obvono_FormatProtocolUARTFrameFieldRepCapString_ReadCallback(repCapValues, at) as string;
-            if (hexString == null)
-                throw new SM.UnexpectedResponseException(
-                    "obvono_FormatProtocolUARTFrameFieldRepCapHexString_ReadCallback");
             DataFormat dataFormat = DataFormat.Hex;
             dataFormat = GetAttributeEnum<DataFormat>(repCapValues, 1204L);
             if (dataFormat != DataFormat.Hex)
             {
                 SetAttributeEnum<DataFormat>(repCapValues, 1204L, DataFormat.Hex);
             }
+            var hexString =
+                obvono_FormatProtocolUARTFrameFieldRepCapString_ReadCallback(repCapValues, at) as string;
+            if (hexString == null)
+                throw new SM.UnexpectedResponseException(
+                    "obvono_FormatProtocolUARTFrameFieldRepCapHexString_ReadCallback");
 
             if (hexString.StartsWith("#H"))
             {
