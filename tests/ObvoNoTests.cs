@@ -96,6 +96,12 @@ namespace Tests
                 ivi.Acquisition.Type = Ivi.Scope.AcquisitionType.HighResolution;
                 Assert.Contains("HDEF:STAT ON", _instrument.Received);
                 Assert.Equal(Ivi.Scope.AcquisitionType.HighResolution, ivi.Acquisition.Type);
+                ivi.Acquisition.Type = Ivi.Scope.AcquisitionType.Normal;
+                Assert.Contains("HDEF:STAT OFF", _instrument.Received);
+                Assert.Equal(Ivi.Scope.AcquisitionType.Normal, ivi.Acquisition.Type);
+
+                ivi.Trigger.Width.Configure("CH3", 0.25, PrecisionTimeSpan.FromSeconds(2e-6), PrecisionTimeSpan.FromSeconds(6e-6), Polarity.Positive, WidthCondition.Within);
+                Assert.Contains("TRIG:EVEN1:LEV3 0.25", _instrument.Received);
 
                 _instrument.SetAnswer("PROB2:SET:NAME", "User Defined");
                 _instrument.SetAnswer("PROB2:SET:ATT:MAN", "10");
@@ -155,6 +161,7 @@ namespace Tests
         [Fact]
         public void ProtocolResultsAskForTheSelectedFrameAndByte()
         {
+            _instrument.Options = "B6,K520,K560";
             using (var scope = Open())
             {
                 var lin = scope.Protocol[RepCapSerialBus.SB2].LIN;
@@ -164,11 +171,18 @@ namespace Tests
                 Assert.Equal(165, lin.Results.FrameByteValue);
                 _instrument.SetAnswer("SBUS2:LIN:FRAM3:DATA", "4,118,39");
                 Assert.Equal(new[] { 4, 118, 39 }, lin.Results.FrameDataAttr);
+
+                var tnos = scope.Protocol[RepCapSerialBus.SB1].TNOS;
+                tnos.Scale = 0.5;
+                Assert.Contains("SBUS1:TNOS:SCAL 0.5", _instrument.Received);
+                tnos.SelectedFrame = 4;
+                _instrument.SetAnswer("SBUS1:TNOS:FRAM4:BCO", "12");
+                Assert.Equal(12, tnos.Results.ByteCount);
             }
         }
 
         [Fact]
-        public void HexPatternIsWrittenInHexFormatAndTheFormatPutBack()
+        public void HexPatternIsWrittenAndReadInHexFormatAndTheFormatPutBack()
         {
             using (var scope = Open())
             {
@@ -176,6 +190,12 @@ namespace Tests
                 _instrument.ClearReceived();
                 scope.Protocol[RepCapSerialBus.SB1].LIN.Trigger.FrameIDMin = "1A";
                 Assert.Equal(new[] { "FORM:BPAT?", "FORM:BPAT HEX", "TRIG:LIN:IMIN #H1A", "FORM:BPAT BIN" },
+                             _instrument.Received.Where(c => c.StartsWith("FORM") || c.StartsWith("TRIG")).ToArray());
+
+                _instrument.SetAnswer("TRIG:LIN:IMAX", "#H1B");
+                _instrument.ClearReceived();
+                Assert.Equal("1B", scope.Protocol[RepCapSerialBus.SB1].LIN.Trigger.FrameIDMax);
+                Assert.Equal(new[] { "FORM:BPAT HEX", "TRIG:LIN:IMAX?", "FORM:BPAT BIN" },
                              _instrument.Received.Where(c => c.StartsWith("FORM") || c.StartsWith("TRIG")).ToArray());
             }
         }
