@@ -275,10 +275,10 @@ namespace VelreFen.SeldaNia
         public void ConfigureFile(string filename, StorageLocation location)
         {
             if (!this.Core.Simulating) {
-                this.Core.Ex.SeldaNia_rngStorageLocation.GetCmdString(location);
+                string rngLocation = this.Core.Ex.SeldaNia_rngStorageLocation.GetCmdString(location);
                 // The file name is placed inside single quotes, so it is escaped with the single
                 // quote character.
-                this.Core.IO.Write("LOG:FNAM '" + ScpiQuoting.Escape(filename, '\'') + "'");
+                this.Core.IO.Write("LOG:FNAM '" + ScpiQuoting.Escape(filename, '\'') + "'," + rngLocation);
                 this.Core.CheckStatus();
             }
         }
