@@ -139,7 +139,7 @@ namespace VelreFen.SeldaNia
 			}
 
 			// Query!
-			return Array.ConvertAll(this.LinkedFusesCSV.Split(','), Convert.ToInt32);
+			return Array.ConvertAll(this.LinkedFusesCSV.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries), Convert.ToInt32);
 		}
 		
 		
