@@ -78,6 +78,8 @@ namespace Tests
                 Assert.Contains("OUTP ON", _instrument.Received);
                 Assert.Contains("OUTP:MODE SINK", _instrument.Received);
                 Assert.Contains("FUSE 1", _instrument.Received);
+                _instrument.SetAnswer("FUSE:LINK?", "");
+                Assert.Empty(src.Configuration.OCPSettings.Fuse.IsLinked());
                 _instrument.SetAnswer("OUTP:MODE", "SOURCE");
                 Assert.Equal(OutputMode.Source, src.Configuration.Output.Mode);
                 Assert.True(src.Configuration.Output.Enabled);
@@ -138,6 +140,9 @@ namespace Tests
                 Assert.Equal(4.84, log[1].Power);
                 _instrument.SetAnswer("LOG:DATA?", "12,0.5");
                 Assert.Throws<UnexpectedResponseException>(() => src.Measurement.Logging.ReadLogData());
+
+                src.Measurement.Logging.File.ConfigureFile("log1", StorageLocation.External);
+                Assert.Contains("LOG:FNAM 'log1',EXT", _instrument.Received);
             }
         }
 
