@@ -112,21 +112,26 @@ namespace VelreFen.CalteTro
 			else
 			{
 				Core.IO.Write(":FORM REAL,32");
-				string cmd = "SENS" + repCapChannel + ":TRAC:DATA?";
-				byte[] buffer = Core.IO.QueryBinaryDataBlock(cmd);
-				Core.CheckStatus();
-				int o_idx;
-				// Records are parsed back to back, each starting where the previous one ended,
-				// until the buffer runs out. Any bytes left after the last full record will make
-				// the parser read past the end.
-				while (index < buffer.Length)
+				try
 				{
-					resultList.Add(_ParseUserDataContent(buffer, index, out o_idx));
-					index = o_idx;
+					string cmd = "SENS" + repCapChannel + ":TRAC:DATA?";
+					byte[] buffer = Core.IO.QueryBinaryDataBlock(cmd);
+					Core.CheckStatus();
+					int o_idx;
+					// Records are parsed back to back, each starting where the previous one ended,
+					// until the buffer runs out. Any bytes left after the last full record will make
+					// the parser read past the end.
+					while (index < buffer.Length)
+					{
+						resultList.Add(_ParseUserDataContent(buffer, index, out o_idx));
+						index = o_idx;
+					}
 				}
-				// Unlike TraceData, the format is restored only after CheckStatus, so an error
-				// thrown by CheckStatus leaves the instrument in REAL,32.
-				Core.IO.Write(":FORM ASC");
+				finally
+				{
+					// The format is set back to ASCII even when CheckStatus or parsing throws.
+					Core.IO.Write(":FORM ASC");
+				}
 			}
 			return resultList.ToArray();
 		}
