@@ -270,9 +270,9 @@ namespace VelreFen.CalteTro
 				"OPER:MEAS", "OPER:SENS", "OPER:TRIG", "QUES:CAL", "QUES:POW", "QUES:WIND" };
 			string[] registerTypeMapping = { "COND", "EVEN", "ENAB", "PTR", "NTR" };
 			ValueRangeAssertions.AssertValueInRange((int)registerGroup, 0, 11, "Register Group");
-			// Only COND and EVEN (ordinals 0 and 1) are accepted for writing, while GetRegister
+			// Only ENAB, PTR and NTR (ordinals 2 to 4) are accepted for writing, while GetRegister
 			// accepts all five types.
-			ValueRangeAssertions.AssertValueLowerThan((int)registerType, 2, "Register Type");
+			ValueRangeAssertions.AssertValueInRange((int)registerType, 2, 4, "Register Type");
 			// InvariantCulture keeps the number free of locale-specific formatting.
 			Core.IO.Write(string.Format(CultureInfo.InvariantCulture, "STAT:{0}:{1} {2}", registerGroupMapping[(int)registerGroup], registerTypeMapping[(int)registerType], value));
 			Core.CheckStatus();
