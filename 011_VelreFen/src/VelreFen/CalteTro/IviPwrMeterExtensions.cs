@@ -314,9 +314,6 @@ namespace VelreFen.CalteTro
         {
             get 
             {
-                if (_rsChannel.Corrections.Offset.Enabled == false)
-                    _rsChannel.Corrections.Offset.Enabled = true;
-
                 return _rsChannel.Corrections.Offset.Value;
             }
 
@@ -666,17 +663,17 @@ namespace VelreFen.CalteTro
                     if ((regOperMeas & 0x0002) > 0)
                         return OperationState.InProgress;
                 }
-                else if ((regDev & 0x0004) > 0)  // CH2_EXISTS bit set?
+                if ((regDev & 0x0004) > 0)  // CH2_EXISTS bit set?
                 {
                     if ((regOperMeas & 0x0004) > 0)
                         return OperationState.InProgress;
                 }
-                else if ((regDev & 0x0080) > 0)  // CH3_EXISTS bit set?
+                if ((regDev & 0x0080) > 0)  // CH3_EXISTS bit set?
                 {
                     if ((regOperMeas & 0x0008) > 0)
                         return OperationState.InProgress;
                 }
-                else if ((regDev & 0x0100) > 0)  // CH4_EXISTS bit set?
+                if ((regDev & 0x0100) > 0)  // CH4_EXISTS bit set?
                 {
                     if ((regOperMeas & 0x0010) > 0)
                         return OperationState.InProgress;
