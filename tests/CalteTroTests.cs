@@ -128,6 +128,11 @@ namespace Tests
                 _instrument.SetAnswer("FETC1", "12");
                 Assert.Equal(12, ivi.Measurement.ReadChannel("CH1", PrecisionTimeSpan.FromSeconds(1)));
                 Assert.Throws<SelectorNameException>(() => ivi.Channels["CH9"]);
+
+                // Reading the offset leaves offset correction as it is.
+                _instrument.ClearReceived();
+                _ = ivi.Channels["CH1"].Offset;
+                Assert.DoesNotContain(_instrument.Received, s => s.StartsWith("SENS1:CORR:OFFS:STAT "));
             }
         }
 
@@ -146,6 +151,9 @@ namespace Tests
                 var error = meter.Utility.ErrorQuery();
                 Assert.Equal(-222, error.Code);
                 Assert.Equal("Data out of range", error.Message);
+
+                meter.UtilityFunctions.SetRegister(RegisterGroup.Operation, RegisterType.Enable, 8);
+                Assert.Contains("STAT:OPER:ENAB 8", _instrument.Received);
 
                 _instrument.RejectHeader("SENS1:FREQ");
                 var e = Assert.Throws<InstrumentStatusException>(() => meter.Channel["CH1"].Frequency = 1e9);
@@ -203,6 +211,10 @@ namespace Tests
                 Assert.Equal(OperationState.Complete, ivi.Channels.CalibrationState);
                 _instrument.SetAnswer("STAT:OPER:CAL:COND", "8");
                 Assert.Equal(OperationState.InProgress, ivi.Channels.CalibrationState);
+
+                // CH1 idle while CH2 still measures.
+                _instrument.SetAnswer("STAT:OPER:MEAS:COND", "4");
+                Assert.Equal(OperationState.InProgress, ivi.Measurement.MeasurementState);
             }
         }
 
@@ -218,6 +230,12 @@ namespace Tests
                 Assert.Equal(new[] { 1.5, -2.0 }, traces[0].data);
                 Assert.Equal(new[] { 4.0 }, traces[1].data);
                 Assert.Equal(new[] { 1.5, -2.0 }, meter.Measurement.Channel["CH2"].TraceData());
+
+                // An instrument error after the query still sets the format back to ASCII.
+                _instrument.QueueError(-222, "Data out of range");
+                _instrument.ClearReceived();
+                Assert.Throws<InstrumentStatusException>(() => meter.Measurement.Channel["CH2"].TraceDataWithAuxiliary());
+                Assert.Contains(":FORM ASC", _instrument.Received);
 
                 _instrument.SetAnswer("SYST:SERR", "no error here");
                 Assert.Throws<UnexpectedResponseException>(() => meter.UtilityFunctions.StaticErrorQueryAll());
