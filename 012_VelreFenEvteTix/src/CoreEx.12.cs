@@ -144,12 +144,12 @@ namespace VelreFen.EvteTix
                 // W3GPP HSDPA Block Error Rate
                 case 910:
                 {
-                    // Command template lacks the ENH node used by the other HSDPA error settings
+                    // Command template uses the ENH node like the other HSDPA error settings
                     // in cases 906–909.
                     return new IVINET.Internal.Attr(910, "W3GPP HSDPA Block Error Rate", (IVINET.Internal.AttrDataType.Real64), (IVINET.Internal.AttrAccess.ReadWrite),0.500000)
                     {
                         
-                        Command = "SOUR{Path}:BB:W3GP:BST:CHAN{GPPCH}:HSDP:DERR:BLOC:RATE",
+                        Command = "SOUR{Path}:BB:W3GP:BST:ENH:CHAN{GPPCH}:HSDP:DERR:BLOC:RATE",
                         RangeTableRanged = EvteTix_rngW3GPPHSDPABlockErrorRate,
                         InstrOptions = "(K42)",
                     };
@@ -1067,13 +1067,13 @@ namespace VelreFen.EvteTix
                 // C2k Fixed Marker Delay Minimum
                 case 987:
                 {
-                    // Its option string is K42 while the neighbouring C2k attributes, including
-                    // the matching maximum in case 986, require K46.
+                    // Its option string is K46, like the neighbouring C2k attributes, including
+                    // the matching maximum in case 986.
                     return new IVINET.Internal.Attr(987, "C2k Fixed Marker Delay Minimum", (IVINET.Internal.AttrDataType.Int32), (IVINET.Internal.AttrAccess.ReadOnly),0)
                     {
                         
                         Command = "SOUR{Path}:BB:C2K:TRIG:OUTP{Marker}:DEL:MIN?",
-                        InstrOptions = "(K42)",
+                        InstrOptions = "(K46)",
                     };
                 }
                 
