@@ -637,7 +637,7 @@ namespace VelreFen.EvteTix
                     // control-enable flags in this block default to false.
                     return new IVINET.Internal.Attr(1857L, "WLANN MAC VHT Control Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, true)
                     {
-                        Command = "SOUR{Path}:BB:WLNN:FBL{WLANNFrameBlock}:MAC:HTC:STAT"
+                        Command = "SOUR{Path}:BB:WLNN:FBL{WLANNFrameBlock}:MAC:VHTC:STAT"
                     ,
                         InstrOptions = "(K54)"
                     };
