@@ -49,7 +49,7 @@ namespace VelreFen.EvteTix
 				case 12: return new Attr(2512L, "DVB-H Transmitted Samples", AttrDataType.Int32, AttrAccess.ReadOnly, 1) { Command = "SOUR{Path}:BB:DVB:DVBH:SAMP:LENG?", InstrOptions = "(K52)" };
 				case 13: return new Attr(2513L, "DVB-H Data Rate", AttrDataType.Real64, AttrAccess.ReadOnly, 0.0) { Command = "SOUR{Path}:BB:DVB:DVBH:DRAT?", InstrOptions = "(K52)" };
 				case 14: return new Attr(2514L, "DVB-H Signal Duration", AttrDataType.Real64, AttrAccess.ReadOnly, 0.0) { Command = "SOUR{Path}:BB:DVB:DVBH:DUR?", InstrOptions = "(K52)" };
-				case 15: return new Attr(2515L, "DVB-H Sample Rate", AttrDataType.Real64, AttrAccess.ReadOnly, 0.0) { Command = "SOUR{Path}:BB:DVB:DVBT:SAMP:RATE?", InstrOptions = "(K52)" };
+				case 15: return new Attr(2515L, "DVB-H Sample Rate", AttrDataType.Real64, AttrAccess.ReadOnly, 0.0) { Command = "SOUR{Path}:BB:DVB:DVBH:SAMP:RATE?", InstrOptions = "(K52)" };
 				// The number of super frames is checked against EvteTix_rngDVBSuperFrames, and the
 				// default is 1. Boolean and enum settings carry no RangeTableRanged, because their
 				// type or enum table already limits them.
