@@ -113,10 +113,10 @@ namespace VelreFen.EvteTix
 				case 60: return new IVI.Attr(60, "GSM Trigger Arm", IVI.AttrDataType.None) { Command = "SOUR{Path}:BB:GSM:TRIG:ARM:EXEC", InstrOptions = "(K40)", };
 				case 61: return new IVI.Attr(61, "GSM Trigger Mode", IVI.AttrAccess.ReadWrite, EvteTix_rngTriggerMode.Generic, TriggerMode.Auto) { Command = "SOUR{Path}:BB:GSM:SEQ", InstrOptions = "(K40)", };
 				case 62: return new IVI.Attr(62, "GSM Trigger Mode Status", IVI.AttrAccess.ReadOnly, EvteTix_rngTriggerStatus.Generic, TriggerStatus.Stop) { Command = "SOUR{Path}:BB:GSM:TRIG:RMOD?", InstrOptions = "(K40)", };
-				// Cases 63 and 64 share one query in the same way. Unlike 88 and 89, neither one
-				// sets InstrModels, so nothing in these definitions picks between them.
-				case 63: return new IVI.Attr(63, "GSM Trigger Source", IVI.AttrAccess.ReadOnly, EvteTix_rngTriggerSour.Generic, TriggerSour.Internal) { Command = "SOUR{Path}:BB:GSM:TRIG:SOUR?", InstrOptions = "(K40)", };
-				case 64: return new IVI.Attr(64, "GSM Trigger Source Legacy", IVI.AttrAccess.ReadOnly, EvteTix_rngSMUTriggerSour.Generic, SMUTriggerSour.Internal) { Command = "SOUR{Path}:BB:GSM:TRIG:SOUR?", InstrOptions = "(K40)", };
+				// Cases 63 and 64 share one query in the same way. Like 88 and 89, each one
+				// sets InstrModels, so the model lists pick between them.
+				case 63: return new IVI.Attr(63, "GSM Trigger Source", IVI.AttrAccess.ReadOnly, EvteTix_rngTriggerSour.Generic, TriggerSour.Internal) { Command = "SOUR{Path}:BB:GSM:TRIG:SOUR?", InstrModels = "SMW", InstrOptions = "(K40)", };
+				case 64: return new IVI.Attr(64, "GSM Trigger Source Legacy", IVI.AttrAccess.ReadOnly, EvteTix_rngSMUTriggerSour.Generic, SMUTriggerSour.Internal) { Command = "SOUR{Path}:BB:GSM:TRIG:SOUR?", InstrModels = "SMU|SMATE|SMJ|AMU|SMBV|SMA|SMB|SMC|SMF", InstrOptions = "(K40)", };
 				case 65: return new IVI.Attr(65, "GSM Sequence Length", IVI.AttrDataType.Int32, IVI.AttrAccess.ReadWrite, 1) { Command = "SOUR{Path}:BB:GSM:TRIG:SLEN", InstrOptions = "(K40)", };
 				case 66: return new IVI.Attr(66, "GSM Trigger Signal Duration Unit", IVI.AttrAccess.ReadWrite, EvteTix_rngGSMTriggerSignalDurationUnit.Generic, GSMTriggerSignalDurationUnit.Frames) { Command = "SOUR{Path}:BB:GSM:TRIG:SLUN", InstrOptions = "(K40)", };
 				// The list position decides the type; the string's second element feeds the second
