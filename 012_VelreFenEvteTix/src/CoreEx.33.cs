@@ -196,15 +196,14 @@ namespace VelreFen.EvteTix
                 case 3663:
                     return (new IVINET.Internal.Attr(3663, "EUTRA Wizard WS CE Mode", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rngEUTRATestCaseWizardCEMode.Generic, EUTRATestCaseWizardCEMode.A) { Command = ":SOUR{Path}:BB:EUTR:TCW:WS:CEM", InstrOptions = "(K55|K69|K81|K84|K85|K112|K113|K115|K119|K143|K146)" });
                 case 3664:
-                    // The default is null, so nothing is reported until a read happens. {Path}
-                    // appears twice in the command, and both are filled from the same
-                    // repeated-capability value.
-                    return (new IVINET.Internal.Attr(3664, "EUTRA Wizard Intracell Power Level", IVINET.Internal.AttrDataType.String, IVINET.Internal.AttrAccess.ReadOnly, null) { Command = ":SOUR{Path}:BB:EUTR:TCW:WS:INTR:UE{Path}:PLEV?", InstrOptions = "(K55|K69|K81|K84|K85|K112|K113|K115|K119|K143|K146)" });
+                    // The default is null, so nothing is reported until a read happens. The UE
+                    // index is filled from {UserEquipment}, independently of the source path.
+                    return (new IVINET.Internal.Attr(3664, "EUTRA Wizard Intracell Power Level", IVINET.Internal.AttrDataType.String, IVINET.Internal.AttrAccess.ReadOnly, null) { Command = ":SOUR{Path}:BB:EUTR:TCW:WS:INTR:UE{UserEquipment}:PLEV?", InstrOptions = "(K55|K69|K81|K84|K85|K112|K113|K115|K119|K143|K146)" });
                 case 3665:
-                    // Like the entry above, the UE index in this command is filled from {Path},
-                    // not from a separate user-equipment capability. The next entry uses
-                    // {UserEquipment} for this slot.
-                    return (new IVINET.Internal.Attr(3665, "EUTRA Wizard Intracell FRC", IVINET.Internal.AttrAccess.ReadOnly, EvteTix_rngEUTRAFRC.Generic, EUTRAFRC.A11) { Command = ":SOUR{Path}:BB:EUTR:TCW:WS:INTR:UE{Path}:FRC?", InstrOptions = "(K55|K69|K81|K84|K85|K112|K113|K115|K119|K143|K146)" });
+                    // Like the entry above, the UE index in this command is filled from
+                    // {UserEquipment}, not from the source path. The next entry uses
+                    // {UserEquipment} for this slot as well.
+                    return (new IVINET.Internal.Attr(3665, "EUTRA Wizard Intracell FRC", IVINET.Internal.AttrAccess.ReadOnly, EvteTix_rngEUTRAFRC.Generic, EUTRAFRC.A11) { Command = ":SOUR{Path}:BB:EUTR:TCW:WS:INTR:UE{UserEquipment}:FRC?", InstrOptions = "(K55|K69|K81|K84|K85|K112|K113|K115|K119|K143|K146)" });
                 case 3666:
                     // {UserEquipment} selects the intracell UE index independently of the source
                     // path.
