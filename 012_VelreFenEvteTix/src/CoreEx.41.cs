@@ -73,10 +73,10 @@ namespace VelreFen.EvteTix
                     case 18: return new IVINET.Internal.Attr(id,"EUTRA UL UE eMTC Modulation", IVINET.Internal.AttrAccess.ReadWrite, this.EvteTix_rngEUTRAULUEeMTCModulation.Generic, EUTRAULUEeMTCModulation.QPSK) { Command=@"SOUR{Path}:BB:EUTR:UL:UE{UserEquipment}:EMTC:TRAN{EMTCTransmission}:MOD", InstrOptions= "(K55|K69|K81|K84|K85|K112|K113|K115|K119|K143|K146)", };
                     case 19: return new IVINET.Internal.Attr(id,"EUTRA UL UE eMTC Format", IVINET.Internal.AttrAccess.ReadWrite, this.EvteTix_rngEUTRAULUEeMTCFormat.Generic, EUTRAULUEeMTCFormat.F1) { Command=@"SOUR{Path}:BB:EUTR:UL:UE{UserEquipment}:EMTC:TRAN{EMTCTransmission}:FORM", InstrOptions= "(K55|K69|K81|K84|K85|K112|K113|K115|K119|K143|K146)", };
                     case 20: return new IVINET.Internal.Attr(id,"EUTRA UL UE eMTC Start Subframe", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0) { Command=@"SOUR{Path}:BB:EUTR:UL:UE{UserEquipment}:EMTC:TRAN{EMTCTransmission}:STSF", RangeTableRanged=this.EvteTix_rngEUTRAULUEeMTCStartSubframe, InstrOptions= "(K55|K69|K81|K84|K85|K112|K113|K115|K119|K143|K146)", };
-                    // In the Ivi.Driver option string, K143 appears in every other entry of this
-                    // block but not in this one. This setting therefore has a different option
-                    // requirement from its neighbours.
-                    case 21: return new IVINET.Internal.Attr(id,"EUTRA UL UE eMTC Repetitions", IVINET.Internal.AttrAccess.ReadWrite, this.EvteTix_rngEUTRAULUEeMTCRepetitions.Generic, EUTRAULUEeMTCRepetitions.R1) { Command=@"SOUR{Path}:BB:EUTR:UL:UE{UserEquipment}:EMTC:TRAN{EMTCTransmission}:REP", InstrOptions= "(K55|K69|K81|K84|K85|K112|K113|K115|K119|K146)", };
+                    // In the Ivi.Driver option string, K143 appears in this entry as in every
+                    // other entry of this block. This setting therefore has the same option
+                    // requirement as its neighbours.
+                    case 21: return new IVINET.Internal.Attr(id,"EUTRA UL UE eMTC Repetitions", IVINET.Internal.AttrAccess.ReadWrite, this.EvteTix_rngEUTRAULUEeMTCRepetitions.Generic, EUTRAULUEeMTCRepetitions.R1) { Command=@"SOUR{Path}:BB:EUTR:UL:UE{UserEquipment}:EMTC:TRAN{EMTCTransmission}:REP", InstrOptions= "(K55|K69|K81|K84|K85|K112|K113|K115|K119|K143|K146)", };
                     // Here the transport block size is ReadWrite and has its own range table. The
                     // NB-IoT transport block size in case 6 is a read-only query, so the two
                     // settings are accessed in different ways.
