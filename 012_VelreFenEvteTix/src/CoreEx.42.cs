@@ -264,9 +264,9 @@ namespace VelreFen.EvteTix
                         // Shares its codebook index range table with 4886.
                         return new IVINET.Internal.Attr(4881, "EUTRA UL Enhanced PUSCH Precoding Codebook Index", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0) { Command = ":SOUR{Path}:BB:EUTR:UL:SUBF{Subframe}:ALL{UserEquipment}:PUSC:PREC:CBIN", RangeTableRanged = EvteTix_rngEUTRAULEnhancedPUSCHPrecodingCodebookIndex, InstrOptions = "(K55|K69|K81|K84|K85|K112|K113|K115|K119|K143|K146)" };
                     case 82:
-                        // This command template uses the DL path segment, while every other entry
-                        // in this block uses UL. The string is kept exactly as given.
-                        return new IVINET.Internal.Attr(4882, "EUTRA UL Enhanced PUSCH Precoding Alternative Codebooks Enabled", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, false) { Command = ":SOUR{Path}:BB:EUTR:DL:SUBF{Subframe}:ALL{UserEquipment}:PUSC:PREC:CBUA", InstrOptions = "(K55|K69|K81|K84|K85|K112|K113|K115|K119|K143|K146)" };
+                        // This command template uses the UL path segment, like every other entry
+                        // in this block.
+                        return new IVINET.Internal.Attr(4882, "EUTRA UL Enhanced PUSCH Precoding Alternative Codebooks Enabled", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, false) { Command = ":SOUR{Path}:BB:EUTR:UL:SUBF{Subframe}:ALL{UserEquipment}:PUSC:PREC:CBUA", InstrOptions = "(K55|K69|K81|K84|K85|K112|K113|K115|K119|K143|K146)" };
                     case 83:
                         return new IVINET.Internal.Attr(4883, "EUTRA UL Enhanced PUSCH Precoding Cell Number Of Layers", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 1) { Command = ":SOUR{Path}:BB:EUTR:UL:CELL{EUTRACell}:SUBF{Subframe}:ALL{UserEquipment}:PUSC:PREC:NOL", RangeTableRanged = EvteTix_rngEUTRAULEnhancedPUSCHPrecodingNumberOfLayers, InstrOptions = "(K55|K69|K81|K84|K85|K112|K113|K115|K119|K143|K146)" };
                     case 84:
@@ -281,9 +281,9 @@ namespace VelreFen.EvteTix
                     case 88:
                         return new IVINET.Internal.Attr(4888, "EUTRA UL Enhanced PUSCH Bit For DMRS Mapping Table", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, false) { Command = ":SOUR{Path}:BB:EUTR:UL:CELL{EUTRACell}:SUBF{Subframe}:ALL{UserEquipment}:PUSC:MAPP", InstrOptions = "(K55|K69|K81|K84|K85|K112|K113|K115|K119|K143|K146)" };
                     case 89:
-                        // This has the same command template as 4887, so both IDs query the same
-                        // instrument setting.
-                        return new IVINET.Internal.Attr(4889, "EUTRA UL Enhanced PUSCH Cell n(2) DMRS Layers", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, 0) { Command = ":SOUR{Path}:BB:EUTR:UL:SUBF{Subframe}:ALL{UserEquipment}:PUSC:DRS:NDMR{EUTRALayer}?", RangeTableRanged = EvteTix_rngEUTRAULDeltaSequenceShift, InstrOptions = "(K55|K69|K81|K84|K85|K112|K113|K115|K119|K143|K146)" };
+                        // This mirrors the command template of 4887, with the {EUTRACell} token
+                        // added so the setting is queried per cell.
+                        return new IVINET.Internal.Attr(4889, "EUTRA UL Enhanced PUSCH Cell n(2) DMRS Layers", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, 0) { Command = ":SOUR{Path}:BB:EUTR:UL:CELL{EUTRACell}:SUBF{Subframe}:ALL{UserEquipment}:PUSC:DRS:NDMR{EUTRALayer}?", RangeTableRanged = EvteTix_rngEUTRAULDeltaSequenceShift, InstrOptions = "(K55|K69|K81|K84|K85|K112|K113|K115|K119|K143|K146)" };
                     case 90:
                         // An enumeration with a default of Format1.
                         return new IVINET.Internal.Attr(4890, "EUTRA UL PUCCH Format", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rngEUTRAULSubframeFormat.Generic, EUTRAULSubframeFormat.Format1) { Command = "SOUR{Path}:BB:EUTR:UL:SUBF{Subframe}:ALL{UserEquipment}:FORM", InstrOptions = "(K55|K69|K81|K84|K85|K112|K113|K115|K119|K143|K146)" };
