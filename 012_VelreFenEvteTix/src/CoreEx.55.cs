@@ -136,10 +136,10 @@ namespace VelreFen.EvteTix
                 case 6385: return new Attr(6385, "SatNav GNSS Orbit QZSS CNAV Omega Unscaled", AttrDataType.Int32, AttrAccess.ReadWrite, 0) { Command = ":SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:QZSS:NMES:CNAV:EPH:OMEG:UNSC" };
                 case 6386: return new Attr(6386, "SatNav GNSS Orbit GALILEO FNAV Omega Unscaled", AttrDataType.Int32, AttrAccess.ReadWrite, 0) { Command = ":SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:GALileo:NMES:FNAV:EPH:OMEG:UNSC" };
                 case 6387: return new Attr(6387, "SatNav GNSS Orbit GALILEO INAV Omega Unscaled", AttrDataType.Int32, AttrAccess.ReadWrite, 0) { Command = ":SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:GALileo:NMES:INAV:EPH:OMEG:UNSC" };
-                // Unlike its neighbours, this entry is declared as a string with the default "0"
-                // rather than Int32 with 0. The data type and default must be changed together,
+                // Like its neighbours, this entry is declared as Int32 with the default 0. The
+                // data type and default must be changed together,
                 // because the default has to match the declared type.
-                case 6388: return new Attr(6388, "SatNav GNSS Orbit BeiDou CNAV Omega Unscaled", AttrDataType.String, AttrAccess.ReadWrite, "0") { Command = ":SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:BEID:NMES:CNAV:EPH:OMEG:UNSC" };
+                case 6388: return new Attr(6388, "SatNav GNSS Orbit BeiDou CNAV Omega Unscaled", AttrDataType.Int32, AttrAccess.ReadWrite, 0) { Command = ":SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:BEID:NMES:CNAV:EPH:OMEG:UNSC" };
                 case 6389: return new Attr(6389, "SatNav GNSS Orbit BeiDou DNAV Omega Unscaled", AttrDataType.Int32, AttrAccess.ReadWrite, 0) { Command = ":SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:BEID:NMES:DNAV:EPH:OMEG:UNSC" };
                 case 6390: return new Attr(6390, "SatNav GNSS Orbit GPS CNAV Omega Unscaled", AttrDataType.Int32, AttrAccess.ReadWrite, 0) { Command = ":SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:GPS:NMES:CNAV:EPH:OMEG:UNSC" };
                 case 6391: return new Attr(6391, "SatNav GNSS Orbit GPS LNAV Omega Unscaled", AttrDataType.Int32, AttrAccess.ReadWrite, 0) { Command = ":SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:GPS:NMES:LNAV:EPH:OMEG:UNSC" };
