@@ -134,10 +134,10 @@ namespace VelreFen.EvteTix
                 // followed directly by its unscaled partner, which differs from the grouped layout
                 // used above.
                 case 75: return new IVINET.Internal.Attr(6675L, "SatNav GNSS Orbit GLONASS Tau", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0) { Command = ":SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:GLON:NMES:NAV:CCOR:TAUN" };
-                // This command ends in :UNS, not :UNSC like the other unscaled entries in this
-                // block. The string is sent as written, so any match against the other suffix will
-                // not find this one.
-                case 76: return new IVINET.Internal.Attr(6676L, "SatNav GNSS Orbit GLONASS Tau Unscaled", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0) { Command = ":SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:GLON:NMES:NAV:CCOR:TAUN:UNS" };
+                // This command ends in :UNSC like the other unscaled entries in this
+                // block. The string is sent as written, so any match against that suffix will
+                // find this one.
+                case 76: return new IVINET.Internal.Attr(6676L, "SatNav GNSS Orbit GLONASS Tau Unscaled", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0) { Command = ":SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:GLON:NMES:NAV:CCOR:TAUN:UNSC" };
                 case 77: return new IVINET.Internal.Attr(6677L, "SatNav GNSS Orbit GLONASS Gamma N", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0) { Command = ":SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:GLON:NMES:NAV:CCOR:GAMN" };
                 case 78: return new IVINET.Internal.Attr(6678L, "SatNav GNSS Orbit GLONASS Gamma N Unscaled", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0) { Command = ":SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:GLON:NMES:NAV:CCOR:GAMN:UNSC" };
                 case 79: return new IVINET.Internal.Attr(6679L, "SatNav GNSS Orbit GLONASS Delta Tn", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0) { Command = ":SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:GLON:NMES:NAV:CCOR:DTAU" };
