@@ -286,9 +286,10 @@ namespace VelreFen.EvteTix
                 case 6724:
                     {
                         var attr = new IVINET.Internal.Attr(id, "SatNav GNSS Additional Data QZSS CNAV URA",
-                            IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, false)
+                            IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0)
                         {
-                            Command = ":SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:QZSS:NMES:CNAV:EPH:URA"
+                            Command = ":SOUR{Path}:BB:GNSS:SVID{SatNavSVID}:QZSS:NMES:CNAV:EPH:URA",
+                            RangeTableRanged = EvteTix_rngSatNavGNSSAdditionalDataURA
                         };
                         return attr;
                     }

@@ -1063,7 +1063,7 @@ namespace VelreFen.EvteTix
         public bool QZSSIsFlag { get => Core.GetAttributeBoolean(this, 6721L); set => Core.SetAttributeBoolean(this, 6721L, value); }
         public bool GPSL2CPhasing { get => Core.GetAttributeBoolean(this, 6722L); set => Core.SetAttributeBoolean(this, 6722L, value); }
         public bool QZSSL2CPhasing { get => Core.GetAttributeBoolean(this, 6723L); set => Core.SetAttributeBoolean(this, 6723L, value); }
-        public bool QZSSCNAVURA { get => Core.GetAttributeBoolean(this, 6724L); set => Core.SetAttributeBoolean(this, 6724L, value); }
+        public int QZSSCNAVURA { get => Core.GetAttributeInt(this, 6724L); set => Core.SetAttributeInt(this, 6724L, value); }
         public bool GPSAntispoofingFlag { get => Core.GetAttributeBoolean(this, 6725L); set => Core.SetAttributeBoolean(this, 6725L, value); }
         public int GPSAODO { get => Core.GetAttributeInt(this, 6726L); set => Core.SetAttributeInt(this, 6726L, value); }
         public int GALILEOFNAVSISA { get => Core.GetAttributeInt(this, 6727L); set => Core.SetAttributeInt(this, 6727L, value); }

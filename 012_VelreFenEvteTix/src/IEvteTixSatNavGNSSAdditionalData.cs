@@ -59,7 +59,7 @@ namespace VelreFen.EvteTix
 		
 		bool QZSSL2CPhasing {get; set;}
 		
-		bool QZSSCNAVURA {get; set;}
+		int QZSSCNAVURA {get; set;}
 		
 		bool GPSAntispoofingFlag {get; set;}
 		
