@@ -130,9 +130,9 @@ namespace VelreFen.EvteTix
                 // Unlike its neighbours, this entry sets no InstrOptions, so the option check does
                 // not apply to it.
                 case  7867: return new Attr( 7867, "GBAS VDB Data List", AttrDataType.String, AttrAccess.ReadWrite, "None.dm_iqd") { Command = "SOUR{Path}:BB:GBAS:VDB{VDBChannel}:DATA:DSEL", InstrModels = "SMBV|SMW|SMA|SMB|SMC|SMF" };
-                // The index placeholder here is {Path} and not {VDBChannel}, so the VDB number in
-                // the command is filled from the path value.
-                case  7868: return new Attr( 7868, "GBAS VDB Data Pattern", AttrDataType.String, AttrAccess.ReadWrite, "#H1,1") { Command = "SOUR{Path}:BB:GBAS:VDB{Path}:DATA:PATT", WriteCallback = evtetix_noQuotedString_WriteCallback, InstrModels = "SMBV|SMW|SMA|SMB|SMC|SMF" , InstrOptions = "(K111)"};
+                // The index placeholder here is {VDBChannel}, so the VDB number in the command is
+                // filled from the VDB channel value.
+                case  7868: return new Attr( 7868, "GBAS VDB Data Pattern", AttrDataType.String, AttrAccess.ReadWrite, "#H1,1") { Command = "SOUR{Path}:BB:GBAS:VDB{VDBChannel}:DATA:PATT", WriteCallback = evtetix_noQuotedString_WriteCallback, InstrModels = "SMBV|SMW|SMA|SMB|SMC|SMF" , InstrOptions = "(K111)"};
                 // Despite the name, this maps to the data-length command, and its range comes from
                 // the application-data table.
                 case  7869: return new Attr( 7869, "GBAS VDB Application Data", AttrDataType.Int32, AttrAccess.ReadWrite, 222) { Command = ":SOUR{Path}:BB:GBAS:VDB{VDBChannel}:DLEN", RangeTableRanged = EvteTix_rngGBASVDBAppData, InstrModels = "SMW" , InstrOptions = "(K111)"};
