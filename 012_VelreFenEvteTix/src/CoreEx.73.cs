@@ -140,9 +140,9 @@ namespace VelreFen.EvteTix
                 case 8663: return new Attr(8663, "OneWeb DL Subframe Allocation User Power", AttrDataType.Real64, AttrAccess.ReadWrite, 0d) { Command = ":SOUR{Path}:BB:ONEW:DL:SUBF{Subframe}:ALL{AllocationDL}:CW{User}:POW", RangeTableRanged = EvteTix_rngOneWebAllocationPower, InstrModels = "SMW", InstrOptions = "(K130)"};
                 case 8664: return new Attr(8664, "OneWeb DL Subframe Allocation User Content Type", AttrAccess.ReadOnly, EvteTix_rngOneWebContentType.Generic, OneWebContentType.PDSCH) { Command = ":SOUR{Path}:BB:ONEW:DL:SUBF{Subframe}:ALL{AllocationDL}:CW{User}:CONT?", InstrModels = "SMW", InstrOptions = "(K130)"};
                 case 8665: return new Attr(8665, "OneWeb DL Subframe Allocation User Conflict", AttrDataType.Boolean, AttrAccess.ReadOnly, false) { Command = ":SOUR{Path}:BB:ONEW:DL:SUBF{Subframe}:ALL{AllocationDL}:CW{User}:CONF?", InstrModels = "SMW", InstrOptions = "(K130)"};
-                // This attribute is named Physical Bits and queries :PHYS?, yet it is declared
-                // Boolean. The value read back is held in that type.
-                case 8666: return new Attr(8666, "OneWeb DL Subframe User Physical Bits", AttrDataType.Boolean, AttrAccess.ReadOnly, false) { Command = ":SOUR{Path}:BB:ONEW:DL:SUBF{Subframe}:USER{User}:PHYS?", InstrModels = "SMW", InstrOptions = "(K130)"};
+                // This attribute is named Physical Bits and queries :PHYS?, and like 8660 it is
+                // declared Int32. The value read back is held in that type.
+                case 8666: return new Attr(8666, "OneWeb DL Subframe User Physical Bits", AttrDataType.Int32, AttrAccess.ReadOnly, 0) { Command = ":SOUR{Path}:BB:ONEW:DL:SUBF{Subframe}:USER{User}:PHYS?", InstrModels = "SMW", InstrOptions = "(K130)"};
                 case 8667: return new Attr(8667, "OneWeb DL Subframe PCFICH Scrambling Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, true) { Command = ":SOUR{Path}:BB:ONEW:DL:SUBF{Subframe}:ENCC:PCF:SCR:STAT", InstrModels = "SMW", InstrOptions = "(K130)"};
                 // The PCFICH power, the PDCCH power (8670) and the P-SYNC power (8634) all share
                 // one range table with the reference signal. Editing it changes the limits of all

@@ -1109,9 +1109,9 @@ namespace VelreFen.EvteTix
         bool Conflict { get; }
         
         /// <summary>
-        /// Queries whether the physical bits value is the total number of bits in a resource allocation, or only the number of bits per allocated resource block.
+        /// Queries the number of physical bits of the user.
         /// </summary>
-        bool UserPhysicalBits { get; }
+        int UserPhysicalBits { get; }
         #endregion
         #region Actions
 

@@ -109,11 +109,11 @@ namespace VelreFen.EvteTix {
         }
         
         /// <summary>
-        /// Queries whether a physical shift of the bits from the selected code word is allowed.
+        /// Queries the number of physical bits of the user.
         /// </summary>
-        public bool UserPhysicalBits {
+        public int UserPhysicalBits {
             get {
-                return  Core.GetAttributeBoolean(this, 8666);
+                return  Core.GetAttributeInt(this, 8666);
             }
         }
         
