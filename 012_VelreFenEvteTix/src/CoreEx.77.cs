@@ -16,7 +16,7 @@ namespace VelreFen.EvteTix
 						// Enum attributes use this constructor form: range-table Generic type plus
 						// a default cast to System.Enum, with no AttrDataType argument. The
 						// default must be a member of the enum that the range table describes.
-						var command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:DL:BWP{NR5GBWP}:PDSC:PREC:BBSet1";
+						var command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:DL:BWP{NR5GBWP}:PDSC:PREC:BSSet1";
 						var driverSetup = new IVINET.Internal.Attr
 						(
 							9400L,
