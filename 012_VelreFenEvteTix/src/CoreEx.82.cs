@@ -438,11 +438,11 @@ namespace VelreFen.EvteTix
 
                 // 5G NR Output Baseband Conflict
                 case 10140:
-                    // The row selector here is {Path}, not {NR5GBaseband} as in the neighbouring
-                    // baseband rows, so the row queried follows the output path index.
+                    // The row selector here is {NR5GBaseband}, as in the neighbouring
+                    // baseband rows, so the row queried follows the baseband selector.
                     return new Attr(id, "5G NR Output Baseband Conflict", AttrDataType.Boolean, AttrAccess.ReadOnly, false)
                     {
-                        Command = ":SOUR{Path}:BB:NR5G:OUTP:BBC:ROW{Path}:CONF?",
+                        Command = ":SOUR{Path}:BB:NR5G:OUTP:BBC:ROW{NR5GBaseband}:CONF?",
                         InstrModels = "SMW",
                         InstrOptions = "(K144|K148)"
                     };
