@@ -173,9 +173,9 @@ namespace VelreFen.EvteTix
 				case 87: return new Attr(10787, "FSIM MIMO RX Antenna Array Vertical Spacing", AttrDataType.Real64, AttrAccess.ReadWrite, 0.5) { Command = @"SOUR{Path}:FSIM:MIMO:ANT:RX:ESP:VERT", RangeTableRanged = EvteTix_rngFSIMMIMOAntennaArrayVerticalSpacing };
 				case 88: return new Attr(10788, "FSIM MIMO RX Antenna Array Cross Polarized Spacing", AttrDataType.Real64, AttrAccess.ReadWrite, 0d) { Command = @"SOUR{Path}:FSIM:MIMO:ANT:RX:ESP:CROS", RangeTableRanged = EvteTix_rngFSIMMIMOAntennaArrayCrossPolarizedSpacing };
 				case 89: return new Attr(10789, "FSIM MIMO RX Antenna Array Pattern", AttrAccess.ReadWrite, EvteTix_rngFSIMMIMOAntennaArrayPattern.Generic, FSIMMIMOAntennaArrayPattern.Isotropic) { Command = @"SOUR{Path}:FSIM:MIMO:ANT:RX:PATT" };
-				// Only this command has no SOUR{Path} prefix, so it is sent without a path. The Tx
-				// counterpart below does carry the prefix.
-				case 90: return new Attr(10790, "FSIM MIMO RX Antenna Calculation Mode", AttrAccess.ReadWrite, EvteTix_rngFSIMMIMOSCMAntCalculationMode.Generic, FSIMMIMOSCMAntCalculationMode.Spacing) { Command = @":FSIM:MIMO:ANT:RX:CALC:MODE" };
+				// This command carries the SOUR{Path} prefix, as does the Tx counterpart
+				// below.
+				case 90: return new Attr(10790, "FSIM MIMO RX Antenna Calculation Mode", AttrAccess.ReadWrite, EvteTix_rngFSIMMIMOSCMAntCalculationMode.Generic, FSIMMIMOSCMAntCalculationMode.Spacing) { Command = @":SOUR{Path}:FSIM:MIMO:ANT:RX:CALC:MODE" };
 				// The pattern file is chosen for each antenna through {FSIMArraySize}. Its default
 				// is the string "Isotropic", while the pattern entry above uses the enum.
 				case 91: return new Attr(10791, "FSIM MIMO RX Antenna Array Pattern File", AttrDataType.String, AttrAccess.ReadWrite, "Isotropic") { Command = @"SOUR{Path}:FSIM:MIMO:ANT:RX:ANT{FSIMArraySize}:PFIL" };
