@@ -49,10 +49,10 @@ namespace VelreFen.EvteTix
 				case 10810: return new Attr(10810, "FSIM MIMO SCM AoD Spread", AttrDataType.Real64, AttrAccess.ReadWrite, 1.0) { Command = ":SOUR{Path}:FSIM:SCM:TAP{TAP}:DEP:SPR", RangeTableRanged = EvteTix_rngFSIMMIMOSCMSpread, InstrModels = "SMW", InstrOptions = "(K73)" };
 
 				// FSIM MIMO SCM Zenith AoD Spread
-				case 10811: return new Attr(10811, "FSIM MIMO SCM Zenith AoD Spread", AttrDataType.Real64, AttrAccess.ReadWrite, 1.0) { Command = ":SOUR{Path}:FSIM:SCM:TAP{Path}:DEP:ZEN:SPR", RangeTableRanged = EvteTix_rngFSIMMIMOSCMSpread, InstrModels = "SMW", InstrOptions = "(K73)" };
+				case 10811: return new Attr(10811, "FSIM MIMO SCM Zenith AoD Spread", AttrDataType.Real64, AttrAccess.ReadWrite, 1.0) { Command = ":SOUR{Path}:FSIM:SCM:TAP{TAP}:DEP:ZEN:SPR", RangeTableRanged = EvteTix_rngFSIMMIMOSCMSpread, InstrModels = "SMW", InstrOptions = "(K73)" };
 
 				// FSIM MIMO SCM Angle of Arrival
-				case 10812: return new Attr(10812, "FSIM MIMO SCM Angle of Arrival", AttrDataType.Real64, AttrAccess.ReadWrite, 0.0) { Command = ":SOUR{Path}:FSIM:SCM:TAP{Path}:ARR:ANGL", RangeTableRanged = EvteTix_rngFSIMSCMMSDoT, InstrModels = "SMW", InstrOptions = "(K73)" };
+				case 10812: return new Attr(10812, "FSIM MIMO SCM Angle of Arrival", AttrDataType.Real64, AttrAccess.ReadWrite, 0.0) { Command = ":SOUR{Path}:FSIM:SCM:TAP{TAP}:ARR:ANGL", RangeTableRanged = EvteTix_rngFSIMSCMMSDoT, InstrModels = "SMW", InstrOptions = "(K73)" };
 
 				// FSIM MIMO SCM Zenith Angle of Arrival
 				case 10813: return new Attr(10813, "FSIM MIMO SCM Zenith Angle of Arrival", AttrDataType.Real64, AttrAccess.ReadWrite, 0.0) { Command = ":SOUR{Path}:FSIM:SCM:TAP{TAP}:ARR:ZEN:ANGL", RangeTableRanged = EvteTix_rngFSIMSCMMSDoT, InstrModels = "SMW", InstrOptions = "(K73)" };
