@@ -108,7 +108,7 @@ namespace VelreFen.EvteTix
 				case 10954: return new Attr(10954, "IQ Output Envelope Polynomial Catalog", AttrDataType.String, AttrAccess.ReadOnly, @"catalog") { Command = @":SOUR{Path}:IQ:OUTP:ENV:SHAP:COEF:CAT?", InstrOptions = "(K540)" };
 				case 10955: return new Attr(10955, "IQ Output Catalog", AttrDataType.String, AttrAccess.ReadOnly, @"catalog") { Command = @":SOUR{Path}:IQ:OUTP:SETT:CAT?", InstrModels = "SMW" };
 				case 10956: return new Attr(10956, "IQ Output Digital Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, false) { Command = @"SOUR{Path}:IQ:OUTP:DIG:STAT" };
-				case 10957: return new Attr(10957, "IQ Output Digital Set Level Via", AttrAccess.ReadWrite, EvteTix_rngIQOutputDigitalSetLevelVia.Generic, IQOutputDigitalSetLevelVia.PEP) { Command = @":SOUR{Path}:IQ:OUTP:POW:VIA", InstrModels = "SMBV" };
+				case 10957: return new Attr(10957, "IQ Output Digital Set Level Via", AttrAccess.ReadWrite, EvteTix_rngIQOutputDigitalSetLevelVia.Generic, IQOutputDigitalSetLevelVia.PEP) { Command = @":SOUR{Path}:IQ:OUTP:DIG:POW:VIA", InstrModels = "SMBV" };
 				// The digital level and the digital PEP at 10959 share rngIQOutputDigitalLevel,
 				// and both default to 0.
 				case 10958: return new Attr(10958, "IQ Output Digital Level PEP", AttrDataType.Real64, AttrAccess.ReadWrite, (double)0) { Command = @"SOUR{Path}:IQ:OUTP:DIG:POW:PEP", RangeTableRanged = EvteTix_rngIQOutputDigitalLevel };
