@@ -41,7 +41,7 @@ namespace VelreFen.EvteTix
                 // its own deviation.
                 case 2912: return new Attr(2912, "DM Variable FSK Deviation", AttrDataType.Real64, AttrAccess.ReadWrite, 10e6) { Command = @"SOUR{Path}:BB:DM:FSK:VAR:SYMB{DMSymbol}:DEV", RangeTableRanged = EvteTix_rngDMVariableFSKDeviation};
                 case 2913: return new Attr(2913, "DM Filter Type", AttrAccess.ReadWrite, EvteTix_rngDMFilterType.Generic, DMFilterType.Gauss) { Command = @"SOUR{Path}:BB:DM:FILT:TYPE" };
-                case 2914: return new Attr(2914, "DM Filter Type Parameter", AttrDataType.Real64, AttrAccess.ReadWrite, 0.35) { Command = @":SOUR{Path}:DM:FILT:PAR", RangeTableRanged = EvteTix_rngDMFilterTypeParameter};
+                case 2914: return new Attr(2914, "DM Filter Type Parameter", AttrDataType.Real64, AttrAccess.ReadWrite, 0.35) { Command = @":SOUR{Path}:BB:DM:FILT:PAR", RangeTableRanged = EvteTix_rngDMFilterTypeParameter};
                 case 2915: return new Attr(2915, "DM Filter Parameter APCO25", AttrDataType.Real64, AttrAccess.ReadWrite, 0.2) { Command = @"SOUR{Path}:BB:DM:FILT:PAR:APCO25", RangeTableRanged = EvteTix_rngFilterParameterAPCO25};
                 case 2916: return new Attr(2916, "DM Filter Parameter APCO25 LSM Gauss", AttrDataType.Real64, AttrAccess.ReadWrite, 270833.333) { Command = @"SOUR{Path}:BB:DM:FILT:PAR:APCO25L:GAUS", RangeTableRanged = EvteTix_rngDMFilterParameterCosineBw};
                 case 2917: return new Attr(2917, "DM Filter Parameter APCO25 LSM Lowpass", AttrDataType.Real64, AttrAccess.ReadWrite, 270833.333) { Command = @"SOUR{Path}:BB:DM:FILT:PAR:APCO25L:LOWP", RangeTableRanged = EvteTix_rngDMFilterParameterCosineBw};
