@@ -854,11 +854,11 @@ namespace VelreFen.EvteTix
 		{
 			if (!Core.Simulating)
 			{
-				// The attributes are written through the overload without this instance, unlike
-				// the property setters, so they are not scoped to this repeated capability. Source
-				// is written before ExternalFrequency.
-				Core.SetAttributeInt(0L, (int)source);
-				Core.SetAttributeInt(1L, (int)frequency);
+				// The attributes are written with this instance, like the property setters, so
+				// they are scoped to this repeated capability. Source is written before
+				// ExternalFrequency.
+				Core.SetAttributeEnum(this, 0L, source);
+				Core.SetAttributeEnum(this, 1L, frequency);
 			}
 		}
 	}
