@@ -342,12 +342,11 @@ namespace VelreFen.EvteTix
 
                 case 20: //DVB-S2X Number Of Super Frames
 
-                    // Unlike its neighbours this DVB-S2X setting uses the DVBS command subtree and
-                    // lists no instrument model, so it is not limited to one model; keep the
-                    // subtree as it stands when editing the DVBX block.
+                    // Like its neighbours this DVB-S2X setting uses the DVBX command subtree; it
+                    // lists no instrument model, so it is not limited to one model.
                     return new Attr(2620, "DVB-S2X Number Of Super Frames", AttrDataType.Int32, AttrAccess.ReadWrite, 1)
                     {
-                        Command = ":SOUR{Path}:BB:DVB:DVBS:SFR",
+                        Command = ":SOUR{Path}:BB:DVB:DVBX:SFR",
                         InstrOptions = "(K116)",
                     };
 
