@@ -32,7 +32,7 @@ namespace VelreFen.EvteTix
 		}
 		
 		/// <summary>
-		/// Appends a segment named by waveformName; quotes in the name are doubled and null becomes
+		/// Creates the sine test signal under the name waveformName; quotes in the name are doubled and null becomes
 		/// an empty name.
 		/// </summary>
 		public void Tsignal(string waveformName)
@@ -40,7 +40,7 @@ namespace VelreFen.EvteTix
 			if (!Core.Simulating)
 			{
 				// Unlike ARBClockWaveformFile, no trailing newline is appended to this command.
-				Core.IO.Write("SOUR" + repCapPath + ":BB:ARB:WSEG:CONF:SEGM:APP " + "'" + (waveformName ?? string.Empty).Replace("'", "''") + "'");
+				Core.IO.Write("SOUR" + repCapPath + ":BB:ARB:TSIG:SINE:CRE:NAM " + "'" + (waveformName ?? string.Empty).Replace("'", "''") + "'");
 				Core.CheckStatus();
 			}
 		}
