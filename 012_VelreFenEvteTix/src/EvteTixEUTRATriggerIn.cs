@@ -75,13 +75,13 @@ namespace VelreFen.EvteTix
 				// model name, leading to the legacy write.
 				if(modelEutra.InstrModels.Split('|').Any(model => Core.IsInstrumentModel(model)))
 				{
-					// This overload passes no repeated-capability object, unlike the property
-					// setters, so the attribute is addressed without this object's path.
-					Core.SetAttributeEnum(4949, triggerSource);
+					// Like the property setters, this passes the repeated-capability object, so the
+					// attribute is addressed with this object's path.
+					Core.SetAttributeEnum(this, 4949, triggerSource);
 				}
 				else
 				{
-					Core.SetAttributeEnum(4950, triggerSourceLegacy);
+					Core.SetAttributeEnum(this, 4950, triggerSourceLegacy);
 				}
 			}
 		}
