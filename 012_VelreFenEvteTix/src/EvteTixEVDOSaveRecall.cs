@@ -116,9 +116,8 @@ namespace VelreFen.EvteTix
 		{
 			if (!Core.Simulating)
 			{
-				// Save checks a different option from recall and delete, so an instrument may be
-				// able to save but not load or delete.
-				Core.CheckOption("K42");
+				// Save checks the same option as recall and delete.
+				Core.CheckOption("K47");
 				// Unlike the other two methods, the name may include a drive and path, but per the
 				// summary a path is allowed only under remote control.
 				Core.IO.Write("SOUR" + this.repCapPath + ":BB:EVDO:SETT:STOR '" + (fileName ?? String.Empty).Replace("'", "''") + "'");
