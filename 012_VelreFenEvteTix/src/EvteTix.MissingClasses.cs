@@ -2093,7 +2093,7 @@ namespace VelreFen.EvteTix
         public int QZSSCNAVOmegaUnscaled { get => Core.GetAttributeInt(this, 6385L); set => Core.SetAttributeInt(this, 6385L, value); }
         public int GALILEOFNAVOmegaUnscaled { get => Core.GetAttributeInt(this, 6386L); set => Core.SetAttributeInt(this, 6386L, value); }
         public int GALILEOINAVOmegaUnscaled { get => Core.GetAttributeInt(this, 6387L); set => Core.SetAttributeInt(this, 6387L, value); }
-        public string BeiDouCNAVOmegaUnscaled { get => Core.GetAttributeString(this, 6388L); set => Core.SetAttributeString(this, 6388L, value); }
+        public int BeiDouCNAVOmegaUnscaled { get => Core.GetAttributeInt(this, 6388L); set => Core.SetAttributeInt(this, 6388L, value); }
         public int BeiDouDNAVOmegaUnscaled { get => Core.GetAttributeInt(this, 6389L); set => Core.SetAttributeInt(this, 6389L, value); }
         public int GPSCNAVOmegaUnscaled { get => Core.GetAttributeInt(this, 6390L); set => Core.SetAttributeInt(this, 6390L, value); }
         public int GPSLNAVOmegaUnscaled { get => Core.GetAttributeInt(this, 6391L); set => Core.SetAttributeInt(this, 6391L, value); }

@@ -142,7 +142,7 @@ namespace VelreFen.EvteTix
         int QZSSCNAVOmegaUnscaled { get; set; }
         int GALILEOFNAVOmegaUnscaled { get; set; }
         int GALILEOINAVOmegaUnscaled { get; set; }
-        string BeiDouCNAVOmegaUnscaled { get; set; }
+        int BeiDouCNAVOmegaUnscaled { get; set; }
         int BeiDouDNAVOmegaUnscaled { get; set; }
         int GPSCNAVOmegaUnscaled { get; set; }
         int GPSLNAVOmegaUnscaled { get; set; }
