@@ -3,6 +3,7 @@ using System.Linq;
 using Ivi.Driver;
 using IVINET.Internal;
 using System.ComponentModel;
+using System.Globalization;
 
 namespace VelreFen.EvteTix
 {
@@ -63,9 +64,9 @@ namespace VelreFen.EvteTix
             // tree; attaching it elsewhere changes which source is addressed.
             string command = string.Format("{0}{1}{2}", "SOUR", Core.RCManager.GetValue(Parent.Parent.Parent.RCName,Parent.Parent.Parent.RCKey), ":BB:GPS:RLOC:ALT?");
             // The time offset goes after a single space and the line ends in a newline; the double
-            // is formatted with the current culture, so a culture using a comma as decimal
-            // separator would send it as, for example, "1,5".
-            string cmdValue = string.Format("{0}{1}{2}", command, " ", timeOffset)+"\n";
+            // is formatted with the invariant culture, so a point is always sent as the decimal
+            // separator.
+            string cmdValue = string.Format(CultureInfo.InvariantCulture, "{0}{1}{2}", command, " ", timeOffset)+"\n";
             Core.Write(cmdValue);
             // The read must follow the write at once on the same session; another command sent
             // between them would consume or replace this reply.
@@ -88,7 +89,7 @@ namespace VelreFen.EvteTix
                 throw new ErrorException(-1073802695L);
             }
             string command = string.Format("{0}{1}{2}", "SOUR", Core.RCManager.GetValue(Parent.Parent.Parent.RCName,Parent.Parent.Parent.RCKey), ":BB:GPS:RLOC:LAT?");
-            string cmdValue = string.Format("{0}{1}{2}", command, " ", timeOffset)+"\n";
+            string cmdValue = string.Format(CultureInfo.InvariantCulture, "{0}{1}{2}", command, " ", timeOffset)+"\n";
             Core.Write(cmdValue);
             string readOut = Core.Read();
             latitude = readOut.TrimEnd('\n');
@@ -107,7 +108,7 @@ namespace VelreFen.EvteTix
                 throw new ErrorException(-1073802695L);
             }
             string command = string.Format("{0}{1}{2}", "SOUR", Core.RCManager.GetValue(Parent.Parent.Parent.RCName,Parent.Parent.Parent.RCKey), ":BB:GPS:RLOC:LAT:DEGR?");
-            string cmdValue = string.Format("{0}{1}{2}", command, " ", timeOffset)+"\n";
+            string cmdValue = string.Format(CultureInfo.InvariantCulture, "{0}{1}{2}", command, " ", timeOffset)+"\n";
             Core.Write(cmdValue);
             string readOut = Core.Read();
             latitudeDegrees = readOut.TrimEnd('\n');
@@ -122,7 +123,7 @@ namespace VelreFen.EvteTix
                 throw new ErrorException(-1073802695L);
             }
             string command = string.Format("{0}{1}{2}", "SOUR", Core.RCManager.GetValue(Parent.Parent.Parent.RCName,Parent.Parent.Parent.RCKey), ":BB:GPS:RLOC:LAT:MIN?");
-            string cmdValue = string.Format("{0}{1}{2}", command, " ", timeOffset)+"\n";
+            string cmdValue = string.Format(CultureInfo.InvariantCulture, "{0}{1}{2}", command, " ", timeOffset)+"\n";
             Core.Write(cmdValue);
             string readOut = Core.Read();
             latitudeMinutes = readOut.TrimEnd('\n');
@@ -137,7 +138,7 @@ namespace VelreFen.EvteTix
                 throw new ErrorException(-1073802695L);
             }
             string command = string.Format("{0}{1}{2}", "SOUR", Core.RCManager.GetValue(Parent.Parent.Parent.RCName,Parent.Parent.Parent.RCKey), ":BB:GPS:RLOC:LAT:SEC?");
-            string cmdValue = string.Format("{0}{1}{2}", command, " ", timeOffset)+"\n";
+            string cmdValue = string.Format(CultureInfo.InvariantCulture, "{0}{1}{2}", command, " ", timeOffset)+"\n";
             Core.Write(cmdValue);
             string readOut = Core.Read();
             latitudeSeconds = readOut.TrimEnd('\n');
@@ -156,7 +157,7 @@ namespace VelreFen.EvteTix
                 throw new ErrorException(-1073802695L);
             }
             string command = string.Format("{0}{1}{2}", "SOUR", Core.RCManager.GetValue(Parent.Parent.Parent.RCName,Parent.Parent.Parent.RCKey), ":BB:GPS:RLOC:LAT:DIR?");
-            string cmdValue = string.Format("{0}{1}{2}", command, " ", timeOffset)+"\n";
+            string cmdValue = string.Format(CultureInfo.InvariantCulture, "{0}{1}{2}", command, " ", timeOffset)+"\n";
             Core.Write(cmdValue);
             string readOut = Core.Read();
             latitudeDirection = readOut.TrimEnd('\n');
@@ -174,7 +175,7 @@ namespace VelreFen.EvteTix
                 throw new ErrorException(-1073802695L);
             }
             string command = string.Format("{0}{1}{2}", "SOUR", Core.RCManager.GetValue(Parent.Parent.Parent.RCName,Parent.Parent.Parent.RCKey), ":BB:GPS:RLOC:LONG?");
-            string cmdValue = string.Format("{0}{1}{2}", command, " ", timeOffset)+"\n";
+            string cmdValue = string.Format(CultureInfo.InvariantCulture, "{0}{1}{2}", command, " ", timeOffset)+"\n";
             Core.Write(cmdValue);
             string readOut = Core.Read();
             longitude = readOut.TrimEnd('\n');
@@ -189,7 +190,7 @@ namespace VelreFen.EvteTix
                 throw new ErrorException(-1073802695L);
             }
             string command = string.Format("{0}{1}{2}", "SOUR", Core.RCManager.GetValue(Parent.Parent.Parent.RCName,Parent.Parent.Parent.RCKey), ":BB:GPS:RLOC:LONG:DEGR?");
-            string cmdValue = string.Format("{0}{1}{2}", command, " ", timeOffset)+"\n";
+            string cmdValue = string.Format(CultureInfo.InvariantCulture, "{0}{1}{2}", command, " ", timeOffset)+"\n";
             Core.Write(cmdValue);
             string readOut = Core.Read();
             degrees = readOut.TrimEnd('\n');
@@ -204,7 +205,7 @@ namespace VelreFen.EvteTix
                 throw new ErrorException(-1073802695L);
             }
             string command = string.Format("{0}{1}{2}", "SOUR", Core.RCManager.GetValue(Parent.Parent.Parent.RCName,Parent.Parent.Parent.RCKey), ":BB:GPS:RLOC:LONG:MIN?");
-            string cmdValue = string.Format("{0}{1}{2}", command, " ", timeOffset)+"\n";
+            string cmdValue = string.Format(CultureInfo.InvariantCulture, "{0}{1}{2}", command, " ", timeOffset)+"\n";
             Core.Write(cmdValue);
             string readOut = Core.Read();
             longitudeMinutes = readOut.TrimEnd('\n');
@@ -219,7 +220,7 @@ namespace VelreFen.EvteTix
                 throw new ErrorException(-1073802695L);
             }
             string command = string.Format("{0}{1}{2}", "SOUR", Core.RCManager.GetValue(Parent.Parent.Parent.RCName,Parent.Parent.Parent.RCKey), ":BB:GPS:RLOC:LONG:SEC?");
-            string cmdValue = string.Format("{0}{1}{2}", command, " ", timeOffset)+"\n";
+            string cmdValue = string.Format(CultureInfo.InvariantCulture, "{0}{1}{2}", command, " ", timeOffset)+"\n";
             Core.Write(cmdValue);
             string readOut = Core.Read();
             longitudeSeconds = readOut.TrimEnd('\n');
@@ -234,7 +235,7 @@ namespace VelreFen.EvteTix
                 throw new ErrorException(-1073802695L);
             }
             string command = string.Format("{0}{1}{2}", "SOUR", Core.RCManager.GetValue(Parent.Parent.Parent.RCName,Parent.Parent.Parent.RCKey), ":BB:GPS:RLOC:LONG:DIR?");
-            string cmdValue = string.Format("{0}{1}{2}", command, " ", timeOffset)+"\n";
+            string cmdValue = string.Format(CultureInfo.InvariantCulture, "{0}{1}{2}", command, " ", timeOffset)+"\n";
             Core.Write(cmdValue);
             string readOut = Core.Read();
             longitudeDirection = readOut.TrimEnd('\n');
