@@ -90,9 +90,9 @@ namespace VelreFen.EvteTix
             // The command is only accepted for the listed instrument models and is checked before
             // anything is written.
             Core.CheckInstrumentModel("SMW", "SMBV");
-            // Sent as a write even though the header ends in "?". The path is single-quoted with
+            // Sent as a write command, so no reply is left to read. The path is single-quoted with
             // embedded quotes doubled.
-            Core.IO.Write($"HCOP:DATA? '{destination?.Replace("'", "''")}'");
+            Core.IO.Write($"HCOP:DATA '{destination?.Replace("'", "''")}'");
             Core.CheckStatus();
         }
     }
