@@ -111,13 +111,13 @@ namespace VelreFen.EvteTix
             // any of the four attributes changes. iOffset and qOffset are not range-checked here.
             ValueRangeAssertions.AssertValueInRange( gainImbalance, -1, 1, "" );
             ValueRangeAssertions.AssertValueInRange( quadratureOffset, -10, 10, "" );
-            // These writes use the overload without this, unlike the property setters, so they are
-            // not passed this object's repeated capability. If the third write fails, the first
+            // These writes pass this, like the property setters, so they use this object's
+            // repeated capability. If the third write fails, the first
             // two stay applied.
-            Core.SetAttributeDouble( 11012L, iOffset );
-            Core.SetAttributeDouble( 11013L, qOffset );
-            Core.SetAttributeDouble( 11014L, gainImbalance );
-            Core.SetAttributeDouble( 11015L, quadratureOffset );
+            Core.SetAttributeDouble( this, 11012L, iOffset );
+            Core.SetAttributeDouble( this, 11013L, qOffset );
+            Core.SetAttributeDouble( this, 11014L, gainImbalance );
+            Core.SetAttributeDouble( this, 11015L, quadratureOffset );
         }
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
