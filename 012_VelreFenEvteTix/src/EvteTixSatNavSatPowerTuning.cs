@@ -130,7 +130,7 @@ namespace VelreFen.EvteTix
             string standardStr = Core.Ex.EvteTix_rngSatNavStandard.GetCmdString(standard);
             // Action command with no argument; any instrument error is raised by the following
             // status check.
-            Core.IO.Write("SOUR:BB:" + standardStr + ":POW:INTR:PZER");
+            Core.IO.Write("SOUR:BB:" + standardStr + ":POW:INT:PZER");
             Core.CheckStatus();
         }
         
@@ -143,7 +143,7 @@ namespace VelreFen.EvteTix
 
             Core.CheckInstrumentModel("SMBV");
             string standardStr = Core.Ex.EvteTix_rngSatNavStandard.GetCmdString(standard);
-            Core.IO.Write("SOUR:BB:" + standardStr + ":POW:INTR:PST");
+            Core.IO.Write("SOUR:BB:" + standardStr + ":POW:INT:PST");
             Core.CheckStatus();
         }
         
