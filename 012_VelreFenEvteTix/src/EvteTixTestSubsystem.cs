@@ -280,7 +280,7 @@ namespace VelreFen.EvteTix
 
 			// While simulating, no raw query reaches the instrument.
 			if (!Core.Simulating)
-				Core.Ex.GetAttributeRawString(this, 11799L, rawArgs);
+				result = Core.Ex.GetAttributeRawString(this, 11799L, rawArgs);
 
 			return result;
 		}
