@@ -46,9 +46,9 @@ namespace IVINET.Internal
                     }
                 }
 
-                // Returns an empty message when the code or its companion message field is not
-                // found, and ignores any message passed to the constructor.
-                return string.Empty;
+                // Returns the message passed to the constructor (empty if none) when the code or
+                // its companion message field is not found.
+                return base.Message;
             }
         }
         #region Constructor
@@ -60,6 +60,7 @@ namespace IVINET.Internal
         }
 
         public ErrorException(Int64 errorCode)
+            : base(string.Empty)
         {
             this.ErrorCode = errorCode;
         }
