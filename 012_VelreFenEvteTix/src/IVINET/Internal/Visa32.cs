@@ -14,6 +14,7 @@ namespace IVINET.Internal
         private const UInt32 VI_ATTR_TMO_VALUE = 0x3FFF001A;
         private const UInt32 VI_ATTR_INTF_TYPE = 0x3FFF0171;
         private const UInt32 VI_ATTR_TERMCHAR_EN = 0x3FFF0038;
+        private const Int32 VI_SUCCESS_MAX_CNT = 0x3FFF0006;
 
         /// <summary>
         /// Shared scratch buffer for line reads and single-byte reads; replies longer than 10000
@@ -118,6 +119,7 @@ namespace IVINET.Internal
             visa._connection = connection;
             if (ret.ToInt32() < 0)
             {
+                Visa32.viClose(rmSession);
                 throw new VisaException(ret);
             }
 
@@ -283,8 +285,8 @@ namespace IVINET.Internal
             do
             {
                 // VISA returns a positive status when more data is pending, for example when the
-                // buffer filled before the terminator; the loop keeps reading until the status is
-                // zero.
+                // buffer filled before the terminator; the loop keeps reading while that status is
+                // returned.
                 ret = Visa32.viRead(this._connection.Value, hugeBuffer, (UIntPtr)segmentSize, out bytesRead);
                 if (ret.ToInt32() < 0)
                 {
@@ -293,7 +295,7 @@ namespace IVINET.Internal
 
                 sb.Append(System.Text.Encoding.ASCII.GetString(hugeBuffer, 0, (int)bytesRead.ToUInt32()));
             }
-            while (ret.ToInt32() > 0);
+            while (ret.ToInt32() == VI_SUCCESS_MAX_CNT);
 
             return sb.ToString();
         }
