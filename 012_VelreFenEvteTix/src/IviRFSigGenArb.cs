@@ -266,8 +266,8 @@ namespace VelreFen.EvteTix
 
                     // Values are scaled to 16-bit with rounding. For example, 0.5 gives
                     // Floor(16383.5 + 0.5) = 16384, and 1.0 gives 32767.
-                    actIU16 = (System.UInt16)System.Math.Floor(actIData * 32767.0 + 0.5);
-                    actQU16 = (System.UInt16)System.Math.Floor(actQData * 32767.0 + 0.5);
+                    actIU16 = unchecked((System.UInt16)(System.Int16)System.Math.Floor(actIData * 32767.0 + 0.5));
+                    actQU16 = unchecked((System.UInt16)(System.Int16)System.Math.Floor(actQData * 32767.0 + 0.5));
 
                     waveformData.Add(actIU16);
                     waveformData.Add(actQU16);
