@@ -17,6 +17,7 @@ namespace VelreFen.EvteTix
     {
         readonly IEvteTixDigitalModulation rsDM;
         readonly IVINET.Internal.Core Core;
+        string pendingSequenceName;
 
         public IviRFSigGenDigitalModulationBase(IEvteTixDigitalModulation rsDM, IVINET.Internal.Core _core)
         {
@@ -125,9 +126,9 @@ namespace VelreFen.EvteTix
 
             // The list must be selected first, so that the append or write below goes to it.
             rsDM.DMListManagement.DataListSelect = name;
-            // When more data is pending, the data is appended to the list. Otherwise the list
-            // content is replaced with this data.
-            if (moreDataPending)
+            // The first chunk of a sequence replaces the list content. Later chunks of the same
+            // sequence are appended to it.
+            if (String.Equals(pendingSequenceName, name, StringComparison.Ordinal))
             {
                 rsDM.DMListManagement.DataListDataAppend(stringData);
             }
@@ -135,6 +136,7 @@ namespace VelreFen.EvteTix
             {
                 rsDM.DMListManagement.DataListDataWrite = stringData;
             }
+            pendingSequenceName = moreDataPending ? name : null;
         }
 
         public DigitalModulationBaseDataSource DataSource
