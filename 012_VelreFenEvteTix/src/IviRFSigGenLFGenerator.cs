@@ -17,7 +17,7 @@ namespace VelreFen.EvteTix
         /// </summary>
         private IEvteTixRFLFGenerator rsLFGenerator;
         /// <summary>
-        /// The Output wrapper is built once around the generator current at that time and is not
+        /// The Output wrapper is built around the generator current at that time and is
         /// rebuilt when this field changes.
         /// </summary>
         private Ivi.RFSigGen.IIviRFSigGenLFGeneratorOutput _iviRFSigGenLFGenOutput;
@@ -88,6 +88,7 @@ namespace VelreFen.EvteTix
                         if (this.Core.IsInstrumentModel("SMW"))
                         {
                             this.rsLFGenerator = this.rsRFPath.RFLFGenerator[this.activeLFGen];
+                            this._iviRFSigGenLFGenOutput = null;
 
                             // The original value is passed to the range table, not the upper-cased
                             // copy.
