@@ -238,7 +238,7 @@ namespace VelreFen.EvteTix
                 if (tdmaStd == TdmaStandardEnum.GSM)
                 {
                     // Unframed reads as "None" and Single reads as "Frame1". For Double, the
-                    // cached name from the last set is returned, exactly as the caller wrote it.
+                    // cached name is returned as the caller wrote it if it names Frame2, else "Frame2".
                     var value = rsBB.GSMEDGE.Mode;
                     switch (value)
                     {
@@ -247,7 +247,7 @@ namespace VelreFen.EvteTix
                         case GSMMode.Single:
                             return "Frame1";
                         case GSMMode.Double:
-                            return selectedFrame;
+                            return String.Compare(selectedFrame, "FRAME2", StringComparison.OrdinalIgnoreCase) == 0 ? selectedFrame : "Frame2";
                         default:
                             //*OPT* : Unexpected SelectedFrame value
                             throw new UnexpectedResponseException();
