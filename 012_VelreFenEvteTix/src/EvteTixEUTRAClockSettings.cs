@@ -91,11 +91,11 @@ namespace VelreFen.EvteTix
 				// skips both writes. The parameter names say trigger but they carry clock sources.
 				if(modelEutra.InstrModels.Split('|').Any(model => Core.IsInstrumentModel(model)))
 				{
-					Core.SetAttributeEnum(4975, triggerSource);
+					Core.SetAttributeEnum(this, 4975, triggerSource);
 				}
 				else
 				{
-					Core.SetAttributeEnum(4976, triggerSourceLegacy);
+					Core.SetAttributeEnum(this, 4976, triggerSourceLegacy);
 				}
 			}
 		}
