@@ -73,6 +73,11 @@ namespace Tests
                 _instrument.SetAnswer("SOUR2:FREQ", "1.5E+09");
                 Assert.Equal(1.5e9, gen.RFAnalogModulation.Path["B"].RFFrequencySettings.Frequency);
                 Assert.Throws<SelectorNameException>(() => gen.RFAnalogModulation.Path["E"]);
+
+                // Configure writes the impairments of its own path, like the property setters.
+                gen.Path["B"].IQ.Impairments.Configure(1, 2, 0.5, 3);
+                Assert.Contains(":SOUR2:IQ:IMP:LEAK:I 1", _instrument.Received);
+                Assert.Contains(":SOUR2:IQ:IMP:QUAD 3", _instrument.Received);
             }
         }
 
@@ -123,6 +128,12 @@ namespace Tests
                 // An external pulse trigger stays external when gating is off.
                 ivi.PulseGenerator.Configure("External", PrecisionTimeSpan.FromSeconds(1e-6), false);
                 Assert.Equal("External", ivi.PulseGenerator.TriggerSource);
+
+                // A bit sequence sent in two chunks: the first replaces the list, the last is appended.
+                ivi.DigitalModulation.Base.CreateBitSequence("seq", 16, new byte[] { 1, 2 }, true);
+                ivi.DigitalModulation.Base.CreateBitSequence("seq", 8, new byte[] { 3 }, false);
+                Assert.Contains("SOUR1:BB:DM:DLIS:DATA 1,2", _instrument.Received);
+                Assert.Contains("SOUR1:BB:DM:DLIS:DATA:APP 3", _instrument.Received);
             }
         }
 
@@ -229,6 +240,11 @@ namespace Tests
                 _instrument.SetAnswer(":SOUR1:BB:V5G:DL:SUBF0:ALL0:SCR:STAT", "1");
                 Assert.True(bb.V5G.Downlink.DLFrameConfiguration.Subframe["V5GSubframe0"].Allocation["V5GAL0"].Scrambling.Enabled);
 
+                // The EUTRA trigger source method addresses its own path, and an intracell UE its own UE.
+                Sends(() => bb.EUTRA.EUTRATriggerMarkerClock.EUTRATriggerIn.EUTRATriggerSource(TriggerSour.ExternalGlobalTrigger1, SMUTriggerSour.Internal), "SOUR1:BB:EUTR:TRIG:SOUR EXTGLOBTRIG1");
+                _instrument.SetAnswer(":SOUR1:BB:EUTR:TCW:WS:INTR:UE2:PLEV", "-3");
+                Assert.Equal("-3", bb.EUTRA.EUTRATestCaseWizard.EUTRATCWWantedSignal.Intracell["UE2"].PowerLevel);
+
                 // The range the WiMAX documentation states (-80 dB to 8 dB) is checked before anything is sent.
                 _instrument.ClearReceived();
                 Assert.Throws<OutOfRangeException>(() => bb.IEEE80216WiMAX.BasebandBRelativetoA = 20);
@@ -265,6 +281,7 @@ namespace Tests
                 Sends(() => bb.NFC.AutomaticallyAdjust(), "SOUR1:BB:NFC:UAIS");
                 Sends(() => bb.DVB.GenerateWaveformFile("dvb"), "SOUR1:BB:DVB:WAV:CRE 'dvb'");
                 Sends(() => bb.ARB.ARBLoadWaveform.WaveformDelete("arb"), "SOUR1:BB:ARB:WAV:DEL 'arb'");
+                Sends(() => bb.ARB.ARBSineTestsignals.Tsignal("sine"), "SOUR1:BB:ARB:TSIG:SINE:CRE:NAM 'sine'");
 
                 // Named attribute IDs reach their property's attribute, and the GPS block its GPS commands.
                 var gps = bb.SatelliteNavigation.SatNavGPS;
