@@ -366,13 +366,19 @@ namespace VelreFen.RensaTia
             // Converts seconds to milliseconds and truncates, for example 2.5 s gives 2500 and
             // 0.0004 s gives 0.
             rensaTia.UtilityFunctions.OPCTimeout = (int)(maximumTime.SecondsTotal*1000);
-            rensaTia.WaveformAcquisition.RunAndWait();
-            // Stopping after completion keeps the measured record from being replaced before the
-            // fetch reads it.
-            rensaTia.WaveformAcquisition.Stop();
-            // The timeout is restored before fetching, so the fetch runs under the caller's usual
-            // timeout.
-            rensaTia.UtilityFunctions.OPCTimeout = tmp;
+            try
+            {
+                rensaTia.WaveformAcquisition.RunAndWait();
+                // Stopping after completion keeps the measured record from being replaced before the
+                // fetch reads it.
+                rensaTia.WaveformAcquisition.Stop();
+            }
+            finally
+            {
+                // The timeout is restored before fetching, so the fetch runs under the caller's usual
+                // timeout.
+                rensaTia.UtilityFunctions.OPCTimeout = tmp;
+            }
             // The fetch repeats the channel enabled check and the function mapping.
             return FetchWaveformMeasurement(measurementFunction);
         }
@@ -385,9 +391,15 @@ namespace VelreFen.RensaTia
             int tmp;
             tmp = rensaTia.UtilityFunctions.OPCTimeout;
             rensaTia.UtilityFunctions.OPCTimeout = (int)(maximumTime.SecondsTotal*1000);
-            rensaTia.WaveformAcquisition.RunAndWait();
-            rensaTia.WaveformAcquisition.Stop();
-            rensaTia.UtilityFunctions.OPCTimeout = tmp;
+            try
+            {
+                rensaTia.WaveformAcquisition.RunAndWait();
+                rensaTia.WaveformAcquisition.Stop();
+            }
+            finally
+            {
+                rensaTia.UtilityFunctions.OPCTimeout = tmp;
+            }
             return FetchWaveformMeasurement(measurementFunction);
         }
 
