@@ -312,8 +312,8 @@ namespace VelreFen.RensaTia
 
         /// <summary>
         /// The OPC timeout is temporarily set to maximumTime in milliseconds, so the Run and Stop
-        /// events can wait that long. For example, 2.5 s becomes 2500. If Run or Stop throws, the
-        /// old timeout is not restored.
+        /// events can wait that long. For example, 2.5 s becomes 2500. The old timeout is restored
+        /// even if Run or Stop throws.
         /// </summary>
         public IWaveform<byte> ReadWaveform(PrecisionTimeSpan maximumTime, IWaveform<byte> waveform)
         {
@@ -322,11 +322,16 @@ namespace VelreFen.RensaTia
 
             // Run starts the acquisition and Stop ends it. Both are issued before the fetch so the
             // data comes from this acquisition.
-            Core.SetAttributeEvent(this, (int)Attributes.Acquisition_Run);
-            Core.SetAttributeEvent(this, (int)Attributes.Acquisition_Stop);
-
-            /* Restore Timeout */
-            Core.IO.SetOpcTimeout(timeout);
+            try
+            {
+                Core.SetAttributeEvent(this, (int)Attributes.Acquisition_Run);
+                Core.SetAttributeEvent(this, (int)Attributes.Acquisition_Stop);
+            }
+            finally
+            {
+                /* Restore Timeout */
+                Core.IO.SetOpcTimeout(timeout);
+            }
 
             return FetchWaveform(waveform);
         }
@@ -336,11 +341,16 @@ namespace VelreFen.RensaTia
             var timeout = Core.IO.GetOpcTimeout();
             Core.IO.SetOpcTimeout((int)(maximumTime.SecondsTotal * 1000));
 
-            Core.SetAttributeEvent(this, (int)Attributes.Acquisition_Run);
-            Core.SetAttributeEvent(this, (int)Attributes.Acquisition_Stop);
-
-            /* Restore Timeout */
-            Core.IO.SetOpcTimeout(timeout);
+            try
+            {
+                Core.SetAttributeEvent(this, (int)Attributes.Acquisition_Run);
+                Core.SetAttributeEvent(this, (int)Attributes.Acquisition_Stop);
+            }
+            finally
+            {
+                /* Restore Timeout */
+                Core.IO.SetOpcTimeout(timeout);
+            }
 
             return FetchWaveform(waveform);
         }
