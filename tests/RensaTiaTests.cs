@@ -113,6 +113,13 @@ namespace Tests
                 var raw = rth.Channel["CH1"].Waveform.FetchWaveform(new Waveform<byte>(PrecisionTimeSpan.FromSeconds(1e-7), 8));
                 Assert.Equal(new byte[] { 0x00, 0x00, 0x00, 0x10, 0x00, 0x20, 0x00, 0xF0 }, raw.GetElements());
                 Assert.Throws<DataArrayTooSmallException>(() => rth.Channel["CH1"].Waveform.FetchWaveform(new Waveform<double>(PrecisionTimeSpan.FromSeconds(1e-7), 2)));
+
+                // A failed stop still puts the caller's OPC timeout back.
+                int timeout = rth.UtilityFunctions.OPCTimeout;
+                _instrument.RejectHeader("STOP");
+                Assert.Throws<InstrumentStatusException>(() => rth.Channel["CH1"].Waveform.ReadWaveform(PrecisionTimeSpan.FromSeconds(2), (IWaveform<double>)null));
+                Assert.Throws<InstrumentStatusException>(() => ((IIviScope)rth).Channels["CH1"].Measurement.ReadWaveformMeasurement(MeasurementFunction.Frequency, PrecisionTimeSpan.FromSeconds(2)));
+                Assert.Equal(timeout, rth.UtilityFunctions.OPCTimeout);
             }
         }
 
