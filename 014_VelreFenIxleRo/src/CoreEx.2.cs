@@ -640,10 +640,10 @@ namespace VelreFen.IxleRo
 				case IVINET.Internal.DataType.Int64:
 				case IVINET.Internal.DataType.Real64:
 				case IVINET.Internal.DataType.Boolean:
-					// Numbers go out through composite formatting with no culture given, so a real
-					// value follows the current thread culture. Booleans are written as True or
-					// False.
-					formatBuffer.AppendFormat("{0} {1}", stringBuffer, value);
+					// Numbers go out through composite formatting with the driver's NumberFormat, so
+					// a real value does not depend on the thread culture. Booleans are written as 1
+					// or 0.
+					formatBuffer.AppendFormat(NumberFormat, "{0} {1}", stringBuffer, value is bool ? (object) ((bool) value ? 1 : 0) : value);
 					break;
 				case IVINET.Internal.DataType.String:
 					// String values are double-quoted. Other types are sent bare after a single
