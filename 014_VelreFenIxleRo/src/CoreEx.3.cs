@@ -57,7 +57,7 @@ namespace VelreFen.IxleRo
                     if (match.Success)
                     {
                         string value = match.Groups["value"].Value;
-                        if (ToBoolean(value))
+                        if (ToBoolean(value) && !this.Simulating())
                         {
                             this.NISession.LoggingDebug = true;
                         }
