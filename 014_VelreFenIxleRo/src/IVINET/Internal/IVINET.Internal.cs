@@ -345,7 +345,11 @@ namespace IVINET.Internal
         public STB viReadSTB()
         {
             uint stb;
-            viReadSTB(connection.Value, out stb);
+            int ret = viReadSTB(connection.Value, out stb);
+            if (ret < 0)
+            {
+                throw new Ivi.Driver.IOException(resource_string + ": " + Visa.GetVISAStatusDesc(ret));
+            }
             STB ret_val = (STB)(int)stb;
             return ret_val;
         }
@@ -534,7 +538,7 @@ namespace IVINET.Internal
 
         public void WriteBinaryDataBlockFromStream(Stream stream, string command, uint segmentSize)
         {
-            long dataLength = stream.Length;
+            long dataLength = stream.Length - stream.Position;
             uint written;
             int ret, read;
 
