@@ -566,10 +566,15 @@ namespace VelreFen.IxleRo
 	{
 		public void Results(RippleType type, Statistics statistics, out double result)
 		{
+			if (Core.Simulating())
+			{
+				result = 0.0;
+				return;
+			}
 			// Both enums are used as array indices, so their order must match rippleTypeArr and
 			// statisticsArr. For example, RippleType at index 1 with Statistics at index 1 sends
-			// "POW:RIPP:RES:PEAK:AVG?\n". This query has no simulation branch and always goes to
-			// the session.
+			// "POW:RIPP:RES:PEAK:AVG?\n". In simulation it returns 0.0 without touching the
+			// session.
 			Core.Write(String.Format(CultureInfo.InvariantCulture, "POW:RIPP:RES:{0}:{1}?\n", rippleTypeArr[(int)type], statisticsArr[(int)statistics]));
 			string val = Core.NISession.ReadDataUnknownLength(1000000);
 			Core.CheckStatus();
