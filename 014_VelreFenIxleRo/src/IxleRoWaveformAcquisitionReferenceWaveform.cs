@@ -44,8 +44,14 @@ namespace VelreFen.IxleRo
 			// Milliseconds from the allowed time, for example 0.75 s becomes 750; the old timeout
 			// is restored right after the wait.
 			Core.OpcTimeout = (Int32) (maximumTime.SecondsTotal * 1000.0);
-			Core.SetAttribute(this, 1151563, (string)null);
-			Core.OpcTimeout = oldOpcTimeout;
+			try
+			{
+				Core.SetAttribute(this, 1151563, (string)null);
+			}
+			finally
+			{
+				Core.OpcTimeout = oldOpcTimeout;
+			}
 			return this.FetchReferenceWaveform(waveform);
 		}
 		
