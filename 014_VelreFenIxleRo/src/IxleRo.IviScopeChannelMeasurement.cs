@@ -205,8 +205,14 @@ namespace VelreFen.IxleRo
             int timeout = core.OpcTimeout;
             core.OpcTimeout = (int)(maximumTime.SecondsTotal * 1000);
             // Waits for operation complete, so the results read below belong to this acquisition.
-            ixleRo.WaveformAcquisition.RunSingleWaitForOPC();
-            core.OpcTimeout = timeout;
+            try
+            {
+                ixleRo.WaveformAcquisition.RunSingleWaitForOPC();
+            }
+            finally
+            {
+                core.OpcTimeout = timeout;
+            }
             string rsMeasChannelNumber = "M" + Regex.Match(channel.Name, @"\d+").Value;
 
             #region check for channel enablement
@@ -233,8 +239,14 @@ namespace VelreFen.IxleRo
         {
             int timeout = core.OpcTimeout;
             core.OpcTimeout = (int)(maximumTime.SecondsTotal * 1000);
-            ixleRo.WaveformAcquisition.RunSingleWaitForOPC();
-            core.OpcTimeout = timeout;
+            try
+            {
+                ixleRo.WaveformAcquisition.RunSingleWaitForOPC();
+            }
+            finally
+            {
+                core.OpcTimeout = timeout;
+            }
             string rsMeasChannelNumber = "M" + Regex.Match(channel.Name, @"\d+").Value;
             double value = 0;
 

@@ -35,14 +35,20 @@ namespace VelreFen.IxleRo
 
         /// <summary>
         /// maximumTime becomes the OPC timeout in milliseconds, so 0.5 s becomes 500. The original
-        /// timeout is restored before the fetch, but not if SetAttribute throws.
+        /// timeout is restored before the fetch.
         /// </summary>
         public IWaveform<double> Read(PrecisionTimeSpan maximumTime, IWaveform<double> waveform)
         {
             var originalTimeout = this.Core.OpcTimeout;
             this.Core.OpcTimeout = (int)(maximumTime.SecondsTotal * 1000);
-            this.Core.SetAttribute(this, 1151563L, (string)null);
-            this.Core.OpcTimeout = originalTimeout;
+            try
+            {
+                this.Core.SetAttribute(this, 1151563L, (string)null);
+            }
+            finally
+            {
+                this.Core.OpcTimeout = originalTimeout;
+            }
             return this.Fetch(waveform);
         }
 

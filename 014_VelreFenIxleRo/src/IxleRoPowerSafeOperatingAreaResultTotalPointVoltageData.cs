@@ -42,9 +42,14 @@ namespace VelreFen.IxleRo
             var originalTimeout = this.Core.OpcTimeout;
             this.Core.OpcTimeout = (int)(maximumTime.SecondsTotal * 1000);
             // The timeout is restored before the fetch so the fetch runs with the original value.
-            // If SetAttribute throws, the original timeout is not restored.
-            this.Core.SetAttribute(this, 1151563L, (string)null);
-            this.Core.OpcTimeout = originalTimeout;
+            try
+            {
+                this.Core.SetAttribute(this, 1151563L, (string)null);
+            }
+            finally
+            {
+                this.Core.OpcTimeout = originalTimeout;
+            }
             return this.Fetch(waveform);
         }
 

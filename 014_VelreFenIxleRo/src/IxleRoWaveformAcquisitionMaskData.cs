@@ -43,8 +43,14 @@ namespace VelreFen.IxleRo
 			Int32 oldOpcTimeout = Core.OpcTimeout;
 			// The OPC timeout holds only for the acquisition wait and is then put back.
 			Core.OpcTimeout = (Int32) (maximumTime.SecondsTotal * 1000.0);
-			Core.SetAttribute(this, 1151563, (string)null);
-			Core.OpcTimeout = oldOpcTimeout;
+			try
+			{
+				Core.SetAttribute(this, 1151563, (string)null);
+			}
+			finally
+			{
+				Core.OpcTimeout = oldOpcTimeout;
+			}
 			return this.Fetch(waveform);
 		}
 		

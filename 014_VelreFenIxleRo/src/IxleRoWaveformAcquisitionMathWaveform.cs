@@ -47,8 +47,14 @@ namespace VelreFen.IxleRo
 			Int32 oldOpcTimeout = Core.OpcTimeout;
 			// Converts the allowed time to milliseconds; 2.5 s gives 2500.
 			Core.OpcTimeout = (Int32) (maximumTime.SecondsTotal * 1000.0);
-			Core.SetAttribute(this, 1151563, (string)null);
-			Core.OpcTimeout = oldOpcTimeout;
+			try
+			{
+				Core.SetAttribute(this, 1151563, (string)null);
+			}
+			finally
+			{
+				Core.OpcTimeout = oldOpcTimeout;
+			}
 			return this.FetchMathWaveform(waveform);
 		}
 		

@@ -60,11 +60,17 @@ namespace VelreFen.IxleRo
         public IWaveform<double> ReadEnvelopeWaveform(PrecisionTimeSpan maximumTime, IWaveform<double> waveform)
         {
             // The timeout is temporarily replaced with the caller's maximum time in milliseconds
-            // and then restored. If the trigger step throws, the restore is skipped.
+            // and then restored.
             int backup = Core.OpcTimeout;
             Core.OpcTimeout = (int)(maximumTime.SecondsTotal * 1000);
-            Core.SetAttribute(this, (int)IxleRoWaveformAcquisitionAttributes.ReadCurrentWfm, null);
-            Core.OpcTimeout = backup;
+            try
+            {
+                Core.SetAttribute(this, (int)IxleRoWaveformAcquisitionAttributes.ReadCurrentWfm, null);
+            }
+            finally
+            {
+                Core.OpcTimeout = backup;
+            }
             return FetchEnvelopeWaveform(waveform);
         }
         

@@ -119,16 +119,21 @@ namespace VelreFen.IxleRo
         public IWaveform<double> ReadWaveform(PrecisionTimeSpan maximumTime, IWaveform<double> waveform)
         {
             // The caller's timeout is saved here and put back after the acquisition, so the
-            // maximum time applies only to this one read. If SetAttribute throws, the restore
-            // below is skipped and the shortened timeout stays in effect.
+            // maximum time applies only to this one read.
             int backup = Core.OpcTimeout;
             // The timeout is kept in milliseconds. For example, a maximum time of 2.5 s becomes
             // 2500. The fraction is truncated, so 0.0009 s becomes 0.
             Core.OpcTimeout = (int)(maximumTime.SecondsTotal * 1000);
             // This step triggers the acquisition. The fetch that follows then reads whatever that
             // acquisition captured.
-            Core.SetAttribute(this, (int)IxleRoWaveformAcquisitionAttributes.ReadCurrentWfm, null);
-            Core.OpcTimeout = backup;
+            try
+            {
+                Core.SetAttribute(this, (int)IxleRoWaveformAcquisitionAttributes.ReadCurrentWfm, null);
+            }
+            finally
+            {
+                Core.OpcTimeout = backup;
+            }
             return FetchWaveform(waveform);
         }
         
@@ -142,8 +147,14 @@ namespace VelreFen.IxleRo
         {
             int backup = Core.OpcTimeout;
             Core.OpcTimeout = (int)(maximumTime.SecondsTotal * 1000);
-            Core.SetAttribute(this, (int)IxleRoWaveformAcquisitionAttributes.ReadCurrentWfm, null);
-            Core.OpcTimeout = backup;
+            try
+            {
+                Core.SetAttribute(this, (int)IxleRoWaveformAcquisitionAttributes.ReadCurrentWfm, null);
+            }
+            finally
+            {
+                Core.OpcTimeout = backup;
+            }
             return FetchWaveform(waveform);
         }
         
@@ -157,8 +168,14 @@ namespace VelreFen.IxleRo
         {
             int backup = Core.OpcTimeout;
             Core.OpcTimeout = (int)(maximumTime.SecondsTotal * 1000);
-            Core.SetAttribute(this, (int)IxleRoWaveformAcquisitionAttributes.ReadCurrentWfm, null);
-            Core.OpcTimeout = backup;
+            try
+            {
+                Core.SetAttribute(this, (int)IxleRoWaveformAcquisitionAttributes.ReadCurrentWfm, null);
+            }
+            finally
+            {
+                Core.OpcTimeout = backup;
+            }
             return FetchWaveform(waveform);
         }
         
@@ -172,8 +189,14 @@ namespace VelreFen.IxleRo
         {
             int backup = Core.OpcTimeout;
             Core.OpcTimeout = (int)(maximumTime.SecondsTotal * 1000);
-            Core.SetAttribute(this, (int)IxleRoWaveformAcquisitionAttributes.ReadCurrentWfm, null);
-            Core.OpcTimeout = backup;
+            try
+            {
+                Core.SetAttribute(this, (int)IxleRoWaveformAcquisitionAttributes.ReadCurrentWfm, null);
+            }
+            finally
+            {
+                Core.OpcTimeout = backup;
+            }
             return FetchWaveform(waveform);
         }
         
@@ -187,8 +210,14 @@ namespace VelreFen.IxleRo
         {
             int backup = Core.OpcTimeout;
             Core.OpcTimeout = (int)(maximumTime.SecondsTotal * 1000);
-            Core.SetAttribute(this, (int)IxleRoWaveformAcquisitionAttributes.ReadCurrentWfm, null);
-            Core.OpcTimeout = backup;
+            try
+            {
+                Core.SetAttribute(this, (int)IxleRoWaveformAcquisitionAttributes.ReadCurrentWfm, null);
+            }
+            finally
+            {
+                Core.OpcTimeout = backup;
+            }
             return FetchWaveform(waveform);
         }
         
