@@ -51,6 +51,12 @@ namespace Tests
                 Assert.Equal("RTM", rtm.Identity.InstrumentModel);
             }
 
+            using (var rtm = Open("Simulate=true, DebugLogging=True"))
+            {
+                rtm.PowerAnalysis.RippleMeasurement.Results.Results(RippleType.Frequency, Statistics.Average, out double ripple);
+                Assert.Equal(0, ripple);
+            }
+
             Assert.Empty(_instrument.Received);
         }
 
@@ -71,6 +77,16 @@ namespace Tests
                 Assert.Contains("BUS2:I2C:CLOC:SOUR CH3", _instrument.Received);
                 Assert.Contains("CURS2:STAT ON", _instrument.Received);
                 Assert.Contains("MEAS2:MAIN FREQ", _instrument.Received);
+
+                var culture = System.Globalization.CultureInfo.CurrentCulture;
+                System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                try
+                {
+                    rtm.PowerAnalysis.SafeOperatingArea.SelectedPoint = 2;
+                    rtm.PowerAnalysis.SafeOperatingArea.Point.LinearVoltage = 1.5;
+                }
+                finally { System.Globalization.CultureInfo.CurrentCulture = culture; }
+                Assert.Contains("POW:SOA:LIN:POIN2:VOLT 1.5", _instrument.Received);
 
                 _instrument.SetAnswer("ACQ:MODE", "ETIM");
                 Assert.Equal(Part014::VelreFen.IxleRo.SampleMode.EquivalentTime, rtm.Acquisition.SampleMode);
