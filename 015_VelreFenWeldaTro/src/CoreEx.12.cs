@@ -431,7 +431,7 @@ namespace VelreFen.WeldaTro
                         50.0
                     )
                     {
-                        Command = "WGEN:TRI:SYMM",
+                        Command = "WGEN:FUNC:TRI:SYMM",
                         RangeTableRanged = WeldaTro_rngTriangleSymmetry,
                     };
 
