@@ -167,10 +167,10 @@ namespace VelreFen.WeldaTro
 				case 44: return new Attr(444, "Automatic Measurement Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, false) {
 					Command="MEAS{Measurement}:STAT",
 				};
-				// Read-only, yet it has a range table and a default of 1000; the default is what
+				// Settable, with a range table and a default of 1000; the default is what
 				// is reported before a value is read back.
-				case 45: return new Attr(445, "Automatic Measurement Number Of Waveforms", AttrDataType.Int32, AttrAccess.ReadOnly, 1000) {
-					Command="MEAS{Measurement}:STAT:WEIG?",
+				case 45: return new Attr(445, "Automatic Measurement Number Of Waveforms", AttrDataType.Int32, AttrAccess.ReadWrite, 1000) {
+					Command="MEAS{Measurement}:STAT:WEIG",
 					RangeTableRanged=weldatro_rngAutoMeasWaveforms,
 				};
 				case 46: return new Attr(446, "Reset Automatic Measurement", AttrDataType.None) {
