@@ -79,9 +79,15 @@ namespace VelreFen.WeldaTro
             {
                 // The OPC timeout is swapped to maximumTime only around the read-timeout event.
                 int oldTimeout = Core.IO.SetOpcTimeout(maximumTime);
-                Core.SetAttributeEvent( this, (int)TrcAttributesDriver.WeldaTroTrcAttrReadTimeout );
-                // Skipped if the event throws, leaving maximumTime in effect for later commands.
-                Core.IO.SetOpcTimeout( oldTimeout );
+                try
+                {
+                    Core.SetAttributeEvent( this, (int)TrcAttributesDriver.WeldaTroTrcAttrReadTimeout );
+                }
+                finally
+                {
+                    // Restored even if the event throws, so later commands use the previous timeout.
+                    Core.IO.SetOpcTimeout( oldTimeout );
+                }
             }
             return Fetch(waveform);
         }
