@@ -255,8 +255,8 @@ namespace VelreFen.WeldaTro
 		}
         
 		/// <summary>
-		/// Fetches 32-bit unsigned values but stores them without subtracting an offset, while
-		/// Offset still adds 0x80000000*yIncrement.
+		/// Fetches 32-bit unsigned values and stores each as signed by subtracting 0x80000000, so
+		/// the returned Offset adds 0x80000000*yIncrement back.
 		/// </summary>
 		public IWaveform<int> FetchWaveform(IWaveform<int> waveform)
 		{
@@ -275,6 +275,12 @@ namespace VelreFen.WeldaTro
 				// instrument sends.
 				string binaryCmd = "FORM UINT,32;" + ":CHAN" + WeldaTro.GetChannelRepCap(Core, this) + ":DATA?";
 				rawValues = Core.IO.QueryBinaryOrAsciiIntegerArray(binaryCmd);
+
+				for (int i = 0; i < rawValues.Length; i++)
+				{
+					// convert to signed offset int 32
+					rawValues[i] = rawValues[i] ^ int.MinValue;
+				}
 
 				Core.IO.Write(":FORM ASC");
 				Core.CheckStatus();
