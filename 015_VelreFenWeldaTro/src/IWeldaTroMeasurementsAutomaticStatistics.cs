@@ -17,9 +17,9 @@ namespace VelreFen.WeldaTro
 		/// </summary>
 		bool Enabled { get; set; }
 		/// <summary> 
-		/// Returns the number of waveforms in the acquisition from which measurements are taken.
+		/// Sets or returns the number of waveforms over which the statistics are evaluated.
 		/// </summary>
-		int NumberOfWaveforms { get; }
+		int NumberOfWaveforms { get; set; }
 
 		/// <summary> 
 		/// Clears the statistic of the currently selected automatic measurement.

@@ -481,6 +481,7 @@ namespace VelreFen.WeldaTro
 		public Int32 NumberOfWaveforms
 		{
 			get { return Core.GetAttributeInt(this, WeldaTroAttributes.WeldaTroMeasurements_AutomaticStatistics_NumberOfWaveforms); }
+			set { Core.SetAttributeInt(this, WeldaTroAttributes.WeldaTroMeasurements_AutomaticStatistics_NumberOfWaveforms, value); }
 		}
 
 		public void Reset()
@@ -489,8 +490,7 @@ namespace VelreFen.WeldaTro
 		}
 
 		/// <summary>
-		/// NumberOfWaveforms and NumberOfMeasuredWaveforms are both read-only integer counts taken
-		/// from the instrument.
+		/// NumberOfMeasuredWaveforms is a read-only integer count taken from the instrument.
 		/// </summary>
 		public Int32 NumberOfMeasuredWaveforms
 		{
