@@ -280,8 +280,8 @@ namespace VelreFen.WeldaTro
             // The value returned here is written back after the wait, so later operations keep
             // their own OPC timeout.
             var opcTimeout = _core.IO.SetOpcTimeout(maximumTime);
-            weldaTro.WaveformAcquisition.RunSingleWaitForOPC();
-            _core.IO.SetOpcTimeout(opcTimeout);
+            try { weldaTro.WaveformAcquisition.RunSingleWaitForOPC(); }
+            finally { _core.IO.SetOpcTimeout(opcTimeout); }
             
             // Unlike the fetch path, no measurement source is configured here. The result comes
             // from whatever source slot M<n> already has.
@@ -312,8 +312,8 @@ namespace VelreFen.WeldaTro
             if (!channel.Enabled) throw new ChannelNotEnabledException();
 
             var opcTimeout = _core.IO.SetOpcTimeout(maximumTime);
-            weldaTro.WaveformAcquisition.RunSingleWaitForOPC();
-            _core.IO.SetOpcTimeout(opcTimeout);
+            try { weldaTro.WaveformAcquisition.RunSingleWaitForOPC(); }
+            finally { _core.IO.SetOpcTimeout(opcTimeout); }
             
             var measurementDevice = "M" + Regex.Match(channel.Name, @"\d+").Value;
             switch (measurementFunction)

@@ -41,12 +41,13 @@ namespace VelreFen.WeldaTro
 			if (!Core.Simulating)
 			{
 				// The caller's maximum time applies only to the operation-complete wait. The prior
-				// OPC timeout is restored if the wait returns.
+				// OPC timeout is restored even if the wait throws.
 				var previousTimeout = Core.IO.SetOpcTimeout(maximumTime);
+				try
 				{
 					Core.SetAttributeEvent(this, WeldaTroAttributes.OperationComplete);
 				}
-				Core.IO.SetOpcTimeout(previousTimeout);
+				finally { Core.IO.SetOpcTimeout(previousTimeout); }
 			}
 			return this.Fetch(waveform);
 		}

@@ -43,12 +43,11 @@ namespace VelreFen.WeldaTro
 				// The OPC timeout is swapped to the caller's maximum for this wait only; the
 				// earlier value is restored right after.
 				var previousTimeout = Core.IO.SetOpcTimeout(maximumTime);
+				try
 				{
 					Core.SetAttributeEvent(this, WeldaTroAttributes.OperationComplete);
 				}
-				// If the wait throws, this line is skipped and the caller's timeout stays in
-				// force.
-				Core.IO.SetOpcTimeout(previousTimeout);
+				finally { Core.IO.SetOpcTimeout(previousTimeout); }
 			}
 			return this.Fetch(waveform);
 		}

@@ -48,10 +48,10 @@ namespace VelreFen.WeldaTro
             {
             // The OPC timeout is widened to maximumTime only for the acquisition event. The
             // previous value is restored afterwards so that later commands keep their normal
-            // timeout. If the event throws, the restore line does not run.
+            // timeout, even if the event throws.
             int previousOPCTimeout = Core.IO.SetOpcTimeout(maximumTime);
-            Core.SetAttributeEvent(this, Attributes.WeldaTroPowerSafeOperatingAreaResultTotalPointCurrentDataRead);
-            Core.IO.SetOpcTimeout(previousOPCTimeout);
+            try { Core.SetAttributeEvent(this, Attributes.WeldaTroPowerSafeOperatingAreaResultTotalPointCurrentDataRead); }
+            finally { Core.IO.SetOpcTimeout(previousOPCTimeout); }
             }
             return this.Fetch(waveform);
         }

@@ -43,10 +43,11 @@ namespace VelreFen.WeldaTro
 				// The caller's maximum time bounds only the wait; the previous OPC timeout is put
 				// back after it.
 				var previousTimeout = Core.IO.SetOpcTimeout(maximumTime);
+				try
 				{
 					Core.SetAttributeEvent(this, WeldaTroAttributes.OperationComplete);
 				}
-				Core.IO.SetOpcTimeout(previousTimeout);
+				finally { Core.IO.SetOpcTimeout(previousTimeout); }
 			}
 			return this.Fetch(waveform);
 		}

@@ -64,10 +64,8 @@ namespace VelreFen.WeldaTro
                 // The OPC timeout is widened to maximumTime only for the acquisition event and
                 // then put back, so later I/O keeps its normal timeout.
                 var ioTimeout = Core.IO.SetOpcTimeout(maximumTime);
-                Core.SetAttributeEvent(this, 293L);
-                // If the event call throws, this restore is skipped and the widened timeout stays
-                // in effect.
-                Core.IO.SetOpcTimeout(ioTimeout);
+                try { Core.SetAttributeEvent(this, 293L); }
+                finally { Core.IO.SetOpcTimeout(ioTimeout); }
             }
             return this.FetchEnvelopeWaveform(waveform);
         }

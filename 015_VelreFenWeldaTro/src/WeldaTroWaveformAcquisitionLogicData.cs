@@ -66,12 +66,10 @@ namespace VelreFen.WeldaTro
                     if(!Core.Simulating)
                     {
                         // The previous OPC timeout is saved so it can be restored once the
-                        // read-timeout event has been sent.
+                        // read-timeout event has been sent, or has thrown.
                         int oldTimeout = Core.IO.SetOpcTimeout(maximumTime);
-                        Core.SetAttributeEvent( this, (int)TrcAttributesDriver.WeldaTroTrcAttrReadTimeout );
-                        // Not reached if the event throws, leaving maximumTime as the active OPC
-                        // timeout.
-                        Core.IO.SetOpcTimeout( oldTimeout );
+                        try { Core.SetAttributeEvent( this, (int)TrcAttributesDriver.WeldaTroTrcAttrReadTimeout ); }
+                        finally { Core.IO.SetOpcTimeout( oldTimeout ); }
                     }
                     return Fetch(waveform);
         }

@@ -69,10 +69,8 @@ namespace VelreFen.WeldaTro
                 // The OPC timeout is swapped to maximumTime only for the read-timeout event and
                 // then restored, so later commands keep their previous timeout.
                 int oldTimeout = Core.IO.SetOpcTimeout(maximumTime);
-                Core.SetAttributeEvent( this, (int)TrcAttributesDriver.WeldaTroTrcAttrReadTimeout );
-                // If the attribute event throws, this restore is skipped and the instrument I/O
-                // keeps maximumTime as its OPC timeout.
-                Core.IO.SetOpcTimeout( oldTimeout );
+                try { Core.SetAttributeEvent( this, (int)TrcAttributesDriver.WeldaTroTrcAttrReadTimeout ); }
+                finally { Core.IO.SetOpcTimeout( oldTimeout ); }
             }
             return Fetch(waveform);
         }

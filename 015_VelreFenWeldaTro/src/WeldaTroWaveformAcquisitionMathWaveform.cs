@@ -66,11 +66,11 @@ namespace VelreFen.WeldaTro
             // Only the live instrument gets an acquisition; simulation goes straight to the fetch.
             if (!Core.Simulating)
             {
-                // Timeout is raised to maximumTime just around the event and restored after it; an
-                // exception in the event leaves it raised.
+                // Timeout is raised to maximumTime just around the event and restored after it, even
+                // if the event throws.
                 var ioTimeout = Core.IO.SetOpcTimeout(maximumTime);
-                Core.SetAttributeEvent(this, 293L);
-                Core.IO.SetOpcTimeout(ioTimeout);
+                try { Core.SetAttributeEvent(this, 293L); }
+                finally { Core.IO.SetOpcTimeout(ioTimeout); }
             }
             return this.FetchMathWaveform(waveform);
         }

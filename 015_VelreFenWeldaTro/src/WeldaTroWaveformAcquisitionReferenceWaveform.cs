@@ -60,11 +60,10 @@ namespace VelreFen.WeldaTro
             // Simulation skips the acquisition step.
             if (!Core.Simulating)
             {
-                // Timeout is raised for the event and restored afterwards; an exception in between
-                // leaves it raised.
+                // Timeout is raised for the event and restored afterwards, even if the event throws.
                 var ioTimeout = Core.IO.SetOpcTimeout(maximumTime);
-                Core.SetAttributeEvent(this, 293L);
-                Core.IO.SetOpcTimeout(ioTimeout);
+                try { Core.SetAttributeEvent(this, 293L); }
+                finally { Core.IO.SetOpcTimeout(ioTimeout); }
             }
             return this.FetchReferenceWaveform(waveform);
         }

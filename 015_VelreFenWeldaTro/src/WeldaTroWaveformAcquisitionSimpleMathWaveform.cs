@@ -60,11 +60,10 @@ namespace VelreFen.WeldaTro
             // Acquisition is triggered only when not simulating.
             if (!Core.Simulating)
             {
-                // Timeout is widened for the event and restored after it, but not if the event
-                // throws.
+                // Timeout is widened for the event and restored after it, even if the event throws.
                 var ioTimeout = Core.IO.SetOpcTimeout(maximumTime);
-                Core.SetAttributeEvent(this, 293L);
-                Core.IO.SetOpcTimeout(ioTimeout);
+                try { Core.SetAttributeEvent(this, 293L); }
+                finally { Core.IO.SetOpcTimeout(ioTimeout); }
             }
             return this.FetchWaveform(waveform);
         }

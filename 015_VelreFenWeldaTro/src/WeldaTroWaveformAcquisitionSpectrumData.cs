@@ -117,9 +117,8 @@ namespace VelreFen.WeldaTro
             {
                 // The previous OPC timeout is saved and restored around the read-timeout event.
                 int oldTimeout = Core.IO.SetOpcTimeout(maximumTime);
-                Core.SetAttributeEvent( this, (int)TrcAttributesDriver.WeldaTroTrcAttrReadTimeout );
-                // Skipped if the event throws, leaving maximumTime active.
-                Core.IO.SetOpcTimeout( oldTimeout );
+                try { Core.SetAttributeEvent( this, (int)TrcAttributesDriver.WeldaTroTrcAttrReadTimeout ); }
+                finally { Core.IO.SetOpcTimeout( oldTimeout ); }
             }
             return Fetch(waveform);
         }

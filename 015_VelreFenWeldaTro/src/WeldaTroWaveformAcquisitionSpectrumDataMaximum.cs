@@ -28,8 +28,8 @@ namespace VelreFen.WeldaTro {
         public Ivi.Driver.IWaveform<double> Read(Ivi.Driver.PrecisionTimeSpan maximumTime, Ivi.Driver.IWaveform<double> waveform) {
             if (!Core.Simulating) {
                 int oldTimeout = Core.IO.SetOpcTimeout(maximumTime);
-                Core.SetAttributeEvent(this, 293L);
-                Core.IO.SetOpcTimeout(oldTimeout);
+                try { Core.SetAttributeEvent(this, 293L); }
+                finally { Core.IO.SetOpcTimeout(oldTimeout); }
             }
             return Fetch(waveform);
         }

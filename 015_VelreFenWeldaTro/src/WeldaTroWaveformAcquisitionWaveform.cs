@@ -28,13 +28,11 @@ namespace VelreFen.WeldaTro
 			}
 
 			// The OPC timeout is raised to maximumTime only for the single run that waits for
-			// completion, and the old value is put back afterwards. If the event throws, the
-			// restore is skipped.
+			// completion, and the old value is put back afterwards, even if the event throws.
 			int previousOpcTimeout = Core.IO.SetOpcTimeout(maximumTime);
 
-			Core.SetAttributeEvent(this, 293);
-
-			Core.IO.SetOpcTimeout(previousOpcTimeout);
+			try { Core.SetAttributeEvent(this, 293); }
+			finally { Core.IO.SetOpcTimeout(previousOpcTimeout); }
 		}
 
 		/// <summary>
