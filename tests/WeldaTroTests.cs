@@ -92,6 +92,22 @@ namespace Tests
 
                 _instrument.SetAnswer("MEAS3:RES? PER", "2.5E-04");
                 Assert.Equal(2.5e-4, scope.Measurements["M3"].Main.ResultPeriod);
+
+                // Unsigned 32-bit codes are stored signed, around 0x80000000: value = code*Scale + Offset.
+                _instrument.SetBlockAnswer("CHAN1:DATA", new[] { 0x80000005u, 0x7FFFFFFFu }.SelectMany(BitConverter.GetBytes).ToArray());
+                _instrument.SetAnswer("CHAN1:DATA:YOR", "-2");
+                _instrument.SetAnswer("CHAN1:DATA:YINC", "1E-09");
+                var codes = scope.WaveformAcquisition.Waveform["CH1"].FetchWaveform((IWaveform<int>)null);
+                Assert.Equal(new[] { 5, -1 }, codes.GetElements());
+                Assert.Equal(-2 + 0x80000005u * 1e-9, codes.GetElements()[0] * codes.Scale + codes.Offset, 9);
+
+                // A run that fails leaves the OPC timeout as it was before the read.
+                scope.UtilityFunctions.OPCTimeout = 4000;
+                _instrument.RejectHeader("SING");
+                Assert.Throws<InstrumentStatusException>(() => scope.WaveformAcquisition.Waveform["CH1"].ReadWaveform(PrecisionTimeSpan.FromSeconds(2), (IWaveform<double>)null));
+                Assert.Equal(4000, scope.UtilityFunctions.OPCTimeout);
+                Assert.Throws<InstrumentStatusException>(() => scope.WaveformAcquisition.DigitalData["D0"].Read(PrecisionTimeSpan.FromSeconds(2), null));
+                Assert.Equal(4000, scope.UtilityFunctions.OPCTimeout);
             }
         }
 
@@ -201,6 +217,10 @@ namespace Tests
                 Assert.Contains("REFL:REL:UPP 90", _instrument.Received);
                 _instrument.SetAnswer("DIG3:DATA:POIN", "16");
                 Assert.Equal(16, scope.WaveformAcquisition.DigitalData["D3"].Samples);
+                scope.Measurements["M2"].AutomaticMeasurementsStatistics.NumberOfWaveforms = 500;
+                scope.Generator.WaveformGenerator.FunctionGenerator.TriangleSymmetry = 30;
+                Assert.Contains("MEAS2:STAT:WEIG 500", _instrument.Received);
+                Assert.Contains("WGEN:FUNC:TRI:SYMM 30", _instrument.Received);
             }
         }
 
