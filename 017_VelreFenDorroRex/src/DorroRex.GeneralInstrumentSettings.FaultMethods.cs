@@ -669,9 +669,9 @@ namespace VelreFen.DorroRex
 		{
 			if (!Core.Simulating)
 			{
-				// This uses the same query and quoting as GetDiagnosticModules but parses the
-				// reply as a double.
-				double result = Core.IO.QueryDouble(":DIAG:BGIN? '" + (testPointName ?? string.Empty).Replace("'", "''") + "'");
+				// This uses the test-point query with the same quoting as GetDiagnosticModules
+				// and parses the reply as a double.
+				double result = Core.IO.QueryDouble(":DIAG:POIN? '" + (testPointName ?? string.Empty).Replace("'", "''") + "'");
 				Core.CheckStatus();
 				return result;
 			}
