@@ -123,6 +123,8 @@ namespace Tests
                 Assert.Equal(-3.25, gen.PowerAnalysis.Traces["TR2"].Data.YValue(1.5));
                 gen.PowerMeasurement["S1"].PowerSensorMapping.Mapping("NRP18S 101234", PowerSensorMapping.Sensor2);
                 Assert.Contains(":SLIS:ELEM:MAP \"NRP18S 101234\",SENS2", _instrument.Received);
+                _instrument.SetAnswer(":DIAG:POIN? 'P5V'", "5.1");
+                Assert.Equal(5.1, gen.GeneralInstrumentSettings.Diagnostic.GetDiagnosticTestPointVoltages("P5V"));
 
                 gen.System.WriteString("*IDN?");
                 Assert.Equal(_instrument.Idn, gen.System.ReadString().TrimEnd('\n'));
