@@ -964,6 +964,7 @@ namespace VelreFen.TalviLio
     {
         private readonly ITalviLioPathDM rsDM;
         private readonly Core Core;
+        private string pendingSequenceName;
 
         public IviRFSigGenDigitalModulationBase(ITalviLioPathDM rsPathDM, Core _core)
         {
@@ -1036,9 +1037,9 @@ namespace VelreFen.TalviLio
             // The list must be selected before any data is written, because append and write act
             // on whichever list is currently selected.
             rsDM.ListManagement.DataListSelect = name;
-            // Pending data is appended to the selected list. The final or only chunk is written
-            // through the write property instead.
-            if (moreDataPending)
+            // The first chunk of a sequence replaces the list content through the write property.
+            // Later chunks of the same sequence are appended to it.
+            if (String.Equals(pendingSequenceName, name, StringComparison.Ordinal))
             {
                 rsDM.ListManagement.DataListDataAppend(dat);
             }
@@ -1046,6 +1047,7 @@ namespace VelreFen.TalviLio
             {
                 rsDM.ListManagement.DataListDataWrite = dat;
             }
+            pendingSequenceName = moreDataPending ? name : null;
         }
 
         public DigitalModulationBaseDataSource DataSource
