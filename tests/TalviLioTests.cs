@@ -120,6 +120,10 @@ namespace Tests
                 ivi.DigitalModulation.Arb.WriteWaveform("ramp", new[] { 1.0, -2.0 }, new[] { 0.0, 0.5 }, false);
                 var sent = _instrument.Received.Single(r => r.StartsWith(":SOUR1:BB:ARB:WAV:DATA 'ramp',", StringComparison.Ordinal));
                 Assert.Contains("{SAMPLES:2}{WAVEFORM-9:#", sent);
+
+                ivi.DigitalModulation.Base.CreateBitSequence("seq", 16, new byte[] { 1, 2 }, true);
+                ivi.DigitalModulation.Base.CreateBitSequence("seq", 8, new byte[] { 3 }, false);
+                Assert.Equal(new[] { "SOUR1:BB:DM:DLIS:DATA 1,2", "SOUR1:BB:DM:DLIS:DATA:APP 3" }, _instrument.Received.Where(r => r.Contains(":DLIS:DATA")));
             }
         }
 
