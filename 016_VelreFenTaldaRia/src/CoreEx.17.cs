@@ -248,7 +248,7 @@ namespace VelreFen.TaldaRia
                     // while BRS defaults to CANFD.
                     return new Attr(1628L, "Search CAN FD Bits FDF", AttrAccess.ReadWrite, taldaria_rngCANFDBits.Generic, CANFDBits.DontCare)
                            {
-                               Command = "SEAR:TRIG:CAN:FDAT",
+                               Command = "SEAR:TRIG:CAN:FDAT:FDF",
                                ReadCallback = this.taldaria_FormatSearchNameInt32_ReadCallback,
                                WriteCallback = this.taldaria_FormatSearchNameInt32_WriteCallback,
                                InstrOptions = "(K9)",
