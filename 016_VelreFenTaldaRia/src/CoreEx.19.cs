@@ -679,14 +679,14 @@ namespace VelreFen.TaldaRia
 				(System.Enum) ProtocolTriggerCondition.Equal )
 				{Command = "SEAR:TRIG:DPHY:DTYP:COND", ReadCallback = taldaria_FormatSearchNameInt32_ReadCallback, WriteCallback = taldaria_FormatSearchNameInt32_WriteCallback, InstrOptions = "(K42)"};
 		case 85: 
-				// This entry sets only a command and option, with no read or write callback.
-				// Access to it goes through whatever Attr does without callbacks.
+				// This entry reads and writes through the search-name String callbacks, like the
+				// matching max entry.
 				return new IVINET.Internal.Attr(1885, // ----- Search DPHY
 				"DPHY Search Data Type Min",
 				IVINET.Internal.AttrDataType.String,
 				IVINET.Internal.AttrAccess.ReadWrite,
 				(object) "0" )
-				{Command = "SEAR:TRIG:DPHY:DTYP:MIN", InstrOptions = "(K42)"};
+				{Command = "SEAR:TRIG:DPHY:DTYP:MIN", ReadCallback = taldaria_FormatSearchNameString_ReadCallback, WriteCallback = taldaria_FormatSearchNameString_WriteCallback, InstrOptions = "(K42)"};
 		case 86: 
 				return new IVINET.Internal.Attr(1886, // ----- Search DPHY
 				"DPHY Search Data Type Max",
