@@ -140,9 +140,9 @@ namespace VelreFen.TaldaRia
 						// before a read.
 						return new IVINET.Internal.Attr(1342L, "Math Waveform Header", IVINET.Internal.AttrDataType.String, IVINET.Internal.AttrAccess.ReadOnly, null) {Command = "CALC:MATH{Math}:DATA:HEAD?"};
 					case 43:
-						// Unlike the neighbouring REFC commands, this query has no {ReferenceWfm}
+						// Like the neighbouring REFC commands, this query carries the {ReferenceWfm}
 						// placeholder.
-						return new IVINET.Internal.Attr(1343L, "Reference Waveform Header", IVINET.Internal.AttrDataType.String, IVINET.Internal.AttrAccess.ReadOnly, null) {Command = "REFC:DATA:HEAD?"};
+						return new IVINET.Internal.Attr(1343L, "Reference Waveform Header", IVINET.Internal.AttrDataType.String, IVINET.Internal.AttrAccess.ReadOnly, null) {Command = "REFC{ReferenceWfm}:DATA:HEAD?"};
 					case 44:
 						return new IVINET.Internal.Attr(1344L, "Reference Waveform Signal Type", IVINET.Internal.AttrAccess.ReadOnly, TaldaRia_rngDataSignalType.Generic, DataSignalType.None) {Command = "REFC{ReferenceWfm}:DATA:STYP?"};
 					case 45:
