@@ -337,10 +337,10 @@ namespace VelreFen.TaldaRia
 					return new Attr(3087, "Waveform Generator Sweep Start Frequency", AttrDataType.Real64, AttrAccess.ReadWrite, 1e6) { Command = "WGEN{WaveformGenerator}:SWE:FST", RangeTableRanged = TaldaRia_rngWaveformGeneratorFrequency, InstrOptions = "(B6)" };
 
 				case 3088:
-					// The stop frequency is sent to the bare SWE node. The start and stop defaults
+					// The stop frequency is sent to the SWE:FEND node. The start and stop defaults
 					// are both 1e6, so a default sweep covers no span until one of them is
 					// changed.
-					return new Attr(3088, "Waveform Generator Sweep Stop Frequency", AttrDataType.Real64, AttrAccess.ReadWrite, 1e6) { Command = "WGEN{WaveformGenerator}:SWE", RangeTableRanged = TaldaRia_rngWaveformGeneratorFrequency, InstrOptions = "(B6)" };
+					return new Attr(3088, "Waveform Generator Sweep Stop Frequency", AttrDataType.Real64, AttrAccess.ReadWrite, 1e6) { Command = "WGEN{WaveformGenerator}:SWE:FEND", RangeTableRanged = TaldaRia_rngWaveformGeneratorFrequency, InstrOptions = "(B6)" };
 
 				case 3089:
 					return new Attr(3089, "Waveform Generator Sweep Time", AttrDataType.Real64, AttrAccess.ReadWrite, 0.001) { Command = "WGEN{WaveformGenerator}:SWE:TIME", RangeTableRanged = TaldaRia_rngWaveformGeneratorSweepTime, InstrOptions = "(B6)" };
