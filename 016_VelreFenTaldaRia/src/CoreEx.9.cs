@@ -83,9 +83,9 @@ namespace VelreFen.TaldaRia
 				case 34: return new IVINET.Internal.Attr(434, "Protocol UART Trigger Data Pattern Condition", AttrAccess.ReadWrite, taldaria_rngProtocolUARTDataOperator.Generic, ProtocolUARTDataOperator.Equal) { Command = "TRIG{Trigger}:UART:FCON" }; 
 				case 35: return new IVINET.Internal.Attr(435, "Protocol UART Trigger Data Position", AttrAccess.ReadWrite, taldaria_rngProtocolUARTDataPosition.Generic, ProtocolUARTDataPosition.GreaterThan) { Command = "TRIG{Trigger}:UART:DPOP" }; 
 				case 36: return new IVINET.Internal.Attr(436, "Protocol UART Trigger Data Position Index Min", AttrDataType.Int32, AttrAccess.ReadWrite, 0) { Command = "TRIG{Trigger}:UART:DPOS", RangeTableRanged = taldaria_rngProtocolUARTDataIndexMin }; 
-				// The UART index max command has no {Trigger} placeholder, while the index min
-				// above has one. Only the max therefore goes to the unsuffixed trigger.
-				case 37: return new IVINET.Internal.Attr(437, "Protocol UART Trigger Data Position Index Max", AttrDataType.Int32, AttrAccess.ReadWrite, 0) { Command = "TRIG:UART:DPTO", RangeTableRanged = taldaria_rngProtocolUARTDataIndexMax }; 
+				// The UART index max command has a {Trigger} placeholder, like the index min
+				// above. Both therefore go to the same chosen trigger.
+				case 37: return new IVINET.Internal.Attr(437, "Protocol UART Trigger Data Position Index Max", AttrDataType.Int32, AttrAccess.ReadWrite, 0) { Command = "TRIG{Trigger}:UART:DPTO", RangeTableRanged = taldaria_rngProtocolUARTDataIndexMax }; 
 				// InstrOptions lists the instrument options an entry needs, written as
 				// alternatives inside parentheses. This LIN entry needs K0 or K3. Other LIN
 				// entries in the block carry no option string.
