@@ -121,9 +121,11 @@ namespace VelreFen.TaldaRia
                 switch(value)
                 {
                     case Ivi.Scope.VerticalCoupling.Ac:
+                        channel.Ground = false;
                         channel.Coupling = VelreFen.TaldaRia.VerticalCoupling.AC;
                         break;
                     case Ivi.Scope.VerticalCoupling.Dc:
+                        channel.Ground = false;
                         channel.Coupling = VelreFen.TaldaRia.VerticalCoupling.DC;
                         break;
                     case Ivi.Scope.VerticalCoupling.Ground:
