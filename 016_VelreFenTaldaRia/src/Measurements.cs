@@ -269,10 +269,10 @@ namespace VelreFen.TaldaRia
             // The current OPC timeout is saved so it can be restored after the wait. The caller's
             // maximumTime applies only to this one wait and fetch.
             int oldIoTimeout = Core.IO.GetOpcTimeout();
-            // SecondsTotal is cast to int before the multiply, so the fraction is dropped first:
-            // 2.7 s becomes 2 and then 2000 ms, and any limit under one second becomes 0 ms. The
-            // product can overflow int for limits above about 2147483 seconds.
-            Core.IO.SetOpcTimeout((int)maximumTime.SecondsTotal * 1000);
+            // SecondsTotal is multiplied by 1000 before the cast to int, so the fraction is kept
+            // down to the millisecond: 2.7 s becomes 2700 ms. Limits above about 2147483 seconds
+            // do not fit in int.
+            Core.IO.SetOpcTimeout((int)(maximumTime.SecondsTotal * 1000));
             // Event 912 is sent after the longer timeout is set, so any wait it triggers is
             // bounded by maximumTime and not by the earlier timeout. The fetch comes after it, so
             // it reads results only once that event has returned.
