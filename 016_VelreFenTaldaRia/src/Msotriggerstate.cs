@@ -1585,16 +1585,22 @@ namespace VelreFen.TaldaRia
 			// The OPC timeout is in whole milliseconds, so the span is scaled by 1000 and
 			// truncated by the cast. For example, 2.5 s becomes 2500 ms and 0.0015 s becomes 1 ms.
 			Core.IO.SetOpcTimeout((int)(maximumTime.SecondsTotal * 1000));
-			// The SCPI suffix is built straight from the integer, so channel 3 sends
-			// "DIG3:DATA:HEAD?". The reply is split into a string array, and Header parses that
-			// array.
-			wfmInfo = new Header(Core.IO.QueryStringArray("DIG" + digitalChannel + ":DATA:HEAD?"));
-			// The instrument's error queue is checked before the timeout is restored. An
-			// instrument-side failure of the header query surfaces here as an exception.
-			Core.CheckStatus();
-			// This puts back the timeout saved before the query, so later operations in the
-			// session keep their own limit.
-			Core.IO.SetOpcTimeout(old_timeout);
+			try
+			{
+				// The SCPI suffix is built straight from the integer, so channel 3 sends
+				// "DIG3:DATA:HEAD?". The reply is split into a string array, and Header parses that
+				// array.
+				wfmInfo = new Header(Core.IO.QueryStringArray("DIG" + digitalChannel + ":DATA:HEAD?"));
+				// The instrument's error queue is checked before the timeout is restored. An
+				// instrument-side failure of the header query surfaces here as an exception.
+				Core.CheckStatus();
+			}
+			finally
+			{
+				// This puts back the timeout saved before the query, so later operations in the
+				// session keep their own limit.
+				Core.IO.SetOpcTimeout(old_timeout);
+			}
 			return wfmInfo;
 		}
 
@@ -1627,19 +1633,25 @@ namespace VelreFen.TaldaRia
 			int old_timeout = Core.IO.GetOpcTimeout();
 			// Seconds are converted to truncated milliseconds. For example, 10 s gives 10000 ms.
 			Core.IO.SetOpcTimeout((int)(maximumTime.SecondsTotal * 1000));
-			// The command becomes, for channel 3, ":FORM ASC;*CLS;:DIG3:DATA?". ASCII format makes
-			// the reply parse as a list of Int32 values, and *CLS clears the status and error
-			// queue first so the following check reports only errors from this query.
-			var aSignalArray = Core.IO.QueryAsciiInt32Array(":" + "FORM" + " " + "ASC" + ";" + "*" + "CLS" + ";" + ":DIG" + digitalChannel + ":DATA" + "?", null);
-			// The status check runs before the conversion, so an instrument error throws before
-			// any out value is assigned.
-			Core.CheckStatus();
-			// Each sample is mapped with Convert.ToBoolean: 0 becomes false and any non-zero value
-			// becomes true. For example, the reply 0,1,1,0 becomes false,true,true,false.
-			signalArray = aSignalArray.Select(s => Convert.ToBoolean(s)).ToArray();
-			// The saved timeout is restored only after the conversion, which leaves the session
-			// limit as it was before the call.
-			Core.IO.SetOpcTimeout(old_timeout);
+			try
+			{
+				// The command becomes, for channel 3, ":FORM ASC;*CLS;:DIG3:DATA?". ASCII format makes
+				// the reply parse as a list of Int32 values, and *CLS clears the status and error
+				// queue first so the following check reports only errors from this query.
+				var aSignalArray = Core.IO.QueryAsciiInt32Array(":" + "FORM" + " " + "ASC" + ";" + "*" + "CLS" + ";" + ":DIG" + digitalChannel + ":DATA" + "?", null);
+				// The status check runs before the conversion, so an instrument error throws before
+				// any out value is assigned.
+				Core.CheckStatus();
+				// Each sample is mapped with Convert.ToBoolean: 0 becomes false and any non-zero value
+				// becomes true. For example, the reply 0,1,1,0 becomes false,true,true,false.
+				signalArray = aSignalArray.Select(s => Convert.ToBoolean(s)).ToArray();
+			}
+			finally
+			{
+				// The saved timeout is restored only after the conversion, which leaves the session
+				// limit as it was before the call.
+				Core.IO.SetOpcTimeout(old_timeout);
+			}
 		}
 
 		/// <summary>
@@ -1687,14 +1699,20 @@ namespace VelreFen.TaldaRia
 			// The time span is turned into truncated milliseconds. For example, 0.5 s gives 500
 			// ms.
 			Core.IO.SetOpcTimeout((int)(maximumTime.SecondsTotal * 1000));
-			// The bus number is inserted directly into the command, so bus 1 sends
-			// "BUS1:PAR:DATA:HEAD?". The string-array reply is parsed by Header.
-			wfmInfo = new Header(Core.IO.QueryStringArray("BUS" + bus + ":PAR:DATA:HEAD?"));
-			// The error queue is checked before the timeout is restored, so an instrument error
-			// from the header query throws here.
-			Core.CheckStatus();
-			// This restores the session timeout that was saved before the query.
-			Core.IO.SetOpcTimeout(old_timeout);
+			try
+			{
+				// The bus number is inserted directly into the command, so bus 1 sends
+				// "BUS1:PAR:DATA:HEAD?". The string-array reply is parsed by Header.
+				wfmInfo = new Header(Core.IO.QueryStringArray("BUS" + bus + ":PAR:DATA:HEAD?"));
+				// The error queue is checked before the timeout is restored, so an instrument error
+				// from the header query throws here.
+				Core.CheckStatus();
+			}
+			finally
+			{
+				// This restores the session timeout that was saved before the query.
+				Core.IO.SetOpcTimeout(old_timeout);
+			}
 			return wfmInfo;
 		}
 
