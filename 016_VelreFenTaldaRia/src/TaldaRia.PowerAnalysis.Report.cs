@@ -132,7 +132,7 @@ namespace VelreFen.TaldaRia
 		}
 
 		/// <summary>
-		/// The comment goes out unquoted; commas or quotes in it become part of the command text.
+		/// The comment is wrapped in single quotes with embedded quotes doubled; null is sent as ''.
 		/// </summary>
 		public void ReportComment(PowerAnalysisMeasurementType measType, string comment)
 		{
@@ -141,7 +141,7 @@ namespace VelreFen.TaldaRia
 		    {
 		        return;
 		    }
-		    Core.IO.Write("POW:REP:TEST:COMM " + measTypeCmdString + "," + comment);
+		    Core.IO.Write("POW:REP:TEST:COMM " + measTypeCmdString + ",'" + (comment ?? string.Empty).Replace("'", "''") + "'");
 		    Core.CheckStatus();
 		}
 
