@@ -141,8 +141,8 @@ namespace VelreFen.TaldaRia
         #region Methods
 				
 		/// <summary>
-		/// The frame argument is not used; the bytes come from FrameDataBytesRawString, which
-		/// follows SelectedFrame.
+		/// The frame argument is written to SelectedFrame; the bytes come from
+		/// FrameDataBytesRawString, which follows SelectedFrame.
 		/// </summary>
 		public byte[] FrameDataBytes (int frame)
 		{
@@ -155,6 +155,7 @@ namespace VelreFen.TaldaRia
             // The raw string is split on commas and each field parsed with the invariant culture
             // so a local number format cannot change the result. An empty field or a value above
             // 255 makes byte.Parse throw.
+            SelectedFrame = frame;
             return Array.ConvertAll(FrameDataBytesRawString.Split(','), s => byte.Parse(s, CultureInfo.InvariantCulture));
 		}		       
 		
