@@ -437,8 +437,8 @@ namespace VelreFen.TaldaRia {
 				}
 			}
 			set {
-				// These defaults are placeholders. Exactly one of the two values is written below,
-				// depending on the case.
+				// These defaults are placeholders. Envelope and Average write only the arithmetic
+				// value; the other cases write both, with arithmetic left at Off.
 				var acqType = VelreFen.TaldaRia.AcquisitionType.Sample;
 				var waveformArithmetics = WaveformArithmetics.Off;
 				switch (value) {
@@ -461,11 +461,10 @@ namespace VelreFen.TaldaRia {
 						throw new ValueNotSupportedException("Type", value.ToString());
 				}
 				// Envelope and Average write only the arithmetic mode. Normal, PeakDetect and
-				// HighResolution write only the acquisition type and leave the arithmetic mode as
-				// it was. If arithmetic is still Envelope or Average, the getter keeps reporting
-				// that mode.
+				// HighResolution write the acquisition type and switch the arithmetic mode off,
+				// so the getter then reports the basic acquisition type.
 				if (value == IviScope.AcquisitionType.Envelope || value == IviScope.AcquisitionType.Average) rsWaveform.WaveformAcquisitionType = waveformArithmetics;
-				else rsWaveform.AcquisitionType = acqType;
+				else { rsWaveform.AcquisitionType = acqType; rsWaveform.WaveformAcquisitionType = waveformArithmetics; }
 			}
 		}
 	}
