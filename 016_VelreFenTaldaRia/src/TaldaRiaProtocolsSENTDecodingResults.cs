@@ -190,7 +190,9 @@ namespace VelreFen.TaldaRia
             // The first comma-separated field is skipped, and the rest become the bytes. For
             // example a reply "3,10,20,30" gives {10,20,30}. Any field outside 0 to 255 throws
             // OverflowException.
-            return Core.IO.QueryString($":BUS{GetBus()}:SENT:FRAM{frame}:DATA?").Split(',').Select(s => byte.Parse(s,CultureInfo.InvariantCulture)).Skip(1).ToArray();
+            string cresult = Core.IO.QueryString($":BUS{GetBus()}:SENT:FRAM{frame}:DATA?");
+            Core.CheckStatus();
+            return cresult.Split(',').Select(s => byte.Parse(s,CultureInfo.InvariantCulture)).Skip(1).ToArray();
 
         }
 
