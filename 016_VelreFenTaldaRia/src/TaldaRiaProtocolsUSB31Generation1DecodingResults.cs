@@ -169,9 +169,9 @@ namespace VelreFen.TaldaRia
 		public double FrameFieldStartTime(int frame, int @field)
 		{
 			if (Core.Simulating) return 0;
-			// The start time is queried as a 32-bit integer and widened to double, so any
-			// fractional part of the reply is not kept.
-			var _result = (int)Core.IO.QueryInt32($"BUS{GetBus()}:USBT:RES:FRAM{frame}:FLD{@field}:STAR?");
+			// The start time is queried as a double, so any
+			// fractional part of the reply is kept.
+			var _result = (double)Core.IO.QueryDouble($"BUS{GetBus()}:USBT:RES:FRAM{frame}:FLD{@field}:STAR?");
 			Core.CheckStatus();
 			return _result;
 		}
@@ -180,8 +180,8 @@ namespace VelreFen.TaldaRia
 		public double FrameFieldStopTime(int frame, int @field)
 		{
 			if (Core.Simulating) return 0;
-			// As with the start time, the stop time is read as an integer and widened to double.
-			var _result = (int)Core.IO.QueryInt32($"BUS{GetBus()}:USBT:RES:FRAM{frame}:FLD{@field}:STOP?");
+			// As with the start time, the stop time is read as a double.
+			var _result = (double)Core.IO.QueryDouble($"BUS{GetBus()}:USBT:RES:FRAM{frame}:FLD{@field}:STOP?");
 			Core.CheckStatus();
 			return _result;
 		}
