@@ -189,7 +189,7 @@ namespace VelreFen.TaldaRia
             if (this.Core.Simulating)
                 return VelreFen.TaldaRia.USBPDFrameType.Data;
 
-            string value = this.Core.IO.QueryString(String.Format("BUS{0}:USBT:RES:FRAM{1}:TYPE?", GetBus(), frame));
+            string value = this.Core.IO.QueryString(String.Format("BUS{0}:USBP:RES:FRAM{1}:TYPE?", GetBus(), frame));
             Core.CheckStatus();
 
             return Core.Ex.TaldaRia_rngUSBPDFrameType.GetEnumValue(value);
