@@ -73,9 +73,9 @@ namespace VelreFen.TaldaRia
         public IVIR.IWaveform<double> ReadReferenceWaveform(IVIR.PrecisionTimeSpan maximumTime, IVIR.IWaveform<double> waveform)
         {
             Int32 old_opc_timeout = Core.IO.GetOpcTimeout();
-            // The cast binds before the multiply, so fractional seconds are truncated: 2.7 s
-            // becomes 2 * 1000 = 2000 ms, and anything under one second gives 0.
-            Core.IO.SetOpcTimeout((Int32)maximumTime.SecondsTotal * 1000);
+            // The time is scaled to milliseconds before the cast, so fractional seconds are kept:
+            // 2.7 s becomes 2700 ms.
+            Core.IO.SetOpcTimeout((Int32)(maximumTime.SecondsTotal * 1000));
             // If this call throws, the old timeout is not restored and the widened value stays in
             // effect.
             Core.SetAttributeEvent(this, 912L);
@@ -173,13 +173,13 @@ namespace VelreFen.TaldaRia
         }
 
         /// <summary>
-        /// Single-precision twin of ReadReferenceWaveform, with the same truncation of maximumTime
-        /// to whole seconds.
+        /// Single-precision twin of ReadReferenceWaveform, with the same conversion of maximumTime
+        /// to milliseconds.
         /// </summary>
         public IVIR.IWaveform<float> ReadReferenceWaveformFloat(IVIR.PrecisionTimeSpan maximumTime, IVIR.IWaveform<float> waveform)
         {
             Int32 old_opc_timeout = Core.IO.GetOpcTimeout();
-            Core.IO.SetOpcTimeout((Int32)maximumTime.SecondsTotal * 1000);
+            Core.IO.SetOpcTimeout((Int32)(maximumTime.SecondsTotal * 1000));
             Core.SetAttributeEvent(this, 912L);
             Core.IO.SetOpcTimeout(old_opc_timeout);
 
