@@ -672,7 +672,7 @@ namespace VelreFen.TaldaRia
             if (Core.Simulating)
                 return default(double);
 
-            var queryResult = Core.IO.QueryInt64(string.Format(":SEAR:RES:FLXR:FRAM{0}:STOP? '{1}'", frame, searchName));
+            var queryResult = Core.IO.QueryDouble(string.Format(":SEAR:RES:FLXR:FRAM{0}:STOP? '{1}'", frame, searchName));
 
             Core.CheckStatus();
 
