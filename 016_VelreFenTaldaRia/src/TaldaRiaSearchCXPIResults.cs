@@ -123,7 +123,7 @@ namespace VelreFen.TaldaRia
             // The decimal format must be set before the query so the reply is a comma list such as
             // "12,0,255" that byte.Parse can read. Any other format fails to parse.
             this.Core.SetAttributeEnum<PatternFormat>((long)0XD37, PatternFormat.Decimal);
-            string returnValue = this.Core.IO.QueryString(string.Format("SEAR:RES:SWIR:FRAM{0}:DATA? '{1}'", frame, TaldaRiaSearch.GetSearchName(this.Core)));
+            string returnValue = this.Core.IO.QueryString(string.Format("SEAR:RES:CXPI:FRAM{0}:DATA? '{1}'", frame, TaldaRiaSearch.GetSearchName(this.Core)));
             this.Core.CheckStatus();
             // An empty reply or a value above 255 makes byte.Parse throw. The element order
             // follows the reply.
