@@ -549,9 +549,9 @@ namespace VelreFen.TaldaRia
             // In simulation 0 is returned.
             if (Core.Simulating)
                 return 0;
-            // Unlike the other frame queries, this command carries no search-name argument, only
-            // the frame index.
-            var val = Core.IO.QueryInt32(string.Format("SEAR:RES:I2C:FRAM{0}:BCO?", frame));
+            // Like the other frame queries, this command carries the frame index and the quoted
+            // search name.
+            var val = Core.IO.QueryInt32(string.Format("SEAR:RES:I2C:FRAM{0}:BCO? '{1}'", frame, TaldaRiaSearch.GetSearchName(Core)));
             Core.CheckStatus();
             return val;
         }
