@@ -297,10 +297,10 @@ namespace VelreFen.TaldaRia
 	if (Core.Simulating) return new byte[16];
 		string cmdResult = Core.IO.QueryString( $"SEAR:RES:MPHY:FRAM{frame}:DATA? '{TaldaRiaSearch.GetSearchName(Core)}'");
 		Core.CheckStatus();
-		// The reply is split on commas and each item is parsed as an invariant-culture decimal
-		// byte, so "0,80,18" gives {0, 80, 18}. An empty reply, an item with hex letters, or an
-		// item above 255 throws a FormatException or an OverflowException.
-		return Array.ConvertAll(cmdResult.Split(','),  s => byte.Parse(s, CultureInfo.InvariantCulture) );
+		// The reply is split on commas and each item is parsed as an invariant-culture hexadecimal
+		// byte, so "0,80,18" gives {0x00, 0x80, 0x18}. An empty reply, an item that is not hex, or an
+		// item above FF throws a FormatException or an OverflowException.
+		return Array.ConvertAll(cmdResult.Split(','),  s => byte.Parse(s, NumberStyles.HexNumber, CultureInfo.InvariantCulture) );
 	}
 
 		/// <summary>
