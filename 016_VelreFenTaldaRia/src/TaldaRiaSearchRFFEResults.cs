@@ -107,8 +107,9 @@ namespace VelreFen.TaldaRia
             Core.SetAttributeEnum(3383, PatternFormat.Decimal);
             string buf = Core.IO.QueryString("SEAR:RES:RFFE:SEQ" + sequence + ":DATA? '" + TaldaRiaSearch.GetSearchName(Core) + "'");
             Core.CheckStatus();
-            // For example "5,128" gives bytes 5 and 128; an empty reply or a value over 255
-            // throws.
+            // For example "5,128" gives bytes 5 and 128; an empty reply gives no bytes and a
+            // value over 255 throws.
+            if (string.IsNullOrWhiteSpace(buf)) return new byte[0];
             return Array.ConvertAll<string, byte>(buf.Split(','), s => byte.Parse(s, CultureInfo.InvariantCulture));
         }
 
