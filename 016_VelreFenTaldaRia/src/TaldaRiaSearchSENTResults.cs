@@ -167,7 +167,7 @@ namespace VelreFen.TaldaRia
                 // messages sees non-serial frames in simulation.
                 return SENTFrameType.TransmissionSequence;
             }
-            string returnValue = Core.IO.QueryString(string.Format("SEAR:RES:SENT:FRAM{0}:TYP? '{1}'", frame, TaldaRiaSearch.GetSearchName(Core)));
+            string returnValue = Core.IO.QueryString(string.Format("SEAR:RES:SENT:FRAM{0}:TYPE? '{1}'", frame, TaldaRiaSearch.GetSearchName(Core)));
             Core.CheckStatus();
             return Core.Ex.TaldaRia_rngSENTFrameType.GetEnumValue(returnValue);
         }
