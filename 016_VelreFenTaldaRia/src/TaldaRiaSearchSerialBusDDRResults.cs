@@ -173,7 +173,7 @@ namespace VelreFen.TaldaRia
             if (Core.Simulating)
                 return DDRFrameType.Unknown;
 
-            string response = Core.IO.QueryString(String.Format("SEAR:RES:DDR:FRAM{0}:STAT? '{1}'", frame, TaldaRiaSearch.GetSearchName(Core)));
+            string response = Core.IO.QueryString(String.Format("SEAR:RES:DDR:FRAM{0}:TYPE? '{1}'", frame, TaldaRiaSearch.GetSearchName(Core)));
             Core.CheckStatus();
             return Core.Ex.TaldaRia_rngProtocolDDRFrameType.GetEnumValue(response);
         }
@@ -334,7 +334,7 @@ namespace VelreFen.TaldaRia
             if (Core.Simulating)
                 return String.Empty;
 
-            string response = Core.IO.QueryString(String.Format("SEAR:RES:DDR:FRAM{0}:FLD{1}:STAT? '{2}'", frame, field, TaldaRiaSearch.GetSearchName(Core)));
+            string response = Core.IO.QueryString(String.Format("SEAR:RES:DDR:FRAM{0}:FLD{1}:FVAL? '{2}'", frame, field, TaldaRiaSearch.GetSearchName(Core)));
             Core.CheckStatus();
             return response;
         }
