@@ -68,9 +68,9 @@ namespace VelreFen.TaldaRia
             if (Core.Simulating)
                 return;
 
-            // This writes the TRIG1 trigger setup rather than the search, and the packet text goes
+            // This writes the setup of the current session's search, and the packet text goes
             // in unquoted as the mapping returns it.
-            Core.IO.Write(string.Format("TRIG1:USBT:FRAM:FIEL{0}:ENAB {1},{2}", field, s, RsDrvFormat.ToBooleanString(enable)));
+            Core.IO.Write(string.Format("SEAR:TRIG:USBT:FRAM:FIEL{0}:ENAB '{1}',{2},{3}", field, TaldaRiaSearch.GetSearchName(Core), s, RsDrvFormat.ToBooleanString(enable)));
             Core.CheckStatus();
         }
 
