@@ -92,8 +92,8 @@ namespace VelreFen.TaldaRia
             if (Core.Simulating)
                 return;
 
-            // This writes the TRIG1 USBP trigger setup rather than the search.
-            Core.IO.Write(string.Format("TRIG1:USBP:FRAM:FIEL{0}:ENAB '{1}',{2}", field, s, RsDrvFormat.ToBooleanString(enable)));
+            // This writes the field setup of the current search.
+            Core.IO.Write(string.Format("SEAR:TRIG:USBP:FRAM:FIEL{0}:ENAB '{1}','{2}',{3}", field, TaldaRiaSearch.GetSearchName(Core), s, RsDrvFormat.ToBooleanString(enable)));
             Core.CheckStatus();
         }
 
