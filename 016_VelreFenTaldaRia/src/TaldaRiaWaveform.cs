@@ -195,6 +195,8 @@ namespace VelreFen.TaldaRia
                 
                 if (data.Length < waveform.Capacity)
                     waveform.ValidPointCount = data.LongLength;
+                else
+                    waveform.ValidPointCount = waveform.Capacity;
 
                 if (waveform.FirstValidPoint != 0 && waveform.Capacity - waveform.FirstValidPoint < data.Length)
                     throw new DataArrayTooSmallException();
@@ -352,13 +354,13 @@ namespace VelreFen.TaldaRia
         }
 
         /// <summary>
-        /// Waits up to maximumTime for attribute event 912 to complete, then fetches. The cast
-        /// truncates before multiplying, so 2.7 s becomes 2000 ms.
+        /// Waits up to maximumTime for attribute event 912 to complete, then fetches. The time
+        /// is converted to milliseconds before the cast, so 2.7 s becomes 2700 ms.
         /// </summary>
         public IWaveform<sbyte> ReadWaveform(PrecisionTimeSpan maximumTime, IWaveform<sbyte> waveform)
         {
             var opcTimeout = Core.IO.GetOpcTimeout();
-            Core.IO.SetOpcTimeout((int)maximumTime.SecondsTotal * 1000);
+            Core.IO.SetOpcTimeout((int)(maximumTime.SecondsTotal * 1000));
             Core.SetAttributeEvent(this, 912);
             // Restores the previous OPC timeout, but only if the event does not throw. An
             // exception leaves the temporary timeout in place.
