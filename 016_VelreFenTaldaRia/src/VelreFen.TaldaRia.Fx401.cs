@@ -535,12 +535,12 @@ namespace VelreFen.TaldaRia {
 			return r;
 		}
 		/// <summary>
-		/// Sends the same BSEP query as FrameErrorPosition and returns the raw reply string. In
+		/// Sends the SYMB query for the frame's symbolic label and returns the raw reply string. In
 		/// simulation it returns the fixed text "label".
 		/// </summary>
 		public string FrameLabel(int frame, string searchName) {
 			if (Core.Simulating) return "label";
-			string r = Core.IO.QueryString(string.Format(":SEAR:RES:CAN:FRAM{0}:BSEP? '{1}'", frame, QuoteSafe(searchName)));
+			string r = Core.IO.QueryString(string.Format(":SEAR:RES:CAN:FRAM{0}:SYMB? '{1}'", frame, QuoteSafe(searchName)));
 			Core.CheckStatus();
 			return r;
 		}
