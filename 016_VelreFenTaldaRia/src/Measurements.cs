@@ -305,7 +305,7 @@ namespace VelreFen.TaldaRia
                 return new double[1] { 0 };
             }
             int oldIoTimeout = Core.IO.GetOpcTimeout();
-            Core.IO.SetOpcTimeout((int)maximumTime.SecondsTotal * 1000);
+            Core.IO.SetOpcTimeout((int)(maximumTime.SecondsTotal * 1000));
             Core.SetAttributeEvent(912L);
 
             double[] results = FetchAmplitudeTimeMeasurement(statisticsType, measurementType);
@@ -362,7 +362,7 @@ namespace VelreFen.TaldaRia
                 return new double[1] { 0 };
             }
             int oldIoTimeout = Core.IO.GetOpcTimeout();
-            Core.IO.SetOpcTimeout((int)maximumTime.SecondsTotal * 1000);
+            Core.IO.SetOpcTimeout((int)(maximumTime.SecondsTotal * 1000));
             Core.SetAttributeEvent(912L);
 
             double[] results = FetchEyeJitterMeasurement(statisticsType, measurementType);
@@ -414,7 +414,7 @@ namespace VelreFen.TaldaRia
                 return new double[1] { 0 };
             }
             int oldIoTimeout = Core.IO.GetOpcTimeout();
-            Core.IO.SetOpcTimeout((int)maximumTime.SecondsTotal * 1000);
+            Core.IO.SetOpcTimeout((int)(maximumTime.SecondsTotal * 1000));
             Core.SetAttributeEvent(912L);
 
             double[] results = FetchHistogramMeasurement(statisticsType, measurementType);
@@ -464,7 +464,7 @@ namespace VelreFen.TaldaRia
                 return new double[1] { 0 };
             }
             int oldIoTimeout = Core.IO.GetOpcTimeout();
-            Core.IO.SetOpcTimeout((int)maximumTime.SecondsTotal * 1000);
+            Core.IO.SetOpcTimeout((int)(maximumTime.SecondsTotal * 1000));
             Core.SetAttributeEvent(912L);
 
             double[] results = FetchSpectrumMeasurement(statisticsType, measurementType);
@@ -515,7 +515,7 @@ namespace VelreFen.TaldaRia
                 return new double[1] { 0 };
             }
             int oldIoTimeout = Core.IO.GetOpcTimeout();
-            Core.IO.SetOpcTimeout((int)maximumTime.SecondsTotal * 1000);
+            Core.IO.SetOpcTimeout((int)(maximumTime.SecondsTotal * 1000));
             Core.SetAttributeEvent(912L);
 
             double[] results = FetchJitterMeasurement(statisticsType, measurementType);
@@ -579,10 +579,10 @@ namespace VelreFen.TaldaRia
                 return 0; // Simulation
             }
             // This uses the same save, wait, fetch and restore sequence as the array readers. It
-            // has the same whole-second truncation, and the timeout is not restored if an
-            // exception is thrown.
+            // keeps the fraction of maximumTime in the same way, and the timeout is not restored if
+            // an exception is thrown.
             int oldIoTimeout = Core.IO.GetOpcTimeout();
-            Core.IO.SetOpcTimeout((int)maximumTime.SecondsTotal * 1000);
+            Core.IO.SetOpcTimeout((int)(maximumTime.SecondsTotal * 1000));
             Core.SetAttributeEvent(912L);
 
             double results = FetchReferenceLevel(measurementType);

@@ -371,7 +371,7 @@ namespace VelreFen.TaldaRia
         public IWaveform<double> ReadWaveform(PrecisionTimeSpan maximumTime, IWaveform<double> waveform)
         {
             var opcTimeout = Core.IO.GetOpcTimeout();
-            Core.IO.SetOpcTimeout((int)maximumTime.SecondsTotal * 1000);
+            Core.IO.SetOpcTimeout((int)(maximumTime.SecondsTotal * 1000));
             Core.SetAttributeEvent(this, 912);
             Core.IO.SetOpcTimeout(opcTimeout);
             return FetchWaveform(waveform);
@@ -380,7 +380,7 @@ namespace VelreFen.TaldaRia
         public IWaveform<float> ReadWaveform(PrecisionTimeSpan maximumTime, IWaveform<float> waveform)
         {
             var opcTimeout = Core.IO.GetOpcTimeout();
-            Core.IO.SetOpcTimeout((int)maximumTime.SecondsTotal * 1000);
+            Core.IO.SetOpcTimeout((int)(maximumTime.SecondsTotal * 1000));
             Core.SetAttributeEvent(this, 912);
             Core.IO.SetOpcTimeout(opcTimeout);
             return FetchWaveform(waveform);
