@@ -106,7 +106,7 @@ namespace VelreFen.TaldaRia
             {
                 // The format is switched to 32-bit binary for this query and set back to ASCII
                 // below, so later text queries still parse.
-                byte[] buffer = Core.IO.QueryBinaryDataBlock(":FORM REAL,32;:REFC:DATA?");
+                byte[] buffer = Core.IO.QueryBinaryDataBlock(":FORM REAL,32;:REFC" + Core.RepCapManager.GetValue(this) + ":DATA?");
                 Core.CheckStatus();
 
                 string[] items = ReferenceWaveformHeader.Split(',');
@@ -204,7 +204,7 @@ namespace VelreFen.TaldaRia
 			}
 			else
 			{
-            	byte[] buffer = Core.IO.QueryBinaryDataBlock(":FORM REAL,32;:REFC:DATA?");
+            	byte[] buffer = Core.IO.QueryBinaryDataBlock(":FORM REAL,32;:REFC" + Core.RepCapManager.GetValue(this) + ":DATA?");
             	Core.CheckStatus();
             	
             	string[] items = ReferenceWaveformHeader.Split(',');
