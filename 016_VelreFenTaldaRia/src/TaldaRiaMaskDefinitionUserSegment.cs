@@ -329,7 +329,7 @@ namespace VelreFen.TaldaRia
 		/// </summary>
 		private static string EscapeQuotes(string text)
 		{
-			return text == null ? null : text.Replace("'", "''");
+			return text == null ? null : text.Replace("'", "''").Replace("\r", "").Replace("\n", "");
 		}
 
 		#endregion
@@ -473,7 +473,7 @@ namespace VelreFen.TaldaRia
 		/// </summary>
 		private static string EscapeQuotes(string text)
 		{
-			return text == null ? null : text.Replace("'", "''");
+			return text == null ? null : text.Replace("'", "''").Replace("\r", "").Replace("\n", "");
 		}
 
 		#endregion

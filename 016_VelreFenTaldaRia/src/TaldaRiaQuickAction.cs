@@ -827,7 +827,7 @@ public class TaldaRiaUtilityFunctions : ITaldaRiaUtilityFunctions, IVINET.Intern
 			// Single quotes inside the mask name are doubled so the name stays one quoted SCPI
 			// string. For example, Mask'A is sent as MTES:SBIT? 'Mask''A'. A null name
 			// concatenates as nothing and is sent as two bare quotes.
-			int result = Core.IO.QueryInt32("MTES:SBIT? '" + (maskTestName == null ? null : maskTestName.Replace("'", "''")) + "'");
+			int result = Core.IO.QueryInt32("MTES:SBIT? '" + (maskTestName == null ? null : maskTestName.Replace("'", "''").Replace("\r", "").Replace("\n", "")) + "'");
 			Core.CheckStatus();			
 			return result;
 		}
