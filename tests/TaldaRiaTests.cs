@@ -70,6 +70,7 @@ namespace Tests
         [Fact]
         public void SettingsAreSentWithTheirRepeatedCapabilitiesAndReadBack()
         {
+            _instrument.Options = "B6";
             using (var rto = Open())
             {
                 rto.Channel["CH2"].Scale = 0.5;
@@ -86,6 +87,8 @@ namespace Tests
                 Assert.Contains("MEAS2:GATE:REL:STAR 25", _instrument.Received);
                 Assert.Contains("REFL13:LMOD ABS", _instrument.Received);
                 Assert.Contains("TIM:RANG 0.001", _instrument.Received);
+                rto.Generator.WaveformGenerator["WG2"].Sweep.StopFrequency = 2e6;
+                Assert.Contains(_instrument.Received, c => c.StartsWith("WGEN2:SWE:FEND ", StringComparison.Ordinal));
 
                 _instrument.SetAnswer("CHAN3:BAND", "B200");
                 Assert.Equal(ChannelBandwidthLimit.Limit200MHz, rto.Channel["CH3"].BandwidthLimit);
@@ -107,6 +110,14 @@ namespace Tests
                 Assert.Equal(1e-6, volts.IntervalPerPoint.TotalSeconds, 12);
                 Assert.Contains(":FORM REAL,32", _instrument.Received);
                 Assert.Equal(1250, rto.Measurements["Meas2"].Results.ReadMainMeasurementActual);
+
+                var refData = new byte[8];
+                Buffer.BlockCopy(new[] { 2f, -2f }, 0, refData, 0, 8);
+                _instrument.SetBlockAnswer("REFC2:DATA", refData);
+                _instrument.SetAnswer("REFC2:DATA:HEAD", "-1E-06,1E-06,2,1");
+                var reference = rto.ReferenceWaveforms["RW2"].FetchReferenceWaveform(null);
+                Assert.Equal(new[] { 2.0, -2.0 }, reference.GetElements());
+                Assert.Equal(-1e-6, reference.StartTime.TotalSeconds, 12);
             }
         }
 
@@ -121,6 +132,10 @@ namespace Tests
                 Assert.Contains("CHAN1:RANG 4", _instrument.Received);
                 Assert.Contains("CHAN1:COUP AC", _instrument.Received);
                 Assert.Contains("CHAN1:STAT ON", _instrument.Received);
+                scope.Channels["CH1"].Coupling = Ivi.Scope.VerticalCoupling.Ground;
+                Assert.Equal(Ivi.Scope.VerticalCoupling.Ground, scope.Channels["CH1"].Coupling);
+                scope.Channels["CH1"].Coupling = Ivi.Scope.VerticalCoupling.Dc;
+                Assert.Equal(Ivi.Scope.VerticalCoupling.Dc, scope.Channels["CH1"].Coupling);
 
                 scope.Trigger.Edge.Configure("CHAN3", 0.25, Ivi.Scope.Slope.Negative);
                 Assert.Contains("TRIG1:SOUR CHAN3", _instrument.Received);
@@ -150,6 +165,9 @@ namespace Tests
                 var wfm = scope.Channels["CH1"].Measurement.FetchWaveform(scope.Measurement.CreateWaveformDouble(4));
                 Assert.Equal(new[] { 0.5, 1, -1, 0.25 }, wfm.GetElements());
                 Assert.Contains(":CHAN1:WAV1:DATA?", _instrument.Received);
+
+                scope.Acquisition.Type = Ivi.Scope.AcquisitionType.Normal;
+                Assert.Equal(Ivi.Scope.AcquisitionType.Normal, scope.Acquisition.Type);
             }
         }
 
