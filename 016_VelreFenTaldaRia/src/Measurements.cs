@@ -276,16 +276,18 @@ namespace VelreFen.TaldaRia
             // Event 912 is sent after the longer timeout is set, so any wait it triggers is
             // bounded by maximumTime and not by the earlier timeout. The fetch comes after it, so
             // it reads results only once that event has returned.
-            Core.SetAttributeEvent(912L);
+            double[] results;
+            try
+            {
+                Core.SetAttributeEvent(912L);
 
-            // FetchMainMeasurement also checks Core.Simulating, but that check is never reached
-            // here because simulation already returned above.
-            double[] results = FetchMainMeasurement(statisticsType);
-
-            // The previous OPC timeout is put back only on this path. If SetAttributeEvent or the
-            // fetch throws, the timeout set above stays in force for every later call that uses
-            // it.
-            Core.IO.SetOpcTimeout(oldIoTimeout);
+                // FetchMainMeasurement also checks Core.Simulating, but that check is never reached
+                // here because simulation already returned above.
+                results = FetchMainMeasurement(statisticsType);
+            }
+            // The previous OPC timeout is put back on every path, also when SetAttributeEvent or
+            // the fetch throws, so later calls do not keep the timeout set above.
+            finally { Core.IO.SetOpcTimeout(oldIoTimeout); }
 
             return results;
         }
@@ -306,11 +308,13 @@ namespace VelreFen.TaldaRia
             }
             int oldIoTimeout = Core.IO.GetOpcTimeout();
             Core.IO.SetOpcTimeout((int)(maximumTime.SecondsTotal * 1000));
-            Core.SetAttributeEvent(912L);
-
-            double[] results = FetchAmplitudeTimeMeasurement(statisticsType, measurementType);
-
-            Core.IO.SetOpcTimeout(oldIoTimeout);
+            double[] results;
+            try
+            {
+                Core.SetAttributeEvent(912L);
+                results = FetchAmplitudeTimeMeasurement(statisticsType, measurementType);
+            }
+            finally { Core.IO.SetOpcTimeout(oldIoTimeout); }
 
             return results;
         }
@@ -363,11 +367,13 @@ namespace VelreFen.TaldaRia
             }
             int oldIoTimeout = Core.IO.GetOpcTimeout();
             Core.IO.SetOpcTimeout((int)(maximumTime.SecondsTotal * 1000));
-            Core.SetAttributeEvent(912L);
-
-            double[] results = FetchEyeJitterMeasurement(statisticsType, measurementType);
-
-            Core.IO.SetOpcTimeout(oldIoTimeout);
+            double[] results;
+            try
+            {
+                Core.SetAttributeEvent(912L);
+                results = FetchEyeJitterMeasurement(statisticsType, measurementType);
+            }
+            finally { Core.IO.SetOpcTimeout(oldIoTimeout); }
 
             return results;
         }
@@ -415,11 +421,13 @@ namespace VelreFen.TaldaRia
             }
             int oldIoTimeout = Core.IO.GetOpcTimeout();
             Core.IO.SetOpcTimeout((int)(maximumTime.SecondsTotal * 1000));
-            Core.SetAttributeEvent(912L);
-
-            double[] results = FetchHistogramMeasurement(statisticsType, measurementType);
-
-            Core.IO.SetOpcTimeout(oldIoTimeout);
+            double[] results;
+            try
+            {
+                Core.SetAttributeEvent(912L);
+                results = FetchHistogramMeasurement(statisticsType, measurementType);
+            }
+            finally { Core.IO.SetOpcTimeout(oldIoTimeout); }
 
             return results;
         }
@@ -465,11 +473,13 @@ namespace VelreFen.TaldaRia
             }
             int oldIoTimeout = Core.IO.GetOpcTimeout();
             Core.IO.SetOpcTimeout((int)(maximumTime.SecondsTotal * 1000));
-            Core.SetAttributeEvent(912L);
-
-            double[] results = FetchSpectrumMeasurement(statisticsType, measurementType);
-
-            Core.IO.SetOpcTimeout(oldIoTimeout);
+            double[] results;
+            try
+            {
+                Core.SetAttributeEvent(912L);
+                results = FetchSpectrumMeasurement(statisticsType, measurementType);
+            }
+            finally { Core.IO.SetOpcTimeout(oldIoTimeout); }
 
             return results;
         }
@@ -516,11 +526,13 @@ namespace VelreFen.TaldaRia
             }
             int oldIoTimeout = Core.IO.GetOpcTimeout();
             Core.IO.SetOpcTimeout((int)(maximumTime.SecondsTotal * 1000));
-            Core.SetAttributeEvent(912L);
-
-            double[] results = FetchJitterMeasurement(statisticsType, measurementType);
-
-            Core.IO.SetOpcTimeout(oldIoTimeout);
+            double[] results;
+            try
+            {
+                Core.SetAttributeEvent(912L);
+                results = FetchJitterMeasurement(statisticsType, measurementType);
+            }
+            finally { Core.IO.SetOpcTimeout(oldIoTimeout); }
 
             return results;
         }
@@ -579,15 +591,17 @@ namespace VelreFen.TaldaRia
                 return 0; // Simulation
             }
             // This uses the same save, wait, fetch and restore sequence as the array readers. It
-            // keeps the fraction of maximumTime in the same way, and the timeout is not restored if
-            // an exception is thrown.
+            // keeps the fraction of maximumTime in the same way, and the timeout is restored even
+            // if an exception is thrown.
             int oldIoTimeout = Core.IO.GetOpcTimeout();
             Core.IO.SetOpcTimeout((int)(maximumTime.SecondsTotal * 1000));
-            Core.SetAttributeEvent(912L);
-
-            double results = FetchReferenceLevel(measurementType);
-
-            Core.IO.SetOpcTimeout(oldIoTimeout);
+            double results;
+            try
+            {
+                Core.SetAttributeEvent(912L);
+                results = FetchReferenceLevel(measurementType);
+            }
+            finally { Core.IO.SetOpcTimeout(oldIoTimeout); }
 
             return results;
         }

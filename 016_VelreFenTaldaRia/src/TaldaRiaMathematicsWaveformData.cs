@@ -71,14 +71,14 @@ namespace VelreFen.TaldaRia
 			if (!Core.Simulating)
 			{
 				// The caller's timeout applies only to this one wait and the previous OPC timeout
-				// is restored afterwards; if the event throws, the restore does not run.
+				// is restored afterwards, also if the event throws.
 				int defaultTimeout = Core.IO.GetOpcTimeout();
 				// set timeout
 				Core.IO.SetOpcTimeout(unchecked((int)(maximumTime.SecondsTotal * 1000)));
 				// Waits for the acquisition to finish before fetching. In simulation the wait is
 				// skipped and sample data is returned.
-				Core.SetAttributeEvent(this, 0x390);
-				Core.IO.SetOpcTimeout(defaultTimeout);
+				try { Core.SetAttributeEvent(this, 0x390); }
+				finally { Core.IO.SetOpcTimeout(defaultTimeout); }
 			}
 			return FetchMathWaveform(waveform);
 		}
@@ -173,13 +173,13 @@ namespace VelreFen.TaldaRia
 		{
 			if (!Core.Simulating)
 			{
-				// Same timeout handling as ReadMathWaveform; if the event throws, the original
-				// timeout is not restored.
+				// Same timeout handling as ReadMathWaveform; the original timeout is restored even
+				// if the event throws.
 				int defaultTimeout = Core.IO.GetOpcTimeout();
 				// set timeout
 				Core.IO.SetOpcTimeout(unchecked((int)(maximumTime.SecondsTotal * 1000)));
-				Core.SetAttributeEvent(this, 0x390);
-				Core.IO.SetOpcTimeout(defaultTimeout);
+				try { Core.SetAttributeEvent(this, 0x390); }
+				finally { Core.IO.SetOpcTimeout(defaultTimeout); }
 			}
 			return FetchMathWaveformFloat(waveform);
 		}

@@ -76,10 +76,10 @@ namespace VelreFen.TaldaRia
             // The time is scaled to milliseconds before the cast, so fractional seconds are kept:
             // 2.7 s becomes 2700 ms.
             Core.IO.SetOpcTimeout((Int32)(maximumTime.SecondsTotal * 1000));
-            // If this call throws, the old timeout is not restored and the widened value stays in
-            // effect.
-            Core.SetAttributeEvent(this, 912L);
-            Core.IO.SetOpcTimeout(old_opc_timeout);
+            // If this call throws, the old timeout is still restored, so the widened value does not
+            // stay in effect.
+            try { Core.SetAttributeEvent(this, 912L); }
+            finally { Core.IO.SetOpcTimeout(old_opc_timeout); }
 
             return FetchReferenceWaveform(waveform);
         }
@@ -180,8 +180,8 @@ namespace VelreFen.TaldaRia
         {
             Int32 old_opc_timeout = Core.IO.GetOpcTimeout();
             Core.IO.SetOpcTimeout((Int32)(maximumTime.SecondsTotal * 1000));
-            Core.SetAttributeEvent(this, 912L);
-            Core.IO.SetOpcTimeout(old_opc_timeout);
+            try { Core.SetAttributeEvent(this, 912L); }
+            finally { Core.IO.SetOpcTimeout(old_opc_timeout); }
 
             return FetchReferenceWaveformFloat(waveform);
         }

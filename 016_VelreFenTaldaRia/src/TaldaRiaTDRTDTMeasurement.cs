@@ -202,14 +202,18 @@ namespace VelreFen.TaldaRia
 			}
 			// The previous OPC timeout is saved so it can be put back after the long header query.
 			int lastTimeout = Core.IO.GetOpcTimeout();
-			// Raises the OPC timeout to 50000 for the header query; if the query or CheckStatus
-			// throws, the restore below is skipped and the raised timeout stays in effect.
+			// Raises the OPC timeout to 50000 for the header query; the restore below runs even if
+			// the query or CheckStatus throws, so the raised timeout does not stay in effect.
 			Core.IO.SetOpcTimeout(50000);
-			// The signal number is pasted straight into the command text, e.g. signal 2 gives
-			// "TDRT:SIGN2:DATA:HEAD?".
-			Header retValue = new Header(Core.IO.QueryStringArray("TDRT:SIGN" + signal + ":DATA:HEAD?"));
-			Core.CheckStatus();
-			Core.IO.SetOpcTimeout(lastTimeout);
+			Header retValue;
+			try
+			{
+				// The signal number is pasted straight into the command text, e.g. signal 2 gives
+				// "TDRT:SIGN2:DATA:HEAD?".
+				retValue = new Header(Core.IO.QueryStringArray("TDRT:SIGN" + signal + ":DATA:HEAD?"));
+				Core.CheckStatus();
+			}
+			finally { Core.IO.SetOpcTimeout(lastTimeout); }
 			return retValue;
 		}
 

@@ -361,10 +361,10 @@ namespace VelreFen.TaldaRia
         {
             var opcTimeout = Core.IO.GetOpcTimeout();
             Core.IO.SetOpcTimeout((int)(maximumTime.SecondsTotal * 1000));
-            Core.SetAttributeEvent(this, 912);
-            // Restores the previous OPC timeout, but only if the event does not throw. An
-            // exception leaves the temporary timeout in place.
-            Core.IO.SetOpcTimeout(opcTimeout);
+            try { Core.SetAttributeEvent(this, 912); }
+            // Restores the previous OPC timeout, also if the event throws, so an exception does
+            // not leave the temporary timeout in place.
+            finally { Core.IO.SetOpcTimeout(opcTimeout); }
             return FetchWaveform(waveform);
         }
 
@@ -372,8 +372,8 @@ namespace VelreFen.TaldaRia
         {
             var opcTimeout = Core.IO.GetOpcTimeout();
             Core.IO.SetOpcTimeout((int)(maximumTime.SecondsTotal * 1000));
-            Core.SetAttributeEvent(this, 912);
-            Core.IO.SetOpcTimeout(opcTimeout);
+            try { Core.SetAttributeEvent(this, 912); }
+            finally { Core.IO.SetOpcTimeout(opcTimeout); }
             return FetchWaveform(waveform);
         }
 
@@ -381,8 +381,8 @@ namespace VelreFen.TaldaRia
         {
             var opcTimeout = Core.IO.GetOpcTimeout();
             Core.IO.SetOpcTimeout((int)(maximumTime.SecondsTotal * 1000));
-            Core.SetAttributeEvent(this, 912);
-            Core.IO.SetOpcTimeout(opcTimeout);
+            try { Core.SetAttributeEvent(this, 912); }
+            finally { Core.IO.SetOpcTimeout(opcTimeout); }
             return FetchWaveform(waveform);
         }
     }
