@@ -118,6 +118,11 @@ namespace Tests
                 var reference = rto.ReferenceWaveforms["RW2"].FetchReferenceWaveform(null);
                 Assert.Equal(new[] { 2.0, -2.0 }, reference.GetElements());
                 Assert.Equal(-1e-6, reference.StartTime.TotalSeconds, 12);
+
+                int opcTimeout = rto.UtilityFunctions.OPCTimeout;
+                _instrument.RejectHeader("SING");
+                Assert.Throws<InstrumentStatusException>(() => rto.Measurements["Meas2"].Results.ReadMainMeasurement(PrecisionTimeSpan.FromSeconds(1.5), StatisticsType.Actual));
+                Assert.Equal(opcTimeout, rto.UtilityFunctions.OPCTimeout);
             }
         }
 
