@@ -276,20 +276,17 @@ namespace VelreFen.TaldaRia
             // Event 912 is sent after the longer timeout is set, so any wait it triggers is
             // bounded by maximumTime and not by the earlier timeout. The fetch comes after it, so
             // it reads results only once that event has returned.
-            double[] results;
             try
             {
                 Core.SetAttributeEvent(912L);
 
                 // FetchMainMeasurement also checks Core.Simulating, but that check is never reached
                 // here because simulation already returned above.
-                results = FetchMainMeasurement(statisticsType);
+                return FetchMainMeasurement(statisticsType);
             }
             // The previous OPC timeout is put back on every path, also when SetAttributeEvent or
             // the fetch throws, so later calls do not keep the timeout set above.
             finally { Core.IO.SetOpcTimeout(oldIoTimeout); }
-
-            return results;
         }
 
         /// <summary>
@@ -308,15 +305,12 @@ namespace VelreFen.TaldaRia
             }
             int oldIoTimeout = Core.IO.GetOpcTimeout();
             Core.IO.SetOpcTimeout((int)(maximumTime.SecondsTotal * 1000));
-            double[] results;
             try
             {
                 Core.SetAttributeEvent(912L);
-                results = FetchAmplitudeTimeMeasurement(statisticsType, measurementType);
+                return FetchAmplitudeTimeMeasurement(statisticsType, measurementType);
             }
             finally { Core.IO.SetOpcTimeout(oldIoTimeout); }
-
-            return results;
         }
 
         /// <summary>
@@ -367,15 +361,12 @@ namespace VelreFen.TaldaRia
             }
             int oldIoTimeout = Core.IO.GetOpcTimeout();
             Core.IO.SetOpcTimeout((int)(maximumTime.SecondsTotal * 1000));
-            double[] results;
             try
             {
                 Core.SetAttributeEvent(912L);
-                results = FetchEyeJitterMeasurement(statisticsType, measurementType);
+                return FetchEyeJitterMeasurement(statisticsType, measurementType);
             }
             finally { Core.IO.SetOpcTimeout(oldIoTimeout); }
-
-            return results;
         }
 
         /// <summary>
@@ -421,15 +412,12 @@ namespace VelreFen.TaldaRia
             }
             int oldIoTimeout = Core.IO.GetOpcTimeout();
             Core.IO.SetOpcTimeout((int)(maximumTime.SecondsTotal * 1000));
-            double[] results;
             try
             {
                 Core.SetAttributeEvent(912L);
-                results = FetchHistogramMeasurement(statisticsType, measurementType);
+                return FetchHistogramMeasurement(statisticsType, measurementType);
             }
             finally { Core.IO.SetOpcTimeout(oldIoTimeout); }
-
-            return results;
         }
 
         /// <summary>
@@ -473,15 +461,12 @@ namespace VelreFen.TaldaRia
             }
             int oldIoTimeout = Core.IO.GetOpcTimeout();
             Core.IO.SetOpcTimeout((int)(maximumTime.SecondsTotal * 1000));
-            double[] results;
             try
             {
                 Core.SetAttributeEvent(912L);
-                results = FetchSpectrumMeasurement(statisticsType, measurementType);
+                return FetchSpectrumMeasurement(statisticsType, measurementType);
             }
             finally { Core.IO.SetOpcTimeout(oldIoTimeout); }
-
-            return results;
         }
 
         /// <summary>
@@ -526,15 +511,12 @@ namespace VelreFen.TaldaRia
             }
             int oldIoTimeout = Core.IO.GetOpcTimeout();
             Core.IO.SetOpcTimeout((int)(maximumTime.SecondsTotal * 1000));
-            double[] results;
             try
             {
                 Core.SetAttributeEvent(912L);
-                results = FetchJitterMeasurement(statisticsType, measurementType);
+                return FetchJitterMeasurement(statisticsType, measurementType);
             }
             finally { Core.IO.SetOpcTimeout(oldIoTimeout); }
-
-            return results;
         }
 
         /// <summary>
@@ -595,15 +577,12 @@ namespace VelreFen.TaldaRia
             // if an exception is thrown.
             int oldIoTimeout = Core.IO.GetOpcTimeout();
             Core.IO.SetOpcTimeout((int)(maximumTime.SecondsTotal * 1000));
-            double results;
             try
             {
                 Core.SetAttributeEvent(912L);
-                results = FetchReferenceLevel(measurementType);
+                return FetchReferenceLevel(measurementType);
             }
             finally { Core.IO.SetOpcTimeout(oldIoTimeout); }
-
-            return results;
         }
 
         /// <summary>

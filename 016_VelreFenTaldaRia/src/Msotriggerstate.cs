@@ -1648,8 +1648,8 @@ namespace VelreFen.TaldaRia
 			}
 			finally
 			{
-				// The saved timeout is restored only after the conversion, which leaves the session
-				// limit as it was before the call.
+				// The saved timeout is restored after the conversion, or when a step throws, which
+				// leaves the session limit as it was before the call.
 				Core.IO.SetOpcTimeout(old_timeout);
 			}
 		}

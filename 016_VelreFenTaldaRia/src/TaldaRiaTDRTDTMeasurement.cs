@@ -205,16 +205,15 @@ namespace VelreFen.TaldaRia
 			// Raises the OPC timeout to 50000 for the header query; the restore below runs even if
 			// the query or CheckStatus throws, so the raised timeout does not stay in effect.
 			Core.IO.SetOpcTimeout(50000);
-			Header retValue;
 			try
 			{
 				// The signal number is pasted straight into the command text, e.g. signal 2 gives
 				// "TDRT:SIGN2:DATA:HEAD?".
-				retValue = new Header(Core.IO.QueryStringArray("TDRT:SIGN" + signal + ":DATA:HEAD?"));
+				Header retValue = new Header(Core.IO.QueryStringArray("TDRT:SIGN" + signal + ":DATA:HEAD?"));
 				Core.CheckStatus();
+				return retValue;
 			}
 			finally { Core.IO.SetOpcTimeout(lastTimeout); }
-			return retValue;
 		}
 
 		/// <summary>Returns the waveform the signal. Specifies binary 32-bit IEEE 754 single format as data transfer.
