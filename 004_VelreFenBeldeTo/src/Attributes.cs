@@ -1,8 +1,8 @@
 namespace VelreFen.BeldeTo
 {
     /// <summary>
-    /// Names for the attribute IDs of the CoreEx table (CoreEx.14.cs) that the general settings,
-    /// system and utility classes address by name.
+    /// Names for the attribute IDs of the CoreEx table (CoreEx.Attributes1300_1348.cs) that the
+    /// general settings, system and utility classes address by name.
     /// </summary>
     internal enum Attributes : long
     {

@@ -1,7 +1,7 @@
 namespace VelreFen.BeldeTo
 {
     #pragma warning disable 1591
-    // The enums of the range tables in CoreEx.2.cs that Metadata.cs lacks, members in table order.
+    // The enums of the range tables in CoreEx.RangeTables.cs that Metadata.cs lacks, members in table order.
 
     public enum ACPFrequencyGridSpacing
     {
