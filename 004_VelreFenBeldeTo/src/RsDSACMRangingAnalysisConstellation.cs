@@ -96,13 +96,13 @@ namespace VelreFen.BeldeTo
 			// Returns before validating while simulating, so an out-of-range argument raises no
 			// error in simulation.
 			if ( Core.Simulating ) { return; }
-			IviCore.Attr dn;
+			IviCore.Attr descriptor;
 			// A throwaway Attr descriptor of the matching data type is built only so that
 			// CheckRange can validate against it.
-			dn = new IviCore.Attr( 0, null, IviCore.AttrDataType.Real64 );
+			descriptor = new IviCore.Attr( 0, null, IviCore.AttrDataType.Real64 );
 			try
 			{
-				( Core as CoreEx ).BeldeTo_rngIQZoomOrigin.CheckRange( dn, x );
+				( Core as CoreEx ).BeldeTo_rngIQZoomOrigin.CheckRange( descriptor, x );
 			}
 			catch ( System.Exception ex )
 			{
@@ -112,17 +112,17 @@ namespace VelreFen.BeldeTo
 			}
 			try
 			{
-				( Core as CoreEx ).BeldeTo_rngIQZoomOrigin.CheckRange( dn, y );
+				( Core as CoreEx ).BeldeTo_rngIQZoomOrigin.CheckRange( descriptor, y );
 			}
 			catch ( System.Exception ex )
 			{
 				throw new System.ArgumentOutOfRangeException( "y", y, ex.Message );
 			}
 			// zoom is an integer, so the descriptor is rebuilt with Int32 before its check.
-			dn = new IviCore.Attr( 0, null, IviCore.AttrDataType.Int32 );
+			descriptor = new IviCore.Attr( 0, null, IviCore.AttrDataType.Int32 );
 			try
 			{
-				( Core as CoreEx ).BeldeTo_rngIQZoomLevel.CheckRange( dn, zoom );
+				( Core as CoreEx ).BeldeTo_rngIQZoomLevel.CheckRange( descriptor, zoom );
 			}
 			catch ( System.Exception ex )
 			{

@@ -95,16 +95,16 @@ namespace VelreFen.BeldeTo
 				return;
 			// One Real64 range descriptor is reused for both x and y because both origins share
 			// the same allowed range.
-			var range = new Attr(0, null, AttrDataType.Real64);
+			var originDescriptor = new Attr(0, null, AttrDataType.Real64);
 			// Range failures are rethrown as ArgumentOutOfRangeException naming the bad parameter
 			// and value, keeping the original message text.
-			try { ((CoreEx)Core).BeldeTo_rngIQZoomOrigin.CheckRange(range, x); }
+			try { ((CoreEx)Core).BeldeTo_rngIQZoomOrigin.CheckRange(originDescriptor, x); }
 			catch (Exception e) { throw new ArgumentOutOfRangeException("x", x, e.Message); }
-			try { ((CoreEx)Core).BeldeTo_rngIQZoomOrigin.CheckRange(range, y); }
+			try { ((CoreEx)Core).BeldeTo_rngIQZoomOrigin.CheckRange(originDescriptor, y); }
 			catch (Exception e) { throw new ArgumentOutOfRangeException("y", y, e.Message); }
 			// The zoom level uses its own Int32 range, separate from the origin range.
-			var range1 = new Attr(0, null, AttrDataType.Int32);
-			try { ((CoreEx)Core).BeldeTo_rngIQZoomLevel.CheckRange(range1, zoom); }
+			var levelDescriptor = new Attr(0, null, AttrDataType.Int32);
+			try { ((CoreEx)Core).BeldeTo_rngIQZoomLevel.CheckRange(levelDescriptor, zoom); }
 			catch (Exception e) { throw new ArgumentOutOfRangeException("zoom", zoom, e.Message); }
 			// All three values go in one comma-joined string, for example x 0, y 0, zoom 1 gives
 			// "0,0,1"; the number format is InvariantCulture's, whatever the current culture.
