@@ -47,8 +47,7 @@ namespace VelreFen.BeldeTo
 						// The array default goes with DataTypeCollection = true, which makes the
 						// attribute a collection of Real64 values; its four elements are only the
 						// starting value, not a required trace length.
-						double[] objArray = { 1.0, 2.0, 3.0, 65535.0 };
-						attr = new Attr(0x44eL, "SFD Analysis Query Trace Data", AttrDataType.Real64, AttrAccess.ReadOnly, objArray)
+						attr = new Attr(0x44eL, "SFD Analysis Query Trace Data", AttrDataType.Real64, AttrAccess.ReadOnly, new double[] { 1.0, 2.0, 3.0, 65535.0 })
 						{
 							Command = "READ:SUAN:TRAC{Trace}:DATA?",
 							DataTypeCollection = true
@@ -76,8 +75,7 @@ namespace VelreFen.BeldeTo
 						// Two elements, both zero, form the default for the lower mask
 						// configuration, and the upper mask entry below uses the same shape, so a
 						// change to one shape should be matched in the other.
-						double[] objArray1 = new double[] { 0.0, 0.0 };
-						attr = new Attr(0x451L, "Hidden SFD Analysis Mask Lower Configuration", AttrDataType.Real64, AttrAccess.ReadWrite, objArray1)
+						attr = new Attr(0x451L, "Hidden SFD Analysis Mask Lower Configuration", AttrDataType.Real64, AttrAccess.ReadWrite, new double[] { 0.0, 0.0 })
 						{
 							Command = "DISP:SUAN:MASK{Mask}:LOW:CONF",
 							DataTypeCollection = true
@@ -86,8 +84,7 @@ namespace VelreFen.BeldeTo
 					}
 				case 1106L:
 					{
-						double[] objArray2 = new double[] { 0.0, 0.0 };
-						attr = new Attr(0x452L, "Hidden SFD Analysis Mask Upper Configuration", AttrDataType.Real64, AttrAccess.ReadWrite, objArray2)
+						attr = new Attr(0x452L, "Hidden SFD Analysis Mask Upper Configuration", AttrDataType.Real64, AttrAccess.ReadWrite, new double[] { 0.0, 0.0 })
 						{
 							Command = "DISP:SUAN:MASK{Mask}:UPP:CONF",
 							DataTypeCollection = true
@@ -99,8 +96,7 @@ namespace VelreFen.BeldeTo
 						// This default holds the log entry and time-tag pattern as alternating
 						// strings, so an even index is an entry and the following odd index is its
 						// time tag; the CM Ranging log entry below uses the same layout.
-						string[] strArray = { "\"<Entry1>\"", "<TimeTag1>", "\"<Entry2>\"", "<TimeTag2>\"", "..." };
-						attr = new Attr(0x453L, "SFD Analysis System Acquisition Log All", AttrDataType.String, AttrAccess.ReadOnly, strArray)
+						attr = new Attr(0x453L, "SFD Analysis System Acquisition Log All", AttrDataType.String, AttrAccess.ReadOnly, new string[] { "\"<Entry1>\"", "<TimeTag1>", "\"<Entry2>\"", "<TimeTag2>\"", "..." })
 						{
 							Command = "SYST:SUAN:ALOG:ALL?",
 							DataTypeCollection = true
@@ -111,8 +107,7 @@ namespace VelreFen.BeldeTo
 					{
 						// Only one entry and time-tag pair is held here, because this command
 						// returns the next log item rather than the whole log.
-						string[] strArray1 = { "\"<Entry>\"", "<TimeTag>" };
-						attr = new Attr(0x454L, "SFD Analysis System Acquisition Log Next", AttrDataType.String, AttrAccess.ReadOnly, strArray1)
+						attr = new Attr(0x454L, "SFD Analysis System Acquisition Log Next", AttrDataType.String, AttrAccess.ReadOnly, new string[] { "\"<Entry>\"", "<TimeTag>" })
 						{
 							Command = "SYST:SUAN:ALOG?",
 							DataTypeCollection = true
@@ -137,8 +132,7 @@ namespace VelreFen.BeldeTo
 					}
 				case 1111L:
 					{
-						double[] numArray = { 1.0, -1.0, 2.0, -2.0 };
-						attr = new Attr(0x457L, "SFD Analysis Query Downstream Equalizer Coefficients", AttrDataType.Real64, AttrAccess.ReadOnly, numArray)
+						attr = new Attr(0x457L, "SFD Analysis Query Downstream Equalizer Coefficients", AttrDataType.Real64, AttrAccess.ReadOnly, new double[] { 1.0, -1.0, 2.0, -2.0 })
 						{
 							Command = "READ:SUAN:ECO?",
 							DataTypeCollection = true
@@ -404,8 +398,7 @@ namespace VelreFen.BeldeTo
 					{
 						// The single "BPSK" element is only the default collection value; the
 						// length of a read result is not tied to it.
-						string[] objArray3 = { "BPSK" };
-						attr = new Attr(0x474L, "CM Ranging Query Pilot Constellations", AttrDataType.String, AttrAccess.ReadOnly, objArray3)
+						attr = new Attr(0x474L, "CM Ranging Query Pilot Constellations", AttrDataType.String, AttrAccess.ReadOnly, new string[] { "BPSK" })
 						{
 							Command = "READ:CMRA:CONS:PIL?",
 							DataTypeCollection = true
@@ -430,8 +423,7 @@ namespace VelreFen.BeldeTo
 					}
 				case 1143L:
 					{
-						string[] strArray2 = { "BPSK" };
-						attr = new Attr(0x477L, "CM Ranging Query Complementary Pilot Constellations", AttrDataType.String, AttrAccess.ReadOnly, strArray2)
+						attr = new Attr(0x477L, "CM Ranging Query Complementary Pilot Constellations", AttrDataType.String, AttrAccess.ReadOnly, new string[] { "BPSK" })
 						{
 							Command = "READ:CMRA:CONS:CPIL?",
 							DataTypeCollection = true
@@ -458,8 +450,7 @@ namespace VelreFen.BeldeTo
 					{
 						// The three-element default is only a sample collection; a read may return
 						// a different number of constellations.
-						string[] objArray4 = { "ZL", "QAM128", "QAM256" };
-						attr = new Attr(0x47aL, "CM Ranging Query IUC Constellations", AttrDataType.String, AttrAccess.ReadOnly, objArray4)
+						attr = new Attr(0x47aL, "CM Ranging Query IUC Constellations", AttrDataType.String, AttrAccess.ReadOnly, new string[] { "ZL", "QAM128", "QAM256" })
 						{
 							Command = "READ:CMRA:CONS:IUC?",
 							DataTypeCollection = true
@@ -697,8 +688,7 @@ namespace VelreFen.BeldeTo
 					}
 				case 1174L:
 					{
-						double[] numArray1 = { 1.0, 2.0, 3.0, 65535.0 };
-						attr = new Attr(0x496L, "CM Ranging Query Trace Data", AttrDataType.Real64, AttrAccess.ReadOnly, numArray1)
+						attr = new Attr(0x496L, "CM Ranging Query Trace Data", AttrDataType.Real64, AttrAccess.ReadOnly, new double[] { 1.0, 2.0, 3.0, 65535.0 })
 						{
 							Command = "READ:CMRA:TRAC{Trace}:DATA?",
 							DataTypeCollection = true
@@ -707,8 +697,7 @@ namespace VelreFen.BeldeTo
 					}
 				case 1175L:
 					{
-						string[] objArray5 = { "\"<Entry1>\"", "<TimeTag1>", "\"<Entry2>\"", "<TimeTag2>\"", "..." };
-						attr = new Attr(0x497L, "CM Ranging System Acquisition Log All", AttrDataType.String, AttrAccess.ReadOnly, objArray5)
+						attr = new Attr(0x497L, "CM Ranging System Acquisition Log All", AttrDataType.String, AttrAccess.ReadOnly, new string[] { "\"<Entry1>\"", "<TimeTag1>", "\"<Entry2>\"", "<TimeTag2>\"", "..." })
 						{
 							Command = "SYST:CMRA:ALOG:ALL?",
 							DataTypeCollection = true
@@ -717,8 +706,7 @@ namespace VelreFen.BeldeTo
 					}
 				case 1176L:
 					{
-						string[] strArray3 = { "\"<Entry>\"", "<TimeTag>" };
-						attr = new Attr(0x498L, "CM Ranging System Acquisition Log Next", AttrDataType.String, AttrAccess.ReadOnly, strArray3)
+						attr = new Attr(0x498L, "CM Ranging System Acquisition Log Next", AttrDataType.String, AttrAccess.ReadOnly, new string[] { "\"<Entry>\"", "<TimeTag>" })
 						{
 							Command = "SYST:CMRA:ALOG?",
 							DataTypeCollection = true
@@ -859,8 +847,7 @@ namespace VelreFen.BeldeTo
 					}
 				case 1192L:
 					{
-						double[] objArray6 = { 1.0, -1.0, 2.0, -2.0 };
-						attr = new Attr(0x4a8L, "CM Ranging Query Downstream Equalizer Coefficients", AttrDataType.Real64, AttrAccess.ReadOnly, objArray6)
+						attr = new Attr(0x4a8L, "CM Ranging Query Downstream Equalizer Coefficients", AttrDataType.Real64, AttrAccess.ReadOnly, new double[] { 1.0, -1.0, 2.0, -2.0 })
 						{
 							Command = "READ:CMRA:ECO?",
 							DataTypeCollection = true
