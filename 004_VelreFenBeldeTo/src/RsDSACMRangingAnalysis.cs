@@ -1,5 +1,4 @@
 using System;
-using IviCore = IVINET.Internal;
 
 namespace VelreFen.BeldeTo
 {
@@ -7,7 +6,7 @@ namespace VelreFen.BeldeTo
 	/// Provides members for the cable modem ranging analysis.
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable( System.ComponentModel.EditorBrowsableState.Never )]
-	public class RsDSACMRangingAnalysis : IRsDSACMRangingAnalysis, IviCore.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+	public class RsDSACMRangingAnalysis : IRsDSACMRangingAnalysis, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		#region Sub System Classes
 		/// <summary>
@@ -72,12 +71,12 @@ namespace VelreFen.BeldeTo
 		/// Parent and Core are stored unchecked; creation happens through Create or the parent's
 		/// lazy property.
 		/// </summary>
-		internal RsDSACMRangingAnalysis( IviCore.IRepCapValue parent, IviCore.Core core )
+		internal RsDSACMRangingAnalysis( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			Core = core;
 			Parent = parent;
 		}
-		internal static IRsDSACMRangingAnalysis Create( IviCore.IRepCapValue parent, IviCore.Core core )
+		internal static IRsDSACMRangingAnalysis Create( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			return new RsDSACMRangingAnalysis( parent, core );
 		}

@@ -1,5 +1,4 @@
 using System;
-using IviCore = IVINET.Internal;
 
 namespace VelreFen.BeldeTo
 {
@@ -7,7 +6,7 @@ namespace VelreFen.BeldeTo
 	/// Provides members for the constellation display of the cable modem ranging analysis.
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable( System.ComponentModel.EditorBrowsableState.Never )]
-	public class RsDSACMRangingAnalysisConstellation : IRsDSACMRangingAnalysisConstellation, IviCore.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+	public class RsDSACMRangingAnalysisConstellation : IRsDSACMRangingAnalysisConstellation, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		#region Sub System Classes
 		private IRsDSACMRangingAnalysisConstellationExport _rsDSACMRangingAnalysisConstellationExport = null;
@@ -45,12 +44,12 @@ namespace VelreFen.BeldeTo
 		#endregion
 
 		#region Constructors
-		internal RsDSACMRangingAnalysisConstellation( IviCore.IRepCapValue parent, IviCore.Core core )
+		internal RsDSACMRangingAnalysisConstellation( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			Core = core;
 			Parent = parent;
 		}
-		internal static IRsDSACMRangingAnalysisConstellation Create( IviCore.IRepCapValue parent, IviCore.Core core )
+		internal static IRsDSACMRangingAnalysisConstellation Create( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			return new RsDSACMRangingAnalysisConstellation( parent, core );
 		}
@@ -96,10 +95,10 @@ namespace VelreFen.BeldeTo
 			// Returns before validating while simulating, so an out-of-range argument raises no
 			// error in simulation.
 			if ( Core.Simulating ) { return; }
-			IviCore.Attr descriptor;
+			IVINET.Internal.Attr descriptor;
 			// A throwaway Attr descriptor of the matching data type is built only so that
 			// CheckRange can validate against it.
-			descriptor = new IviCore.Attr( 0, null, IviCore.AttrDataType.Real64 );
+			descriptor = new IVINET.Internal.Attr( 0, null, IVINET.Internal.AttrDataType.Real64 );
 			try
 			{
 				( Core as CoreEx ).BeldeTo_rngIQZoomOrigin.CheckRange( descriptor, x );
@@ -119,7 +118,7 @@ namespace VelreFen.BeldeTo
 				throw new System.ArgumentOutOfRangeException( "y", y, ex.Message );
 			}
 			// zoom is an integer, so the descriptor is rebuilt with Int32 before its check.
-			descriptor = new IviCore.Attr( 0, null, IviCore.AttrDataType.Int32 );
+			descriptor = new IVINET.Internal.Attr( 0, null, IVINET.Internal.AttrDataType.Int32 );
 			try
 			{
 				( Core as CoreEx ).BeldeTo_rngIQZoomLevel.CheckRange( descriptor, zoom );

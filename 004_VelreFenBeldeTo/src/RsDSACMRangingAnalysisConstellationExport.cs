@@ -1,5 +1,4 @@
 using System;
-using IviCore = IVINET.Internal;
 
 namespace VelreFen.BeldeTo
 {
@@ -7,7 +6,7 @@ namespace VelreFen.BeldeTo
 	/// Provides members for capturing the I/Q data of the cable modem ranging analysis.
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable( System.ComponentModel.EditorBrowsableState.Never )]
-	public class RsDSACMRangingAnalysisConstellationExport : IRsDSACMRangingAnalysisConstellationExport, IviCore.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+	public class RsDSACMRangingAnalysisConstellationExport : IRsDSACMRangingAnalysisConstellationExport, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		#region Repeated Capability Identifier
 
@@ -20,12 +19,12 @@ namespace VelreFen.BeldeTo
 		#endregion
 
 		#region Constructors
-		internal RsDSACMRangingAnalysisConstellationExport( IviCore.IRepCapValue parent, IviCore.Core core )
+		internal RsDSACMRangingAnalysisConstellationExport( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			Core = core;
 			Parent = parent;
 		}
-		internal static IRsDSACMRangingAnalysisConstellationExport Create( IviCore.IRepCapValue parent, IviCore.Core core )
+		internal static IRsDSACMRangingAnalysisConstellationExport Create( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			return new RsDSACMRangingAnalysisConstellationExport( parent, core );
 		}

@@ -1,5 +1,4 @@
 using System;
-using IviCore = IVINET.Internal;
 
 namespace VelreFen.BeldeTo
 {
@@ -7,7 +6,7 @@ namespace VelreFen.BeldeTo
 	/// Provides access to the I/Q imbalance results of the cable modem ranging analysis.
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable( System.ComponentModel.EditorBrowsableState.Never )]
-	public class RsDSACMRangingAnalysisIQImbalance : IRsDSACMRangingAnalysisIQImbalance, IviCore.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+	public class RsDSACMRangingAnalysisIQImbalance : IRsDSACMRangingAnalysisIQImbalance, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		#region Repeated Capability Identifier
 
@@ -23,12 +22,12 @@ namespace VelreFen.BeldeTo
 		/// <summary>
 		/// Parent and Core are stored as given with no null check.
 		/// </summary>
-		internal RsDSACMRangingAnalysisIQImbalance( IviCore.IRepCapValue parent, IviCore.Core core )
+		internal RsDSACMRangingAnalysisIQImbalance( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			Core = core;
 			Parent = parent;
 		}
-		internal static IRsDSACMRangingAnalysisIQImbalance Create( IviCore.IRepCapValue parent, IviCore.Core core )
+		internal static IRsDSACMRangingAnalysisIQImbalance Create( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			return new RsDSACMRangingAnalysisIQImbalance( parent, core );
 		}

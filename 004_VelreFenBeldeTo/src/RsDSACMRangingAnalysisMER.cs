@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using IviCore = IVINET.Internal;
 
 namespace VelreFen.BeldeTo
 {
@@ -9,7 +8,7 @@ namespace VelreFen.BeldeTo
 	/// Provides access to the modulation error ratio results of the cable modem ranging analysis.
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable( System.ComponentModel.EditorBrowsableState.Never )]
-	public class RsDSACMRangingAnalysisMER : IRsDSACMRangingAnalysisMER, IviCore.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+	public class RsDSACMRangingAnalysisMER : IRsDSACMRangingAnalysisMER, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		#region Repeated Capability Identifier
 
@@ -25,12 +24,12 @@ namespace VelreFen.BeldeTo
 		/// <summary>
 		/// Parent and Core are stored as given with no null check.
 		/// </summary>
-		internal RsDSACMRangingAnalysisMER( IviCore.IRepCapValue parent, IviCore.Core core )
+		internal RsDSACMRangingAnalysisMER( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			Core = core;
 			Parent = parent;
 		}
-		internal static IRsDSACMRangingAnalysisMER Create( IviCore.IRepCapValue parent, IviCore.Core core )
+		internal static IRsDSACMRangingAnalysisMER Create( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			return new RsDSACMRangingAnalysisMER( parent, core );
 		}

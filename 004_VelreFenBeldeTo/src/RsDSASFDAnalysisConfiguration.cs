@@ -1,5 +1,4 @@
 using System;
-using IviCore = IVINET.Internal;
 
 namespace VelreFen.BeldeTo
 {
@@ -7,7 +6,7 @@ namespace VelreFen.BeldeTo
 	/// Provides members for configuring the SFD data analysis.
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable( System.ComponentModel.EditorBrowsableState.Never )]
-	public class RsDSASFDAnalysisConfiguration : IRsDSASFDAnalysisConfiguration, IviCore.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+	public class RsDSASFDAnalysisConfiguration : IRsDSASFDAnalysisConfiguration, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		#region Sub System Classes
 		/// <summary>
@@ -52,12 +51,12 @@ namespace VelreFen.BeldeTo
 		/// Parent and Core are stored as given with no null check; a null Core only fails later, on
 		/// the first attribute access.
 		/// </summary>
-		internal RsDSASFDAnalysisConfiguration( IviCore.IRepCapValue parent, IviCore.Core core )
+		internal RsDSASFDAnalysisConfiguration( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			Core = core;
 			Parent = parent;
 		}
-		internal static IRsDSASFDAnalysisConfiguration Create( IviCore.IRepCapValue parent, IviCore.Core core )
+		internal static IRsDSASFDAnalysisConfiguration Create( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			return new RsDSASFDAnalysisConfiguration( parent, core );
 		}

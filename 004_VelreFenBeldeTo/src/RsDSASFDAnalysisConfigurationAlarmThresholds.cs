@@ -1,5 +1,4 @@
 using System;
-using IviCore = IVINET.Internal;
 
 namespace VelreFen.BeldeTo
 {
@@ -7,7 +6,7 @@ namespace VelreFen.BeldeTo
 	/// Provides members for configuring the alarm thresholds of the SFD data analysis.
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable( System.ComponentModel.EditorBrowsableState.Never )]
-	public class RsDSASFDAnalysisConfigurationAlarmThresholds : IRsDSASFDAnalysisConfigurationAlarmThresholds, IviCore.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+	public class RsDSASFDAnalysisConfigurationAlarmThresholds : IRsDSASFDAnalysisConfigurationAlarmThresholds, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		#region Repeated Capability Identifier
 
@@ -24,12 +23,12 @@ namespace VelreFen.BeldeTo
 		/// Parent and Core are stored as given; the repeated-capability key is assigned from
 		/// outside.
 		/// </summary>
-		internal RsDSASFDAnalysisConfigurationAlarmThresholds( IviCore.IRepCapValue parent, IviCore.Core core )
+		internal RsDSASFDAnalysisConfigurationAlarmThresholds( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			Core = core;
 			Parent = parent;
 		}
-		internal static IRsDSASFDAnalysisConfigurationAlarmThresholds Create( IviCore.IRepCapValue parent, IviCore.Core core )
+		internal static IRsDSASFDAnalysisConfigurationAlarmThresholds Create( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			return new RsDSASFDAnalysisConfigurationAlarmThresholds( parent, core );
 		}

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using IviCore = IVINET.Internal;
 
 namespace VelreFen.BeldeTo
 {
@@ -9,7 +8,7 @@ namespace VelreFen.BeldeTo
 	/// Provides members for configuring the downstream input of the SFD data analysis.
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable( System.ComponentModel.EditorBrowsableState.Never )]
-	public class RsDSASFDAnalysisConfigurationDownstream : IRsDSASFDAnalysisConfigurationDownstream, IviCore.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+	public class RsDSASFDAnalysisConfigurationDownstream : IRsDSASFDAnalysisConfigurationDownstream, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		#region Repeated Capability Identifier
 
@@ -26,12 +25,12 @@ namespace VelreFen.BeldeTo
 		/// Parent and Core are kept as given; RepCapName and RepCapKey stay null until set from
 		/// outside.
 		/// </summary>
-		internal RsDSASFDAnalysisConfigurationDownstream( IviCore.IRepCapValue parent, IviCore.Core core )
+		internal RsDSASFDAnalysisConfigurationDownstream( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			Core = core;
 			Parent = parent;
 		}
-		internal static IRsDSASFDAnalysisConfigurationDownstream Create( IviCore.IRepCapValue parent, IviCore.Core core )
+		internal static IRsDSASFDAnalysisConfigurationDownstream Create( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			return new RsDSASFDAnalysisConfigurationDownstream( parent, core );
 		}

@@ -1,5 +1,4 @@
 using System;
-using IviCore = IVINET.Internal;
 
 namespace VelreFen.BeldeTo
 {
@@ -7,13 +6,13 @@ namespace VelreFen.BeldeTo
 	/// Provides members for configuring the SFPPlus output of the SFD data analysis.
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable( System.ComponentModel.EditorBrowsableState.Never )]
-	public class RsDSASFDAnalysisConfigurationSFPPlus : IRsDSASFDAnalysisConfigurationSFPPlus, IviCore.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+	public class RsDSASFDAnalysisConfigurationSFPPlus : IRsDSASFDAnalysisConfigurationSFPPlus, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		#region Collections
 		/// <summary>
 		/// Gets the list of available IUC repeated capabilities.
 		/// </summary>
-		public IviCore.RepCapGroup<IRsDSASFDAnalysisConfigurationSFPPlusIUC, RepCapIUC_OFDMA> IUC { get; }
+		public IVINET.Internal.RepCapGroup<IRsDSASFDAnalysisConfigurationSFPPlusIUC, RepCapIUC_OFDMA> IUC { get; }
 		#endregion
 
 		#region Repeated Capability Identifier
@@ -31,15 +30,15 @@ namespace VelreFen.BeldeTo
 		/// IUC is built once here with the "IUC_OFDMA" repeated-capability name and this node as
 		/// parent, so each IUC entry reaches Core through this object's path.
 		/// </summary>
-		internal RsDSASFDAnalysisConfigurationSFPPlus( IviCore.IRepCapValue parent, IviCore.Core core )
+		internal RsDSASFDAnalysisConfigurationSFPPlus( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			Core = core;
 			Parent = parent;
 			// The factory passed in is RsDSASFDAnalysisConfigurationSFPPlusIUC.Create, so every
 			// item in the group is that type and shares this Core.
-			IUC = new IviCore.RepCapGroup<IRsDSASFDAnalysisConfigurationSFPPlusIUC, RepCapIUC_OFDMA>( "IUC_OFDMA", this, RsDSASFDAnalysisConfigurationSFPPlusIUC.Create, core );
+			IUC = new IVINET.Internal.RepCapGroup<IRsDSASFDAnalysisConfigurationSFPPlusIUC, RepCapIUC_OFDMA>( "IUC_OFDMA", this, RsDSASFDAnalysisConfigurationSFPPlusIUC.Create, core );
 		}
-		internal static IRsDSASFDAnalysisConfigurationSFPPlus Create( IviCore.IRepCapValue parent, IviCore.Core core )
+		internal static IRsDSASFDAnalysisConfigurationSFPPlus Create( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			return new RsDSASFDAnalysisConfigurationSFPPlus( parent, core );
 		}

@@ -1,5 +1,4 @@
 using System;
-using IviCore = IVINET.Internal;
 
 namespace VelreFen.BeldeTo
 {
@@ -7,7 +6,7 @@ namespace VelreFen.BeldeTo
 	/// Provides members for configuring the SFPPlus output of a single IUC.
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable( System.ComponentModel.EditorBrowsableState.Never )]
-	public class RsDSASFDAnalysisConfigurationSFPPlusIUC : IRsDSASFDAnalysisConfigurationSFPPlusIUC, IviCore.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+	public class RsDSASFDAnalysisConfigurationSFPPlusIUC : IRsDSASFDAnalysisConfigurationSFPPlusIUC, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		#region Repeated Capability Identifier
 
@@ -24,12 +23,12 @@ namespace VelreFen.BeldeTo
 		/// Created through the IUC group factory; the group sets the repeated-capability key that
 		/// selects which IUC this instance addresses.
 		/// </summary>
-		internal RsDSASFDAnalysisConfigurationSFPPlusIUC( IviCore.IRepCapValue parent, IviCore.Core core )
+		internal RsDSASFDAnalysisConfigurationSFPPlusIUC( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			Core = core;
 			Parent = parent;
 		}
-		internal static IRsDSASFDAnalysisConfigurationSFPPlusIUC Create( IviCore.IRepCapValue parent, IviCore.Core core )
+		internal static IRsDSASFDAnalysisConfigurationSFPPlusIUC Create( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			return new RsDSASFDAnalysisConfigurationSFPPlusIUC( parent, core );
 		}

@@ -1,5 +1,4 @@
 using System;
-using IviCore = IVINET.Internal;
 
 namespace VelreFen.BeldeTo
 {
@@ -7,7 +6,7 @@ namespace VelreFen.BeldeTo
 	/// Provides members for configuring the upstream input of the SFD data analysis.
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable( System.ComponentModel.EditorBrowsableState.Never )]
-	public class RsDSASFDAnalysisConfigurationUpstream : IRsDSASFDAnalysisConfigurationUpstream, IviCore.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+	public class RsDSASFDAnalysisConfigurationUpstream : IRsDSASFDAnalysisConfigurationUpstream, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		#region Repeated Capability Identifier
 
@@ -23,12 +22,12 @@ namespace VelreFen.BeldeTo
 		/// <summary>
 		/// Parent and Core are stored as given with no null check.
 		/// </summary>
-		internal RsDSASFDAnalysisConfigurationUpstream( IviCore.IRepCapValue parent, IviCore.Core core )
+		internal RsDSASFDAnalysisConfigurationUpstream( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			Core = core;
 			Parent = parent;
 		}
-		internal static IRsDSASFDAnalysisConfigurationUpstream Create( IviCore.IRepCapValue parent, IviCore.Core core )
+		internal static IRsDSASFDAnalysisConfigurationUpstream Create( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			return new RsDSASFDAnalysisConfigurationUpstream( parent, core );
 		}
