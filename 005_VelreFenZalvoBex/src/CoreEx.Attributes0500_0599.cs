@@ -21,10 +21,10 @@ namespace VelreFen.ZalvoBex
             // Turns the ID into a zero-based slot in this block, so 537 becomes 37 and 599 becomes
             // 99. Every case label below must stay equal to its own id argument minus 500, or a
             // lookup returns the wrong setting.
-            long ll = id - 500;
+            long offset = id - 500;
             // Anything past 599 skips the switch and falls through to the exception. An ID below
             // 500 gives a negative slot, matches no case, and ends up there too.
-            if (ll > 99)
+            if (offset > 99)
             {
             }
             else
@@ -32,7 +32,7 @@ namespace VelreFen.ZalvoBex
                 // The switch matches on the slot, but each case passes the full ID to the
                 // descriptor. When adding or moving an entry, change the label and the id argument
                 // together.
-                switch ((int)ll)
+                switch ((int)offset)
                 {
                     // This entry is read-only and ends in "?", so it is only ever queried. The
                     // factory value is what the descriptor holds before anything is read from the
