@@ -15,7 +15,7 @@ namespace VelreFen.ZalvoBex
             // The cast to ulong makes an ID below 300 wrap to a huge value that matches no case,
             // so it reaches the exception below instead of landing on a case, e.g. id 299 gives
             // 18446744073709551615 rather than -1.
-            switch ((ulong)(id - (long)300))
+            switch ((ulong)(id - 300))
             {
                 // Descriptors built with only AttrDataType.None carry no value, access mode or
                 // default; they send a bare command. OpcSync is set on some of them so the driver

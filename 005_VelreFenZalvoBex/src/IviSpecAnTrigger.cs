@@ -62,14 +62,12 @@ namespace VelreFen.ZalvoBex
                 // command strings and back.
                 Attr attrInfo = core.GetAttributeById(126L);
                 // Returns null when the attribute has no discrete range table.
-                string returnValue = attrInfo.RangeTableDiscrete?.GetCmdString(value);
-                return returnValue;
+                return attrInfo.RangeTableDiscrete?.GetCmdString(value);
             }
             set
             {
                 // The string is turned back into the enum through the same table the getter uses.
-                TriggerSource value2 = (TriggerSource)core.GetAttributeById(126L).RangeTableDiscrete.GetEnumValue(value);
-                rsTrigger.Source = value2;
+                rsTrigger.Source = (TriggerSource)core.GetAttributeById(126L).RangeTableDiscrete.GetEnumValue(value);
             }
 
         }
