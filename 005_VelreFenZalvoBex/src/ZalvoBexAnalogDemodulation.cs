@@ -1,6 +1,6 @@
 using Ivi.Driver;
 using IVINET.Internal;
-using IComponentModel = System.ComponentModel;
+using System.ComponentModel;
 namespace VelreFen.ZalvoBex
 {
 	/// <summary>
@@ -8,7 +8,7 @@ namespace VelreFen.ZalvoBex
 	/// cached, so each getter returns the same instance every time. Every child receives this
 	/// object as its parent and shares this Core.
 	/// </summary>
-	[IComponentModel.EditorBrowsable(IComponentModel.EditorBrowsableState.Never)]
+	[EditorBrowsable(EditorBrowsableState.Never)]
 	public class ZalvoBexAnalogDemodulation : IZalvoBexAnalogDemodulation, IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		public IZalvoBexAnalogDemodulationPredefinedStandards PredefinedStandards

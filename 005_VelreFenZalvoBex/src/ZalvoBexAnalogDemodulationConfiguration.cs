@@ -1,13 +1,13 @@
 using Ivi.Driver;
 using IVINET.Internal;
-using IComponentModel = System.ComponentModel;
+using System.ComponentModel;
 namespace VelreFen.ZalvoBex
 {
 	/// <summary>
 	/// Settings for one window. The angle unit here uses ID 634, a different attribute from
 	/// Units.Angle (647), so setting one does not change the other as far as this code goes.
 	/// </summary>
-	[IComponentModel.EditorBrowsable(IComponentModel.EditorBrowsableState.Never)]
+	[EditorBrowsable(EditorBrowsableState.Never)]
 	public class ZalvoBexAnalogDemodulationConfiguration : IZalvoBexAnalogDemodulationConfiguration, IRepCapValue, IIviRepeatedCapabilityIdentification
 
 	{

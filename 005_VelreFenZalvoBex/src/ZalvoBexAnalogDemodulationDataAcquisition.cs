@@ -1,13 +1,13 @@
 using Ivi.Driver;
 using IVINET.Internal;
-using IComponentModel = System.ComponentModel;
+using System.ComponentModel;
 namespace VelreFen.ZalvoBex
 {
 	/// <summary>
 	/// SampleRate and RecordLength are read-only attributes here. They can be set only through
 	/// ConfigureDemodulator.
 	/// </summary>
-	[IComponentModel.EditorBrowsable(IComponentModel.EditorBrowsableState.Never)]
+	[EditorBrowsable(EditorBrowsableState.Never)]
 	public class ZalvoBexAnalogDemodulationDataAcquisition : IZalvoBexAnalogDemodulationDataAcquisition, IRepCapValue, IIviRepeatedCapabilityIdentification
 
 	{

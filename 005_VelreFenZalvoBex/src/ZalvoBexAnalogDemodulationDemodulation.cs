@@ -1,13 +1,13 @@
 using Ivi.Driver;
 using IVINET.Internal;
-using IComponentModel = System.ComponentModel;
+using System.ComponentModel;
 namespace VelreFen.ZalvoBex
 {
 	/// <summary>
 	/// Groups the demodulation subnodes. The four single children are created lazily and cached,
 	/// while the windowed AF filter group is built eagerly in the constructor.
 	/// </summary>
-	[IComponentModel.EditorBrowsable(IComponentModel.EditorBrowsableState.Never)]
+	[EditorBrowsable(EditorBrowsableState.Never)]
 	public class ZalvoBexAnalogDemodulationDemodulation : IZalvoBexAnalogDemodulationDemodulation, IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		public IZalvoBexAnalogDemodulationDemodulationDemod Demod

@@ -1,13 +1,13 @@
 using Ivi.Driver;
 using IVINET.Internal;
-using IComponentModel = System.ComponentModel;
+using System.ComponentModel;
 namespace VelreFen.ZalvoBex
 {
 	/// <summary>
 	/// Squelch and zero-phase reference settings, attributes 649 to 652, plus windowed settings
 	/// under Windows.
 	/// </summary>
-	[IComponentModel.EditorBrowsable(IComponentModel.EditorBrowsableState.Never)]
+	[EditorBrowsable(EditorBrowsableState.Never)]
 	public class ZalvoBexAnalogDemodulationDemodulationDemod : IZalvoBexAnalogDemodulationDemodulationDemod, IRepCapValue, IIviRepeatedCapabilityIdentification
 
 	{

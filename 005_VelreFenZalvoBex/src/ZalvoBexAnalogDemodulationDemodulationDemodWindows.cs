@@ -1,13 +1,13 @@
 using Ivi.Driver;
 using IVINET.Internal;
-using IComponentModel = System.ComponentModel;
+using System.ComponentModel;
 namespace VelreFen.ZalvoBex
 {
 	/// <summary>
 	/// Settings for one demodulation window. AFCoupling uses attribute 653 scoped to this window
 	/// instance, and the time-domain zoom child is created lazily.
 	/// </summary>
-	[IComponentModel.EditorBrowsable(IComponentModel.EditorBrowsableState.Never)]
+	[EditorBrowsable(EditorBrowsableState.Never)]
 	public class ZalvoBexAnalogDemodulationDemodulationDemodWindows : IZalvoBexAnalogDemodulationDemodulationDemodWindows, IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		public IZalvoBexAnalogDemodulationDemodulationDemodWindowsTimeDomainZoom TimeDomainZoom

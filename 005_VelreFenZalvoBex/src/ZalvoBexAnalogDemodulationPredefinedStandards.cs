@@ -1,14 +1,14 @@
 using System;
 using Ivi.Driver;
 using IVINET.Internal;
-using IComponentModel = System.ComponentModel;
+using System.ComponentModel;
 namespace VelreFen.ZalvoBex
 {
 	/// <summary>
 	/// Restore is handled through an attribute event, while Load and Save write raw commands
 	/// straight to the IO channel.
 	/// </summary>
-	[IComponentModel.EditorBrowsable(IComponentModel.EditorBrowsableState.Never)]
+	[EditorBrowsable(EditorBrowsableState.Never)]
 	public class ZalvoBexAnalogDemodulationPredefinedStandards : IZalvoBexAnalogDemodulationPredefinedStandards, IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		public void Restore()

@@ -1,13 +1,13 @@
 using Ivi.Driver;
 using IVINET.Internal;
-using IComponentModel = System.ComponentModel;
+using System.ComponentModel;
 namespace VelreFen.ZalvoBex
 {
 	/// <summary>
 	/// Trigger levels for each demodulation type, attributes 638 to 641. Each is stored on its own,
 	/// so changing one level does not affect the others.
 	/// </summary>
-	[IComponentModel.EditorBrowsable(IComponentModel.EditorBrowsableState.Never)]
+	[EditorBrowsable(EditorBrowsableState.Never)]
 	public class ZalvoBexAnalogDemodulationTrigger : IZalvoBexAnalogDemodulationTrigger, IRepCapValue, IIviRepeatedCapabilityIdentification
 
 	{

@@ -1,12 +1,12 @@
 using Ivi.Driver;
 using IVINET.Internal;
-using IComponentModel = System.ComponentModel;
+using System.ComponentModel;
 namespace VelreFen.ZalvoBex
 {
 	/// <summary>
 	/// Unit selections for the whole demodulation node: angle uses ID 647 and THD uses ID 648.
 	/// </summary>
-	[IComponentModel.EditorBrowsable(IComponentModel.EditorBrowsableState.Never)]
+	[EditorBrowsable(EditorBrowsableState.Never)]
 	public class ZalvoBexAnalogDemodulationUnits : IZalvoBexAnalogDemodulationUnits, IRepCapValue, IIviRepeatedCapabilityIdentification
 
 	{

@@ -1,13 +1,13 @@
 using Ivi.Driver;
 using IVINET.Internal;
-using IComponentModel = System.ComponentModel;
+using System.ComponentModel;
 namespace VelreFen.ZalvoBex
 {
 	/// <summary>
 	/// Results class with no setters: attributes 627 and 628 are read back from the driver and
 	/// never written from this class.
 	/// </summary>
-	[IComponentModel.EditorBrowsable(IComponentModel.EditorBrowsableState.Never)]
+	[EditorBrowsable(EditorBrowsableState.Never)]
 	public class ZalvoBexNoiseFigureUncertaintyAnalyzer : IZalvoBexNoiseFigureUncertaintyAnalyzer, IRepCapValue, IIviRepeatedCapabilityIdentification
 
 	{

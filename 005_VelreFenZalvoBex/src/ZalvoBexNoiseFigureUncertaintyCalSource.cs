@@ -1,6 +1,6 @@
 using Ivi.Driver;
 using IVINET.Internal;
-using IComponentModel = System.ComponentModel;
+using System.ComponentModel;
 namespace VelreFen.ZalvoBex
 {
 	/// <summary>
@@ -9,7 +9,7 @@ namespace VelreFen.ZalvoBex
 	/// belong to this class alone; reusing one elsewhere would make two properties share one
 	/// setting.
 	/// </summary>
-	[IComponentModel.EditorBrowsable(IComponentModel.EditorBrowsableState.Never)]
+	[EditorBrowsable(EditorBrowsableState.Never)]
 	public class ZalvoBexNoiseFigureUncertaintyCalSource : IZalvoBexNoiseFigureUncertaintyCalSource, IRepCapValue, IIviRepeatedCapabilityIdentification
 
 	{

@@ -1,13 +1,13 @@
 using Ivi.Driver;
 using IVINET.Internal;
-using IComponentModel = System.ComponentModel;
+using System.ComponentModel;
 namespace VelreFen.ZalvoBex
 {
 	/// <summary>
 	/// Device-under-test inputs are stored as attributes 619 to 626, one ID per property, all on
 	/// the shared Core.
 	/// </summary>
-	[IComponentModel.EditorBrowsable(IComponentModel.EditorBrowsableState.Never)]
+	[EditorBrowsable(EditorBrowsableState.Never)]
 	public class ZalvoBexNoiseFigureUncertaintyDUT : IZalvoBexNoiseFigureUncertaintyDUT, IRepCapValue, IIviRepeatedCapabilityIdentification
 
 	{

@@ -1,13 +1,13 @@
 using Ivi.Driver;
 using IVINET.Internal;
-using IComponentModel = System.ComponentModel;
+using System.ComponentModel;
 namespace VelreFen.ZalvoBex
 {
 	/// <summary>
 	/// Preamplifier inputs use IDs 629 to 633, with VSWR and return loss kept as separate
 	/// attributes.
 	/// </summary>
-	[IComponentModel.EditorBrowsable(IComponentModel.EditorBrowsableState.Never)]
+	[EditorBrowsable(EditorBrowsableState.Never)]
 	public class ZalvoBexNoiseFigureUncertaintyPreamp : IZalvoBexNoiseFigureUncertaintyPreamp, IRepCapValue, IIviRepeatedCapabilityIdentification
 
 	{
