@@ -5,14 +5,13 @@ namespace VelreFen.ZalvoBex
     using System.Runtime.InteropServices;
     using Ivi.Driver;
 
-    using DalmeLio = IVINET.Internal;
 
     /// <summary>
     /// This is the root of the settings-and-results tree. Each child object is created on first
     /// access and then reused, and every child shares this instance's Core.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class ZalvoBexSettingsAndResultsManagement : IZalvoBexSettingsAndResultsManagement, DalmeLio.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class ZalvoBexSettingsAndResultsManagement : IZalvoBexSettingsAndResultsManagement, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         private IZalvoBexSettingsAndResultsManagementDataStorageAndLoading _zalvoBexSettingsAndResultsManagementDataStorageAndLoading;
@@ -70,12 +69,12 @@ namespace VelreFen.ZalvoBex
 
         public string RepCapKey { get; set; }
 
-        public DalmeLio.IRepCapValue Parent { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
 
         /// <summary>
         /// Gets the driver core instance.
         /// </summary>
-        internal DalmeLio.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
 
         /// <summary>
         /// Name mirrors RepCapKey, so it stays null until RepCapKey is set.
@@ -86,7 +85,7 @@ namespace VelreFen.ZalvoBex
         /// Core and Parent are stored unchecked, and a null Core fails only on the first attribute
         /// or I/O call.
         /// </summary>
-        internal ZalvoBexSettingsAndResultsManagement(DalmeLio.IRepCapValue parent, DalmeLio.Core core)
+        internal ZalvoBexSettingsAndResultsManagement(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
@@ -95,7 +94,7 @@ namespace VelreFen.ZalvoBex
         /// <summary>
         /// This factory only wraps the internal constructor.
         /// </summary>
-        internal static IZalvoBexSettingsAndResultsManagement Create(DalmeLio.IRepCapValue parent, DalmeLio.Core core)
+        internal static IZalvoBexSettingsAndResultsManagement Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new ZalvoBexSettingsAndResultsManagement(parent, core);
         }
@@ -127,7 +126,7 @@ namespace VelreFen.ZalvoBex
     /// </para>
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class ZalvoBexSettingsAndResultsManagementDataStorageAndLoading : IZalvoBexSettingsAndResultsManagementDataStorageAndLoading, DalmeLio.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class ZalvoBexSettingsAndResultsManagementDataStorageAndLoading : IZalvoBexSettingsAndResultsManagementDataStorageAndLoading, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         private IZalvoBexSettingsAndResultsManagementDataStorageAndLoadingNetworkDrives _zalvoBexSettingsAndResultsManagementDataStorageAndLoadingNetworkDrives;
@@ -251,25 +250,25 @@ namespace VelreFen.ZalvoBex
 
         public string RepCapKey { get; set; }
 
-        public DalmeLio.IRepCapValue Parent { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
 
         /// <summary>
         /// Gets the driver core instance.
         /// </summary>
-        internal DalmeLio.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
 
         public string Name { get {return RepCapKey;} }
 
         /// <summary>
         /// The parent and Core are stored as given.
         /// </summary>
-        internal ZalvoBexSettingsAndResultsManagementDataStorageAndLoading(DalmeLio.IRepCapValue parent, DalmeLio.Core core)
+        internal ZalvoBexSettingsAndResultsManagementDataStorageAndLoading(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
         }
 
-        internal static IZalvoBexSettingsAndResultsManagementDataStorageAndLoading Create(DalmeLio.IRepCapValue parent, DalmeLio.Core core)
+        internal static IZalvoBexSettingsAndResultsManagementDataStorageAndLoading Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new ZalvoBexSettingsAndResultsManagementDataStorageAndLoading(parent, core);
         }
@@ -390,7 +389,7 @@ namespace VelreFen.ZalvoBex
     /// </para>
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class ZalvoBexSettingsAndResultsManagementDataStorageAndLoadingNetworkDrives : IZalvoBexSettingsAndResultsManagementDataStorageAndLoadingNetworkDrives, DalmeLio.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class ZalvoBexSettingsAndResultsManagementDataStorageAndLoadingNetworkDrives : IZalvoBexSettingsAndResultsManagementDataStorageAndLoadingNetworkDrives, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         /// <summary>
@@ -425,22 +424,22 @@ namespace VelreFen.ZalvoBex
 
         public string RepCapKey { get; set; }
 
-        public DalmeLio.IRepCapValue Parent { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
 
         /// <summary>
         /// Gets the driver core instance.
         /// </summary>
-        internal DalmeLio.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
 
         public string Name { get {return RepCapKey;} }
 
-        internal ZalvoBexSettingsAndResultsManagementDataStorageAndLoadingNetworkDrives(DalmeLio.IRepCapValue parent, DalmeLio.Core core)
+        internal ZalvoBexSettingsAndResultsManagementDataStorageAndLoadingNetworkDrives(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
         }
 
-        internal static IZalvoBexSettingsAndResultsManagementDataStorageAndLoadingNetworkDrives Create(DalmeLio.IRepCapValue parent, DalmeLio.Core core)
+        internal static IZalvoBexSettingsAndResultsManagementDataStorageAndLoadingNetworkDrives Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new ZalvoBexSettingsAndResultsManagementDataStorageAndLoadingNetworkDrives(parent, core);
         }
@@ -456,7 +455,7 @@ namespace VelreFen.ZalvoBex
                 // Drive, host, user and password are each quoted. The reconnect flag is appended
                 // unquoted, in the boolean form that DalmeLioFormat produces. The password travels
                 // in plain text within the command string.
-                Core.IO.Write("MMEM:NETW:MAP " + ZalvoBexSettingsAndResultsManagementFormat.Quoted(drive) + "," + ZalvoBexSettingsAndResultsManagementFormat.Quoted(hostName) + "," + ZalvoBexSettingsAndResultsManagementFormat.Quoted(userName) + "," + ZalvoBexSettingsAndResultsManagementFormat.Quoted(password) + ","+DalmeLio.RsDrvFormat.ToBooleanString(reconnect));
+                Core.IO.Write("MMEM:NETW:MAP " + ZalvoBexSettingsAndResultsManagementFormat.Quoted(drive) + "," + ZalvoBexSettingsAndResultsManagementFormat.Quoted(hostName) + "," + ZalvoBexSettingsAndResultsManagementFormat.Quoted(userName) + "," + ZalvoBexSettingsAndResultsManagementFormat.Quoted(password) + ","+IVINET.Internal.RsDrvFormat.ToBooleanString(reconnect));
                 Core.CheckStatus();
             }
         }
@@ -469,7 +468,7 @@ namespace VelreFen.ZalvoBex
             if (!Core.Simulating)
             {
                 // The force flag comes after the quoted drive as an unquoted boolean.
-                Core.IO.Write("MMEM:NETW:DISC " + ZalvoBexSettingsAndResultsManagementFormat.Quoted(drive) + ","+DalmeLio.RsDrvFormat.ToBooleanString(force));
+                Core.IO.Write("MMEM:NETW:DISC " + ZalvoBexSettingsAndResultsManagementFormat.Quoted(drive) + ","+IVINET.Internal.RsDrvFormat.ToBooleanString(force));
                 Core.CheckStatus();
             }
         }
@@ -482,7 +481,7 @@ namespace VelreFen.ZalvoBex
     /// </para>
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class ZalvoBexSettingsAndResultsManagementItemsToStore : IZalvoBexSettingsAndResultsManagementItemsToStore, DalmeLio.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class ZalvoBexSettingsAndResultsManagementItemsToStore : IZalvoBexSettingsAndResultsManagementItemsToStore, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         private IZalvoBexSettingsAndResultsManagementItemsToStoreInstrument _zalvoBexSettingsAndResultsManagementItemsToStoreInstrument;
@@ -502,22 +501,22 @@ namespace VelreFen.ZalvoBex
 
         public string RepCapKey { get; set; }
 
-        public DalmeLio.IRepCapValue Parent { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
 
         /// <summary>
         /// Gets the driver core instance.
         /// </summary>
-        internal DalmeLio.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
 
         public string Name { get {return RepCapKey;} }
 
-        internal ZalvoBexSettingsAndResultsManagementItemsToStore(DalmeLio.IRepCapValue parent, DalmeLio.Core core)
+        internal ZalvoBexSettingsAndResultsManagementItemsToStore(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
         }
 
-        internal static IZalvoBexSettingsAndResultsManagementItemsToStore Create(DalmeLio.IRepCapValue parent, DalmeLio.Core core)
+        internal static IZalvoBexSettingsAndResultsManagementItemsToStore Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new ZalvoBexSettingsAndResultsManagementItemsToStore(parent, core);
         }
@@ -530,7 +529,7 @@ namespace VelreFen.ZalvoBex
     /// </para>
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class ZalvoBexSettingsAndResultsManagementItemsToStoreInstrument : IZalvoBexSettingsAndResultsManagementItemsToStoreInstrument, DalmeLio.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class ZalvoBexSettingsAndResultsManagementItemsToStoreInstrument : IZalvoBexSettingsAndResultsManagementItemsToStoreInstrument, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         /// <summary>
@@ -674,22 +673,22 @@ namespace VelreFen.ZalvoBex
 
         public string RepCapKey { get; set; }
 
-        public DalmeLio.IRepCapValue Parent { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
 
         /// <summary>
         /// Gets the driver core instance.
         /// </summary>
-        internal DalmeLio.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
 
         public string Name { get {return RepCapKey;} }
 
-        internal ZalvoBexSettingsAndResultsManagementItemsToStoreInstrument(DalmeLio.IRepCapValue parent, DalmeLio.Core core)
+        internal ZalvoBexSettingsAndResultsManagementItemsToStoreInstrument(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
         }
 
-        internal static IZalvoBexSettingsAndResultsManagementItemsToStoreInstrument Create(DalmeLio.IRepCapValue parent, DalmeLio.Core core)
+        internal static IZalvoBexSettingsAndResultsManagementItemsToStoreInstrument Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new ZalvoBexSettingsAndResultsManagementItemsToStoreInstrument(parent, core);
         }
@@ -702,7 +701,7 @@ namespace VelreFen.ZalvoBex
     /// </para>
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class ZalvoBexSettingsAndResultsManagementItemsToStoreChannel : IZalvoBexSettingsAndResultsManagementItemsToStoreChannel, DalmeLio.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class ZalvoBexSettingsAndResultsManagementItemsToStoreChannel : IZalvoBexSettingsAndResultsManagementItemsToStoreChannel, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         /// <summary>
@@ -848,22 +847,22 @@ namespace VelreFen.ZalvoBex
 
         public string RepCapKey { get; set; }
 
-        public DalmeLio.IRepCapValue Parent { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
 
         /// <summary>
         /// Gets the driver core instance.
         /// </summary>
-        internal DalmeLio.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
 
         public string Name { get {return RepCapKey;} }
 
-        internal ZalvoBexSettingsAndResultsManagementItemsToStoreChannel(DalmeLio.IRepCapValue parent, DalmeLio.Core core)
+        internal ZalvoBexSettingsAndResultsManagementItemsToStoreChannel(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
         }
 
-        internal static IZalvoBexSettingsAndResultsManagementItemsToStoreChannel Create(DalmeLio.IRepCapValue parent, DalmeLio.Core core)
+        internal static IZalvoBexSettingsAndResultsManagementItemsToStoreChannel Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new ZalvoBexSettingsAndResultsManagementItemsToStoreChannel(parent, core);
         }
@@ -877,7 +876,7 @@ namespace VelreFen.ZalvoBex
     /// </para>
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class ZalvoBexSettingsAndResultsManagementInstrumentSettings : IZalvoBexSettingsAndResultsManagementInstrumentSettings, DalmeLio.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class ZalvoBexSettingsAndResultsManagementInstrumentSettings : IZalvoBexSettingsAndResultsManagementInstrumentSettings, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         /// <summary>
@@ -940,22 +939,22 @@ namespace VelreFen.ZalvoBex
 
         public string RepCapKey { get; set; }
 
-        public DalmeLio.IRepCapValue Parent { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
 
         /// <summary>
         /// Gets the driver core instance.
         /// </summary>
-        internal DalmeLio.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
 
         public string Name { get {return RepCapKey;} }
 
-        internal ZalvoBexSettingsAndResultsManagementInstrumentSettings(DalmeLio.IRepCapValue parent, DalmeLio.Core core)
+        internal ZalvoBexSettingsAndResultsManagementInstrumentSettings(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
         }
 
-        internal static IZalvoBexSettingsAndResultsManagementInstrumentSettings Create(DalmeLio.IRepCapValue parent, DalmeLio.Core core)
+        internal static IZalvoBexSettingsAndResultsManagementInstrumentSettings Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new ZalvoBexSettingsAndResultsManagementInstrumentSettings(parent, core);
         }
@@ -1023,7 +1022,7 @@ namespace VelreFen.ZalvoBex
     /// </para>
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class ZalvoBexSettingsAndResultsManagementScreenshots : IZalvoBexSettingsAndResultsManagementScreenshots, DalmeLio.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class ZalvoBexSettingsAndResultsManagementScreenshots : IZalvoBexSettingsAndResultsManagementScreenshots, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         private IZalvoBexSettingsAndResultsManagementScreenshotsContent _zalvoBexSettingsAndResultsManagementScreenshotsContent;
@@ -1099,22 +1098,22 @@ namespace VelreFen.ZalvoBex
 
         public string RepCapKey { get; set; }
 
-        public DalmeLio.IRepCapValue Parent { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
 
         /// <summary>
         /// Gets the driver core instance.
         /// </summary>
-        internal DalmeLio.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
 
         public string Name { get {return RepCapKey;} }
 
-        internal ZalvoBexSettingsAndResultsManagementScreenshots(DalmeLio.IRepCapValue parent, DalmeLio.Core core)
+        internal ZalvoBexSettingsAndResultsManagementScreenshots(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
         }
 
-        internal static IZalvoBexSettingsAndResultsManagementScreenshots Create(DalmeLio.IRepCapValue parent, DalmeLio.Core core)
+        internal static IZalvoBexSettingsAndResultsManagementScreenshots Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new ZalvoBexSettingsAndResultsManagementScreenshots(parent, core);
         }
@@ -1127,7 +1126,7 @@ namespace VelreFen.ZalvoBex
     /// </para>
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class ZalvoBexSettingsAndResultsManagementScreenshotsContent : IZalvoBexSettingsAndResultsManagementScreenshotsContent, DalmeLio.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class ZalvoBexSettingsAndResultsManagementScreenshotsContent : IZalvoBexSettingsAndResultsManagementScreenshotsContent, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         /// <summary>
@@ -1229,22 +1228,22 @@ namespace VelreFen.ZalvoBex
 
         public string RepCapKey { get; set; }
 
-        public DalmeLio.IRepCapValue Parent { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
 
         /// <summary>
         /// Gets the driver core instance.
         /// </summary>
-        internal DalmeLio.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
 
         public string Name { get {return RepCapKey;} }
 
-        internal ZalvoBexSettingsAndResultsManagementScreenshotsContent(DalmeLio.IRepCapValue parent, DalmeLio.Core core)
+        internal ZalvoBexSettingsAndResultsManagementScreenshotsContent(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
         }
 
-        internal static IZalvoBexSettingsAndResultsManagementScreenshotsContent Create(DalmeLio.IRepCapValue parent, DalmeLio.Core core)
+        internal static IZalvoBexSettingsAndResultsManagementScreenshotsContent Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new ZalvoBexSettingsAndResultsManagementScreenshotsContent(parent, core);
         }
@@ -1260,7 +1259,7 @@ namespace VelreFen.ZalvoBex
                 // The channel and window are quoted separately, and the state follows as an
                 // unquoted boolean. Channel and window names that contain quotes are escaped by
                 // Quoted.
-                Core.IO.Write("HCOP:PAGE:WIND:STAT " + ZalvoBexSettingsAndResultsManagementFormat.Quoted(channelName) + "," + ZalvoBexSettingsAndResultsManagementFormat.Quoted(windowName) + ","+DalmeLio.RsDrvFormat.ToBooleanString(state));
+                Core.IO.Write("HCOP:PAGE:WIND:STAT " + ZalvoBexSettingsAndResultsManagementFormat.Quoted(channelName) + "," + ZalvoBexSettingsAndResultsManagementFormat.Quoted(windowName) + ","+IVINET.Internal.RsDrvFormat.ToBooleanString(state));
                 Core.CheckStatus();
             }
         }
@@ -1274,7 +1273,7 @@ namespace VelreFen.ZalvoBex
             {
                 // This applies to a whole channel and takes only the quoted channel name and a
                 // boolean.
-                Core.IO.Write("HCOP:PAGE:WIND:CHAN:STAT " + ZalvoBexSettingsAndResultsManagementFormat.Quoted(channelName) + ","+DalmeLio.RsDrvFormat.ToBooleanString(state));
+                Core.IO.Write("HCOP:PAGE:WIND:CHAN:STAT " + ZalvoBexSettingsAndResultsManagementFormat.Quoted(channelName) + ","+IVINET.Internal.RsDrvFormat.ToBooleanString(state));
                 Core.CheckStatus();
             }
         }
@@ -1287,7 +1286,7 @@ namespace VelreFen.ZalvoBex
     /// </para>
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class ZalvoBexSettingsAndResultsManagementScreenshotsPrinter : IZalvoBexSettingsAndResultsManagementScreenshotsPrinter, DalmeLio.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class ZalvoBexSettingsAndResultsManagementScreenshotsPrinter : IZalvoBexSettingsAndResultsManagementScreenshotsPrinter, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         /// <summary>
@@ -1373,22 +1372,22 @@ namespace VelreFen.ZalvoBex
 
         public string RepCapKey { get; set; }
 
-        public DalmeLio.IRepCapValue Parent { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
 
         /// <summary>
         /// Gets the driver core instance.
         /// </summary>
-        internal DalmeLio.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
 
         public string Name { get {return RepCapKey;} }
 
-        internal ZalvoBexSettingsAndResultsManagementScreenshotsPrinter(DalmeLio.IRepCapValue parent, DalmeLio.Core core)
+        internal ZalvoBexSettingsAndResultsManagementScreenshotsPrinter(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
         }
 
-        internal static IZalvoBexSettingsAndResultsManagementScreenshotsPrinter Create(DalmeLio.IRepCapValue parent, DalmeLio.Core core)
+        internal static IZalvoBexSettingsAndResultsManagementScreenshotsPrinter Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new ZalvoBexSettingsAndResultsManagementScreenshotsPrinter(parent, core);
         }
