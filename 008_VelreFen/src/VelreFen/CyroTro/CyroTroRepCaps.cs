@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Globalization;
 using System.Linq;
-using BCL = VelreFen.CyroTro.Internal;
 
 using VelreFen.CyroTro;
 
@@ -23,11 +22,11 @@ namespace VelreFen.CyroTro
 		/// </summary>
 		public double Frequency
 		{
-			get { return Core.GetAttributeDouble(this, BCL.CyroTroAttributes.Frequency); }
+			get { return Core.GetAttributeDouble(this, Internal.CyroTroAttributes.Frequency); }
 			// The value goes through Core without a local range check. For the 10 Hz to 120 kHz
 			// limits and the 1 Hz resolution, out-of-range values are left to Core or the
 			// instrument to reject.
-			set { Core.SetAttributeDouble(this, BCL.CyroTroAttributes.Frequency, value); }
+			set { Core.SetAttributeDouble(this, Internal.CyroTroAttributes.Frequency, value); }
 		}
 
 		/// <summary>
@@ -35,8 +34,8 @@ namespace VelreFen.CyroTro
 		/// </summary>
 		public double VoltageLevel
 		{
-			get { return Core.GetAttributeDouble(this, BCL.CyroTroAttributes.VoltageLevel); }
-			set { Core.SetAttributeDouble(this, BCL.CyroTroAttributes.VoltageLevel, value); }
+			get { return Core.GetAttributeDouble(this, Internal.CyroTroAttributes.VoltageLevel); }
+			set { Core.SetAttributeDouble(this, Internal.CyroTroAttributes.VoltageLevel, value); }
 		}
 
 		/// <summary>
@@ -44,8 +43,8 @@ namespace VelreFen.CyroTro
 		/// </summary>
 		public double CurrentLevel
 		{
-			get { return Core.GetAttributeDouble(this, BCL.CyroTroAttributes.CurrentLevel); }
-			set { Core.SetAttributeDouble(this, BCL.CyroTroAttributes.CurrentLevel, value); }
+			get { return Core.GetAttributeDouble(this, Internal.CyroTroAttributes.CurrentLevel); }
+			set { Core.SetAttributeDouble(this, Internal.CyroTroAttributes.CurrentLevel, value); }
 		}
 
 		/// <summary>
@@ -53,10 +52,10 @@ namespace VelreFen.CyroTro
 		/// </summary>
 		public bool AutorangeEnabled
 		{
-			get { return Core.GetAttributeBoolean(this, BCL.CyroTroAttributes.AutorangeEnabled); }
+			get { return Core.GetAttributeBoolean(this, Internal.CyroTroAttributes.AutorangeEnabled); }
 			// Enabling autorange sets ManualRangeValue to 0, so assign a manual range only after
 			// setting this. The other order loses the range.
-			set { Core.SetAttributeBoolean(this, BCL.CyroTroAttributes.AutorangeEnabled, value); }
+			set { Core.SetAttributeBoolean(this, Internal.CyroTroAttributes.AutorangeEnabled, value); }
 		}
 
 		/// <summary>
@@ -64,10 +63,10 @@ namespace VelreFen.CyroTro
 		/// </summary>
 		public double ManualRangeValue
 		{
-			get { return Core.GetAttributeDouble(this, BCL.CyroTroAttributes.ManualRangeValue); }
+			get { return Core.GetAttributeDouble(this, Internal.CyroTroAttributes.ManualRangeValue); }
 			// Assigning a value here does not by itself turn autorange off. Check AutorangeEnabled
 			// when relying on a fixed range.
-			set { Core.SetAttributeDouble(this, BCL.CyroTroAttributes.ManualRangeValue, value); }
+			set { Core.SetAttributeDouble(this, Internal.CyroTroAttributes.ManualRangeValue, value); }
 		}
 
 		/// <summary>
@@ -189,10 +188,10 @@ namespace VelreFen.CyroTro
 		/// </summary>
 		public bool Enabled
 		{
-			get { return Core.GetAttributeBoolean(this, BCL.CyroTroAttributes.LoggingEnabled); }
+			get { return Core.GetAttributeBoolean(this, Internal.CyroTroAttributes.LoggingEnabled); }
 			// Turning logging on turns every enabled logging condition into a pending event, so
 			// configure the conditions before setting this to true.
-			set { Core.SetAttributeBoolean(this, BCL.CyroTroAttributes.LoggingEnabled, value); }
+			set { Core.SetAttributeBoolean(this, Internal.CyroTroAttributes.LoggingEnabled, value); }
 		}
 
 		/// <summary>
@@ -207,10 +206,10 @@ namespace VelreFen.CyroTro
 		/// </summary>
 		public string FileName
 		{
-			get { return Core.GetAttributeString(this, BCL.CyroTroAttributes.LoggingFileName); }
+			get { return Core.GetAttributeString(this, Internal.CyroTroAttributes.LoggingFileName); }
 			// An empty string selects logging.log in the default directory. A relative path starts
 			// from that directory and uses '\' as its separator.
-			set { Core.SetAttributeString(this, BCL.CyroTroAttributes.LoggingFileName, value); }
+			set { Core.SetAttributeString(this, Internal.CyroTroAttributes.LoggingFileName, value); }
 		}
 
 		/// <summary>
@@ -218,8 +217,8 @@ namespace VelreFen.CyroTro
 		/// </summary>
 		public LoggingMode Mode
 		{
-			get { return Core.GetAttributeEnum<LoggingMode>(this, BCL.CyroTroAttributes.LoggingMode); }
-			set { Core.SetAttributeEnum<LoggingMode>(this, BCL.CyroTroAttributes.LoggingMode, value); }
+			get { return Core.GetAttributeEnum<LoggingMode>(this, Internal.CyroTroAttributes.LoggingMode); }
+			set { Core.SetAttributeEnum<LoggingMode>(this, Internal.CyroTroAttributes.LoggingMode, value); }
 		}
 
 		/// <summary>
@@ -229,11 +228,11 @@ namespace VelreFen.CyroTro
 		/// </summary>
 		public double Interval
 		{
-			get { return Core.GetAttributeDouble(this, BCL.CyroTroAttributes.LoggingInterval); }
+			get { return Core.GetAttributeDouble(this, Internal.CyroTroAttributes.LoggingInterval); }
 			// Setting Interval resets Count and Duration to 0. Set Interval first and then Count
 			// or Duration, or their values are lost. With both at 0, logging waits for an explicit
 			// trigger.
-			set { Core.SetAttributeDouble(this, BCL.CyroTroAttributes.LoggingInterval, value); }
+			set { Core.SetAttributeDouble(this, Internal.CyroTroAttributes.LoggingInterval, value); }
 		}
 
 		/// <summary>
@@ -241,10 +240,10 @@ namespace VelreFen.CyroTro
 		/// </summary>
 		public int Count
 		{
-			get { return Core.GetAttributeInt(this, BCL.CyroTroAttributes.LoggingCount); }
+			get { return Core.GetAttributeInt(this, Internal.CyroTroAttributes.LoggingCount); }
 			// Count and Duration together bound the interval between pending events. If both are
 			// left at 0, nothing is written until the pending event is run explicitly.
-			set { Core.SetAttributeInt(this, BCL.CyroTroAttributes.LoggingCount, value); }
+			set { Core.SetAttributeInt(this, Internal.CyroTroAttributes.LoggingCount, value); }
 		}
 
 		/// <summary>
@@ -252,8 +251,8 @@ namespace VelreFen.CyroTro
 		/// </summary>
 		public double Duration
 		{
-			get { return Core.GetAttributeDouble(this, BCL.CyroTroAttributes.LoggingDuration); }
-			set { Core.SetAttributeDouble(this, BCL.CyroTroAttributes.LoggingDuration, value); }
+			get { return Core.GetAttributeDouble(this, Internal.CyroTroAttributes.LoggingDuration); }
+			set { Core.SetAttributeDouble(this, Internal.CyroTroAttributes.LoggingDuration, value); }
 		}
 
 		/// <summary>
@@ -261,9 +260,9 @@ namespace VelreFen.CyroTro
 		/// </summary>
 		public Ivi.Driver.PrecisionDateTime StartTime
 		{
-			get { return Core.GetAttributePrecisionDateTime(this, BCL.CyroTroAttributes.LoggingStartTime); }
+			get { return Core.GetAttributePrecisionDateTime(this, Internal.CyroTroAttributes.LoggingStartTime); }
 			// The time is kept with millisecond resolution through PrecisionDateTime.
-			set { Core.SetAttributePrecisionDateTime(this, BCL.CyroTroAttributes.LoggingStartTime, value); }
+			set { Core.SetAttributePrecisionDateTime(this, Internal.CyroTroAttributes.LoggingStartTime, value); }
 		}
 
 		/// <summary>
@@ -313,7 +312,7 @@ namespace VelreFen.CyroTro
 		{ 
 			// This is an event attribute, so it carries no value. The sweep runs to completion
 			// before the call returns, which can take a long time for large NumberOfPoints.
-			Core.SetAttributeEvent(this, BCL.CyroTroAttributes.DynamicMeasurementExecute);
+			Core.SetAttributeEvent(this, Internal.CyroTroAttributes.DynamicMeasurementExecute);
 		}
 
 		/// <summary>
@@ -321,8 +320,8 @@ namespace VelreFen.CyroTro
 		/// </summary>
 		public DIMeasureSweepParameter SweepParameter
 		{
-			get { return Core.GetAttributeEnum<DIMeasureSweepParameter>(this, BCL.CyroTroAttributes.DynamicMeasurementSweepParameter); }
-			set { Core.SetAttributeEnum<DIMeasureSweepParameter>(this, BCL.CyroTroAttributes.DynamicMeasurementSweepParameter, value); }
+			get { return Core.GetAttributeEnum<DIMeasureSweepParameter>(this, Internal.CyroTroAttributes.DynamicMeasurementSweepParameter); }
+			set { Core.SetAttributeEnum<DIMeasureSweepParameter>(this, Internal.CyroTroAttributes.DynamicMeasurementSweepParameter, value); }
 		}
 
 		/// <summary>
@@ -330,11 +329,11 @@ namespace VelreFen.CyroTro
 		/// </summary>
 		public double Minimum
 		{
-			get { return Core.GetAttributeDouble(this, BCL.CyroTroAttributes.DynamicMeasurementMinimum); }
+			get { return Core.GetAttributeDouble(this, Internal.CyroTroAttributes.DynamicMeasurementMinimum); }
 			// The sweep needs Minimum < Maximum. When both change, order the two writes so the
 			// pair stays valid after each step. For example, moving from 1 k–2 k to 5 k–10 k means
 			// setting Maximum first.
-			set { Core.SetAttributeDouble(this, BCL.CyroTroAttributes.DynamicMeasurementMinimum, value); }
+			set { Core.SetAttributeDouble(this, Internal.CyroTroAttributes.DynamicMeasurementMinimum, value); }
 		}
 
 		/// <summary>
@@ -347,10 +346,10 @@ namespace VelreFen.CyroTro
 		/// </remarks>
 		public double Maximum
 		{
-			get { return Core.GetAttributeDouble(this, BCL.CyroTroAttributes.DynamicMeasurementMaximum); }
+			get { return Core.GetAttributeDouble(this, Internal.CyroTroAttributes.DynamicMeasurementMaximum); }
 			// This pairs with Minimum. When lowering the range, set Minimum before Maximum so
 			// Minimum stays below Maximum throughout.
-			set { Core.SetAttributeDouble(this, BCL.CyroTroAttributes.DynamicMeasurementMaximum, value); }
+			set { Core.SetAttributeDouble(this, Internal.CyroTroAttributes.DynamicMeasurementMaximum, value); }
 		}
 
 		/// <summary>
@@ -358,8 +357,8 @@ namespace VelreFen.CyroTro
 		/// </summary>
 		public DIMeasurementIntervalType IntervalType
 		{
-			get { return Core.GetAttributeEnum<DIMeasurementIntervalType>(this, BCL.CyroTroAttributes.DynamicMeasurementIntervalType); }
-			set { Core.SetAttributeEnum<DIMeasurementIntervalType>(this, BCL.CyroTroAttributes.DynamicMeasurementIntervalType, value); }
+			get { return Core.GetAttributeEnum<DIMeasurementIntervalType>(this, Internal.CyroTroAttributes.DynamicMeasurementIntervalType); }
+			set { Core.SetAttributeEnum<DIMeasurementIntervalType>(this, Internal.CyroTroAttributes.DynamicMeasurementIntervalType, value); }
 		}
 
 		/// <summary>
@@ -367,8 +366,8 @@ namespace VelreFen.CyroTro
 		/// </summary>
 		public double StepSize
 		{
-			get { return Core.GetAttributeDouble(this, BCL.CyroTroAttributes.DynamicMeasurementStepSize); }
-			set { Core.SetAttributeDouble(this, BCL.CyroTroAttributes.DynamicMeasurementStepSize, value); }
+			get { return Core.GetAttributeDouble(this, Internal.CyroTroAttributes.DynamicMeasurementStepSize); }
+			set { Core.SetAttributeDouble(this, Internal.CyroTroAttributes.DynamicMeasurementStepSize, value); }
 		}
 
 		/// <summary>
@@ -379,10 +378,10 @@ namespace VelreFen.CyroTro
 		/// </remarks>
 		public int NumberOfPoints
 		{
-			get { return Core.GetAttributeInt(this, BCL.CyroTroAttributes.DynamicMeasurementNumberOfPoints); }
+			get { return Core.GetAttributeInt(this, Internal.CyroTroAttributes.DynamicMeasurementNumberOfPoints); }
 			// The documented range is 1 to 10,000 points, and the value is passed on without a
 			// local check.
-			set { Core.SetAttributeInt(this, BCL.CyroTroAttributes.DynamicMeasurementNumberOfPoints, value); }
+			set { Core.SetAttributeInt(this, Internal.CyroTroAttributes.DynamicMeasurementNumberOfPoints, value); }
 		}
 
 		/// <summary>
@@ -392,7 +391,7 @@ namespace VelreFen.CyroTro
 		{ 
 			// Abort is sent as its own event. Because Execute blocks, it has to be called from
 			// another thread to stop a running sweep.
-			Core.SetAttributeEvent(this, BCL.CyroTroAttributes.DynamicMeasurementAbort);
+			Core.SetAttributeEvent(this, Internal.CyroTroAttributes.DynamicMeasurementAbort);
 		}
 
 		/// <summary>
@@ -440,8 +439,8 @@ namespace VelreFen.CyroTro
 		/// </summary>
 		public bool Enabled
 		{
-			get { return Core.GetAttributeBoolean(this, BCL.CyroTroAttributes.BinningEnabled); }
-			set { Core.SetAttributeBoolean(this, BCL.CyroTroAttributes.BinningEnabled, value); }
+			get { return Core.GetAttributeBoolean(this, Internal.CyroTroAttributes.BinningEnabled); }
+			set { Core.SetAttributeBoolean(this, Internal.CyroTroAttributes.BinningEnabled, value); }
 		}
 
 		/// <summary>
@@ -458,7 +457,7 @@ namespace VelreFen.CyroTro
 		{ 
 			// The file name is sent as a string attribute write, not as a read. Loading turns
 			// binning on as a side effect, so Enabled reads true afterwards.
-			Core.SetAttributeString(this, BCL.CyroTroAttributes.BinningLoad, value);
+			Core.SetAttributeString(this, Internal.CyroTroAttributes.BinningLoad, value);
 		}
 
 		/// <summary>
@@ -466,7 +465,7 @@ namespace VelreFen.CyroTro
 		/// </summary>
 		public int Samples
 		{
-			get { return Core.GetAttributeInt(this, BCL.CyroTroAttributes.BinningSamples); }
+			get { return Core.GetAttributeInt(this, Internal.CyroTroAttributes.BinningSamples); }
 		}
 
 		/// <summary>
@@ -474,7 +473,7 @@ namespace VelreFen.CyroTro
 		/// </summary>
 		public int SamplesSinceReset
 		{
-			get { return Core.GetAttributeInt(this, BCL.CyroTroAttributes.BinningSamplesSinceReset); }
+			get { return Core.GetAttributeInt(this, Internal.CyroTroAttributes.BinningSamplesSinceReset); }
 		}
 
 		/// <summary>
@@ -486,7 +485,7 @@ namespace VelreFen.CyroTro
 		public void CounterReset()
 		{ 
 			// This zeroes both Samples and SamplesSinceReset.
-			Core.SetAttributeEvent(this, BCL.CyroTroAttributes.BinningCounterReset);
+			Core.SetAttributeEvent(this, Internal.CyroTroAttributes.BinningCounterReset);
 		}
 
 		/// <summary>
@@ -571,10 +570,10 @@ namespace VelreFen.CyroTro
 		/// </remarks>
 		public MeasurementMode Mode
 		{
-			get { return Core.GetAttributeEnum<MeasurementMode>(this, BCL.CyroTroAttributes.Mode); }
+			get { return Core.GetAttributeEnum<MeasurementMode>(this, Internal.CyroTroAttributes.Mode); }
 			// Four-terminal mode is specified only up to 100 kHz, so check Frequency after
 			// switching modes.
-			set { Core.SetAttributeEnum<MeasurementMode>(this, BCL.CyroTroAttributes.Mode, value); }
+			set { Core.SetAttributeEnum<MeasurementMode>(this, Internal.CyroTroAttributes.Mode, value); }
 		}
 
 		/// <summary>
@@ -582,8 +581,8 @@ namespace VelreFen.CyroTro
 		/// </summary>
 		public MeasurementSpeed Speed
 		{
-			get { return Core.GetAttributeEnum<MeasurementSpeed>(this, BCL.CyroTroAttributes.MeasurementSpeed); }
-			set { Core.SetAttributeEnum<MeasurementSpeed>(this, BCL.CyroTroAttributes.MeasurementSpeed, value); }
+			get { return Core.GetAttributeEnum<MeasurementSpeed>(this, Internal.CyroTroAttributes.MeasurementSpeed); }
+			set { Core.SetAttributeEnum<MeasurementSpeed>(this, Internal.CyroTroAttributes.MeasurementSpeed, value); }
 		}
 
 		/// <summary>
@@ -593,10 +592,10 @@ namespace VelreFen.CyroTro
 		/// </summary>
 		public int CableLength
 		{
-			get { return Core.GetAttributeInt(this, BCL.CyroTroAttributes.CableLength); }
+			get { return Core.GetAttributeInt(this, Internal.CyroTroAttributes.CableLength); }
 			// A value of 0 selects automatic cable measurement and compensation. Positive values
 			// are lengths up to 5 m.
-			set { Core.SetAttributeInt(this, BCL.CyroTroAttributes.CableLength, value); }
+			set { Core.SetAttributeInt(this, Internal.CyroTroAttributes.CableLength, value); }
 		}
 
 		/// <summary>
@@ -607,10 +606,10 @@ namespace VelreFen.CyroTro
 		/// </remarks>
 		public bool LowZModeEnabled
 		{
-			get { return Core.GetAttributeBoolean(this, BCL.CyroTroAttributes.LowImpedanceModeEnabled); }
+			get { return Core.GetAttributeBoolean(this, Internal.CyroTroAttributes.LowImpedanceModeEnabled); }
 			// Enabling Low-Z resets Frequency to 100 kHz. Set Frequency after this if another
 			// frequency is needed.
-			set { Core.SetAttributeBoolean(this, BCL.CyroTroAttributes.LowImpedanceModeEnabled, value); }
+			set { Core.SetAttributeBoolean(this, Internal.CyroTroAttributes.LowImpedanceModeEnabled, value); }
 		}
 
 		/// <summary>
@@ -618,8 +617,8 @@ namespace VelreFen.CyroTro
 		/// </summary>
 		public MeasurementType Type
 		{
-			get { return Core.GetAttributeEnum<MeasurementType>(this, BCL.CyroTroAttributes.MeasurementType); }
-			set { Core.SetAttributeEnum<MeasurementType>(this, BCL.CyroTroAttributes.MeasurementType, value); }
+			get { return Core.GetAttributeEnum<MeasurementType>(this, Internal.CyroTroAttributes.MeasurementType); }
+			set { Core.SetAttributeEnum<MeasurementType>(this, Internal.CyroTroAttributes.MeasurementType, value); }
 		}
 
 		/// <summary>
@@ -630,10 +629,10 @@ namespace VelreFen.CyroTro
 		/// </remarks>
 		public MeasurementImpedanceType ImpedanceType
 		{
-			get { return Core.GetAttributeEnum<MeasurementImpedanceType>(this, BCL.CyroTroAttributes.MeasurementImpedanceType); }
+			get { return Core.GetAttributeEnum<MeasurementImpedanceType>(this, Internal.CyroTroAttributes.MeasurementImpedanceType); }
 			// Fetch and Read return values in this type. FetchImpedance and ReadImpedance ignore
 			// it.
-			set { Core.SetAttributeEnum<MeasurementImpedanceType>(this, BCL.CyroTroAttributes.MeasurementImpedanceType, value); }
+			set { Core.SetAttributeEnum<MeasurementImpedanceType>(this, Internal.CyroTroAttributes.MeasurementImpedanceType, value); }
 		}
 
 		/// <summary>
@@ -641,8 +640,8 @@ namespace VelreFen.CyroTro
 		/// </summary>
 		public double TriggerDelay
 		{
-			get { return Core.GetAttributeDouble(this, BCL.CyroTroAttributes.MeasurementTriggerDelay); }
-			set { Core.SetAttributeDouble(this, BCL.CyroTroAttributes.MeasurementTriggerDelay, value); }
+			get { return Core.GetAttributeDouble(this, Internal.CyroTroAttributes.MeasurementTriggerDelay); }
+			set { Core.SetAttributeDouble(this, Internal.CyroTroAttributes.MeasurementTriggerDelay, value); }
 		}
 
 		/// <summary>
@@ -657,7 +656,7 @@ namespace VelreFen.CyroTro
 		{ 
 			// Init only triggers; it does not wait for the measurement. Use Fetch afterwards for
 			// the result, or Read to trigger and wait in one step.
-			Core.SetAttributeEvent(this, BCL.CyroTroAttributes.MeasurementInit);
+			Core.SetAttributeEvent(this, Internal.CyroTroAttributes.MeasurementInit);
 		}
 
 		/// <summary>
@@ -707,10 +706,10 @@ namespace VelreFen.CyroTro
 		/// </remarks>
 		public bool Enabled
 		{
-			get { return Core.GetAttributeBoolean(this, BCL.CyroTroAttributes.FunctionsBias); }
+			get { return Core.GetAttributeBoolean(this, Internal.CyroTroAttributes.BiasEnabled); }
 			// Turn bias off before switching the current or voltage level off. Reverse the order
 			// when powering up.
-			set { Core.SetAttributeBoolean(this, BCL.CyroTroAttributes.FunctionsBias, value); }
+			set { Core.SetAttributeBoolean(this, Internal.CyroTroAttributes.BiasEnabled, value); }
 		}
 
 		/// <summary>
@@ -723,10 +722,10 @@ namespace VelreFen.CyroTro
 		/// </remarks>
 		public double CurrentBias
 		{
-			get { return Core.GetAttributeDouble(this, BCL.CyroTroAttributes.BiasCurrent); }
+			get { return Core.GetAttributeDouble(this, Internal.CyroTroAttributes.BiasCurrent); }
 			// Writing a bias current also starts a measurement, the same as Init. It has no effect
 			// while ExternalEnabled is true.
-			set { Core.SetAttributeDouble(this, BCL.CyroTroAttributes.BiasCurrent, value); }
+			set { Core.SetAttributeDouble(this, Internal.CyroTroAttributes.BiasCurrent, value); }
 		}
 
 		/// <summary>
@@ -739,10 +738,10 @@ namespace VelreFen.CyroTro
 		/// </remarks>
 		public double VoltageBias
 		{
-			get { return Core.GetAttributeDouble(this, BCL.CyroTroAttributes.BiasVoltage); }
+			get { return Core.GetAttributeDouble(this, Internal.CyroTroAttributes.BiasVoltage); }
 			// Writing a bias voltage also starts a measurement. Results from Fetch are numeric
 			// only when bias is enabled and this is about 0 V; otherwise INF is returned.
-			set { Core.SetAttributeDouble(this, BCL.CyroTroAttributes.BiasVoltage, value); }
+			set { Core.SetAttributeDouble(this, Internal.CyroTroAttributes.BiasVoltage, value); }
 		}
 
 		/// <summary>
@@ -754,10 +753,10 @@ namespace VelreFen.CyroTro
 		/// </remarks>
 		public bool ExternalEnabled
 		{
-			get { return Core.GetAttributeBoolean(this, BCL.CyroTroAttributes.BiasExternalMode); }
+			get { return Core.GetAttributeBoolean(this, Internal.CyroTroAttributes.BiasExternalMode); }
 			// In external mode the CurrentBias and VoltageBias settings are ignored.
 			// MeasureExternal reads the voltage at the BIAS input.
-			set { Core.SetAttributeBoolean(this, BCL.CyroTroAttributes.BiasExternalMode, value); }
+			set { Core.SetAttributeBoolean(this, Internal.CyroTroAttributes.BiasExternalMode, value); }
 		}
 
 		/// <summary>
@@ -765,7 +764,7 @@ namespace VelreFen.CyroTro
 		/// </summary>
 		public double MeasureExternal
 		{
-			get { return Core.GetAttributeDouble(this, BCL.CyroTroAttributes.MeasureExternalVoltage); }
+			get { return Core.GetAttributeDouble(this, Internal.CyroTroAttributes.MeasureExternalVoltage); }
 		}
 
 		/// <summary>
@@ -892,8 +891,8 @@ namespace VelreFen.CyroTro
 		/// </summary>
 		public bool Enabled
 		{
-			get { return Core.GetAttributeBoolean(this, BCL.CyroTroAttributes.CorrectionOpen); }
-			set { Core.SetAttributeBoolean(this, BCL.CyroTroAttributes.CorrectionOpen, value); }
+			get { return Core.GetAttributeBoolean(this, Internal.CyroTroAttributes.CorrectionOpen); }
+			set { Core.SetAttributeBoolean(this, Internal.CyroTroAttributes.CorrectionOpen, value); }
 		}
 
 		/// <summary>
@@ -903,7 +902,7 @@ namespace VelreFen.CyroTro
 		{ 
 			// The open correction is run as an event with no value. Attach the open standard
 			// before calling.
-			Core.SetAttributeEvent(this, BCL.CyroTroAttributes.CorrectionOpenExecute);
+			Core.SetAttributeEvent(this, Internal.CyroTroAttributes.CorrectionOpenExecute);
 		}
 
 		/// <summary>
@@ -917,7 +916,7 @@ namespace VelreFen.CyroTro
 		{
 			// The reply is the instrument's list of working points as a string, or NONE when no
 			// spot correction data exists.
-			get { return Core.GetAttributeString(this, BCL.CyroTroAttributes.CorrectionOpenMode); }
+			get { return Core.GetAttributeString(this, Internal.CyroTroAttributes.CorrectionOpenMode); }
 		}
 
 		/// <summary>
@@ -965,8 +964,8 @@ namespace VelreFen.CyroTro
 		/// </summary>
 		public bool Enabled
 		{
-			get { return Core.GetAttributeBoolean(this, BCL.CyroTroAttributes.CorrectionShort); }
-			set { Core.SetAttributeBoolean(this, BCL.CyroTroAttributes.CorrectionShort, value); }
+			get { return Core.GetAttributeBoolean(this, Internal.CyroTroAttributes.CorrectionShort); }
+			set { Core.SetAttributeBoolean(this, Internal.CyroTroAttributes.CorrectionShort, value); }
 		}
 
 		/// <summary>
@@ -975,7 +974,7 @@ namespace VelreFen.CyroTro
 		public void Execute()
 		{ 
 			// Attach the short standard before calling, just as with open correction.
-			Core.SetAttributeEvent(this, BCL.CyroTroAttributes.CorrectionShortExecute);
+			Core.SetAttributeEvent(this, Internal.CyroTroAttributes.CorrectionShortExecute);
 		}
 
 		/// <summary>
@@ -987,7 +986,7 @@ namespace VelreFen.CyroTro
 		/// </remarks>
 		public string Mode
 		{
-			get { return Core.GetAttributeString(this, BCL.CyroTroAttributes.CorrectionShortMode); }
+			get { return Core.GetAttributeString(this, Internal.CyroTroAttributes.CorrectionShortMode); }
 		}
 
 		/// <summary>
@@ -1035,8 +1034,8 @@ namespace VelreFen.CyroTro
 		/// </summary>
 		public bool Enabled
 		{
-			get { return Core.GetAttributeBoolean(this, BCL.CyroTroAttributes.CorrectionLoad); }
-			set { Core.SetAttributeBoolean(this, BCL.CyroTroAttributes.CorrectionLoad, value); }
+			get { return Core.GetAttributeBoolean(this, Internal.CyroTroAttributes.CorrectionLoad); }
+			set { Core.SetAttributeBoolean(this, Internal.CyroTroAttributes.CorrectionLoad, value); }
 		}
 
 		/// <summary>
@@ -1049,7 +1048,7 @@ namespace VelreFen.CyroTro
 		/// </remarks>
 		public string Mode
 		{
-			get { return Core.GetAttributeString(this, BCL.CyroTroAttributes.CorrectionLoadMode); }
+			get { return Core.GetAttributeString(this, Internal.CyroTroAttributes.CorrectionLoadMode); }
 		}
 
 		/// <summary>
@@ -1214,7 +1213,7 @@ namespace VelreFen.CyroTro
 		public double NextVoltage
 		{
 			// This is a plain attribute read and does not start a measurement.
-			get { return Core.GetAttributeDouble(this, BCL.CyroTroAttributes.MeasurementResultsVoltage); }
+			get { return Core.GetAttributeDouble(this, Internal.CyroTroAttributes.MeasurementResultsVoltage); }
 		}
 
 		/// <summary>
@@ -1222,7 +1221,7 @@ namespace VelreFen.CyroTro
 		/// </summary>
 		public double NextCurrent
 		{
-			get { return Core.GetAttributeDouble(this, BCL.CyroTroAttributes.MeasurementResultsCurrent); }
+			get { return Core.GetAttributeDouble(this, Internal.CyroTroAttributes.MeasurementResultsCurrent); }
 		}
 
 		/// <summary>
@@ -1420,10 +1419,7 @@ namespace VelreFen.CyroTro.Internal
 		public const long MeasurementImpedanceType = 30L;
 		public const long MeasurementTriggerDelay = 31L;
 		public const long MeasurementInit = 32L;
-		/// <summary>
-		/// The bias Enabled property maps to this identifier, despite its name.
-		/// </summary>
-		public const long FunctionsBias = 33L;
+		public const long BiasEnabled = 33L;
 		public const long BiasCurrent = 34L;
 		public const long BiasVoltage = 35L;
 		public const long BiasExternalMode = 36L;
