@@ -1,9 +1,9 @@
 namespace VelreFen.ObvoNo
 {
     /// <summary>
-    /// The attribute IDs the code names instead of writing the number (CoreEx.7 under this name,
+    /// The attribute IDs the code names instead of writing the number (CoreEx.Attributes0000_0099 under this name,
     /// the acquisition and measurement classes as ObvoNoAttributes, the save/recall and settings
-    /// classes as ObvoNoAttribute). IDs 0 to 99 follow the order of CoreEx.7's table; the others
+    /// classes as ObvoNoAttribute). IDs 0 to 99 follow the order of the table in CoreEx.Attributes0000_0099; the others
     /// are the IDs of the attributes of the same name in the CoreEx tables.
     /// </summary>
     internal enum ObvoNoAttr
