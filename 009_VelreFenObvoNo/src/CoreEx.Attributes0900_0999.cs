@@ -15,15 +15,15 @@ namespace VelreFen.ObvoNo
 		{
 			// Offset within the block. For example, ID 913 gives 13, which selects the amplitude
 			// profile amplitude entry.
-			long lVal0 = (id - 900);
+			long offset = (id - 900);
 			// IDs above 999 take this empty branch and fall through to the exception at the end.
-			if (lVal0 > 99) { }
+			if (offset > 99) { }
 			else
 			{
 				// The cast to uint also sends IDs below 900 to the exception. ID 899 gives -1,
 				// which becomes 4294967295 and matches no case. Cases 0 through 99 are all
 				// present, so every ID from 900 to 999 returns here.
-				switch ((uint)lVal0)
+				switch ((uint)offset)
 				{
 					case 0: // 900
 						{

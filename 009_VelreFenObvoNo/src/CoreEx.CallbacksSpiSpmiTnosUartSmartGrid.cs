@@ -1,6 +1,6 @@
 using System;
 using IVINET.Internal;
-using SM = Ivi.Driver;
+using Ivi.Driver;
 
 namespace VelreFen.ObvoNo
 {
@@ -62,7 +62,7 @@ namespace VelreFen.ObvoNo
             // A null reply, or one that is not a string, becomes an UnexpectedResponseException
             // rather than being returned as null.
             if (hexString == null)
-                throw new SM.UnexpectedResponseException(
+                throw new UnexpectedResponseException(
                     "obvono_FormatProtocolSPIFrameFieldRepCapHexString_ReadCallback");
 
             // This is an ordinal, case-sensitive prefix test, so only an upper-case "#H" is
@@ -214,7 +214,7 @@ namespace VelreFen.ObvoNo
             var hexString =
                 obvono_FormatProtocolSPMIFrameFieldRepCapString_ReadCallback(repCapValues, at) as string;
             if (hexString == null)
-                throw new SM.UnexpectedResponseException(
+                throw new UnexpectedResponseException(
                     "obvono_FormatProtocolSPMIFrameFieldRepCapHexString_ReadCallback");
 
             if (hexString.StartsWith("#H"))
@@ -429,7 +429,7 @@ namespace VelreFen.ObvoNo
             var hexString =
                 obvono_FormatProtocolTNOSFrameFieldRepCapString_ReadCallback(repCapValues, at) as string;
             if (hexString == null)
-                throw new SM.UnexpectedResponseException(
+                throw new UnexpectedResponseException(
                     "obvono_FormatProtocolTNOSFrameFieldRepCapHexString_ReadCallback");
 
             if (hexString.StartsWith("#H"))
@@ -647,7 +647,7 @@ namespace VelreFen.ObvoNo
             var hexString =
                 obvono_FormatProtocolUARTFrameFieldRepCapString_ReadCallback(repCapValues, at) as string;
             if (hexString == null)
-                throw new SM.UnexpectedResponseException(
+                throw new UnexpectedResponseException(
                     "obvono_FormatProtocolUARTFrameFieldRepCapHexString_ReadCallback");
 
             if (hexString.StartsWith("#H"))

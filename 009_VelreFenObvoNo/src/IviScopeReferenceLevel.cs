@@ -10,17 +10,17 @@ namespace VelreFen.ObvoNo
     [EditorBrowsable(EditorBrowsableState.Never)]
     internal class IviScopeReferenceLevel : IIviScopeReferenceLevel
     {
-        readonly IObvoNoMeasurementReferenceLevel rsReferenceLevel;
+        readonly IObvoNoMeasurementReferenceLevel obvoNoReferenceLevel;
         /// <summary>
         /// The constructor switches the instrument to relative, user-defined reference levels, so
         /// the Relative properties below are the ones in effect. Creating this object therefore
         /// changes instrument state.
         /// </summary>
-        public IviScopeReferenceLevel(IObvoNoMeasurementReferenceLevel rsReferenceLevel)
+        public IviScopeReferenceLevel(IObvoNoMeasurementReferenceLevel obvoNoReferenceLevel)
         {
-            this.rsReferenceLevel = rsReferenceLevel;
-            this.rsReferenceLevel.Mode = AbsoluteRelative.Relative;
-            this.rsReferenceLevel.RelativeMode = ReferenceLevelRelativeMode.User;
+            this.obvoNoReferenceLevel = obvoNoReferenceLevel;
+            this.obvoNoReferenceLevel.Mode = AbsoluteRelative.Relative;
+            this.obvoNoReferenceLevel.RelativeMode = ReferenceLevelRelativeMode.User;
         }
 
         #region IIviScopeReferenceLevel Members
@@ -43,11 +43,11 @@ namespace VelreFen.ObvoNo
         {
             get
             {
-                return this.rsReferenceLevel.RelativeUpper;
+                return this.obvoNoReferenceLevel.RelativeUpper;
             }
             set
             {
-                this.rsReferenceLevel.RelativeUpper = value;
+                this.obvoNoReferenceLevel.RelativeUpper = value;
             }
         }
 
@@ -55,11 +55,11 @@ namespace VelreFen.ObvoNo
         {
             get
             {
-                return this.rsReferenceLevel.RelativeLower;
+                return this.obvoNoReferenceLevel.RelativeLower;
             }
             set
             {
-                this.rsReferenceLevel.RelativeLower = value;
+                this.obvoNoReferenceLevel.RelativeLower = value;
             }
         }
 
@@ -67,11 +67,11 @@ namespace VelreFen.ObvoNo
         {
             get
             {
-                return this.rsReferenceLevel.RelativeMiddle;
+                return this.obvoNoReferenceLevel.RelativeMiddle;
             }
             set
             {
-                this.rsReferenceLevel.RelativeMiddle = value;
+                this.obvoNoReferenceLevel.RelativeMiddle = value;
             }
         }
 

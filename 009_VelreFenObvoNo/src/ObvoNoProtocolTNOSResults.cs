@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using IVINET.Internal;
-using IviDriverBase = Ivi.Driver.IIviRepeatedCapabilityIdentification;
+using IIviRepeatedCapabilityIdentification = Ivi.Driver.IIviRepeatedCapabilityIdentification;
 
 namespace VelreFen.ObvoNo
 {
@@ -14,7 +14,7 @@ namespace VelreFen.ObvoNo
     [EditorBrowsable(EditorBrowsableState.Never)]
     public class ObvoNoProtocolTNOSResults : IObvoNoProtocolTNOSResults,
                                            IRepCapValue,
-                                           IviDriverBase
+                                           IIviRepeatedCapabilityIdentification
     {
         public int SelectedByte
         {
@@ -206,7 +206,7 @@ namespace VelreFen.ObvoNo
     [EditorBrowsable(EditorBrowsableState.Never)]
     public class ObvoNoProtocolHBTO : IObvoNoProtocolHBTO,
                                     IRepCapValue,
-                                    IviDriverBase
+                                    IIviRepeatedCapabilityIdentification
     {
         private IObvoNoProtocolHBTOFilter _obvoNoProtocolHBTOFilter;
         public IObvoNoProtocolHBTOFilter Filter
@@ -327,7 +327,7 @@ namespace VelreFen.ObvoNo
     [EditorBrowsable(EditorBrowsableState.Never)]
     public class ObvoNoProtocolHBTOFilter : IObvoNoProtocolHBTOFilter,
                                            IRepCapValue,
-                                           IviDriverBase
+                                           IIviRepeatedCapabilityIdentification
     {
         public int SelectedField
         {
@@ -490,7 +490,7 @@ namespace VelreFen.ObvoNo
     [EditorBrowsable(EditorBrowsableState.Never)]
     public class ObvoNoProtocolHBTOResults : IObvoNoProtocolHBTOResults,
                                            IRepCapValue,
-                                           IviDriverBase
+                                           IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Only SelectedByte can be written; it is read from and written to attribute 826, and the
@@ -668,7 +668,7 @@ namespace VelreFen.ObvoNo
     [EditorBrowsable(EditorBrowsableState.Never)]
     public class ObvoNoProtocolExport : IObvoNoProtocolExport,
                                       IRepCapValue,
-                                      IviDriverBase
+                                      IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Write only, with no getter. Assigning a string sends it to attribute 850 and nothing is
@@ -755,7 +755,7 @@ namespace VelreFen.ObvoNo
     [EditorBrowsable(EditorBrowsableState.Never)]
     public class ObvoNoLogic : IObvoNoLogic,
                              IRepCapValue,
-                             IviDriverBase
+                             IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Created on first read and cached, so all callers share one decode table whose parent is
@@ -921,7 +921,7 @@ namespace VelreFen.ObvoNo
     [EditorBrowsable(EditorBrowsableState.Never)]
     public class ObvoNoLogicChannelGroup : IObvoNoLogicChannelGroup,
                                          IRepCapValue,
-                                         IviDriverBase
+                                         IIviRepeatedCapabilityIdentification
     {
         public double Threshold
         {
@@ -982,7 +982,7 @@ namespace VelreFen.ObvoNo
     [EditorBrowsable(EditorBrowsableState.Never)]
     public class ObvoNoLogicBit : IObvoNoLogicBit,
                                 IRepCapValue,
-                                IviDriverBase
+                                IIviRepeatedCapabilityIdentification
     {
         public bool State
         {
@@ -1049,7 +1049,7 @@ namespace VelreFen.ObvoNo
     [EditorBrowsable(EditorBrowsableState.Never)]
     public class ObvoNoLogicClockedBusLogic : IObvoNoLogicClockedBusLogic,
                                             IRepCapValue,
-                                            IviDriverBase
+                                            IIviRepeatedCapabilityIdentification
     {
         public bool ClockedEnabled
         {
