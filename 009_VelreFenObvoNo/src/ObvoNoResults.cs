@@ -118,24 +118,21 @@ namespace VelreFen.ObvoNo {
             // past EventCount.
             if (Core.Simulating) { return default(double); }
             // The index is passed as a decimal string argument to the attribute query.
-            var ret = (double)Core.GetAttributeDouble(this, 264, $"{eventIndex}");
-            return ret;
+            return Core.GetAttributeDouble(this, 264, $"{eventIndex}");
         }
 
         /// <summary>Returns the stop time of the specified event.</summary>
         /// <returns>The stop time of the specified event.</returns>
         public double GetEventStop(int eventIndex) {
             if (Core.Simulating) { return default(double); }
-            var ret = (double)Core.GetAttributeDouble(this, 265, $"{eventIndex}");
-            return ret;
+            return Core.GetAttributeDouble(this, 265, $"{eventIndex}");
         }
 
         /// <summary>Returns the absolute value of the specified event, e.g. for density analysis.</summary>
         /// <returns>The absolute value of the specified event.</returns>
         public double GetEventValue(int eventIndex) {
             if (Core.Simulating) { return default(double); }
-            var ret = (double)Core.GetAttributeDouble(this, 266, $"{eventIndex}");
-            return ret;
+            return Core.GetAttributeDouble(this, 266, $"{eventIndex}");
         }
     }
 
@@ -226,8 +223,7 @@ namespace VelreFen.ObvoNo {
             // example Mean to 270.
             long x = statisticsTypeDictionary[statisticsType];
             
-            var ret = (double)Core.GetAttributeDouble(this, x);
-            return ret;
+            return Core.GetAttributeDouble(this, x);
         }
 
         /// <summary>Returns the measured value of the parameter defined by parameter.</summary>

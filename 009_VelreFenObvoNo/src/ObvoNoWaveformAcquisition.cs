@@ -193,7 +193,7 @@ namespace VelreFen.ObvoNo
             {
                 // The saved value is restored even when the event fails, so a short per-call limit
                 // does not stay on the session for later calls.
-                Core.SetAttributeInt((1362), (int)oldMeasurementTimeout);
+                Core.SetAttributeInt((1362), oldMeasurementTimeout);
             }
             // The fetch runs after the old value of attribute 1362 has been restored, so only the
             // event is bound by maximumTime.
@@ -312,7 +312,7 @@ namespace VelreFen.ObvoNo
             {
                 // Restored in finally, so an exception from the event leaves the previous value in
                 // place.
-                Core.SetAttributeInt((1362), (int)oldMeasurementTimeout);
+                Core.SetAttributeInt((1362), oldMeasurementTimeout);
             }
             return FetchWaveformFloat(source, waveform);
         }
@@ -389,7 +389,7 @@ namespace VelreFen.ObvoNo
             }
             finally
             {
-                Core.SetAttributeInt((1362), (int)oldMeasurementTimeout);
+                Core.SetAttributeInt((1362), oldMeasurementTimeout);
             }
             return FetchWaveformInt(source, waveform);
         }

@@ -142,7 +142,7 @@ namespace VelreFen.ObvoNo
             {
                 // Restored in finally, so a failed event does not leave the per-call limit on the
                 // session.
-                Core.SetAttributeInt((1362), (int)oldMeasurementTimeout);
+                Core.SetAttributeInt((1362), oldMeasurementTimeout);
             }
             // The fetch runs under the restored value, after the event has completed.
             return FetchChannelWaveform(waveform);
@@ -218,7 +218,7 @@ namespace VelreFen.ObvoNo
             }
             finally
             {
-                Core.SetAttributeInt((1362), (int)oldMeasurementTimeout);
+                Core.SetAttributeInt((1362), oldMeasurementTimeout);
             }
             return FetchChannelWaveformFloat(waveform);
         }

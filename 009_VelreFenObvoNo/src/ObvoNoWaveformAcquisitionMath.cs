@@ -143,7 +143,7 @@ namespace VelreFen.ObvoNo
             finally
             {
                 // Restored in finally, so the previous value survives a failed event.
-                Core.SetAttributeInt((1362), (int)oldMeasurementTimeout);
+                Core.SetAttributeInt((1362), oldMeasurementTimeout);
             }
             return FetchMathWaveform(waveform);
         }
@@ -218,7 +218,7 @@ namespace VelreFen.ObvoNo
             }
             finally
             {
-                Core.SetAttributeInt((1362), (int)oldMeasurementTimeout);
+                Core.SetAttributeInt((1362), oldMeasurementTimeout);
             }
             return FetchMathWaveformFloat(waveform);
         }
