@@ -3,12 +3,11 @@ namespace VelreFen.ObvoNo
     using System.Collections.Generic;
     using IVI = Ivi.Driver;
     using IVIScope = Ivi.Scope;
-    using IVINET = IVINET.Internal;
     
     /// <summary>
     /// Represents the type of object used to specify repeated capability instances for the ObvoNoWaveformAcquisitionReference
     /// </summary>
-    public interface IObvoNoWaveformAcquisitionReference : IVINET.IRepCapValue, IVI.IIviRepeatedCapabilityIdentification {
+    public interface IObvoNoWaveformAcquisitionReference : IVINET.Internal.IRepCapValue, IVI.IIviRepeatedCapabilityIdentification {
         
         /// <summary>
         /// Values come back as plain doubles; their layout and meaning are fixed by the

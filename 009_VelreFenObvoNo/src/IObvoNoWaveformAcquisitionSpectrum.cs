@@ -3,12 +3,11 @@ namespace VelreFen.ObvoNo
     using System.Collections.Generic;
     using IVI = Ivi.Driver;
     using IVIScope = Ivi.Scope;
-    using IVINET = IVINET.Internal;
     
     /// <summary>
     /// Represents the type of object used to specify repeated capability instances for the ObvoNoWaveformAcquisitionSpectrum
     /// </summary>
-    public interface IObvoNoWaveformAcquisitionSpectrum : IVINET.IRepCapValue, IVI.IIviRepeatedCapabilityIdentification {
+    public interface IObvoNoWaveformAcquisitionSpectrum : IVINET.Internal.IRepCapValue, IVI.IIviRepeatedCapabilityIdentification {
         
         /// <summary>
         /// There is one header per trace type, so read the header that matches the trace type used

@@ -2,14 +2,13 @@ namespace VelreFen.ObvoNo {
     using System;
     using IVI = Ivi.Driver;
     using IVIScope = Ivi.Scope;
-    using IVINET = IVINET.Internal;
     
     
     
     /// <summary>
     /// Represents the type of object used to specify repeated capability instances for the ObvoNoWaveformGenerator
     /// </summary>
-    public interface IObvoNoWaveformGenerator : IVINET.IRepCapValue, IVI.IIviRepeatedCapabilityIdentification {
+    public interface IObvoNoWaveformGenerator : IVINET.Internal.IRepCapValue, IVI.IIviRepeatedCapabilityIdentification {
         
         /// <summary>
         /// Sweep, Modulation, Arbitrary and Synchronisation are child groups of one generator
@@ -82,7 +81,7 @@ namespace VelreFen.ObvoNo {
     /// <summary>
     /// Represents the type of object used to specify repeated capability instances for the ObvoNoWaveformGeneratorArbitrary
     /// </summary>
-    public interface IObvoNoWaveformGeneratorArbitrary : IVINET.IRepCapValue, IVI.IIviRepeatedCapabilityIdentification {
+    public interface IObvoNoWaveformGeneratorArbitrary : IVINET.Internal.IRepCapValue, IVI.IIviRepeatedCapabilityIdentification {
         
         ArbitrarySource WaveformSource { get; set; }
         
@@ -107,7 +106,7 @@ namespace VelreFen.ObvoNo {
     /// <summary>
     /// Represents the type of object used to specify repeated capability instances for the ObvoNoWaveformGeneratorModulation
     /// </summary>
-    public interface IObvoNoWaveformGeneratorModulation : IVINET.IRepCapValue, IVI.IIviRepeatedCapabilityIdentification {
+    public interface IObvoNoWaveformGeneratorModulation : IVINET.Internal.IRepCapValue, IVI.IIviRepeatedCapabilityIdentification {
         
         bool Enabled { get; set; }
         
@@ -165,7 +164,7 @@ namespace VelreFen.ObvoNo {
     /// <summary>
     /// Represents the type of object used to specify repeated capability instances for the ObvoNoWaveformGeneratorSweep
     /// </summary>
-    public interface IObvoNoWaveformGeneratorSweep : IVINET.IRepCapValue, IVI.IIviRepeatedCapabilityIdentification {
+    public interface IObvoNoWaveformGeneratorSweep : IVINET.Internal.IRepCapValue, IVI.IIviRepeatedCapabilityIdentification {
         
         bool State { get; set; }
         
@@ -181,7 +180,7 @@ namespace VelreFen.ObvoNo {
     /// <summary>
     /// Represents the type of object used to specify repeated capability instances for the ObvoNoWaveformGeneratorSynchronisation
     /// </summary>
-    public interface IObvoNoWaveformGeneratorSynchronisation : IVINET.IRepCapValue, IVI.IIviRepeatedCapabilityIdentification {
+    public interface IObvoNoWaveformGeneratorSynchronisation : IVINET.Internal.IRepCapValue, IVI.IIviRepeatedCapabilityIdentification {
         
         GeneratorSynchronisation Start { get; set; }
         
