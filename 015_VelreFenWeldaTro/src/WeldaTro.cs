@@ -75,19 +75,19 @@ namespace VelreFen.WeldaTro
             // Probe, Label and Channel all use the "Channel" repeated capability. Index i in each
             // of them therefore names the same physical input, and the Channels getter relies on
             // that pairing.
-            Probe = new IVINET.Internal.RepCapGroup<IWeldaTroProbe, RepCapChannel>("Channel", this, (core, repCapValue)=>WeldaTroProbe.Create(core, repCapValue), Core);
-            Label = new IVINET.Internal.RepCapGroup<IWeldaTroLabel, RepCapChannel>("Channel", this, (core, repCapValue)=>WeldaTroLabel.Create(core, repCapValue), Core);
-            Channel = new IVINET.Internal.RepCapGroup<IWeldaTroChannel, RepCapChannel>("Channel", this, (core, repCapValue)=>WeldaTroChannel.Create(core, repCapValue), Core);
+            Probe = new IVINET.Internal.RepCapGroup<IWeldaTroProbe, RepCapChannel>("Channel", this, (parent, core)=>WeldaTroProbe.Create(parent, core), Core);
+            Label = new IVINET.Internal.RepCapGroup<IWeldaTroLabel, RepCapChannel>("Channel", this, (parent, core)=>WeldaTroLabel.Create(parent, core), Core);
+            Channel = new IVINET.Internal.RepCapGroup<IWeldaTroChannel, RepCapChannel>("Channel", this, (parent, core)=>WeldaTroChannel.Create(parent, core), Core);
             // Each group's string must match the name the Get…RepCap helpers look up. For example,
             // "Digital" here pairs with GetDigitalRepCap.
-            DigitalChannel = new IVINET.Internal.RepCapGroup<IWeldaTroDigitalChannel, RepCapDigital>("Digital", this, (core, repCapValue)=>WeldaTroDigitalChannel.Create(core, repCapValue), Core);
-            Logic = new IVINET.Internal.RepCapGroup<IWeldaTroLogic, RepCapLogic>("Logic", this, (core, repCapValue)=>WeldaTroLogic.Create(core, repCapValue), Core);
-            Cursors = new IVINET.Internal.RepCapGroup<IWeldaTroCursors, RepCapCursor>("Cursor", this, (core, repCapValue)=>WeldaTroCursors.Create(core, repCapValue), Core);
-            Measurements = new IVINET.Internal.RepCapGroup<IWeldaTroMeasurements, RepCapMeasurement>("Measurement", this, (core, repCapValue)=>WeldaTroMeasurements.Create(core, repCapValue), Core);
-            Mathematics = new IVINET.Internal.RepCapGroup<IWeldaTroMathematics, RepCapMath>("Math", this, (core, repCapValue)=>WeldaTroMathematics.Create(core, repCapValue), Core);
-            ReferenceWaveforms = new IVINET.Internal.RepCapGroup<IWeldaTroReferenceWaveforms, RepCapReferenceWfm>("ReferenceWfm", this, (core, repCapValue)=>WeldaTroReferenceWaveforms.Create(core, repCapValue), Core);
-            Protocols = new IVINET.Internal.RepCapGroup<IWeldaTroProtocols, RepCapSerialBus>("SerialBus", this, (core, repCapValue)=>WeldaTroProtocols.Create(core, repCapValue), Core);
-            DigitalVoltmeterAndCounter = new IVINET.Internal.RepCapGroup<IWeldaTroDigitalVoltmeterAndCounter, RepCapDVM>("DigitalVoltmeter", this, (core, repCapValue)=>WeldaTroDigitalVoltmeterAndCounter.Create(core, repCapValue), Core);
+            DigitalChannel = new IVINET.Internal.RepCapGroup<IWeldaTroDigitalChannel, RepCapDigital>("Digital", this, (parent, core)=>WeldaTroDigitalChannel.Create(parent, core), Core);
+            Logic = new IVINET.Internal.RepCapGroup<IWeldaTroLogic, RepCapLogic>("Logic", this, (parent, core)=>WeldaTroLogic.Create(parent, core), Core);
+            Cursors = new IVINET.Internal.RepCapGroup<IWeldaTroCursors, RepCapCursor>("Cursor", this, (parent, core)=>WeldaTroCursors.Create(parent, core), Core);
+            Measurements = new IVINET.Internal.RepCapGroup<IWeldaTroMeasurements, RepCapMeasurement>("Measurement", this, (parent, core)=>WeldaTroMeasurements.Create(parent, core), Core);
+            Mathematics = new IVINET.Internal.RepCapGroup<IWeldaTroMathematics, RepCapMath>("Math", this, (parent, core)=>WeldaTroMathematics.Create(parent, core), Core);
+            ReferenceWaveforms = new IVINET.Internal.RepCapGroup<IWeldaTroReferenceWaveforms, RepCapReferenceWfm>("ReferenceWfm", this, (parent, core)=>WeldaTroReferenceWaveforms.Create(parent, core), Core);
+            Protocols = new IVINET.Internal.RepCapGroup<IWeldaTroProtocols, RepCapSerialBus>("SerialBus", this, (parent, core)=>WeldaTroProtocols.Create(parent, core), Core);
+            DigitalVoltmeterAndCounter = new IVINET.Internal.RepCapGroup<IWeldaTroDigitalVoltmeterAndCounter, RepCapDVM>("DigitalVoltmeter", this, (parent, core)=>WeldaTroDigitalVoltmeterAndCounter.Create(parent, core), Core);
 
             // Registering this object lets GetService hand back the same driver instance when
             // asked for IIviDriver or IIviScope.
@@ -105,17 +105,17 @@ namespace VelreFen.WeldaTro
             // other constructors. Apart from that and the AppDomain lock, this matches the first
             // constructor.
             Core = new CoreEx(resourceName, idQuery, resetDevice, LockType.AppDomain, string.Empty, null, this, new RepCapManagerEx());
-            Probe = new IVINET.Internal.RepCapGroup<IWeldaTroProbe, RepCapChannel>("Channel", this, (core, repCapValue)=>WeldaTroProbe.Create(core, repCapValue), Core);
-            Label = new IVINET.Internal.RepCapGroup<IWeldaTroLabel, RepCapChannel>("Channel", this, (core, repCapValue)=>WeldaTroLabel.Create(core, repCapValue), Core);
-            Channel = new IVINET.Internal.RepCapGroup<IWeldaTroChannel, RepCapChannel>("Channel", this, (core, repCapValue)=>WeldaTroChannel.Create(core, repCapValue), Core);
-            DigitalChannel = new IVINET.Internal.RepCapGroup<IWeldaTroDigitalChannel, RepCapDigital>("Digital", this, (core, repCapValue)=>WeldaTroDigitalChannel.Create(core, repCapValue), Core);
-            Logic = new IVINET.Internal.RepCapGroup<IWeldaTroLogic, RepCapLogic>("Logic", this, (core, repCapValue)=>WeldaTroLogic.Create(core, repCapValue), Core);
-            Cursors = new IVINET.Internal.RepCapGroup<IWeldaTroCursors, RepCapCursor>("Cursor", this, (core, repCapValue)=>WeldaTroCursors.Create(core, repCapValue), Core);
-            Measurements = new IVINET.Internal.RepCapGroup<IWeldaTroMeasurements, RepCapMeasurement>("Measurement", this, (core, repCapValue)=>WeldaTroMeasurements.Create(core, repCapValue), Core);
-            Mathematics = new IVINET.Internal.RepCapGroup<IWeldaTroMathematics, RepCapMath>("Math", this, (core, repCapValue)=>WeldaTroMathematics.Create(core, repCapValue), Core);
-            ReferenceWaveforms = new IVINET.Internal.RepCapGroup<IWeldaTroReferenceWaveforms, RepCapReferenceWfm>("ReferenceWfm", this, (core, repCapValue)=>WeldaTroReferenceWaveforms.Create(core, repCapValue), Core);
-            Protocols = new IVINET.Internal.RepCapGroup<IWeldaTroProtocols, RepCapSerialBus>("SerialBus", this, (core, repCapValue)=>WeldaTroProtocols.Create(core, repCapValue), Core);
-            DigitalVoltmeterAndCounter = new IVINET.Internal.RepCapGroup<IWeldaTroDigitalVoltmeterAndCounter, RepCapDVM>("DigitalVoltmeter", this, (core, repCapValue)=>WeldaTroDigitalVoltmeterAndCounter.Create(core, repCapValue), Core);
+            Probe = new IVINET.Internal.RepCapGroup<IWeldaTroProbe, RepCapChannel>("Channel", this, (parent, core)=>WeldaTroProbe.Create(parent, core), Core);
+            Label = new IVINET.Internal.RepCapGroup<IWeldaTroLabel, RepCapChannel>("Channel", this, (parent, core)=>WeldaTroLabel.Create(parent, core), Core);
+            Channel = new IVINET.Internal.RepCapGroup<IWeldaTroChannel, RepCapChannel>("Channel", this, (parent, core)=>WeldaTroChannel.Create(parent, core), Core);
+            DigitalChannel = new IVINET.Internal.RepCapGroup<IWeldaTroDigitalChannel, RepCapDigital>("Digital", this, (parent, core)=>WeldaTroDigitalChannel.Create(parent, core), Core);
+            Logic = new IVINET.Internal.RepCapGroup<IWeldaTroLogic, RepCapLogic>("Logic", this, (parent, core)=>WeldaTroLogic.Create(parent, core), Core);
+            Cursors = new IVINET.Internal.RepCapGroup<IWeldaTroCursors, RepCapCursor>("Cursor", this, (parent, core)=>WeldaTroCursors.Create(parent, core), Core);
+            Measurements = new IVINET.Internal.RepCapGroup<IWeldaTroMeasurements, RepCapMeasurement>("Measurement", this, (parent, core)=>WeldaTroMeasurements.Create(parent, core), Core);
+            Mathematics = new IVINET.Internal.RepCapGroup<IWeldaTroMathematics, RepCapMath>("Math", this, (parent, core)=>WeldaTroMathematics.Create(parent, core), Core);
+            ReferenceWaveforms = new IVINET.Internal.RepCapGroup<IWeldaTroReferenceWaveforms, RepCapReferenceWfm>("ReferenceWfm", this, (parent, core)=>WeldaTroReferenceWaveforms.Create(parent, core), Core);
+            Protocols = new IVINET.Internal.RepCapGroup<IWeldaTroProtocols, RepCapSerialBus>("SerialBus", this, (parent, core)=>WeldaTroProtocols.Create(parent, core), Core);
+            DigitalVoltmeterAndCounter = new IVINET.Internal.RepCapGroup<IWeldaTroDigitalVoltmeterAndCounter, RepCapDVM>("DigitalVoltmeter", this, (parent, core)=>WeldaTroDigitalVoltmeterAndCounter.Create(parent, core), Core);
 
             Core.AddService(typeof(IIviDriver), this);
             Core.AddService(typeof(IIviScope), this);
@@ -161,17 +161,17 @@ namespace VelreFen.WeldaTro
             // This is the only constructor that lets the caller choose the lock type and access
             // key. The rest of its body must stay in step with the other two constructors.
             Core = new CoreEx(resourceName, idQuery, resetDevice, lockType, accessKey, optionString, this, new RepCapManagerEx());
-            Probe = new IVINET.Internal.RepCapGroup<IWeldaTroProbe, RepCapChannel>("Channel", this, (core, repCapValue)=>WeldaTroProbe.Create(core, repCapValue), Core);
-            Label = new IVINET.Internal.RepCapGroup<IWeldaTroLabel, RepCapChannel>("Channel", this, (core, repCapValue)=>WeldaTroLabel.Create(core, repCapValue), Core);
-            Channel = new IVINET.Internal.RepCapGroup<IWeldaTroChannel, RepCapChannel>("Channel", this, (core, repCapValue)=>WeldaTroChannel.Create(core, repCapValue), Core);
-            DigitalChannel = new IVINET.Internal.RepCapGroup<IWeldaTroDigitalChannel, RepCapDigital>("Digital", this, (core, repCapValue)=>WeldaTroDigitalChannel.Create(core, repCapValue), Core);
-            Logic = new IVINET.Internal.RepCapGroup<IWeldaTroLogic, RepCapLogic>("Logic", this, (core, repCapValue)=>WeldaTroLogic.Create(core, repCapValue), Core);
-            Cursors = new IVINET.Internal.RepCapGroup<IWeldaTroCursors, RepCapCursor>("Cursor", this, (core, repCapValue)=>WeldaTroCursors.Create(core, repCapValue), Core);
-            Measurements = new IVINET.Internal.RepCapGroup<IWeldaTroMeasurements, RepCapMeasurement>("Measurement", this, (core, repCapValue)=>WeldaTroMeasurements.Create(core, repCapValue), Core);
-            Mathematics = new IVINET.Internal.RepCapGroup<IWeldaTroMathematics, RepCapMath>("Math", this, (core, repCapValue)=>WeldaTroMathematics.Create(core, repCapValue), Core);
-            ReferenceWaveforms = new IVINET.Internal.RepCapGroup<IWeldaTroReferenceWaveforms, RepCapReferenceWfm>("ReferenceWfm", this, (core, repCapValue)=>WeldaTroReferenceWaveforms.Create(core, repCapValue), Core);
-            Protocols = new IVINET.Internal.RepCapGroup<IWeldaTroProtocols, RepCapSerialBus>("SerialBus", this, (core, repCapValue)=>WeldaTroProtocols.Create(core, repCapValue), Core);
-            DigitalVoltmeterAndCounter = new IVINET.Internal.RepCapGroup<IWeldaTroDigitalVoltmeterAndCounter, RepCapDVM>("DigitalVoltmeter", this, (core, repCapValue)=>WeldaTroDigitalVoltmeterAndCounter.Create(core, repCapValue), Core);
+            Probe = new IVINET.Internal.RepCapGroup<IWeldaTroProbe, RepCapChannel>("Channel", this, (parent, core)=>WeldaTroProbe.Create(parent, core), Core);
+            Label = new IVINET.Internal.RepCapGroup<IWeldaTroLabel, RepCapChannel>("Channel", this, (parent, core)=>WeldaTroLabel.Create(parent, core), Core);
+            Channel = new IVINET.Internal.RepCapGroup<IWeldaTroChannel, RepCapChannel>("Channel", this, (parent, core)=>WeldaTroChannel.Create(parent, core), Core);
+            DigitalChannel = new IVINET.Internal.RepCapGroup<IWeldaTroDigitalChannel, RepCapDigital>("Digital", this, (parent, core)=>WeldaTroDigitalChannel.Create(parent, core), Core);
+            Logic = new IVINET.Internal.RepCapGroup<IWeldaTroLogic, RepCapLogic>("Logic", this, (parent, core)=>WeldaTroLogic.Create(parent, core), Core);
+            Cursors = new IVINET.Internal.RepCapGroup<IWeldaTroCursors, RepCapCursor>("Cursor", this, (parent, core)=>WeldaTroCursors.Create(parent, core), Core);
+            Measurements = new IVINET.Internal.RepCapGroup<IWeldaTroMeasurements, RepCapMeasurement>("Measurement", this, (parent, core)=>WeldaTroMeasurements.Create(parent, core), Core);
+            Mathematics = new IVINET.Internal.RepCapGroup<IWeldaTroMathematics, RepCapMath>("Math", this, (parent, core)=>WeldaTroMathematics.Create(parent, core), Core);
+            ReferenceWaveforms = new IVINET.Internal.RepCapGroup<IWeldaTroReferenceWaveforms, RepCapReferenceWfm>("ReferenceWfm", this, (parent, core)=>WeldaTroReferenceWaveforms.Create(parent, core), Core);
+            Protocols = new IVINET.Internal.RepCapGroup<IWeldaTroProtocols, RepCapSerialBus>("SerialBus", this, (parent, core)=>WeldaTroProtocols.Create(parent, core), Core);
+            DigitalVoltmeterAndCounter = new IVINET.Internal.RepCapGroup<IWeldaTroDigitalVoltmeterAndCounter, RepCapDVM>("DigitalVoltmeter", this, (parent, core)=>WeldaTroDigitalVoltmeterAndCounter.Create(parent, core), Core);
 
             Core.AddService(typeof(IIviDriver), this);
             Core.AddService(typeof(IIviScope), this);
