@@ -1,5 +1,4 @@
 using System;
-using IviNet = Ivi.Driver;
 using Ivi.Scope;
 
 namespace VelreFen.WeldaTro
