@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using Ivi.Driver;
-using IviCust = IVINET.Internal;
 namespace VelreFen.WeldaTro
 {
 	/// <summary>
@@ -9,7 +8,7 @@ namespace VelreFen.WeldaTro
 	/// with this object as its parent and the same Core.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class WeldaTroProtocols : IWeldaTroProtocols, IviCust.IRepCapValue, IIviRepeatedCapabilityIdentification
+	public class WeldaTroProtocols : IWeldaTroProtocols, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		#region IWeldaTroProtocols Interface
 
@@ -101,12 +100,12 @@ namespace VelreFen.WeldaTro
 		/// <summary>
 		/// Gets or sets the parent RepeatedCapability object. 
 		/// </summary>
-		public IviCust.IRepCapValue Parent { get; set; }
+		public IVINET.Internal.IRepCapValue Parent { get; set; }
 
 		/// <summary>
 		/// Gets or sets the core object. 
 		/// </summary>
-		internal IviCust.Core Core { get; set; }	
+		internal IVINET.Internal.Core Core { get; set; }	
 
 		/// <summary>
 		/// Gets the name of the RepeatedCapability specific to the prefix. 
@@ -124,7 +123,7 @@ namespace VelreFen.WeldaTro
 		/// Core must be assigned before any child property is read; children capture it when they
 		/// are created.
 		/// </summary>
-		internal WeldaTroProtocols( IviCust.IRepCapValue parent, IviCust.Core core )
+		internal WeldaTroProtocols( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			Core   = core;		// Save the core object
 			Parent = parent;
@@ -136,7 +135,7 @@ namespace VelreFen.WeldaTro
 		/// <param name="parent">The parent object.</param>
 		/// <param name="core">The core object.</param>
 		/// <returns>The object being instantiated.</returns>
-		internal static IWeldaTroProtocols Create( IviCust.IRepCapValue parent, IviCust.Core core )
+		internal static IWeldaTroProtocols Create( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			return new WeldaTroProtocols( parent, core );
 		}

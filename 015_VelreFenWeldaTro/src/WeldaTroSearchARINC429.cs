@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using Ivi.Driver;
-using IviCust = IVINET.Internal;
 namespace VelreFen.WeldaTro
 {
 	/// <summary>
@@ -9,7 +8,7 @@ namespace VelreFen.WeldaTro
 	/// Core.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class WeldaTroSearchARINC429 : IWeldaTroSearchARINC429, IviCust.IRepCapValue, IIviRepeatedCapabilityIdentification
+	public class WeldaTroSearchARINC429 : IWeldaTroSearchARINC429, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		#region IWeldaTroSearchARINC429 Interface
 
@@ -57,12 +56,12 @@ namespace VelreFen.WeldaTro
 		/// <summary>
 		/// Gets or sets the parent RepeatedCapability object. 
 		/// </summary>
-		public IviCust.IRepCapValue Parent { get; set; }
+		public IVINET.Internal.IRepCapValue Parent { get; set; }
 
 		/// <summary>
 		/// Gets or sets the core object. 
 		/// </summary>
-		internal IviCust.Core Core { get; set; }	
+		internal IVINET.Internal.Core Core { get; set; }	
 
 		/// <summary>
 		/// Gets the name of the RepeatedCapability specific to the prefix. 
@@ -80,7 +79,7 @@ namespace VelreFen.WeldaTro
 		/// Core must be set before LabelData is first read, since the child captures it when it is
 		/// created.
 		/// </summary>
-		internal WeldaTroSearchARINC429( IviCust.IRepCapValue parent, IviCust.Core core )
+		internal WeldaTroSearchARINC429( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			Core   = core;		// Save the core object
 			Parent = parent;
@@ -92,7 +91,7 @@ namespace VelreFen.WeldaTro
 		/// <param name="parent">The parent object.</param>
 		/// <param name="core">The core object.</param>
 		/// <returns>The object being instantiated.</returns>
-		internal static IWeldaTroSearchARINC429 Create( IviCust.IRepCapValue parent, IviCust.Core core )
+		internal static IWeldaTroSearchARINC429 Create( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			return new WeldaTroSearchARINC429( parent, core );
 		}

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using Ivi.Driver;
-using IviCust = IVINET.Internal;
 namespace VelreFen.WeldaTro
 {
 	/// <summary>
@@ -8,7 +7,7 @@ namespace VelreFen.WeldaTro
 	/// parent.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class WeldaTroSearchARINC429LabelData : IWeldaTroSearchARINC429LabelData, IviCust.IRepCapValue, IIviRepeatedCapabilityIdentification
+	public class WeldaTroSearchARINC429LabelData : IWeldaTroSearchARINC429LabelData, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		#region IWeldaTroSearchARINC429LabelData Interface
 
@@ -110,12 +109,12 @@ namespace VelreFen.WeldaTro
 		/// <summary>
 		/// Gets or sets the parent RepeatedCapability object. 
 		/// </summary>
-		public IviCust.IRepCapValue Parent { get; set; }
+		public IVINET.Internal.IRepCapValue Parent { get; set; }
 
 		/// <summary>
 		/// Gets or sets the core object. 
 		/// </summary>
-		internal IviCust.Core Core { get; set; }	
+		internal IVINET.Internal.Core Core { get; set; }	
 
 		/// <summary>
 		/// Gets the name of the RepeatedCapability specific to the prefix. 
@@ -132,7 +131,7 @@ namespace VelreFen.WeldaTro
 		/// <summary>
 		/// RepCapName and RepCapKey are left for the creator to assign.
 		/// </summary>
-		internal WeldaTroSearchARINC429LabelData( IviCust.IRepCapValue parent, IviCust.Core core )
+		internal WeldaTroSearchARINC429LabelData( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			Core   = core;		// Save the core object
 			Parent = parent;
@@ -144,7 +143,7 @@ namespace VelreFen.WeldaTro
 		/// <param name="parent">The parent object.</param>
 		/// <param name="core">The core object.</param>
 		/// <returns>The object being instantiated.</returns>
-		internal static IWeldaTroSearchARINC429LabelData Create( IviCust.IRepCapValue parent, IviCust.Core core )
+		internal static IWeldaTroSearchARINC429LabelData Create( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			return new WeldaTroSearchARINC429LabelData( parent, core );
 		}

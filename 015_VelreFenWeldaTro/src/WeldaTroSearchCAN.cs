@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using Ivi.Driver;
-using IviCust = IVINET.Internal;
 namespace VelreFen.WeldaTro
 {
 	/// <summary>
@@ -8,7 +7,7 @@ namespace VelreFen.WeldaTro
 	/// Every setting is a live read or write through Core, with no local caching.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class WeldaTroSearchCAN : IWeldaTroSearchCAN, IviCust.IRepCapValue, IIviRepeatedCapabilityIdentification
+	public class WeldaTroSearchCAN : IWeldaTroSearchCAN, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		#region IWeldaTroSearchCAN Interface
 		public SearchEvent SearchEvent
@@ -118,12 +117,12 @@ namespace VelreFen.WeldaTro
 		/// <summary>
 		/// Gets or sets the parent RepeatedCapability object. 
 		/// </summary>
-		public IviCust.IRepCapValue Parent { get; set; }
+		public IVINET.Internal.IRepCapValue Parent { get; set; }
 
 		/// <summary>
 		/// Gets or sets the core object. 
 		/// </summary>
-		internal IviCust.Core Core { get; set; }	
+		internal IVINET.Internal.Core Core { get; set; }	
 
 		/// <summary>
 		/// Gets the name of the RepeatedCapability specific to the prefix. 
@@ -141,7 +140,7 @@ namespace VelreFen.WeldaTro
 		/// <summary>
 		/// RepCapName and RepCapKey are left unset here; whoever creates the object assigns them.
 		/// </summary>
-		internal WeldaTroSearchCAN( IviCust.IRepCapValue parent, IviCust.Core core )
+		internal WeldaTroSearchCAN( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			Core   = core;		// Save the core object
 			Parent = parent;
@@ -153,7 +152,7 @@ namespace VelreFen.WeldaTro
 		/// <param name="parent">The parent object.</param>
 		/// <param name="core">The core object.</param>
 		/// <returns>The object being instantiated.</returns>
-		internal static IWeldaTroSearchCAN Create( IviCust.IRepCapValue parent, IviCust.Core core )
+		internal static IWeldaTroSearchCAN Create( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			return new WeldaTroSearchCAN( parent, core );
 		}

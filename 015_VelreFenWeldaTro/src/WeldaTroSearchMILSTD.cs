@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using Ivi.Driver;
-using IviCust = IVINET.Internal;
 
 namespace VelreFen.WeldaTro
 {
@@ -9,7 +8,7 @@ namespace VelreFen.WeldaTro
 	/// each sharing this object's Core.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class WeldaTroSearchMILSTD : IWeldaTroSearchMILSTD, IviCust.IRepCapValue, IIviRepeatedCapabilityIdentification
+	public class WeldaTroSearchMILSTD : IWeldaTroSearchMILSTD, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		#region IWeldaTroSearchMILSTD Interface
 
@@ -69,12 +68,12 @@ namespace VelreFen.WeldaTro
 		/// <summary>
 		/// Gets or sets the parent RepeatedCapability object. 
 		/// </summary>
-		public IviCust.IRepCapValue Parent { get; set; }
+		public IVINET.Internal.IRepCapValue Parent { get; set; }
 
 		/// <summary>
 		/// Gets or sets the core object. 
 		/// </summary>
-		internal IviCust.Core Core { get; set; }	
+		internal IVINET.Internal.Core Core { get; set; }	
 
 		/// <summary>
 		/// Gets the name of the RepeatedCapability specific to the prefix. 
@@ -92,7 +91,7 @@ namespace VelreFen.WeldaTro
 		/// Core must be set before the first child is created, since the child captures Core at
 		/// that moment.
 		/// </summary>
-		internal WeldaTroSearchMILSTD( IviCust.IRepCapValue parent, IviCust.Core core )
+		internal WeldaTroSearchMILSTD( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			Core   = core;		// Save the core object
 			Parent = parent;
@@ -104,7 +103,7 @@ namespace VelreFen.WeldaTro
 		/// <param name="parent">The parent object.</param>
 		/// <param name="core">The core object.</param>
 		/// <returns>The object being instantiated.</returns>
-		internal static IWeldaTroSearchMILSTD Create( IviCust.IRepCapValue parent, IviCust.Core core )
+		internal static IWeldaTroSearchMILSTD Create( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			return new WeldaTroSearchMILSTD( parent, core );
 		}

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using Ivi.Driver;
-using IviCust = IVINET.Internal;
 namespace VelreFen.WeldaTro
 {
 	/// <summary>
@@ -8,7 +7,7 @@ namespace VelreFen.WeldaTro
 	/// its parent.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class WeldaTroSearchMILSTDCommand : IWeldaTroSearchMILSTDCommand, IviCust.IRepCapValue, IIviRepeatedCapabilityIdentification
+	public class WeldaTroSearchMILSTDCommand : IWeldaTroSearchMILSTDCommand, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		#region IWeldaTroSearchMILSTDCommand Interface
 		public MILSTDTransmissionDirection DataDirection
@@ -115,12 +114,12 @@ namespace VelreFen.WeldaTro
 		/// <summary>
 		/// Gets or sets the parent RepeatedCapability object. 
 		/// </summary>
-		public IviCust.IRepCapValue Parent { get; set; }
+		public IVINET.Internal.IRepCapValue Parent { get; set; }
 
 		/// <summary>
 		/// Gets or sets the core object. 
 		/// </summary>
-		internal IviCust.Core Core { get; set; }	
+		internal IVINET.Internal.Core Core { get; set; }	
 
 		/// <summary>
 		/// Gets the name of the RepeatedCapability specific to the prefix. 
@@ -138,7 +137,7 @@ namespace VelreFen.WeldaTro
 		/// The parent is WeldaTroSearchMILSTD when this object is built through the Command
 		/// property.
 		/// </summary>
-		internal WeldaTroSearchMILSTDCommand( IviCust.IRepCapValue parent, IviCust.Core core )
+		internal WeldaTroSearchMILSTDCommand( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			Core   = core;		// Save the core object
 			Parent = parent;
@@ -150,7 +149,7 @@ namespace VelreFen.WeldaTro
 		/// <param name="parent">The parent object.</param>
 		/// <param name="core">The core object.</param>
 		/// <returns>The object being instantiated.</returns>
-		internal static IWeldaTroSearchMILSTDCommand Create( IviCust.IRepCapValue parent, IviCust.Core core )
+		internal static IWeldaTroSearchMILSTDCommand Create( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			return new WeldaTroSearchMILSTDCommand( parent, core );
 		}

@@ -1,13 +1,12 @@
 using System.ComponentModel;
 using Ivi.Driver;
-using IviCust = IVINET.Internal;
 namespace VelreFen.WeldaTro
 {
 	/// <summary>
 	/// Hidden from IntelliSense; created lazily by WeldaTroSearchMILSTD.Data.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class WeldaTroSearchMILSTDData : IWeldaTroSearchMILSTDData, IviCust.IRepCapValue, IIviRepeatedCapabilityIdentification
+	public class WeldaTroSearchMILSTDData : IWeldaTroSearchMILSTDData, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		#region IWeldaTroSearchMILSTDData Interface
 
@@ -66,12 +65,12 @@ namespace VelreFen.WeldaTro
 		/// <summary>
 		/// Gets or sets the parent RepeatedCapability object. 
 		/// </summary>
-		public IviCust.IRepCapValue Parent { get; set; }
+		public IVINET.Internal.IRepCapValue Parent { get; set; }
 
 		/// <summary>
 		/// Gets or sets the core object. 
 		/// </summary>
-		internal IviCust.Core Core { get; set; }	
+		internal IVINET.Internal.Core Core { get; set; }	
 
 		/// <summary>
 		/// Gets the name of the RepeatedCapability specific to the prefix. 
@@ -88,7 +87,7 @@ namespace VelreFen.WeldaTro
 		/// <summary>
 		/// The parent is WeldaTroSearchMILSTD when this object is built through the Data property.
 		/// </summary>
-		internal WeldaTroSearchMILSTDData( IviCust.IRepCapValue parent, IviCust.Core core )
+		internal WeldaTroSearchMILSTDData( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			Core   = core;		// Save the core object
 			Parent = parent;
@@ -100,7 +99,7 @@ namespace VelreFen.WeldaTro
 		/// <param name="parent">The parent object.</param>
 		/// <param name="core">The core object.</param>
 		/// <returns>The object being instantiated.</returns>
-		internal static IWeldaTroSearchMILSTDData Create( IviCust.IRepCapValue parent, IviCust.Core core )
+		internal static IWeldaTroSearchMILSTDData Create( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			return new WeldaTroSearchMILSTDData( parent, core );
 		}

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using Ivi.Driver;
-using IviCust = IVINET.Internal;
 namespace VelreFen.WeldaTro
 {
 	/// <summary>
@@ -8,7 +7,7 @@ namespace VelreFen.WeldaTro
 	/// written with no cross-checks.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class WeldaTroSearchMILSTDStatus : IWeldaTroSearchMILSTDStatus, IviCust.IRepCapValue, IIviRepeatedCapabilityIdentification
+	public class WeldaTroSearchMILSTDStatus : IWeldaTroSearchMILSTDStatus, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		#region IWeldaTroSearchMILSTDStatus Interface
 		/// <summary>
@@ -80,12 +79,12 @@ namespace VelreFen.WeldaTro
 		/// <summary>
 		/// Gets or sets the parent RepeatedCapability object. 
 		/// </summary>
-		public IviCust.IRepCapValue Parent { get; set; }
+		public IVINET.Internal.IRepCapValue Parent { get; set; }
 
 		/// <summary>
 		/// Gets or sets the core object. 
 		/// </summary>
-		internal IviCust.Core Core { get; set; }	
+		internal IVINET.Internal.Core Core { get; set; }	
 
 		/// <summary>
 		/// Gets the name of the RepeatedCapability specific to the prefix. 
@@ -102,7 +101,7 @@ namespace VelreFen.WeldaTro
 		/// <summary>
 		/// The parent is WeldaTroSearchMILSTD when this object is built through the Status property.
 		/// </summary>
-		internal WeldaTroSearchMILSTDStatus( IviCust.IRepCapValue parent, IviCust.Core core )
+		internal WeldaTroSearchMILSTDStatus( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			Core   = core;		// Save the core object
 			Parent = parent;
@@ -114,7 +113,7 @@ namespace VelreFen.WeldaTro
 		/// <param name="parent">The parent object.</param>
 		/// <param name="core">The core object.</param>
 		/// <returns>The object being instantiated.</returns>
-		internal static IWeldaTroSearchMILSTDStatus Create( IviCust.IRepCapValue parent, IviCust.Core core )
+		internal static IWeldaTroSearchMILSTDStatus Create( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core )
 		{
 			return new WeldaTroSearchMILSTDStatus( parent, core );
 		}
