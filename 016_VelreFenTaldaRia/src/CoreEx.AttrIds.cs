@@ -2,7 +2,7 @@ namespace VelreFen.TaldaRia
 {
     internal partial class CoreEx
     {
-        // IDs of the attributes 3200..3299 (see _CreateAttr_3200_3299 in Core.Ex.cs).
+        // IDs of the attributes 3200..3299 (see _CreateAttr_3200_3299 in CoreEx.Attributes3200_3299.cs).
         internal const long TALDARIA_ATTR_SPECT_SPECTROGRAM_ENABLED = 0xC80;
         internal const long TALDARIA_ATTR_SPECT_COUPLED_SPECTRUM = 0xC81;
         internal const long TALDARIA_ATTR_SPECT_ENABLE_TIMELINE = 0xC82;
