@@ -20,17 +20,17 @@ namespace VelreFen.TaldaRia
 			// The ID is turned into a zero-based case index: 1800 gives case 0 and 1899 gives case
 			// 99. Each case passes back 1800 plus its own case number as the attribute ID, so a
 			// case label and the ID inside it must change together.
-			long xx = (id - 1800);
+			long idOffset = (id - 1800);
 			// Any ID below 1800 or above 1899 is rejected here, before the switch runs. Negative
 			// offsets and offsets of 100 or more never reach a case.
-			if(xx < 0 || xx >= 100)
+			if(idOffset < 0 || idOffset >= 100)
 				throw new Exception(String.Format("_CreateAttr_1800_1899: Unknown attribute ID {0}", id));
 
 			// Every case follows one pattern: ID, display name, type, access, default, and then
 			// command, callbacks and required option in the initializer. Enum-typed entries leave
 			// out the AttrDataType argument and pass the range table's Generic member before the
 			// default instead.
-			switch(xx)
+			switch(idOffset)
 			{
 		case 0: 
 				// Boolean enable switches like this one default to false and read and write

@@ -12,15 +12,15 @@ namespace VelreFen.TaldaRia
         /// </summary>
         private IVINET.Internal.Attr _CreateAttr_1900_1999(long id)
         {
-            long IVINET_switch_value;
+            long idOffset;
             // The ID is shifted so the block starts at zero. This lets the case label equal the ID
             // minus 1900. For example, ID 1950 becomes 50 and is served by case 50.
-            IVINET_switch_value = (id - 1900);
+            idOffset = (id - 1900);
             // A single unsigned compare rejects IDs on both sides of the block. ID 2000 gives 100,
             // which is above 99. ID 1899 gives -1, which as a ulong is 18446744073709551615, also
             // above 99. Both fall through to the throw at the end.
-            if ((ulong) IVINET_switch_value <= 99)
-            switch ((uint) IVINET_switch_value)
+            if ((ulong) idOffset <= 99)
+            switch ((uint) idOffset)
             {
                 // Each case label must stay equal to its own id argument minus 1900. The id is
                 // written twice, once in the label and once in the constructor. If they drift

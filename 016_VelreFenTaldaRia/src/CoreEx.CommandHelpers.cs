@@ -147,9 +147,9 @@ namespace VelreFen.TaldaRia
         /// </summary>
         private object queryAppendMaskName(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at, string context)
         {
-            string p_1 = GetAttributeString(1369L);
+            string maskName = GetAttributeString(1369L);
             string cmdBuffer = buildQueryCommand(repCapValues, at);
-            cmdBuffer = cmdBuffer + " " + "'" + p_1 + "'";
+            cmdBuffer = cmdBuffer + " " + "'" + maskName + "'";
             return queryAnyAttrDataType(cmdBuffer, at, context);
         }
 
@@ -230,8 +230,8 @@ namespace VelreFen.TaldaRia
         /// </summary>
         private object queryFormatMaskNameViolation(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at, int violation, string context)
         {
-            string arg_1 = "'" + GetAttributeString(1369L) + "'";
-            string cmdBuffer = buildQueryCommand(repCapValues, at, arg_1);
+            string arguments = "'" + GetAttributeString(1369L) + "'";
+            string cmdBuffer = buildQueryCommand(repCapValues, at, arguments);
             cmdBuffer = cmdBuffer.Replace("<Violation>", violation.ToString(System.Globalization.CultureInfo.InvariantCulture));
             return queryAnyAttrDataType(cmdBuffer, at, context);
         }
@@ -241,8 +241,8 @@ namespace VelreFen.TaldaRia
         /// </summary>
         private object queryFormatSearchName(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at, string context)
         {
-            string arg_1 = "'" + GetAttributeString(1436L) + "'";
-            string cmdBuffer = buildQueryCommand(repCapValues, at, arg_1);
+            string arguments = "'" + GetAttributeString(1436L) + "'";
+            string cmdBuffer = buildQueryCommand(repCapValues, at, arguments);
             return queryAnyAttrDataType(cmdBuffer, at, context);
         }
 
@@ -252,16 +252,16 @@ namespace VelreFen.TaldaRia
         /// </summary>
         private object queryFormatSearchNameFrame(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at, int frame, string context)
         {
-            string arg_1 = "'" + GetAttributeString(1436L) + "'";
-            string cmdBuffer = buildQueryCommand(repCapValues, at, arg_1);
+            string arguments = "'" + GetAttributeString(1436L) + "'";
+            string cmdBuffer = buildQueryCommand(repCapValues, at, arguments);
             cmdBuffer = cmdBuffer.Replace("<Frame>", frame.ToString(System.Globalization.CultureInfo.InvariantCulture));
             return queryAnyAttrDataType(cmdBuffer, at, context);
         }
 
         private object queryFormatSearchNameFrameWord(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at, int frame, long word, string context)
         {
-            string arg_1 = "'" + GetAttributeString(1436L) + "'";
-            string cmdBuffer = buildQueryCommand(repCapValues, at, arg_1);
+            string arguments = "'" + GetAttributeString(1436L) + "'";
+            string cmdBuffer = buildQueryCommand(repCapValues, at, arguments);
             cmdBuffer = cmdBuffer.Replace("<Frame>", frame.ToString(System.Globalization.CultureInfo.InvariantCulture));
             cmdBuffer = cmdBuffer.Replace("<Word>", word.ToString(System.Globalization.CultureInfo.InvariantCulture));
             return queryAnyAttrDataType(cmdBuffer, at, context);
@@ -278,11 +278,11 @@ namespace VelreFen.TaldaRia
         /// </summary>
         private object queryFormatSearchNameSource(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at, string context)
         {
-            string p_1 = GetAttributeString(1436L);
-            SearchSource p_2 = GetAttributeEnum<SearchSource>(1437L);
+            string searchName = GetAttributeString(1436L);
+            SearchSource searchSource = GetAttributeEnum<SearchSource>(1437L);
             // There is no space after the comma between the name and the source.
-            var arg_1 = "'" + p_1 + "'," + TaldaRia_rngSearchSource.GetCmdString(p_2);
-            string cmdBuffer = buildQueryCommand(repCapValues, at, arg_1);
+            var arguments = "'" + searchName + "'," + TaldaRia_rngSearchSource.GetCmdString(searchSource);
+            string cmdBuffer = buildQueryCommand(repCapValues, at, arguments);
             return queryAnyAttrDataType(cmdBuffer, at, context);
         }
 
@@ -299,10 +299,10 @@ namespace VelreFen.TaldaRia
             var isSearch = query.StartsWith("SEAR");
             if (isSearch)
             {
-                string p_1 = GetAttributeString(1436L);
+                string searchName = GetAttributeString(1436L);
                 // The search form carries the quoted search name followed by a comma. The packet
                 // type is then added directly after it.
-                stringBuilder.Append(" '").Append(p_1).Append("',");
+                stringBuilder.Append(" '").Append(searchName).Append("',");
             }
             else
             {
@@ -312,8 +312,8 @@ namespace VelreFen.TaldaRia
             // The search and non-search forms read the packet type from different attributes. Both
             // are converted through the same range table.
             long packetTypeAttrID = isSearch ? 1835L : 668L;
-            USBPDPacketType p_2 = GetAttributeEnum<USBPDPacketType>(packetTypeAttrID);
-            var commandParameter = TaldaRia_rngUSBPDPacketType.GetCmdString(p_2);
+            USBPDPacketType packetType = GetAttributeEnum<USBPDPacketType>(packetTypeAttrID);
+            var commandParameter = TaldaRia_rngUSBPDPacketType.GetCmdString(packetType);
             stringBuilder.Append(commandParameter);
             return queryAnyAttrDataType(stringBuilder.ToString(), at, context);
         }
@@ -341,9 +341,9 @@ namespace VelreFen.TaldaRia
         {
             if (!string.IsNullOrEmpty(at.Command))
             {
-                string p_1 = GetAttributeString(1369L);
+                string maskName = GetAttributeString(1369L);
                 // The mask name goes between the command and the value, as in "CMD 'name',value".
-                string cmdBuffer = buildWriteCommandAppend(repCapValues, at, "'" + p_1 + "'", value);
+                string cmdBuffer = buildWriteCommandAppend(repCapValues, at, "'" + maskName + "'", value);
                 WriteAttrCommand(at, cmdBuffer);
                 if (!at.DontCheckStatus)
                 {
@@ -438,8 +438,8 @@ namespace VelreFen.TaldaRia
         {
             if (!string.IsNullOrEmpty(at.Command))
             {
-                string p_1 = GetAttributeString(1436L);
-                string cmdBuffer = buildWriteCommandAppend(repCapValues, at, "'" + p_1 + "'", value);
+                string searchName = GetAttributeString(1436L);
+                string cmdBuffer = buildWriteCommandAppend(repCapValues, at, "'" + searchName + "'", value);
                 WriteAttrCommand(at, cmdBuffer);
                 if (!at.DontCheckStatus)
                 {
@@ -453,10 +453,10 @@ namespace VelreFen.TaldaRia
         {
             if (!string.IsNullOrEmpty(at.Command))
             {
-                string p_1 = GetAttributeString(1436L);
+                string searchName = GetAttributeString(1436L);
                 // The search name and value are assembled first. <Frame> is then replaced across
                 // the whole command.
-                string cmdBuffer = buildWriteCommandAppend(repCapValues, at, "'" + p_1 + "'", value);
+                string cmdBuffer = buildWriteCommandAppend(repCapValues, at, "'" + searchName + "'", value);
                 cmdBuffer = cmdBuffer.Replace("<Frame>", frame.ToString(System.Globalization.CultureInfo.InvariantCulture));
                 WriteAttrCommand(at, cmdBuffer);
                 if (!at.DontCheckStatus)
@@ -471,12 +471,12 @@ namespace VelreFen.TaldaRia
         {
             if (!string.IsNullOrEmpty(at.Command))
             {
-                string p_1 = GetAttributeString(1436L);
-                SearchSource p_2 = GetAttributeEnum<SearchSource>(1437L);
+                string searchName = GetAttributeString(1436L);
+                SearchSource searchSource = GetAttributeEnum<SearchSource>(1437L);
                 // Same argument shape as queryFormatSearchNameSource. The value follows after one
                 // more comma, as in "CMD 'S1',SRC,value".
-                var arg_1 = "'" + p_1 + "'," + TaldaRia_rngSearchSource.GetCmdString(p_2);
-                string cmdBuffer = buildWriteCommandAppend(repCapValues, at, arg_1, value);
+                var arguments = "'" + searchName + "'," + TaldaRia_rngSearchSource.GetCmdString(searchSource);
+                string cmdBuffer = buildWriteCommandAppend(repCapValues, at, arguments, value);
                 WriteAttrCommand(at, cmdBuffer);
                 if (!at.DontCheckStatus)
                 {
@@ -496,15 +496,15 @@ namespace VelreFen.TaldaRia
                 System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder();
                 if (isSearch)
                 {
-                    string p_1 = GetAttributeString(1436L);
+                    string searchName = GetAttributeString(1436L);
                     // The comma after the quoted name separates it from the packet type.
                     // buildWriteCommandAppend then adds the space before this argument and the
                     // comma before the value.
-                    stringBuilder.Append($"'{p_1}',");
+                    stringBuilder.Append($"'{searchName}',");
                 }
                 long packetTypeAttrID = isSearch ? 1835L : 668L;
-                USBPDPacketType p_2 = GetAttributeEnum<USBPDPacketType>(packetTypeAttrID);
-                string commandParameter = TaldaRia_rngUSBPDPacketType.GetCmdString(p_2);
+                USBPDPacketType packetType = GetAttributeEnum<USBPDPacketType>(packetTypeAttrID);
+                string commandParameter = TaldaRia_rngUSBPDPacketType.GetCmdString(packetType);
                 stringBuilder.Append(commandParameter);
                 // Resulting shape: "CMD 'S1',TYPE,value" for search commands, and "CMD TYPE,value"
                 // otherwise.
@@ -543,26 +543,26 @@ namespace VelreFen.TaldaRia
         /// </summary>
         public object taldaria_Format1000BASE_T1FrameRepCapInt32_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            int p_1 = GetAttributeInt(2766L);
-            return queryFormatFrame(repCapValues, at, p_1, "taldaria_Format1000BASE_T1FrameRepCapInt32_ReadCallback");
+            int frame = GetAttributeInt(2766L);
+            return queryFormatFrame(repCapValues, at, frame, "taldaria_Format1000BASE_T1FrameRepCapInt32_ReadCallback");
         }
 
         public object taldaria_Format1000BASE_T1FrameRepCapInt64_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            int p_1 = GetAttributeInt(2766L);
-            return queryFormatFrame(repCapValues, at, p_1, "taldaria_Format1000BASE_T1FrameRepCapInt64_ReadCallback");
+            int frame = GetAttributeInt(2766L);
+            return queryFormatFrame(repCapValues, at, frame, "taldaria_Format1000BASE_T1FrameRepCapInt64_ReadCallback");
         }
 
         public object taldaria_Format1000BASE_T1FrameRepCapReal64_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            int p_1 = GetAttributeInt(2766L);
-            return queryFormatFrame(repCapValues, at, p_1, "taldaria_Format1000BASE_T1FrameRepCapReal64_ReadCallback");
+            int frame = GetAttributeInt(2766L);
+            return queryFormatFrame(repCapValues, at, frame, "taldaria_Format1000BASE_T1FrameRepCapReal64_ReadCallback");
         }
 
         public object taldaria_Format1000BASE_T1FrameRepCapString_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            int p_1 = GetAttributeInt(2766L);
-            return queryFormatFrame(repCapValues, at, p_1, "taldaria_Format1000BASE_T1FrameRepCapString_ReadCallback");
+            int frame = GetAttributeInt(2766L);
+            return queryFormatFrame(repCapValues, at, frame, "taldaria_Format1000BASE_T1FrameRepCapString_ReadCallback");
         }
 
         /// <summary>
@@ -571,60 +571,60 @@ namespace VelreFen.TaldaRia
         /// </summary>
         public object taldaria_Format1000BASE_T1WordRepCapInt32_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            int p_1 = GetAttributeInt(2766L);
-            long p_2 = GetAttributeInt64(2780L);
-            return queryFormatFrameWord(repCapValues, at, p_1, p_2, "taldaria_Format1000BASE_T1WordRepCapInt32_ReadCallback");
+            int frame = GetAttributeInt(2766L);
+            long word = GetAttributeInt64(2780L);
+            return queryFormatFrameWord(repCapValues, at, frame, word, "taldaria_Format1000BASE_T1WordRepCapInt32_ReadCallback");
         }
 
         public object taldaria_Format1000BASE_T1WordRepCapString_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            int p_1 = GetAttributeInt(2766L);
-            long p_2 = GetAttributeInt64(2780L);
-            return queryFormatFrameWord(repCapValues, at, p_1, p_2, "taldaria_Format1000BASE_T1WordRepCapString_ReadCallback");
+            int frame = GetAttributeInt(2766L);
+            long word = GetAttributeInt64(2780L);
+            return queryFormatFrameWord(repCapValues, at, frame, word, "taldaria_Format1000BASE_T1WordRepCapString_ReadCallback");
         }
 
         public object taldaria_Format100BASE_T1FrameRepCapInt32_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            int p_1 = GetAttributeInt(2736L);
-            return queryFormatFrame(repCapValues, at, p_1, "taldaria_Format100BASE_T1FrameRepCapInt32_ReadCallback");
+            int frame = GetAttributeInt(2736L);
+            return queryFormatFrame(repCapValues, at, frame, "taldaria_Format100BASE_T1FrameRepCapInt32_ReadCallback");
         }
 
         public object taldaria_Format100BASE_T1FrameRepCapInt64_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            int p_1 = GetAttributeInt(2736L);
-            return queryFormatFrame(repCapValues, at, p_1, "taldaria_Format100BASE_T1FrameRepCapInt64_ReadCallback");
+            int frame = GetAttributeInt(2736L);
+            return queryFormatFrame(repCapValues, at, frame, "taldaria_Format100BASE_T1FrameRepCapInt64_ReadCallback");
         }
 
         public object taldaria_Format100BASE_T1FrameRepCapReal64_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            int p_1 = GetAttributeInt(2736L);
-            return queryFormatFrame(repCapValues, at, p_1, "taldaria_Format100BASE_T1FrameRepCapReal64_ReadCallback");
+            int frame = GetAttributeInt(2736L);
+            return queryFormatFrame(repCapValues, at, frame, "taldaria_Format100BASE_T1FrameRepCapReal64_ReadCallback");
         }
 
         public object taldaria_Format100BASE_T1FrameRepCapString_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            int p_1 = GetAttributeInt(2736L);
-            return queryFormatFrame(repCapValues, at, p_1, "taldaria_Format100BASE_T1FrameRepCapString_ReadCallback");
+            int frame = GetAttributeInt(2736L);
+            return queryFormatFrame(repCapValues, at, frame, "taldaria_Format100BASE_T1FrameRepCapString_ReadCallback");
         }
 
         public object taldaria_Format100BASE_T1WordRepCapInt32_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            int p_1 = GetAttributeInt(2736L);
-            int p_2 = GetAttributeInt(2749L);
-            return queryFormatFrameWord(repCapValues, at, p_1, p_2, "taldaria_Format100BASE_T1WordRepCapInt32_ReadCallback");
+            int frame = GetAttributeInt(2736L);
+            int word = GetAttributeInt(2749L);
+            return queryFormatFrameWord(repCapValues, at, frame, word, "taldaria_Format100BASE_T1WordRepCapInt32_ReadCallback");
         }
 
         public object taldaria_Format100BASE_T1WordRepCapString_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            int p_1 = GetAttributeInt(2736L);
-            int p_2 = GetAttributeInt(2749L);
-            return queryFormatFrameWord(repCapValues, at, p_1, p_2, "taldaria_Format100BASE_T1WordRepCapString_ReadCallback");
+            int frame = GetAttributeInt(2736L);
+            int word = GetAttributeInt(2749L);
+            return queryFormatFrameWord(repCapValues, at, frame, word, "taldaria_Format100BASE_T1WordRepCapString_ReadCallback");
         }
 
         public object taldaria_FormatAudioFrameRepCap_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            int p_1 = GetAttributeInt(2310L);
-            return queryFormatFrame(repCapValues, at, p_1, "taldaria_FormatAudioFrameRepCap_ReadCallback");
+            int frame = GetAttributeInt(2310L);
+            return queryFormatFrame(repCapValues, at, frame, "taldaria_FormatAudioFrameRepCap_ReadCallback");
         }
 
         /// <summary>
@@ -633,40 +633,40 @@ namespace VelreFen.TaldaRia
         /// </summary>
         public object taldaria_FormatCANByteRepCapInt32_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            int p_1 = GetAttributeInt(2246L);
-            int p_2 = GetAttributeInt(2268L);
-            return queryFormatFrameByte(repCapValues, at, p_1, p_2, "taldaria_FormatCANByteRepCapInt32_ReadCallback");
+            int frame = GetAttributeInt(2246L);
+            int bytePosition = GetAttributeInt(2268L);
+            return queryFormatFrameByte(repCapValues, at, frame, bytePosition, "taldaria_FormatCANByteRepCapInt32_ReadCallback");
         }
 
         public object taldaria_FormatCANFrameRepCapInt32_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            int p_1 = GetAttributeInt(2246L);
-            return queryFormatFrame(repCapValues, at, p_1, "taldaria_FormatCANFrameRepCapInt32_ReadCallback");
+            int frame = GetAttributeInt(2246L);
+            return queryFormatFrame(repCapValues, at, frame, "taldaria_FormatCANFrameRepCapInt32_ReadCallback");
         }
 
         public object taldaria_FormatCANFrameRepCapInt64_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            int p_1 = GetAttributeInt(2246L);
-            return queryFormatFrame(repCapValues, at, p_1, "taldaria_FormatCANFrameRepCapInt64_ReadCallback");
+            int frame = GetAttributeInt(2246L);
+            return queryFormatFrame(repCapValues, at, frame, "taldaria_FormatCANFrameRepCapInt64_ReadCallback");
         }
 
         public object taldaria_FormatCANFrameRepCapReal64_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            int p_1 = GetAttributeInt(2246L);
-            return queryFormatFrame(repCapValues, at, p_1, "taldaria_FormatCANFrameRepCapReal64_ReadCallback");
+            int frame = GetAttributeInt(2246L);
+            return queryFormatFrame(repCapValues, at, frame, "taldaria_FormatCANFrameRepCapReal64_ReadCallback");
         }
 
         public object taldaria_FormatCANFrameRepCapString_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            int p_1 = GetAttributeInt(2246L);
-            return queryFormatFrame(repCapValues, at, p_1, "taldaria_FormatCANFrameRepCapString_ReadCallback");
+            int frame = GetAttributeInt(2246L);
+            return queryFormatFrame(repCapValues, at, frame, "taldaria_FormatCANFrameRepCapString_ReadCallback");
         }
 
         public object taldaria_FormatDDRFieldRepCapInt32_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            int p_1 = GetAttributeInt(2634L);
-            int p_2 = GetAttributeInt(2640L);
-            return queryFormatFrameField(repCapValues, at, p_1, p_2, "taldaria_FormatDDRFieldRepCapInt32_ReadCallback");
+            int frame = GetAttributeInt(2634L);
+            int fieldIndex = GetAttributeInt(2640L);
+            return queryFormatFrameField(repCapValues, at, frame, fieldIndex, "taldaria_FormatDDRFieldRepCapInt32_ReadCallback");
         }
 
         /// <summary>
@@ -675,34 +675,34 @@ namespace VelreFen.TaldaRia
         /// </summary>
         public object taldaria_FormatDDRFieldRepCapReal64_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            int p_1 = GetAttributeInt(2634L);
-            int p_2 = GetAttributeInt(2640L);
-            return queryFormatFrameField(repCapValues, at, p_1, p_2, "taldaria_FormatDDRFieldRepCapReal64_ReadCallback");
+            int frame = GetAttributeInt(2634L);
+            int fieldIndex = GetAttributeInt(2640L);
+            return queryFormatFrameField(repCapValues, at, frame, fieldIndex, "taldaria_FormatDDRFieldRepCapReal64_ReadCallback");
         }
 
         public object taldaria_FormatDDRFieldRepCapString_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            int p_1 = GetAttributeInt(2634L);
-            int p_2 = GetAttributeInt(2640L);
-            return queryFormatFrameField(repCapValues, at, p_1, p_2, "taldaria_FormatDDRFieldRepCapString_ReadCallback");
+            int frame = GetAttributeInt(2634L);
+            int fieldIndex = GetAttributeInt(2640L);
+            return queryFormatFrameField(repCapValues, at, frame, fieldIndex, "taldaria_FormatDDRFieldRepCapString_ReadCallback");
         }
 
         public object taldaria_FormatDDRFrameRepCapInt32_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            int p_1 = GetAttributeInt(2634L);
-            return queryFormatFrame(repCapValues, at, p_1, "taldaria_FormatDDRFrameRepCapInt32_ReadCallback");
+            int frame = GetAttributeInt(2634L);
+            return queryFormatFrame(repCapValues, at, frame, "taldaria_FormatDDRFrameRepCapInt32_ReadCallback");
         }
 
         public object taldaria_FormatDDRFrameRepCapReal64_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            int p_1 = GetAttributeInt(2634L);
-            return queryFormatFrame(repCapValues, at, p_1, "taldaria_FormatDDRFrameRepCapReal64_ReadCallback");
+            int frame = GetAttributeInt(2634L);
+            return queryFormatFrame(repCapValues, at, frame, "taldaria_FormatDDRFrameRepCapReal64_ReadCallback");
         }
 
         public object taldaria_FormatDeembeddingComponentRepCapBoolean_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            int p_1 = GetAttributeInt(2951L);
-            return queryFormatComponent(repCapValues, at, p_1, "taldaria_FormatDeembeddingComponentRepCapBoolean_ReadCallback");
+            int component = GetAttributeInt(2951L);
+            return queryFormatComponent(repCapValues, at, component, "taldaria_FormatDeembeddingComponentRepCapBoolean_ReadCallback");
         }
 
         /// <summary>
@@ -711,44 +711,44 @@ namespace VelreFen.TaldaRia
         /// </summary>
         public void taldaria_FormatDeembeddingComponentRepCapBoolean_WriteCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at, Object value)
         {
-            int p_1 = GetAttributeInt(2951L);
-            writeFormatComponent(repCapValues, at, value, p_1);
+            int component = GetAttributeInt(2951L);
+            writeFormatComponent(repCapValues, at, value, component);
         }
 
         public object taldaria_FormatDeembeddingComponentRepCapInt32_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            int p_1 = GetAttributeInt(2951L);
-            return queryFormatComponent(repCapValues, at, p_1, "taldaria_FormatDeembeddingComponentRepCapInt32_ReadCallback");
+            int component = GetAttributeInt(2951L);
+            return queryFormatComponent(repCapValues, at, component, "taldaria_FormatDeembeddingComponentRepCapInt32_ReadCallback");
         }
 
         public void taldaria_FormatDeembeddingComponentRepCapInt32_WriteCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at, Object value)
         {
-            int p_1 = GetAttributeInt(2951L);
-            writeFormatComponent(repCapValues, at, value, p_1);
+            int component = GetAttributeInt(2951L);
+            writeFormatComponent(repCapValues, at, value, component);
         }
 
         public object taldaria_FormatDeembeddingComponentRepCapReal64_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            int p_1 = GetAttributeInt(2951L);
-            return queryFormatComponent(repCapValues, at, p_1, "taldaria_FormatDeembeddingComponentRepCapReal64_ReadCallback");
+            int component = GetAttributeInt(2951L);
+            return queryFormatComponent(repCapValues, at, component, "taldaria_FormatDeembeddingComponentRepCapReal64_ReadCallback");
         }
 
         public void taldaria_FormatDeembeddingComponentRepCapReal64_WriteCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at, Object value)
         {
-            int p_1 = GetAttributeInt(2951L);
-            writeFormatComponent(repCapValues, at, value, p_1);
+            int component = GetAttributeInt(2951L);
+            writeFormatComponent(repCapValues, at, value, component);
         }
 
         public object taldaria_FormatDeembeddingComponentRepCapString_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            int p_1 = GetAttributeInt(2951L);
-            return queryFormatComponent(repCapValues, at, p_1, "taldaria_FormatDeembeddingComponentRepCapString_ReadCallback");
+            int component = GetAttributeInt(2951L);
+            return queryFormatComponent(repCapValues, at, component, "taldaria_FormatDeembeddingComponentRepCapString_ReadCallback");
         }
 
         public void taldaria_FormatDeembeddingComponentRepCapString_WriteCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at, Object value)
         {
-            int p_1 = GetAttributeInt(2951L);
-            writeFormatComponent(repCapValues, at, value, p_1);
+            int component = GetAttributeInt(2951L);
+            writeFormatComponent(repCapValues, at, value, component);
         }
 
         /// <summary>
@@ -757,26 +757,26 @@ namespace VelreFen.TaldaRia
         /// </summary>
         public object taldaria_FormatExternalFrontendMultiBandRepCapReal64_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            int p_1 = GetAttributeInt(3178L);
-            return queryFormatMultiBand(repCapValues, at, p_1, "taldaria_FormatExternalFrontendMultiBandRepCapReal64_ReadCallback");
+            int multiBand = GetAttributeInt(3178L);
+            return queryFormatMultiBand(repCapValues, at, multiBand, "taldaria_FormatExternalFrontendMultiBandRepCapReal64_ReadCallback");
         }
 
         public object taldaria_FormatExternalFrontendMultiBandRepCapString_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            int p_1 = GetAttributeInt(3178L);
-            return queryFormatMultiBand(repCapValues, at, p_1, "taldaria_FormatExternalFrontendMultiBandRepCapString_ReadCallback");
+            int multiBand = GetAttributeInt(3178L);
+            return queryFormatMultiBand(repCapValues, at, multiBand, "taldaria_FormatExternalFrontendMultiBandRepCapString_ReadCallback");
         }
 
         public object taldaria_FormatFlexRayFrameRepCapInt32_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            int p_1 = GetAttributeInt(2285L);
-            return queryFormatFrame(repCapValues, at, p_1, "taldaria_FormatFlexRayFrameRepCapInt32_ReadCallback");
+            int frame = GetAttributeInt(2285L);
+            return queryFormatFrame(repCapValues, at, frame, "taldaria_FormatFlexRayFrameRepCapInt32_ReadCallback");
         }
 
         public object taldaria_FormatFlexRayFrameRepCapReal64_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at)
         {
-            int p_1 = GetAttributeInt(2285L);
-            return queryFormatFrame(repCapValues, at, p_1, "taldaria_FormatFlexRayFrameRepCapReal64_ReadCallback");
+            int frame = GetAttributeInt(2285L);
+            return queryFormatFrame(repCapValues, at, frame, "taldaria_FormatFlexRayFrameRepCapReal64_ReadCallback");
         }
 
     }

@@ -6,16 +6,16 @@ namespace VelreFen.TaldaRia
     internal partial class CoreEx : Core
     {
         /// <summary>
-        /// The frame type selected in another attribute is read each time, so changing that
+        /// The frame selected in another attribute is read each time, so changing that
         /// attribute redirects this read to another frame without any extra state here.
         /// </summary>
         public object taldaria_FormatFlexRayFrameRepCapString_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
             // Read again on every call rather than cached in this class, so the newest selection
             // is always used.
-            Int32 frameType = this.GetAttributeInt(2285L);
+            Int32 frame = this.GetAttributeInt(2285L);
 
-            return queryFormatFrame(repCapValues, at, frameType, "taldaria_FormatFlexRayFrameRepCapString_ReadCallback");
+            return queryFormatFrame(repCapValues, at, frame, "taldaria_FormatFlexRayFrameRepCapString_ReadCallback");
         }
 
 
@@ -53,68 +53,68 @@ namespace VelreFen.TaldaRia
         {
             // Frame type and byte position are both taken from their selector attributes at call
             // time. The same pair is used by all the I2C byte reads.
-            Int32 frameType = this.GetAttributeInt(2133L);
+            Int32 frame = this.GetAttributeInt(2133L);
             Int32 bytePosition = this.GetAttributeInt(2150L);
 
-            return queryFormatFrameByte(repCapValues, at, frameType, bytePosition, "taldaria_FormatI2CByteRepCapBoolean_ReadCallback");
+            return queryFormatFrameByte(repCapValues, at, frame, bytePosition, "taldaria_FormatI2CByteRepCapBoolean_ReadCallback");
         }
 
 
         public object taldaria_FormatI2CByteRepCapInt32_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
-            Int32 frameType = this.GetAttributeInt(2133L);
+            Int32 frame = this.GetAttributeInt(2133L);
             Int32 bytePosition = this.GetAttributeInt(2150L);
 
-            return queryFormatFrameByte(repCapValues, at, frameType, bytePosition, "taldaria_FormatI2CByteRepCapInt32_ReadCallback");
+            return queryFormatFrameByte(repCapValues, at, frame, bytePosition, "taldaria_FormatI2CByteRepCapInt32_ReadCallback");
         }
 
 
         public object taldaria_FormatI2CByteRepCapReal64_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
-            Int32 frameType = this.GetAttributeInt(2133L);
+            Int32 frame = this.GetAttributeInt(2133L);
             Int32 bytePosition = this.GetAttributeInt(2150L);
 
-            return queryFormatFrameByte(repCapValues, at, frameType, bytePosition, "taldaria_FormatI2CByteRepCapReal64_ReadCallback");
+            return queryFormatFrameByte(repCapValues, at, frame, bytePosition, "taldaria_FormatI2CByteRepCapReal64_ReadCallback");
         }
 
 
         public object taldaria_FormatI2CFrameRepCapBoolean_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
-            Int32 frameType = this.GetAttributeInt(2133L);
+            Int32 frame = this.GetAttributeInt(2133L);
 
-            return queryFormatFrame(repCapValues, at, frameType, "taldaria_FormatI2CFrameRepCapBoolean_ReadCallback");
+            return queryFormatFrame(repCapValues, at, frame, "taldaria_FormatI2CFrameRepCapBoolean_ReadCallback");
         }
 
 
         public object taldaria_FormatI2CFrameRepCapInt32_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
-            Int32 frameType = this.GetAttributeInt(2133L);
+            Int32 frame = this.GetAttributeInt(2133L);
 
-            return queryFormatFrame(repCapValues, at, frameType, "taldaria_FormatI2CFrameRepCapInt32_ReadCallback");
+            return queryFormatFrame(repCapValues, at, frame, "taldaria_FormatI2CFrameRepCapInt32_ReadCallback");
         }
 
 
         public object taldaria_FormatI2CFrameRepCapInt64_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
-            Int32 frameType = this.GetAttributeInt(2133L);
+            Int32 frame = this.GetAttributeInt(2133L);
 
-            return queryFormatFrame(repCapValues, at, frameType, "taldaria_FormatI2CFrameRepCapInt64_ReadCallback");
+            return queryFormatFrame(repCapValues, at, frame, "taldaria_FormatI2CFrameRepCapInt64_ReadCallback");
         }
 
 
         public object taldaria_FormatI2CFrameRepCapReal64_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
-            Int32 frameType = this.GetAttributeInt(2133L);
+            Int32 frame = this.GetAttributeInt(2133L);
 
-            return queryFormatFrame(repCapValues, at, frameType, "taldaria_FormatI2CFrameRepCapReal64_ReadCallback");
+            return queryFormatFrame(repCapValues, at, frame, "taldaria_FormatI2CFrameRepCapReal64_ReadCallback");
         }
 
 
         public object taldaria_FormatI2CFrameRepCapString_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
-            Int32 frameType = this.GetAttributeInt(2133L);
+            Int32 frame = this.GetAttributeInt(2133L);
 
-            return queryFormatFrame(repCapValues, at, frameType, "taldaria_FormatI2CFrameRepCapString_ReadCallback");
+            return queryFormatFrame(repCapValues, at, frame, "taldaria_FormatI2CFrameRepCapString_ReadCallback");
         }
 
 
@@ -197,42 +197,42 @@ namespace VelreFen.TaldaRia
 
         public object taldaria_FormatLINByteRepCapInt32_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
-            Int32 frameType = this.GetAttributeInt(2217L);
+            Int32 frame = this.GetAttributeInt(2217L);
             Int32 bytePosition = this.GetAttributeInt(2231L);
 
-            return queryFormatFrameByte(repCapValues, at, frameType, bytePosition, "taldaria_FormatLINByteRepCapInt32_ReadCallback");
+            return queryFormatFrameByte(repCapValues, at, frame, bytePosition, "taldaria_FormatLINByteRepCapInt32_ReadCallback");
         }
 
 
         public object taldaria_FormatLINFrameRepCapInt32_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
-            Int32 frameType = this.GetAttributeInt(2217L);
+            Int32 frame = this.GetAttributeInt(2217L);
 
-            return queryFormatFrame(repCapValues, at, frameType, "taldaria_FormatLINFrameRepCapInt32_ReadCallback");
+            return queryFormatFrame(repCapValues, at, frame, "taldaria_FormatLINFrameRepCapInt32_ReadCallback");
         }
 
 
         public object taldaria_FormatLINFrameRepCapInt64_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
-            Int32 frameType = this.GetAttributeInt(2217L);
+            Int32 frame = this.GetAttributeInt(2217L);
 
-            return queryFormatFrame(repCapValues, at, frameType, "taldaria_FormatLINFrameRepCapInt64_ReadCallback");
+            return queryFormatFrame(repCapValues, at, frame, "taldaria_FormatLINFrameRepCapInt64_ReadCallback");
         }
 
 
         public object taldaria_FormatLINFrameRepCapReal64_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
-            Int32 frameType = this.GetAttributeInt(2217L);
+            Int32 frame = this.GetAttributeInt(2217L);
 
-            return queryFormatFrame(repCapValues, at, frameType, "taldaria_FormatLINFrameRepCapReal64_ReadCallback");
+            return queryFormatFrame(repCapValues, at, frame, "taldaria_FormatLINFrameRepCapReal64_ReadCallback");
         }
 
 
         public object taldaria_FormatLINFrameRepCapString_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
-            Int32 frameType = this.GetAttributeInt(2217L);
+            Int32 frame = this.GetAttributeInt(2217L);
 
-            return queryFormatFrame(repCapValues, at, frameType, "taldaria_FormatLINFrameRepCapString_ReadCallback");
+            return queryFormatFrame(repCapValues, at, frame, "taldaria_FormatLINFrameRepCapString_ReadCallback");
         }
 
 
@@ -257,124 +257,124 @@ namespace VelreFen.TaldaRia
 
         public object taldaria_FormatManchesterNRZFrameFieldRepCapBoolean_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
-            // Frame fields use one selector for the frame type and another for the field index.
+            // Frame fields use one selector for the frame and another for the field index.
             // The frame-level callbacks below use a different index selector.
-            Int32 frameType = this.GetAttributeInt(2458L);
+            Int32 frame = this.GetAttributeInt(2458L);
             Int32 fieldIndex = this.GetAttributeInt(2477L);
 
-            return queryFormatFrameField(repCapValues, at, frameType, fieldIndex, "taldaria_FormatManchesterNRZFrameFieldRepCapBoolean_ReadCallback");
+            return queryFormatFrameField(repCapValues, at, frame, fieldIndex, "taldaria_FormatManchesterNRZFrameFieldRepCapBoolean_ReadCallback");
         }
 
 
         public void taldaria_FormatManchesterNRZFrameFieldRepCapBoolean_WriteCallback(RepCapItemCollection repCapValues, Attr at, Object value)
         {
-            Int32 frameType = this.GetAttributeInt(2458L);
+            Int32 frame = this.GetAttributeInt(2458L);
             Int32 fieldIndex = this.GetAttributeInt(2477L);
 
-            writeFormatFrameField(repCapValues, at, value, frameType, fieldIndex);
+            writeFormatFrameField(repCapValues, at, value, frame, fieldIndex);
         }
 
 
         public object taldaria_FormatManchesterNRZFrameFieldRepCapInt32_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
-            Int32 frameType = this.GetAttributeInt(2458L);
+            Int32 frame = this.GetAttributeInt(2458L);
             Int32 fieldIndex = this.GetAttributeInt(2477L);
 
-            return queryFormatFrameField(repCapValues, at, frameType, fieldIndex, "taldaria_FormatManchesterNRZFrameFieldRepCapInt32_ReadCallback");
+            return queryFormatFrameField(repCapValues, at, frame, fieldIndex, "taldaria_FormatManchesterNRZFrameFieldRepCapInt32_ReadCallback");
         }
 
 
         public void taldaria_FormatManchesterNRZFrameFieldRepCapInt32_WriteCallback(RepCapItemCollection repCapValues, Attr at, Object value)
         {
-            Int32 frameType = this.GetAttributeInt(2458L);
+            Int32 frame = this.GetAttributeInt(2458L);
             Int32 fieldIndex = this.GetAttributeInt(2477L);
 
-            writeFormatFrameField(repCapValues, at, value, frameType, fieldIndex);
+            writeFormatFrameField(repCapValues, at, value, frame, fieldIndex);
         }
 
 
         public object taldaria_FormatManchesterNRZFrameFieldRepCapRawString_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
-            Int32 frameType = this.GetAttributeInt(2458L);
+            Int32 frame = this.GetAttributeInt(2458L);
             Int32 fieldIndex = this.GetAttributeInt(2477L);
 
-            return queryFormatFrameField(repCapValues, at, frameType, fieldIndex, "taldaria_FormatManchesterNRZFrameFieldRepCapRawString_ReadCallback");
+            return queryFormatFrameField(repCapValues, at, frame, fieldIndex, "taldaria_FormatManchesterNRZFrameFieldRepCapRawString_ReadCallback");
         }
 
 
         public void taldaria_FormatManchesterNRZFrameFieldRepCapRawString_WriteCallback(RepCapItemCollection repCapValues, Attr at, Object value)
         {
-            Int32 frameType = this.GetAttributeInt(2458L);
+            Int32 frame = this.GetAttributeInt(2458L);
             Int32 fieldIndex = this.GetAttributeInt(2477L);
 
-            writeFormatFrameField(repCapValues, at, value, frameType, fieldIndex);
+            writeFormatFrameField(repCapValues, at, value, frame, fieldIndex);
         }
 
 
         public void taldaria_FormatManchesterNRZFrameRepCapEvent_WriteCallback(RepCapItemCollection repCapValues, Attr at, Object value)
         {
-            Int32 frameType = this.GetAttributeInt(2458L);
+            Int32 frame = this.GetAttributeInt(2458L);
             // The index comes from a different selector than the field callbacks above, so setting
             // one index does not move the other.
-            Int32 fieldIndex = this.GetAttributeInt(2466L);
+            Int32 cell = this.GetAttributeInt(2466L);
 
             // Event attributes carry no meaningful read, so only a write callback exists for them
             // here.
-            writeFormatFrameCell(repCapValues, at, value, frameType, fieldIndex);
+            writeFormatFrameCell(repCapValues, at, value, frame, cell);
         }
 
 
         public object taldaria_FormatManchesterNRZFrameRepCapInt32_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
-            Int32 frameType = this.GetAttributeInt(2458L);
-            Int32 fieldIndex = this.GetAttributeInt(2466L);
+            Int32 frame = this.GetAttributeInt(2458L);
+            Int32 cell = this.GetAttributeInt(2466L);
 
-            return queryFormatFrameCell(repCapValues, at, frameType, fieldIndex, "taldaria_FormatManchesterNRZFrameRepCapInt32_ReadCallback");
+            return queryFormatFrameCell(repCapValues, at, frame, cell, "taldaria_FormatManchesterNRZFrameRepCapInt32_ReadCallback");
         }
 
 
         public void taldaria_FormatManchesterNRZFrameRepCapInt32_WriteCallback(RepCapItemCollection repCapValues, Attr at, Object value)
         {
-            Int32 frameType = this.GetAttributeInt(2458L);
-            Int32 fieldIndex = this.GetAttributeInt(2466L);
+            Int32 frame = this.GetAttributeInt(2458L);
+            Int32 cell = this.GetAttributeInt(2466L);
 
-            writeFormatFrameCell(repCapValues, at, value, frameType, fieldIndex);
+            writeFormatFrameCell(repCapValues, at, value, frame, cell);
         }
 
 
         public object taldaria_FormatManchesterNRZFrameRepCapInt64_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
-            Int32 frameType = this.GetAttributeInt(2458L);
-            Int32 fieldIndex = this.GetAttributeInt(2466L);
+            Int32 frame = this.GetAttributeInt(2458L);
+            Int32 cell = this.GetAttributeInt(2466L);
 
-            return queryFormatFrameCell(repCapValues, at, frameType, fieldIndex, "taldaria_FormatManchesterNRZFrameRepCapInt64_ReadCallback");
+            return queryFormatFrameCell(repCapValues, at, frame, cell, "taldaria_FormatManchesterNRZFrameRepCapInt64_ReadCallback");
         }
 
 
         public void taldaria_FormatManchesterNRZFrameRepCapInt64_WriteCallback(RepCapItemCollection repCapValues, Attr at, Object value)
         {
-            Int32 frameType = this.GetAttributeInt(2458L);
-            Int32 fieldIndex = this.GetAttributeInt(2466L);
+            Int32 frame = this.GetAttributeInt(2458L);
+            Int32 cell = this.GetAttributeInt(2466L);
 
-            writeFormatFrameCell(repCapValues, at, value, frameType, fieldIndex);
+            writeFormatFrameCell(repCapValues, at, value, frame, cell);
         }
 
 
         public object taldaria_FormatManchesterNRZFrameRepCapString_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
-            Int32 frameType = this.GetAttributeInt(2458L);
-            Int32 fieldIndex = this.GetAttributeInt(2466L);
+            Int32 frame = this.GetAttributeInt(2458L);
+            Int32 cell = this.GetAttributeInt(2466L);
 
-            return queryFormatFrameCell(repCapValues, at, frameType, fieldIndex, "taldaria_FormatManchesterNRZFrameRepCapString_ReadCallback");
+            return queryFormatFrameCell(repCapValues, at, frame, cell, "taldaria_FormatManchesterNRZFrameRepCapString_ReadCallback");
         }
 
 
         public void taldaria_FormatManchesterNRZFrameRepCapString_WriteCallback(RepCapItemCollection repCapValues, Attr at, Object value)
         {
-            Int32 frameType = this.GetAttributeInt(2458L);
-            Int32 fieldIndex = this.GetAttributeInt(2466L);
+            Int32 frame = this.GetAttributeInt(2458L);
+            Int32 cell = this.GetAttributeInt(2466L);
 
-            writeFormatFrameCell(repCapValues, at, value, frameType, fieldIndex);
+            writeFormatFrameCell(repCapValues, at, value, frame, cell);
         }
 
 
@@ -692,114 +692,114 @@ namespace VelreFen.TaldaRia
 
         public object taldaria_FormatSearchNameTBTOFrameInt32_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
-            Int32 frameType = this.GetAttributeInt(2097L);
+            Int32 frame = this.GetAttributeInt(2097L);
 
-            return queryFormatSearchNameFrame(repCapValues, at, frameType, "taldaria_FormatSearchNameTBTOFrameInt32_ReadCallback");
+            return queryFormatSearchNameFrame(repCapValues, at, frame, "taldaria_FormatSearchNameTBTOFrameInt32_ReadCallback");
         }
 
 
         public object taldaria_FormatSearchNameTBTOFrameInt64_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
-            Int32 frameType = this.GetAttributeInt(2097L);
+            Int32 frame = this.GetAttributeInt(2097L);
 
-            return queryFormatSearchNameFrame(repCapValues, at, frameType, "taldaria_FormatSearchNameTBTOFrameInt64_ReadCallback");
+            return queryFormatSearchNameFrame(repCapValues, at, frame, "taldaria_FormatSearchNameTBTOFrameInt64_ReadCallback");
         }
 
 
         public object taldaria_FormatSearchNameTBTOFrameReal64_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
-            Int32 frameType = this.GetAttributeInt(2097L);
+            Int32 frame = this.GetAttributeInt(2097L);
 
-            return queryFormatSearchNameFrame(repCapValues, at, frameType, "taldaria_FormatSearchNameTBTOFrameReal64_ReadCallback");
+            return queryFormatSearchNameFrame(repCapValues, at, frame, "taldaria_FormatSearchNameTBTOFrameReal64_ReadCallback");
         }
 
 
         public object taldaria_FormatSearchNameTBTOFrameString_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
-            Int32 frameType = this.GetAttributeInt(2097L);
+            Int32 frame = this.GetAttributeInt(2097L);
 
-            return queryFormatSearchNameFrame(repCapValues, at, frameType, "taldaria_FormatSearchNameTBTOFrameString_ReadCallback");
+            return queryFormatSearchNameFrame(repCapValues, at, frame, "taldaria_FormatSearchNameTBTOFrameString_ReadCallback");
         }
 
 
         public object taldaria_FormatSearchNameTBTOWordInt32_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
-            Int32 frameType = this.GetAttributeInt(2097L);
+            Int32 frame = this.GetAttributeInt(2097L);
             // The word position is read as a 64-bit value, unlike the 32-bit word positions used
             // for other buses.
-            Int64 WordPostion = this.GetAttributeInt64(2110L);
+            Int64 word = this.GetAttributeInt64(2110L);
 
-            return queryFormatSearchNameFrameWord(repCapValues, at, frameType, WordPostion, "taldaria_FormatSearchNameTBTOWordInt32_ReadCallback");
+            return queryFormatSearchNameFrameWord(repCapValues, at, frame, word, "taldaria_FormatSearchNameTBTOWordInt32_ReadCallback");
         }
 
 
         public object taldaria_FormatSearchNameTBTOWordString_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
-            Int32 frameType = this.GetAttributeInt(2097L);
-            Int64 WordPostion = this.GetAttributeInt64(2110L);
+            Int32 frame = this.GetAttributeInt(2097L);
+            Int64 word = this.GetAttributeInt64(2110L);
 
-            return queryFormatSearchNameFrameWord(repCapValues, at, frameType, WordPostion, "taldaria_FormatSearchNameTBTOWordString_ReadCallback");
+            return queryFormatSearchNameFrameWord(repCapValues, at, frame, word, "taldaria_FormatSearchNameTBTOWordString_ReadCallback");
         }
 
 
         public object taldaria_FormatSPIFrameRepCapInt32_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
-            Int32 frameType = this.GetAttributeInt(2165L);
+            Int32 frame = this.GetAttributeInt(2165L);
 
-            return queryFormatFrame(repCapValues, at, frameType, "taldaria_FormatSPIFrameRepCapInt32_ReadCallback");
+            return queryFormatFrame(repCapValues, at, frame, "taldaria_FormatSPIFrameRepCapInt32_ReadCallback");
         }
 
 
         public object taldaria_FormatSPIFrameRepCapInt64_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
-            Int32 frameType = this.GetAttributeInt(2165L);
+            Int32 frame = this.GetAttributeInt(2165L);
 
-            return queryFormatFrame(repCapValues, at, frameType, "taldaria_FormatSPIFrameRepCapInt64_ReadCallback");
+            return queryFormatFrame(repCapValues, at, frame, "taldaria_FormatSPIFrameRepCapInt64_ReadCallback");
         }
 
 
         public object taldaria_FormatSPIFrameRepCapReal64_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
-            Int32 frameType = this.GetAttributeInt(2165L);
+            Int32 frame = this.GetAttributeInt(2165L);
 
-            return queryFormatFrame(repCapValues, at, frameType, "taldaria_FormatSPIFrameRepCapReal64_ReadCallback");
+            return queryFormatFrame(repCapValues, at, frame, "taldaria_FormatSPIFrameRepCapReal64_ReadCallback");
         }
 
 
         public object taldaria_FormatSPIWordRepCapInt32_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
-            Int32 frameType = this.GetAttributeInt(2165L);
-            // The word position here is 32-bit and is paired with the SPI frame type selector.
-            Int32 wordPostion = this.GetAttributeInt(2172L);
+            Int32 frame = this.GetAttributeInt(2165L);
+            // The word position here is 32-bit and is paired with the SPI frame selector.
+            Int32 word = this.GetAttributeInt(2172L);
 
-            return queryFormatFrameWord(repCapValues, at, frameType, wordPostion, "taldaria_FormatSPIWordRepCapInt32_ReadCallback");
+            return queryFormatFrameWord(repCapValues, at, frame, word, "taldaria_FormatSPIWordRepCapInt32_ReadCallback");
         }
 
 
         public object taldaria_FormatSPIWordRepCapReal64_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
-            Int32 frameType = this.GetAttributeInt(2165L);
-            Int32 wordPostion = this.GetAttributeInt(2172L);
+            Int32 frame = this.GetAttributeInt(2165L);
+            Int32 word = this.GetAttributeInt(2172L);
 
-            return queryFormatFrameWord(repCapValues, at, frameType, wordPostion, "taldaria_FormatSPIWordRepCapReal64_ReadCallback");
+            return queryFormatFrameWord(repCapValues, at, frame, word, "taldaria_FormatSPIWordRepCapReal64_ReadCallback");
         }
 
 
         public object taldaria_FormatSPIWordRepCapString_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
-            Int32 frameType = this.GetAttributeInt(2165L);
-            Int32 wordPostion = this.GetAttributeInt(2172L);
+            Int32 frame = this.GetAttributeInt(2165L);
+            Int32 word = this.GetAttributeInt(2172L);
 
-            return queryFormatFrameWord(repCapValues, at, frameType, wordPostion, "taldaria_FormatSPIWordRepCapString_ReadCallback");
+            return queryFormatFrameWord(repCapValues, at, frame, word, "taldaria_FormatSPIWordRepCapString_ReadCallback");
         }
 
 
         public object taldaria_FormatUARTWordRepCap_ReadCallback(RepCapItemCollection repCapValues, Attr at)
         {
-            // Only the frame type is selected for this word read. No position selector is passed.
-            Int32 frameType = this.GetAttributeInt(2196L);
+            // Only the word is selected for this read. No frame selector is passed.
+            Int32 word = this.GetAttributeInt(2196L);
 
-            return queryFormatWord(repCapValues, at, frameType, "taldaria_FormatUARTWordRepCap_ReadCallback");
+            return queryFormatWord(repCapValues, at, word, "taldaria_FormatUARTWordRepCap_ReadCallback");
         }
 
 

@@ -628,11 +628,11 @@ namespace VelreFen.TaldaRia
             // The query has the form "MEASn:RES:<stat>? <type>", with the measurement type as the
             // query parameter after the question mark. All the group fetches below share this form
             // and differ only in which range maps the type.
-            double[] ampliudeTimeMeasurementRetVal = Core.IO.QueryBinaryOrAsciiFloatArray(cmdMeasResult + ":" + scpiStatisticsType + "? " + scpiMeasurementType);
+            double[] amplitudeTimeMeasurementRetVal = Core.IO.QueryBinaryOrAsciiFloatArray(cmdMeasResult + ":" + scpiStatisticsType + "? " + scpiMeasurementType);
             // CheckStatus runs after the query, so an instrument-side error is raised here instead
             // of surfacing on a later unrelated call.
             Core.CheckStatus();
-            return ampliudeTimeMeasurementRetVal;
+            return amplitudeTimeMeasurementRetVal;
         }
 
         /// <summary>

@@ -106,14 +106,14 @@ namespace VelreFen.TaldaRia
 		{
 			// The enum is turned into its command text before the simulation check, so an unmapped
 			// value still fails while simulating.
-			string measurementFunction_enum = Core.Ex.taldaria_rngEyeJitterMeasurementType.GetCmdString(measurementFunction);
+			string measurementFunctionStr = Core.Ex.taldaria_rngEyeJitterMeasurementType.GetCmdString(measurementFunction);
 			// The repeated-capability suffix comes from the parent, not from this object.
-			string repcap_repeatedcapability_id = Core.RepCapManager.GetValue(Parent);
+			string repCapId = Core.RepCapManager.GetValue(Parent);
 			// In simulation nothing is sent and no status is checked.
 			if (Core.Simulating) { return ; }
 			// Builds "MEAS<id>:ADD <function>,<bool>"; the suffix is appended directly after MEAS
 			// with no separator.
-			string cmd = "MEAS" + repcap_repeatedcapability_id + ":ADD " + measurementFunction_enum + "," + IVINET.Internal.RsDrvFormat.ToBooleanString(enabled);
+			string cmd = "MEAS" + repCapId + ":ADD " + measurementFunctionStr + "," + IVINET.Internal.RsDrvFormat.ToBooleanString(enabled);
 			Core.IO.Write(cmd);
 			// Queries the instrument error state right after the write so a rejected command
 			// surfaces here.

@@ -179,7 +179,7 @@ namespace VelreFen.TaldaRia
             // Both enum conversions run before the simulation check, so an unmapped value still
             // fails in simulation instead of passing silently.
             var sourceEnum = Core.Ex.taldaria_rngWaveformParameter.GetCmdString(source);
-            var positionModeEnom = Core.Ex.taldaria_rngAbsRel.GetCmdString(positionMode);
+            var positionModeCmdString = Core.Ex.taldaria_rngAbsRel.GetCmdString(positionMode);
 
             // In simulation nothing is sent and no status is checked, so the call always succeeds.
             if (Core.Simulating)
@@ -189,7 +189,7 @@ namespace VelreFen.TaldaRia
             // inside either value ends the string argument early. Example: labelID "L1", text
             // "Peak" sends 'L1',<src>,'Peak',<mode>,x,y.
             Core.IO.Write(string.Format("DISP:SIGN:LAB:ADD '{0}',{1},'{2}',{3},{4},{5}",
-                labelID, sourceEnum, labelText, positionModeEnom, RsDrvFormat.ToDoubleString(xPosition), RsDrvFormat.ToDoubleString(yPosition)));
+                labelID, sourceEnum, labelText, positionModeCmdString, RsDrvFormat.ToDoubleString(xPosition), RsDrvFormat.ToDoubleString(yPosition)));
             // CheckStatus runs after the write, so an instrument error on this command is reported
             // from this call rather than from a later one.
             Core.CheckStatus();

@@ -109,11 +109,11 @@ namespace VelreFen.TaldaRia
             }
             else
             {
-                string epref = "ZVC:Z" + probe + ":" + channelSTR + ":DATA?";
+                string dataQuery = "ZVC:Z" + probe + ":" + channelSTR + ":DATA?";
                 // Binary 32-bit real format is switched on in the same write as the data query so
                 // the transfer stays compact; the format command must come first in the string or
                 // the data would arrive in the previous format.
-                y = Core.IO.QueryBinaryOrAsciiFloatArray(":FORM REAL,32;" + epref);
+                y = Core.IO.QueryBinaryOrAsciiFloatArray(":FORM REAL,32;" + dataQuery);
                 // Restores ASCII format right after the transfer, since other queries on the
                 // session parse ASCII replies and would misread binary data if the format were
                 // left at REAL,32.
