@@ -1,5 +1,4 @@
 using System;
-using IVICN = Ivi.Driver;
 using System.Threading;
 using IVINET;
 using IVINET.Internal;

@@ -5,7 +5,6 @@ using System;
 using System.Diagnostics;
 using IVINET;
 using IVINET.Internal;
-using BitMask = System.Int32;
 using VelreFen.TaldaRia;
 
 namespace VelreFen.TaldaRia {

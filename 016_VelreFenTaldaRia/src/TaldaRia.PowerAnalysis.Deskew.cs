@@ -6,8 +6,6 @@ namespace VelreFen.TaldaRia
 	using System;
 	using Ivi.Driver;
 	using IVINET.Internal;
-	using Primitive = System.Int64;
-	using PrimitiveArray = System.Int64[];
 
 	/// <summary>
 	/// Probe deskew controls. StartDeskew and DeskewCurrent fire events; DeskewTime is read-only

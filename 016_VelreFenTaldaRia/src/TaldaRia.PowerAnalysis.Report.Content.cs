@@ -6,8 +6,6 @@ namespace VelreFen.TaldaRia
 	using System;
 	using Ivi.Driver;
 	using IVINET.Internal;
-	using Primitive = System.Int64;
-	using PrimitiveArray = System.Int64[];
 
 	/// <summary>
 	/// Selects which sections appear in the report. Title is on or off; the other sections take a

@@ -6,8 +6,6 @@ namespace VelreFen.TaldaRia
 	using System;
 	using Ivi.Driver;
 	using IVINET.Internal;
-	using Primitive = System.Int64;
-	using PrimitiveArray = System.Int64[];
 
 	/// <summary>
 	/// Per-source node that assigns which input feeds the voltage and which feeds the current of

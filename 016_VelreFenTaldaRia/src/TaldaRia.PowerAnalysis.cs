@@ -6,8 +6,6 @@ namespace VelreFen.TaldaRia
 	using System;
 	using Ivi.Driver;
 	using IVINET.Internal;
-	using Primitive = System.Int64;
-	using PrimitiveArray = System.Int64[];
 
 	/// <summary>
 	/// Root of the power-analysis tree. Sub-objects are created lazily on first access and cached,

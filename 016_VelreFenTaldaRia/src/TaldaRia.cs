@@ -5,7 +5,6 @@ using System.IO;
 using IVINET.Internal;
 using RsDrvFormat = IVINET.Internal.RsDrvFormat;
 using Ivi.Driver;
-using IviDrv = Ivi.Driver;
 using IviScope = Ivi.Scope;
 
 namespace VelreFen.TaldaRia {
@@ -210,7 +209,7 @@ namespace VelreFen.TaldaRia {
 			SpectrumAnalysis = new RepCapGroup<ITaldaRiaSpectrumAnalysis, RepCapMath>("Math", this, TaldaRiaSpectrumAnalysis.Create, Core);
 			// Services are registered last, after all groups exist, so that GetService resolves
 			// both the driver and the scope interfaces to this fully built instance.
-			Core.AddService(typeof(IviDrv.IIviDriver), this);
+			Core.AddService(typeof(Ivi.Driver.IIviDriver), this);
 			Core.AddService(typeof(IviScope.IIviScope), this);
 		}
 		public TaldaRia(string resourceName, bool idQuery, bool resetDevice) {
@@ -227,7 +226,7 @@ namespace VelreFen.TaldaRia {
 			Deembedding = new RepCapGroup<ITaldaRiaDeembedding, RepCapChannel>("Channel", this, TaldaRiaDeembedding.Create, Core);
 			ExternalFrontend = new RepCapGroup<ITaldaRiaExternalFrontend, RepCapFrontendPosition>("FrontendPosition", this, TaldaRiaExternalFrontend.Create, Core);
 			SpectrumAnalysis = new RepCapGroup<ITaldaRiaSpectrumAnalysis, RepCapMath>("Math", this, TaldaRiaSpectrumAnalysis.Create, Core);
-			Core.AddService(typeof(IviDrv.IIviDriver), this);
+			Core.AddService(typeof(Ivi.Driver.IIviDriver), this);
 			Core.AddService(typeof(IviScope.IIviScope), this);
 		}
 		public TaldaRia(string resourceName, bool idQuery, bool resetDevice, LockType lockType, string accessKey, string optionString)
@@ -245,7 +244,7 @@ namespace VelreFen.TaldaRia {
 			Deembedding = new RepCapGroup<ITaldaRiaDeembedding, RepCapChannel>("Channel", this, TaldaRiaDeembedding.Create, Core);
 			ExternalFrontend = new RepCapGroup<ITaldaRiaExternalFrontend, RepCapFrontendPosition>("FrontendPosition", this, TaldaRiaExternalFrontend.Create, Core);
 			SpectrumAnalysis = new RepCapGroup<ITaldaRiaSpectrumAnalysis, RepCapMath>("Math", this, TaldaRiaSpectrumAnalysis.Create, Core);
-			Core.AddService(typeof(IviDrv.IIviDriver), this);
+			Core.AddService(typeof(Ivi.Driver.IIviDriver), this);
 			Core.AddService(typeof(IviScope.IIviScope), this);
 		}
 
@@ -263,15 +262,15 @@ namespace VelreFen.TaldaRia {
 			Core.Close();
 		}
 
-		public IviDrv.IIviDriverOperation DriverOperation
+		public Ivi.Driver.IIviDriverOperation DriverOperation
 		{
 			get { return _iviDriverOperation ?? (_iviDriverOperation = new IviDriverOperation(Core)); }
 		}
-		public IviDrv.IIviDriverIdentity Identity
+		public Ivi.Driver.IIviDriverIdentity Identity
 		{
 			get { return _iviDriverIdentity ?? (_iviDriverIdentity = new IviDriverIdentity(Core)); }
 		}
-		public IviDrv.IIviDriverUtility Utility
+		public Ivi.Driver.IIviDriverUtility Utility
 		{
 			get { return _iviDriverUtility ?? (_iviDriverUtility = new IviDriverUtility(Core)); }
 		}
@@ -301,9 +300,9 @@ namespace VelreFen.TaldaRia {
 		private ITaldaRiaSystem _system;
 		private ITaldaRiaUserDefinedPreset _userDefinedPreset;
 		private ITaldaRiaUtilityFunctions _utilityFunctions;
-		private IviDrv.IIviDriverOperation _iviDriverOperation;
-		private IviDrv.IIviDriverIdentity _iviDriverIdentity;
-		private IviDrv.IIviDriverUtility _iviDriverUtility;
+		private Ivi.Driver.IIviDriverOperation _iviDriverOperation;
+		private Ivi.Driver.IIviDriverIdentity _iviDriverIdentity;
+		private Ivi.Driver.IIviDriverUtility _iviDriverUtility;
     }
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	internal class IviScopeAcquisition : IviScope.IIviScopeAcquisition {

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using IVINET;
 using IVINET.Internal;
-using IVIR = Ivi.Driver;
 
 namespace VelreFen.TaldaRia
 {
@@ -10,7 +9,7 @@ namespace VelreFen.TaldaRia
     /// this Core, with this object as their parent.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class TaldaRiaMaskDefinition : ITaldaRiaMaskDefinition, IRepCapValue, IVIR.IIviRepeatedCapabilityIdentification
+    public class TaldaRiaMaskDefinition : ITaldaRiaMaskDefinition, IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         private ITaldaRiaMaskDefinitionUser _taldaRiaMaskDefinitionUser;
 

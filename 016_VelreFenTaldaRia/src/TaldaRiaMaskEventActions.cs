@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using IVINET;
 using IVINET.Internal;
-using IVIR = Ivi.Driver;
 
 namespace VelreFen.TaldaRia
 {
@@ -10,7 +9,7 @@ namespace VelreFen.TaldaRia
     /// on the instrument, so setting one leaves the others unchanged.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class TaldaRiaMaskEventActions : ITaldaRiaMaskEventActions, IRepCapValue, IVIR.IIviRepeatedCapabilityIdentification
+    public class TaldaRiaMaskEventActions : ITaldaRiaMaskEventActions, IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 		public MaskTestEventAction Beep
 		{

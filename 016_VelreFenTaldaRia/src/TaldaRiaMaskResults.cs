@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using IVINET;
 using IVINET.Internal;
-using IVIR = Ivi.Driver;
 
 namespace VelreFen.TaldaRia
 {
@@ -10,7 +9,7 @@ namespace VelreFen.TaldaRia
     /// after another may come from different moments of a running test.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class TaldaRiaMaskResults : ITaldaRiaMaskResults, IRepCapValue, IVIR.IIviRepeatedCapabilityIdentification
+    public class TaldaRiaMaskResults : ITaldaRiaMaskResults, IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 		public int AcquisitionComplete
 		{

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using IVINET;
 using IVINET.Internal;
-using IVIR = Ivi.Driver;
 
 namespace VelreFen.TaldaRia
 {
@@ -11,7 +10,7 @@ namespace VelreFen.TaldaRia
     /// commands that take a string argument.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class TaldaRiaMaskTestDefinition : ITaldaRiaMaskTestDefinition, IRepCapValue, IVIR.IIviRepeatedCapabilityIdentification
+    public class TaldaRiaMaskTestDefinition : ITaldaRiaMaskTestDefinition, IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 		public string ConvertToUser
 		{

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using IVINET;
 using IVINET.Internal;
-using IVIR = Ivi.Driver;
 
 namespace VelreFen.TaldaRia
 {
@@ -10,7 +9,7 @@ namespace VelreFen.TaldaRia
     /// Core; SelectedMask names the mask they act on.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class TaldaRiaMaskTesting : ITaldaRiaMaskTesting, IRepCapValue, IVIR.IIviRepeatedCapabilityIdentification
+    public class TaldaRiaMaskTesting : ITaldaRiaMaskTesting, IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         private ITaldaRiaMaskResults _taldaRiaMaskResults;
 

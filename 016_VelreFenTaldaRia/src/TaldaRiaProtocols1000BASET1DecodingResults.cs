@@ -7,8 +7,6 @@ namespace VelreFen.TaldaRia
 	using System.Globalization;
 	using Ivi.Driver;
 	using IVINET.Internal;
-	using Primitive = System.Int64;
-	using PrimitiveArray = System.Int64[];
 
 	/// <summary>
 	/// Repeated-capability node for decoded 1000BASE-T1 frames; every member reads or writes a

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Globalization;
-using IVINet = IVINET.Internal;
 
 namespace VelreFen.TaldaRia 
 {
@@ -17,7 +16,7 @@ namespace VelreFen.TaldaRia
     [SuppressMessage("Microsoft.Naming", "CA1724:TypeNamesShouldNotMatchNamespaces", Justification = "Due to Ivi legacy")]
     [SuppressMessage("Microsoft.Design", "CA1043:UseIntegralOrStringArgumentForIndexers", Justification = "Generated code.")]
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class TaldaRiaProtocolsCXPIDecodingResults : ITaldaRiaProtocolsCXPIDecodingResults, IVINet.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TaldaRiaProtocolsCXPIDecodingResults : ITaldaRiaProtocolsCXPIDecodingResults, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         public Int32 Count
         {
@@ -26,15 +25,15 @@ namespace VelreFen.TaldaRia
         }
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
-        public IVINet.IRepCapValue Parent { get; set; }
-        internal IVINet.Core Core { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
         public string Name => RepCapKey;
-        internal TaldaRiaProtocolsCXPIDecodingResults(IVINet.IRepCapValue parent, IVINet.Core core)
+        internal TaldaRiaProtocolsCXPIDecodingResults(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
         }
-        internal static ITaldaRiaProtocolsCXPIDecodingResults Create(IVINet.IRepCapValue parent, IVINet.Core core)
+        internal static ITaldaRiaProtocolsCXPIDecodingResults Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new TaldaRiaProtocolsCXPIDecodingResults(parent, core);
         }

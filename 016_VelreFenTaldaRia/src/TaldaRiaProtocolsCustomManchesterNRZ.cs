@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Threading;
-using IviDefinitions = Ivi.Driver;
 
 namespace VelreFen.TaldaRia
 {
@@ -9,7 +8,7 @@ namespace VelreFen.TaldaRia
     /// Repeated capability identifier for Custom Manchester/NRZ protocol.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class TaldaRiaProtocolsCustomManchesterNRZ : ITaldaRiaProtocolsCustomManchesterNRZ, IVINET.Internal.IRepCapValue, IviDefinitions.IIviRepeatedCapabilityIdentification
+    public class TaldaRiaProtocolsCustomManchesterNRZ : ITaldaRiaProtocolsCustomManchesterNRZ, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         #region Interface implementation
         /// <summary>
@@ -141,7 +140,7 @@ namespace VelreFen.TaldaRia
     /// Repeated capability identifier for custom Manchester decoding.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class TaldaRiaProtocolsCustomManchesterNRZManchester : ITaldaRiaProtocolsCustomManchesterNRZManchester, IVINET.Internal.IRepCapValue, IviDefinitions.IIviRepeatedCapabilityIdentification
+    public class TaldaRiaProtocolsCustomManchesterNRZManchester : ITaldaRiaProtocolsCustomManchesterNRZManchester, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         #region Interface implementation
         /// <summary>Returns the waveform for decoding.</summary>
@@ -240,7 +239,7 @@ namespace VelreFen.TaldaRia
     /// Repeated capability identifier for custom NRZ decoding.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class TaldaRiaProtocolsCustomManchesterNRZNRZ : ITaldaRiaProtocolsCustomManchesterNRZNRZ, IVINET.Internal.IRepCapValue, IviDefinitions.IIviRepeatedCapabilityIdentification
+    public class TaldaRiaProtocolsCustomManchesterNRZNRZ : ITaldaRiaProtocolsCustomManchesterNRZNRZ, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         #region Interface implementation
         /// <summary>Returns the serial data waveform used for decoding.</summary>
@@ -413,7 +412,7 @@ namespace VelreFen.TaldaRia
     /// Repeated capability identifier for a custom coding.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class TaldaRiaProtocolsCustomManchesterNRZFrameFormat : ITaldaRiaProtocolsCustomManchesterNRZFrameFormat, IVINET.Internal.IRepCapValue, IviDefinitions.IIviRepeatedCapabilityIdentification
+    public class TaldaRiaProtocolsCustomManchesterNRZFrameFormat : ITaldaRiaProtocolsCustomManchesterNRZFrameFormat, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         #region Interface implementation
         private VelreFen.TaldaRia.ITaldaRiaProtocolsCustomManchesterNRZFrameFormatCell _taldaRiaProtocolsCustomManchesterNRZFrameFormatCell;

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
-using IVINet = IVINET.Internal;
 
 namespace VelreFen.TaldaRia 
 {
@@ -15,7 +14,7 @@ namespace VelreFen.TaldaRia
     [SuppressMessage("Microsoft.Naming", "CA1724:TypeNamesShouldNotMatchNamespaces", Justification = "Due to Ivi legacy")]
     [SuppressMessage("Microsoft.Design", "CA1043:UseIntegralOrStringArgumentForIndexers", Justification = "Generated code.")]
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class TaldaRiaProtocolsPCIe : ITaldaRiaProtocolsPCIe, IVINet.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TaldaRiaProtocolsPCIe : ITaldaRiaProtocolsPCIe, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         private ITaldaRiaProtocolsPCIeLane _taldaRiaProtocolsPCIeLane;
         /// <summary>
@@ -79,20 +78,20 @@ namespace VelreFen.TaldaRia
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
-        public IVINet.IRepCapValue Parent { get; set; }
-        internal IVINet.Core Core { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
         public string Name => RepCapKey;
         /// <summary>
         /// Core and Parent are set here, while RepCapName and RepCapKey are left for the
         /// repeated-capability manager to assign. Name mirrors RepCapKey and is null until that
         /// happens.
         /// </summary>
-        internal TaldaRiaProtocolsPCIe(IVINet.IRepCapValue parent, IVINet.Core core)
+        internal TaldaRiaProtocolsPCIe(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
         }
-        internal static ITaldaRiaProtocolsPCIe Create(IVINet.IRepCapValue parent, IVINet.Core core)
+        internal static ITaldaRiaProtocolsPCIe Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new TaldaRiaProtocolsPCIe(parent, core);
         }

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
-using IVINet = IVINET.Internal;
 
 namespace VelreFen.TaldaRia 
 {
@@ -14,7 +13,7 @@ namespace VelreFen.TaldaRia
     [SuppressMessage("Microsoft.Naming", "CA1724:TypeNamesShouldNotMatchNamespaces", Justification = "Due to Ivi legacy")]
     [SuppressMessage("Microsoft.Design", "CA1043:UseIntegralOrStringArgumentForIndexers", Justification = "Generated code.")]
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class TaldaRiaProtocolsPCIeDSP : ITaldaRiaProtocolsPCIeDSP, IVINet.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TaldaRiaProtocolsPCIeDSP : ITaldaRiaProtocolsPCIeDSP, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         private ITaldaRiaProtocolsPCIeDSPDFE _taldaRiaProtocolsPCIeDSPDFE;
         /// <summary>
@@ -24,15 +23,15 @@ namespace VelreFen.TaldaRia
         public ITaldaRiaProtocolsPCIeDSPDFE DFE => _taldaRiaProtocolsPCIeDSPDFE ?? (_taldaRiaProtocolsPCIeDSPDFE = new TaldaRiaProtocolsPCIeDSPDFE(this, Core));
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
-        public IVINet.IRepCapValue Parent { get; set; }
-        internal IVINet.Core Core { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
         public string Name => RepCapKey;
-        internal TaldaRiaProtocolsPCIeDSP(IVINet.IRepCapValue parent, IVINet.Core core)
+        internal TaldaRiaProtocolsPCIeDSP(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
         }
-        internal static ITaldaRiaProtocolsPCIeDSP Create(IVINet.IRepCapValue parent, IVINet.Core core)
+        internal static ITaldaRiaProtocolsPCIeDSP Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new TaldaRiaProtocolsPCIeDSP(parent, core);
         }

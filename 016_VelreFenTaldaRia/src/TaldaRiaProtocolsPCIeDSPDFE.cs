@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
-using IVINet = IVINET.Internal;
 
 namespace VelreFen.TaldaRia 
 {
@@ -15,7 +14,7 @@ namespace VelreFen.TaldaRia
     [SuppressMessage("Microsoft.Naming", "CA1724:TypeNamesShouldNotMatchNamespaces", Justification = "Due to Ivi legacy")]
     [SuppressMessage("Microsoft.Design", "CA1043:UseIntegralOrStringArgumentForIndexers", Justification = "Generated code.")]
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class TaldaRiaProtocolsPCIeDSPDFE : ITaldaRiaProtocolsPCIeDSPDFE, IVINet.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TaldaRiaProtocolsPCIeDSPDFE : ITaldaRiaProtocolsPCIeDSPDFE, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         public Boolean Enabled
@@ -59,15 +58,15 @@ namespace VelreFen.TaldaRia
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
-        public IVINet.IRepCapValue Parent { get; set; }
-        internal IVINet.Core Core { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
         public string Name => RepCapKey;
-        internal TaldaRiaProtocolsPCIeDSPDFE(IVINet.IRepCapValue parent, IVINet.Core core)
+        internal TaldaRiaProtocolsPCIeDSPDFE(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
         }
-        internal static ITaldaRiaProtocolsPCIeDSPDFE Create(IVINet.IRepCapValue parent, IVINet.Core core)
+        internal static ITaldaRiaProtocolsPCIeDSPDFE Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new TaldaRiaProtocolsPCIeDSPDFE(parent, core);
         }

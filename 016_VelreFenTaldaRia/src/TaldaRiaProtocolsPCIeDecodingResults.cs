@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Globalization;
-using IVINet = IVINET.Internal;
 
 namespace VelreFen.TaldaRia 
 {
@@ -17,7 +16,7 @@ namespace VelreFen.TaldaRia
     [SuppressMessage("Microsoft.Naming", "CA1724:TypeNamesShouldNotMatchNamespaces", Justification = "Due to Ivi legacy")]
     [SuppressMessage("Microsoft.Design", "CA1043:UseIntegralOrStringArgumentForIndexers", Justification = "Generated code.")]
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class TaldaRiaProtocolsPCIeDecodingResults : ITaldaRiaProtocolsPCIeDecodingResults, IVINet.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TaldaRiaProtocolsPCIeDecodingResults : ITaldaRiaProtocolsPCIeDecodingResults, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         public Int32 Count
         {
@@ -48,15 +47,15 @@ namespace VelreFen.TaldaRia
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
-        public IVINet.IRepCapValue Parent { get; set; }
-        internal IVINet.Core Core { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
         public string Name => RepCapKey;
-        internal TaldaRiaProtocolsPCIeDecodingResults(IVINet.IRepCapValue parent, IVINet.Core core)
+        internal TaldaRiaProtocolsPCIeDecodingResults(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
         }
-        internal static ITaldaRiaProtocolsPCIeDecodingResults Create(IVINet.IRepCapValue parent, IVINet.Core core)
+        internal static ITaldaRiaProtocolsPCIeDecodingResults Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new TaldaRiaProtocolsPCIeDecodingResults(parent, core);
         }

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
-using IVINet = IVINET.Internal;
 
 namespace VelreFen.TaldaRia 
 {
@@ -14,7 +13,7 @@ namespace VelreFen.TaldaRia
     [SuppressMessage("Microsoft.Naming", "CA1724:TypeNamesShouldNotMatchNamespaces", Justification = "Due to Ivi legacy")]
     [SuppressMessage("Microsoft.Design", "CA1043:UseIntegralOrStringArgumentForIndexers", Justification = "Generated code.")]
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class TaldaRiaProtocolsPCIeLane : ITaldaRiaProtocolsPCIeLane, IVINet.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TaldaRiaProtocolsPCIeLane : ITaldaRiaProtocolsPCIeLane, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Chooses the waveform source decoded as lane 0. The other lane properties follow the same
@@ -126,19 +125,19 @@ namespace VelreFen.TaldaRia
 
         public string RepCapName { get; set; }
         public string RepCapKey { get; set; }
-        public IVINet.IRepCapValue Parent { get; set; }
-        internal IVINet.Core Core { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
         public string Name => RepCapKey;
         /// <summary>
         /// Core and Parent are fixed at construction, while the repeated-capability keys are
         /// assigned afterwards by the manager.
         /// </summary>
-        internal TaldaRiaProtocolsPCIeLane(IVINet.IRepCapValue parent, IVINet.Core core)
+        internal TaldaRiaProtocolsPCIeLane(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             Core = core;
             Parent = parent;
         }
-        internal static ITaldaRiaProtocolsPCIeLane Create(IVINet.IRepCapValue parent, IVINet.Core core)
+        internal static ITaldaRiaProtocolsPCIeLane Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return new TaldaRiaProtocolsPCIeLane(parent, core);
         }

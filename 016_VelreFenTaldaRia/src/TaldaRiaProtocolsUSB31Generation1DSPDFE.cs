@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using IviDefinitions = Ivi.Driver;
 
 namespace VelreFen.TaldaRia
 {
@@ -7,7 +6,7 @@ namespace VelreFen.TaldaRia
     /// Repeated capability identifier for USB3.1 Gen1 DFE coefficient.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class TaldaRiaProtocolsUSB31Generation1DSPDFE : ITaldaRiaProtocolsUSB31Generation1DSPDFE, IVINET.Internal.IRepCapValue, IviDefinitions.IIviRepeatedCapabilityIdentification
+    public class TaldaRiaProtocolsUSB31Generation1DSPDFE : ITaldaRiaProtocolsUSB31Generation1DSPDFE, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         #region Interface implementation
         /// <summary>Returns if receiver equalization is enabled</summary>

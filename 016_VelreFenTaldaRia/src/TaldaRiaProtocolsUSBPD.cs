@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Globalization;
-using IviDefinitions = Ivi.Driver;
 
 namespace VelreFen.TaldaRia
 {
@@ -9,7 +8,7 @@ namespace VelreFen.TaldaRia
     /// Repeated capability identifier for USB_PD protocol.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class TaldaRiaProtocolsUSBPD : ITaldaRiaProtocolsUSBPD, IVINET.Internal.IRepCapValue, IviDefinitions.IIviRepeatedCapabilityIdentification
+    public class TaldaRiaProtocolsUSBPD : ITaldaRiaProtocolsUSBPD, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         #region Interface implementation
         /// <summary>
@@ -115,7 +114,7 @@ namespace VelreFen.TaldaRia
     /// Repeated capability identifier for decoded results for the specified bus.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class TaldaRiaProtocolsUSBPDDecodingResults : ITaldaRiaProtocolsUSBPDDecodingResults, IVINET.Internal.IRepCapValue, IviDefinitions.IIviRepeatedCapabilityIdentification
+    public class TaldaRiaProtocolsUSBPDDecodingResults : ITaldaRiaProtocolsUSBPDDecodingResults, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         #region Interface implementation
         /// <summary>Returns the number of available packets within the selected range.</summary>

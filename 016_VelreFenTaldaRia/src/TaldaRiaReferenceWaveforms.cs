@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using IVINET;
 using IVINET.Internal;
-using IVIR = Ivi.Driver;
 
 namespace VelreFen.TaldaRia
 {
@@ -12,7 +11,7 @@ namespace VelreFen.TaldaRia
     /// the numeric attribute id.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class TaldaRiaReferenceWaveforms : ITaldaRiaReferenceWaveforms, IRepCapValue, IVIR.IIviRepeatedCapabilityIdentification
+    public class TaldaRiaReferenceWaveforms : ITaldaRiaReferenceWaveforms, IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         private ITaldaRiaReferenceWaveformsReference _taldaRiaReferenceWaveformsReference;
 
@@ -70,7 +69,7 @@ namespace VelreFen.TaldaRia
         /// Triggers the reference-waveform event, then fetches. The operation-complete timeout is
         /// widened only for that event and is restored before the fetch.
         /// </summary>
-        public IVIR.IWaveform<double> ReadReferenceWaveform(IVIR.PrecisionTimeSpan maximumTime, IVIR.IWaveform<double> waveform)
+        public Ivi.Driver.IWaveform<double> ReadReferenceWaveform(Ivi.Driver.PrecisionTimeSpan maximumTime, Ivi.Driver.IWaveform<double> waveform)
         {
             Int32 old_opc_timeout = Core.IO.GetOpcTimeout();
             // The time is scaled to milliseconds before the cast, so fractional seconds are kept:
@@ -88,7 +87,7 @@ namespace VelreFen.TaldaRia
         /// Fills or creates a waveform from the stored reference data. A null waveform gets a new
         /// one; capacity 0 is resized; otherwise the caller's array must be large enough.
         /// </summary>
-        public IVIR.IWaveform<double> FetchReferenceWaveform( IVIR.IWaveform<double> waveform)
+        public Ivi.Driver.IWaveform<double> FetchReferenceWaveform( Ivi.Driver.IWaveform<double> waveform)
         {
             // The sample interval comes from the root driver's acquisition settings, looked up at
             // the parent or one level above it.
@@ -129,10 +128,10 @@ namespace VelreFen.TaldaRia
                 
             if (waveform == null)
             {
-                var xIncrement = new IVIR.PrecisionTimeSpan((decimal)delta);
-                var xOrigin = new IVIR.PrecisionTimeSpan((decimal)t0);
+                var xIncrement = new Ivi.Driver.PrecisionTimeSpan((decimal)delta);
+                var xOrigin = new Ivi.Driver.PrecisionTimeSpan((decimal)t0);
                 
-                waveform = new IVIR.Waveform<double>(xOrigin, xIncrement, data.Length);
+                waveform = new Ivi.Driver.Waveform<double>(xOrigin, xIncrement, data.Length);
                 // The valid count comes from the header, while the capacity is the number of
                 // samples actually received, so the two can differ.
                 waveform.Configure(xOrigin, xIncrement, data_length);
@@ -142,8 +141,8 @@ namespace VelreFen.TaldaRia
             {
                 if (waveform.Capacity == 0)
                 {   // Dynamically resize data array (if wrapper language supports this)
-                    var xIncrement = new IVIR.PrecisionTimeSpan((decimal)delta);
-                    var xOrigin = new IVIR.PrecisionTimeSpan((decimal)t0);
+                    var xIncrement = new Ivi.Driver.PrecisionTimeSpan((decimal)delta);
+                    var xOrigin = new Ivi.Driver.PrecisionTimeSpan((decimal)t0);
 
                     waveform.Configure(xOrigin, xIncrement, data_length);
                     waveform.Capacity = data.Length;
@@ -153,17 +152,17 @@ namespace VelreFen.TaldaRia
                 {
                     // The capacity must hold every received sample, for example 10 samples need
                     // Capacity >= 10.
-                    if (waveform.Capacity < data.Length) throw new IVIR.DataArrayTooSmallException();
+                    if (waveform.Capacity < data.Length) throw new Ivi.Driver.DataArrayTooSmallException();
 
                     // Shrinks the valid point count to the received count before the offset check,
                     // so trailing slots outside it are not reported as valid.
                     if (data.Length < waveform.Capacity) waveform.ValidPointCount = data.Length;
                     // With a nonzero first valid point the data must fit after it: Capacity 10,
                     // FirstValidPoint 3 leaves 7 slots, so 8 samples throw.
-                    if (waveform.FirstValidPoint != 0 && waveform.Capacity - waveform.FirstValidPoint < data.Length) throw new IVIR.DataArrayTooSmallException();
+                    if (waveform.FirstValidPoint != 0 && waveform.Capacity - waveform.FirstValidPoint < data.Length) throw new Ivi.Driver.DataArrayTooSmallException();
                     
-                    var xIncrement = new IVIR.PrecisionTimeSpan((decimal)delta);
-                    var xOrigin = new IVIR.PrecisionTimeSpan((decimal)t0);
+                    var xIncrement = new Ivi.Driver.PrecisionTimeSpan((decimal)delta);
+                    var xOrigin = new Ivi.Driver.PrecisionTimeSpan((decimal)t0);
                     
                     waveform.Configure(xOrigin, xIncrement, data_length);
                     waveform.PutElements(data);
@@ -176,7 +175,7 @@ namespace VelreFen.TaldaRia
         /// Single-precision twin of ReadReferenceWaveform, with the same conversion of maximumTime
         /// to milliseconds.
         /// </summary>
-        public IVIR.IWaveform<float> ReadReferenceWaveformFloat(IVIR.PrecisionTimeSpan maximumTime, IVIR.IWaveform<float> waveform)
+        public Ivi.Driver.IWaveform<float> ReadReferenceWaveformFloat(Ivi.Driver.PrecisionTimeSpan maximumTime, Ivi.Driver.IWaveform<float> waveform)
         {
             Int32 old_opc_timeout = Core.IO.GetOpcTimeout();
             Core.IO.SetOpcTimeout((Int32)(maximumTime.SecondsTotal * 1000));
@@ -190,7 +189,7 @@ namespace VelreFen.TaldaRia
         /// Single-precision twin of FetchReferenceWaveform. The start time is parsed as float, and
         /// the interval is narrowed from double to float, which loses precision.
         /// </summary>
-        public IVIR.IWaveform<float> FetchReferenceWaveformFloat( IVIR.IWaveform<float> waveform)
+        public Ivi.Driver.IWaveform<float> FetchReferenceWaveformFloat( Ivi.Driver.IWaveform<float> waveform)
         {
             float delta = (float)(Parent as TaldaRia ?? Parent.Parent as TaldaRia).Acquisition.HorizontalResolution;
             
@@ -222,10 +221,10 @@ namespace VelreFen.TaldaRia
             
             if (waveform == null)
             {
-                var xIncrement = new IVIR.PrecisionTimeSpan((decimal)delta);
-                var xOrigin = new IVIR.PrecisionTimeSpan((decimal)t0);
+                var xIncrement = new Ivi.Driver.PrecisionTimeSpan((decimal)delta);
+                var xOrigin = new Ivi.Driver.PrecisionTimeSpan((decimal)t0);
                 
-                waveform = new IVIR.Waveform<float>(xOrigin, xIncrement, data.Length);
+                waveform = new Ivi.Driver.Waveform<float>(xOrigin, xIncrement, data.Length);
                 waveform.Configure(xOrigin, xIncrement, data_length);
                 waveform.PutElements(data);
             }
@@ -233,8 +232,8 @@ namespace VelreFen.TaldaRia
             {
                 if (waveform.Capacity == 0)
                 {   // Dynamically resize data array (if wrapper language supports this)
-                    var xIncrement = new IVIR.PrecisionTimeSpan((decimal)delta);
-                    var xOrigin = new IVIR.PrecisionTimeSpan((decimal)t0);
+                    var xIncrement = new Ivi.Driver.PrecisionTimeSpan((decimal)delta);
+                    var xOrigin = new Ivi.Driver.PrecisionTimeSpan((decimal)t0);
 
                     waveform.Configure(xOrigin, xIncrement, data_length);
                     waveform.Capacity = data.Length;
@@ -242,13 +241,13 @@ namespace VelreFen.TaldaRia
                 }
                 else    // Use provided data array
                 {
-                    if (waveform.Capacity < data.Length) throw new IVIR.DataArrayTooSmallException();
+                    if (waveform.Capacity < data.Length) throw new Ivi.Driver.DataArrayTooSmallException();
 
                     if (data.Length < waveform.Capacity) waveform.ValidPointCount = data.Length;
-                    if (waveform.FirstValidPoint != 0 && waveform.Capacity - waveform.FirstValidPoint < data.Length) throw new IVIR.DataArrayTooSmallException();
+                    if (waveform.FirstValidPoint != 0 && waveform.Capacity - waveform.FirstValidPoint < data.Length) throw new Ivi.Driver.DataArrayTooSmallException();
                     
-                    var xIncrement = new IVIR.PrecisionTimeSpan((decimal)delta);
-                    var xOrigin = new IVIR.PrecisionTimeSpan((decimal)t0);
+                    var xIncrement = new Ivi.Driver.PrecisionTimeSpan((decimal)delta);
+                    var xOrigin = new Ivi.Driver.PrecisionTimeSpan((decimal)t0);
                     
                     waveform.Configure(xOrigin, xIncrement, data_length);
                     waveform.PutElements(data);

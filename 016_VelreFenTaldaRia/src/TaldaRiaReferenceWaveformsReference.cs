@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using IVINET;
 using IVINET.Internal;
-using IVIR = Ivi.Driver;
 
 namespace VelreFen.TaldaRia
 {
@@ -11,7 +10,7 @@ namespace VelreFen.TaldaRia
     /// file properties must be set before they are invoked.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class TaldaRiaReferenceWaveformsReference : ITaldaRiaReferenceWaveformsReference, IRepCapValue, IVIR.IIviRepeatedCapabilityIdentification
+    public class TaldaRiaReferenceWaveformsReference : ITaldaRiaReferenceWaveformsReference, IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 		public WaveformParameterReference Source
 		{

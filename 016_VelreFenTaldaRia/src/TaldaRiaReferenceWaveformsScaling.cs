@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using IVINET;
 using IVINET.Internal;
-using IVIR = Ivi.Driver;
 
 namespace VelreFen.TaldaRia
 {
@@ -10,7 +9,7 @@ namespace VelreFen.TaldaRia
     /// straight to the instrument; nothing is cached on the driver side.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class TaldaRiaReferenceWaveformsScaling : ITaldaRiaReferenceWaveformsScaling, IRepCapValue, IVIR.IIviRepeatedCapabilityIdentification
+    public class TaldaRiaReferenceWaveformsScaling : ITaldaRiaReferenceWaveformsScaling, IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 		public RefWfmCoupling VerticalCoupling
 		{

@@ -3,8 +3,6 @@ namespace VelreFen.TaldaRia
     using System;
     using System.Linq;
     using System.ComponentModel;
-    using ivinetdotnet = IVINET.Internal;
-    using ividotnet = Ivi.Driver;
    
     /// <summary>
     /// Each property of this class reads or writes one driver attribute through Core, keyed by a
@@ -15,7 +13,7 @@ namespace VelreFen.TaldaRia
     /// <summary>
     /// Defines the DLLP configuration of a PCIe search.
     /// </summary>
-    public class TaldaRiaSearchPCIeDLLP : ITaldaRiaSearchPCIeDLLP, ivinetdotnet.IRepCapValue, ividotnet.IIviRepeatedCapabilityIdentification
+    public class TaldaRiaSearchPCIeDLLP : ITaldaRiaSearchPCIeDLLP, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Specifies the desired type of packets to search for.
@@ -27,13 +25,13 @@ namespace VelreFen.TaldaRia
                 // The value comes back already typed by the generic call, so the cast only
                 // restates the type. No value is cached here, so every read goes through Core
                 // again.
-                return (PCIeDLLP) this.Core.GetAttributeEnum<PCIeDLLP>((ivinetdotnet.IRepCapValue) this, (long) 2010); 
+                return (PCIeDLLP) this.Core.GetAttributeEnum<PCIeDLLP>((IVINET.Internal.IRepCapValue) this, (long) 2010); 
             }
             set
             {
                 // Setting this selects which of the other DLLP attributes in this class apply; it
                 // is sent straight on without any check against them.
-                this.Core.SetAttributeEnum<PCIeDLLP>((ivinetdotnet.IRepCapValue) this, (long) 2010, value);
+                this.Core.SetAttributeEnum<PCIeDLLP>((IVINET.Internal.IRepCapValue) this, (long) 2010, value);
             }
         }
         
@@ -46,11 +44,11 @@ namespace VelreFen.TaldaRia
             {
                 // Passing this instance as the repeated-capability value makes the attribute
                 // resolve against this search rather than against the driver as a whole.
-                return (PCIeDLLPMRType) this.Core.GetAttributeEnum<PCIeDLLPMRType>((ivinetdotnet.IRepCapValue) this, (long) 2011); 
+                return (PCIeDLLPMRType) this.Core.GetAttributeEnum<PCIeDLLPMRType>((IVINET.Internal.IRepCapValue) this, (long) 2011); 
             }
             set
             {
-                this.Core.SetAttributeEnum<PCIeDLLPMRType>((ivinetdotnet.IRepCapValue) this, (long) 2011, value);
+                this.Core.SetAttributeEnum<PCIeDLLPMRType>((IVINET.Internal.IRepCapValue) this, (long) 2011, value);
             }
         }
         
@@ -66,11 +64,11 @@ namespace VelreFen.TaldaRia
                 // MRInitPhase, MRInitVHFC, MRInitMixedType and MRInitAuthorized share the
                 // PCIeState enum but use separate ids, 2012 to 2015. Swapping an id silently
                 // retargets a different flag.
-                return (PCIeState) this.Core.GetAttributeEnum<PCIeState>((ivinetdotnet.IRepCapValue) this, (long) 2012); 
+                return (PCIeState) this.Core.GetAttributeEnum<PCIeState>((IVINET.Internal.IRepCapValue) this, (long) 2012); 
             }
             set
             {
-                this.Core.SetAttributeEnum<PCIeState>((ivinetdotnet.IRepCapValue) this, (long) 2012, value);
+                this.Core.SetAttributeEnum<PCIeState>((IVINET.Internal.IRepCapValue) this, (long) 2012, value);
             }
         }
         
@@ -81,11 +79,11 @@ namespace VelreFen.TaldaRia
         {
             get
             {
-                return (PCIeState) this.Core.GetAttributeEnum<PCIeState>((ivinetdotnet.IRepCapValue) this, (long) 2013); 
+                return (PCIeState) this.Core.GetAttributeEnum<PCIeState>((IVINET.Internal.IRepCapValue) this, (long) 2013); 
             }
             set
             {
-                this.Core.SetAttributeEnum<PCIeState>((ivinetdotnet.IRepCapValue) this, (long) 2013, value);
+                this.Core.SetAttributeEnum<PCIeState>((IVINET.Internal.IRepCapValue) this, (long) 2013, value);
             }
         }
         
@@ -96,11 +94,11 @@ namespace VelreFen.TaldaRia
         {
             get
             {
-                return (PCIeState) this.Core.GetAttributeEnum<PCIeState>((ivinetdotnet.IRepCapValue) this, (long) 2014); 
+                return (PCIeState) this.Core.GetAttributeEnum<PCIeState>((IVINET.Internal.IRepCapValue) this, (long) 2014); 
             }
             set
             {
-                this.Core.SetAttributeEnum<PCIeState>((ivinetdotnet.IRepCapValue) this, (long) 2014, value);
+                this.Core.SetAttributeEnum<PCIeState>((IVINET.Internal.IRepCapValue) this, (long) 2014, value);
             }
         }
         
@@ -111,11 +109,11 @@ namespace VelreFen.TaldaRia
         {
             get
             {
-                return (PCIeState) this.Core.GetAttributeEnum<PCIeState>((ivinetdotnet.IRepCapValue) this, (long) 2015); 
+                return (PCIeState) this.Core.GetAttributeEnum<PCIeState>((IVINET.Internal.IRepCapValue) this, (long) 2015); 
             }
             set
             {
-                this.Core.SetAttributeEnum<PCIeState>((ivinetdotnet.IRepCapValue) this, (long) 2015, value);
+                this.Core.SetAttributeEnum<PCIeState>((IVINET.Internal.IRepCapValue) this, (long) 2015, value);
             }
         }
         
@@ -128,11 +126,11 @@ namespace VelreFen.TaldaRia
             {
                 // Only this property uses PCIeDevicePortType; its id 2016 sits between the
                 // PCIeState flags and the virtual lane number.
-                return (PCIeDevicePortType) this.Core.GetAttributeEnum<PCIeDevicePortType>((ivinetdotnet.IRepCapValue) this, (long) 2016); 
+                return (PCIeDevicePortType) this.Core.GetAttributeEnum<PCIeDevicePortType>((IVINET.Internal.IRepCapValue) this, (long) 2016); 
             }
             set
             {
-                this.Core.SetAttributeEnum<PCIeDevicePortType>((ivinetdotnet.IRepCapValue) this, (long) 2016, value);
+                this.Core.SetAttributeEnum<PCIeDevicePortType>((IVINET.Internal.IRepCapValue) this, (long) 2016, value);
             }
         }
         
@@ -143,11 +141,11 @@ namespace VelreFen.TaldaRia
         {
             get
             {
-                return (PCIeVLNumber) this.Core.GetAttributeEnum<PCIeVLNumber>((ivinetdotnet.IRepCapValue) this, (long) 2017); 
+                return (PCIeVLNumber) this.Core.GetAttributeEnum<PCIeVLNumber>((IVINET.Internal.IRepCapValue) this, (long) 2017); 
             }
             set
             {
-                this.Core.SetAttributeEnum<PCIeVLNumber>((ivinetdotnet.IRepCapValue) this, (long) 2017, value);
+                this.Core.SetAttributeEnum<PCIeVLNumber>((IVINET.Internal.IRepCapValue) this, (long) 2017, value);
             }
         }
         
@@ -161,11 +159,11 @@ namespace VelreFen.TaldaRia
                 // The summary above says this is not supported while MRInitVHFC is on. Nothing
                 // here enforces that, so a conflicting setting is left for Core or the instrument
                 // to reject.
-                return (PCIeState) this.Core.GetAttributeEnum<PCIeState>((ivinetdotnet.IRepCapValue) this, (long) 2018); 
+                return (PCIeState) this.Core.GetAttributeEnum<PCIeState>((IVINET.Internal.IRepCapValue) this, (long) 2018); 
             }
             set
             {
-                this.Core.SetAttributeEnum<PCIeState>((ivinetdotnet.IRepCapValue) this, (long) 2018, value);
+                this.Core.SetAttributeEnum<PCIeState>((IVINET.Internal.IRepCapValue) this, (long) 2018, value);
             }
         }
         
@@ -176,11 +174,11 @@ namespace VelreFen.TaldaRia
         {
             get
             {
-                return (PCIeDLLPMRTLPType) this.Core.GetAttributeEnum<PCIeDLLPMRTLPType>((ivinetdotnet.IRepCapValue) this, (long) 2019); 
+                return (PCIeDLLPMRTLPType) this.Core.GetAttributeEnum<PCIeDLLPMRTLPType>((IVINET.Internal.IRepCapValue) this, (long) 2019); 
             }
             set
             {
-                this.Core.SetAttributeEnum<PCIeDLLPMRTLPType>((ivinetdotnet.IRepCapValue) this, (long) 2019, value);
+                this.Core.SetAttributeEnum<PCIeDLLPMRTLPType>((IVINET.Internal.IRepCapValue) this, (long) 2019, value);
             }
         }
         
@@ -191,11 +189,11 @@ namespace VelreFen.TaldaRia
         {
             get
             {
-                return (PCIeDLLPMRCreditType) this.Core.GetAttributeEnum<PCIeDLLPMRCreditType>((ivinetdotnet.IRepCapValue) this, (long) 2020); 
+                return (PCIeDLLPMRCreditType) this.Core.GetAttributeEnum<PCIeDLLPMRCreditType>((IVINET.Internal.IRepCapValue) this, (long) 2020); 
             }
             set
             {
-                this.Core.SetAttributeEnum<PCIeDLLPMRCreditType>((ivinetdotnet.IRepCapValue) this, (long) 2020, value);
+                this.Core.SetAttributeEnum<PCIeDLLPMRCreditType>((IVINET.Internal.IRepCapValue) this, (long) 2020, value);
             }
         }
         
@@ -206,11 +204,11 @@ namespace VelreFen.TaldaRia
         {
             get
             {
-                return (PCIeTriggerDLLPMRA) this.Core.GetAttributeEnum<PCIeTriggerDLLPMRA>((ivinetdotnet.IRepCapValue) this, (long) 2021); 
+                return (PCIeTriggerDLLPMRA) this.Core.GetAttributeEnum<PCIeTriggerDLLPMRA>((IVINET.Internal.IRepCapValue) this, (long) 2021); 
             }
             set
             {
-                this.Core.SetAttributeEnum<PCIeTriggerDLLPMRA>((ivinetdotnet.IRepCapValue) this, (long) 2021, value);
+                this.Core.SetAttributeEnum<PCIeTriggerDLLPMRA>((IVINET.Internal.IRepCapValue) this, (long) 2021, value);
             }
         }
         
@@ -221,11 +219,11 @@ namespace VelreFen.TaldaRia
         {
             get
             {
-                return (PCIeDLLPVHGroup) this.Core.GetAttributeEnum<PCIeDLLPVHGroup>((ivinetdotnet.IRepCapValue) this, (long) 2022); 
+                return (PCIeDLLPVHGroup) this.Core.GetAttributeEnum<PCIeDLLPVHGroup>((IVINET.Internal.IRepCapValue) this, (long) 2022); 
             }
             set
             {
-                this.Core.SetAttributeEnum<PCIeDLLPVHGroup>((ivinetdotnet.IRepCapValue) this, (long) 2022, value);
+                this.Core.SetAttributeEnum<PCIeDLLPVHGroup>((IVINET.Internal.IRepCapValue) this, (long) 2022, value);
             }
         }
         
@@ -239,13 +237,13 @@ namespace VelreFen.TaldaRia
             {
                 // Sequence is the only string attribute besides VendorPattern; the name must match
                 // a search sequence that already exists on the instrument.
-                return this.Core.GetAttributeString((ivinetdotnet.IRepCapValue) this, (long) 2023); 
+                return this.Core.GetAttributeString((IVINET.Internal.IRepCapValue) this, (long) 2023); 
             }
             set
             {
                 // The int id widens to long implicitly, so this matches the explicit (long) casts
                 // used elsewhere.
-                this.Core.SetAttributeString((ivinetdotnet.IRepCapValue) this,2023, value);
+                this.Core.SetAttributeString((IVINET.Internal.IRepCapValue) this,2023, value);
             }
         }
        
@@ -256,11 +254,11 @@ namespace VelreFen.TaldaRia
         {
             get
             {
-                return (PCIeDLLPFCCreditType) this.Core.GetAttributeEnum<PCIeDLLPFCCreditType>((ivinetdotnet.IRepCapValue) this, (long) 2024); 
+                return (PCIeDLLPFCCreditType) this.Core.GetAttributeEnum<PCIeDLLPFCCreditType>((IVINET.Internal.IRepCapValue) this, (long) 2024); 
             }
             set
             {
-                this.Core.SetAttributeEnum<PCIeDLLPFCCreditType>((ivinetdotnet.IRepCapValue) this, (long) 2024, value);
+                this.Core.SetAttributeEnum<PCIeDLLPFCCreditType>((IVINET.Internal.IRepCapValue) this, (long) 2024, value);
             }
         }
         
@@ -271,11 +269,11 @@ namespace VelreFen.TaldaRia
         {
             get
             {
-                return (PCIeDLLPVCID) this.Core.GetAttributeEnum<PCIeDLLPVCID>((ivinetdotnet.IRepCapValue) this, (long) 2025); 
+                return (PCIeDLLPVCID) this.Core.GetAttributeEnum<PCIeDLLPVCID>((IVINET.Internal.IRepCapValue) this, (long) 2025); 
             }
             set
             {
-                this.Core.SetAttributeEnum<PCIeDLLPVCID>((ivinetdotnet.IRepCapValue) this, (long) 2025, value);
+                this.Core.SetAttributeEnum<PCIeDLLPVCID>((IVINET.Internal.IRepCapValue) this, (long) 2025, value);
             }
         }
         
@@ -286,11 +284,11 @@ namespace VelreFen.TaldaRia
         {
             get
             {
-                return (PCIeDLLPPMType) this.Core.GetAttributeEnum<PCIeDLLPPMType>((ivinetdotnet.IRepCapValue) this, (long) 2026); 
+                return (PCIeDLLPPMType) this.Core.GetAttributeEnum<PCIeDLLPPMType>((IVINET.Internal.IRepCapValue) this, (long) 2026); 
             }
             set
             {
-                this.Core.SetAttributeEnum<PCIeDLLPPMType>((ivinetdotnet.IRepCapValue) this, (long) 2026, value);
+                this.Core.SetAttributeEnum<PCIeDLLPPMType>((IVINET.Internal.IRepCapValue) this, (long) 2026, value);
             }
         }
         
@@ -303,11 +301,11 @@ namespace VelreFen.TaldaRia
             {
                 // VendorPattern is passed through as text; no format or length check is done in
                 // this class.
-                return this.Core.GetAttributeString((ivinetdotnet.IRepCapValue) this, (long) 2027); 
+                return this.Core.GetAttributeString((IVINET.Internal.IRepCapValue) this, (long) 2027); 
             }
             set
             {
-                this.Core.SetAttributeString((ivinetdotnet.IRepCapValue) this,2027, value);
+                this.Core.SetAttributeString((IVINET.Internal.IRepCapValue) this,2027, value);
             }
         }
         
@@ -324,12 +322,12 @@ namespace VelreFen.TaldaRia
         /// <summary>
         /// Gets the repeated capability value of the containing repeated capability
         /// </summary>
-        public ivinetdotnet.IRepCapValue Parent { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
 
         /// <summary>
         /// The core from the <see cref="TaldaRiaSearchPCIeDLLP"/> driver base containing all driver functionality
         /// </summary>
-        internal ivinetdotnet.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
 
         /// <summary>
         /// Gets the Repeated capability instance name
@@ -347,7 +345,7 @@ namespace VelreFen.TaldaRia
         /// The constructor only stores its references. RepCapName and RepCapKey stay null until the
         /// creator assigns them.
         /// </summary>
-        internal TaldaRiaSearchPCIeDLLP(ivinetdotnet.IRepCapValue parent, ivinetdotnet.Core core)
+        internal TaldaRiaSearchPCIeDLLP(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             this.Core = core;
             this.Parent = parent;
@@ -356,7 +354,7 @@ namespace VelreFen.TaldaRia
         /// This factory returns the interface type so callers do not bind to the concrete class;
         /// the cast is an upcast and cannot fail.
         /// </summary>
-        internal static ITaldaRiaSearchPCIeDLLP Create(ivinetdotnet.IRepCapValue parent, ivinetdotnet.Core core)
+        internal static ITaldaRiaSearchPCIeDLLP Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return (ITaldaRiaSearchPCIeDLLP) new TaldaRiaSearchPCIeDLLP(parent, core);
         }

@@ -2,8 +2,6 @@ namespace VelreFen.TaldaRia
 {
     using System.Linq;
     using System.ComponentModel;
-    using ivinetdotnet = IVINET.Internal;
-    using ividotnet = Ivi.Driver;
    
     /// <summary>
     /// Each boolean enables one error flag in the search, using attribute ids 2036 to 2047 on this
@@ -13,7 +11,7 @@ namespace VelreFen.TaldaRia
     /// <summary>
     /// Defines the error condition configuration of a PCIe search.
     /// </summary>
-    public class TaldaRiaSearchPCIeErrorCondition : ITaldaRiaSearchPCIeErrorCondition, ivinetdotnet.IRepCapValue, ividotnet.IIviRepeatedCapabilityIdentification
+    public class TaldaRiaSearchPCIeErrorCondition : ITaldaRiaSearchPCIeErrorCondition, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Sets/gets the state of the CRC16 error condition flag search.
@@ -24,13 +22,13 @@ namespace VelreFen.TaldaRia
             {
                 // Every read goes to Core, so a value changed on the instrument is seen on the
                 // next get.
-                return (bool) this.Core.GetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2036); 
+                return (bool) this.Core.GetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2036); 
             }
             set
             {
                 // Writing false only turns off this one flag; the other error flags keep their
                 // state.
-                this.Core.SetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2036, (bool) (value)); 
+                this.Core.SetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2036, (bool) (value)); 
             }
         }
         
@@ -41,11 +39,11 @@ namespace VelreFen.TaldaRia
         {
             get
             {
-                return (bool) this.Core.GetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2037); 
+                return (bool) this.Core.GetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2037); 
             }
             set
             {
-                this.Core.SetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2037, (bool) (value)); 
+                this.Core.SetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2037, (bool) (value)); 
             }
         }
         
@@ -56,11 +54,11 @@ namespace VelreFen.TaldaRia
         {
             get
             {
-                return (bool) this.Core.GetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2038); 
+                return (bool) this.Core.GetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2038); 
             }
             set
             {
-                this.Core.SetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2038, (bool) (value)); 
+                this.Core.SetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2038, (bool) (value)); 
             }
         }
         
@@ -71,11 +69,11 @@ namespace VelreFen.TaldaRia
         {
             get
             {
-                return (bool) this.Core.GetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2039); 
+                return (bool) this.Core.GetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2039); 
             }
             set
             {
-                this.Core.SetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2039, (bool) (value)); 
+                this.Core.SetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2039, (bool) (value)); 
             }
         }
         
@@ -86,11 +84,11 @@ namespace VelreFen.TaldaRia
         {
             get
             {
-                return (bool) this.Core.GetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2040); 
+                return (bool) this.Core.GetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2040); 
             }
             set
             {
-                this.Core.SetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2040, (bool) (value)); 
+                this.Core.SetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2040, (bool) (value)); 
             }
         }
         
@@ -101,11 +99,11 @@ namespace VelreFen.TaldaRia
         {
             get
             {
-                return (bool) this.Core.GetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2041); 
+                return (bool) this.Core.GetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2041); 
             }
             set
             {
-                this.Core.SetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2041, (bool) (value)); 
+                this.Core.SetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2041, (bool) (value)); 
             }
         }
         
@@ -116,11 +114,11 @@ namespace VelreFen.TaldaRia
         {
             get
             {
-                return (bool) this.Core.GetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2042); 
+                return (bool) this.Core.GetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2042); 
             }
             set
             {
-                this.Core.SetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2042, (bool) (value)); 
+                this.Core.SetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2042, (bool) (value)); 
             }
         }
         
@@ -131,11 +129,11 @@ namespace VelreFen.TaldaRia
         {
             get
             {
-                return (bool) this.Core.GetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2043); 
+                return (bool) this.Core.GetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2043); 
             }
             set
             {
-                this.Core.SetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2043, (bool) (value)); 
+                this.Core.SetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2043, (bool) (value)); 
             }
         }
         
@@ -148,11 +146,11 @@ namespace VelreFen.TaldaRia
             {
                 // PrefixOrderError (2044) follows MaxEndPrefix (2043); the ids must not be
                 // reordered, because they index the driver attribute table.
-                return (bool) this.Core.GetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2044); 
+                return (bool) this.Core.GetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2044); 
             }
             set
             {
-                this.Core.SetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2044, (bool) (value)); 
+                this.Core.SetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2044, (bool) (value)); 
             }
         }
         
@@ -163,11 +161,11 @@ namespace VelreFen.TaldaRia
         {
             get
             {
-                return (bool) this.Core.GetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2045); 
+                return (bool) this.Core.GetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2045); 
             }
             set
             {
-                this.Core.SetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2045, (bool) (value)); 
+                this.Core.SetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2045, (bool) (value)); 
             }
         }
         
@@ -178,11 +176,11 @@ namespace VelreFen.TaldaRia
         {
             get
             {
-                return (bool) this.Core.GetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2046); 
+                return (bool) this.Core.GetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2046); 
             }
             set
             {
-                this.Core.SetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2046, (bool) (value)); 
+                this.Core.SetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2046, (bool) (value)); 
             }
         }
         
@@ -195,11 +193,11 @@ namespace VelreFen.TaldaRia
             {
                 // ValueOutOfRange uses 2047, the last id of this group; 2048 is used by the
                 // results count.
-                return (bool) this.Core.GetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2047); 
+                return (bool) this.Core.GetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2047); 
             }
             set
             {
-                this.Core.SetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2047, (bool) (value)); 
+                this.Core.SetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2047, (bool) (value)); 
             }
         }
         
@@ -216,12 +214,12 @@ namespace VelreFen.TaldaRia
         /// <summary>
         /// Gets the repeated capability value of the containing repeated capability
         /// </summary>
-        public ivinetdotnet.IRepCapValue Parent { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
 
         /// <summary>
         /// The core from the <see cref="TaldaRiaSearchPCIeErrorCondition"/> driver base containing all driver functionality
         /// </summary>
-        internal ivinetdotnet.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
 
         /// <summary>
         /// Gets the Repeated capability instance name
@@ -234,12 +232,12 @@ namespace VelreFen.TaldaRia
 				}
         }
  
-        internal TaldaRiaSearchPCIeErrorCondition(ivinetdotnet.IRepCapValue parent, ivinetdotnet.Core core)
+        internal TaldaRiaSearchPCIeErrorCondition(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             this.Core = core;
             this.Parent = parent;
         }
-        internal static ITaldaRiaSearchPCIeErrorCondition Create(ivinetdotnet.IRepCapValue parent, ivinetdotnet.Core core)
+        internal static ITaldaRiaSearchPCIeErrorCondition Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return (ITaldaRiaSearchPCIeErrorCondition) new TaldaRiaSearchPCIeErrorCondition(parent, core);
         }

@@ -2,8 +2,6 @@ namespace VelreFen.TaldaRia
 {
     using System.Linq;
     using System.ComponentModel;
-    using ivinetdotnet = IVINET.Internal;
-    using ividotnet = Ivi.Driver;
    
     /// <summary>
     /// Each of the eight booleans switches one ordered-set type in or out of the search, using
@@ -13,7 +11,7 @@ namespace VelreFen.TaldaRia
     /// <summary>
     /// Defines the ordered sets configuration of a PCIe search.
     /// </summary>
-    public class TaldaRiaSearchPCIeOrderedSets : ITaldaRiaSearchPCIeOrderedSets, ivinetdotnet.IRepCapValue, ividotnet.IIviRepeatedCapabilityIdentification
+    public class TaldaRiaSearchPCIeOrderedSets : ITaldaRiaSearchPCIeOrderedSets, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Training Sequence 1 order set
@@ -24,13 +22,13 @@ namespace VelreFen.TaldaRia
             {
                 // GetAttributeBoolean already returns bool, so the cast has no effect. Nothing is
                 // cached here.
-                return (bool) this.Core.GetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2028); 
+                return (bool) this.Core.GetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2028); 
             }
             set
             {
                 // Each flag is written on its own, and setting one does not clear the others, so
                 // several ordered-set types can be enabled together.
-                this.Core.SetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2028, (bool) (value)); 
+                this.Core.SetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2028, (bool) (value)); 
             }
         }
         
@@ -41,11 +39,11 @@ namespace VelreFen.TaldaRia
         {
             get
             {
-                return (bool) this.Core.GetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2029); 
+                return (bool) this.Core.GetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2029); 
             }
             set
             {
-                this.Core.SetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2029, (bool) (value)); 
+                this.Core.SetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2029, (bool) (value)); 
             }
         }
         
@@ -56,11 +54,11 @@ namespace VelreFen.TaldaRia
         {
             get
             {
-                return (bool) this.Core.GetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2030); 
+                return (bool) this.Core.GetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2030); 
             }
             set
             {
-                this.Core.SetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2030, (bool) (value)); 
+                this.Core.SetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2030, (bool) (value)); 
             }
         }
         
@@ -71,11 +69,11 @@ namespace VelreFen.TaldaRia
         {
             get
             {
-                return (bool) this.Core.GetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2031); 
+                return (bool) this.Core.GetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2031); 
             }
             set
             {
-                this.Core.SetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2031, (bool) (value)); 
+                this.Core.SetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2031, (bool) (value)); 
             }
         }
         
@@ -88,11 +86,11 @@ namespace VelreFen.TaldaRia
             {
                 // ElectricalIdle (2031) and ElectricalIdleExit (2032) are neighbouring ids; keep
                 // them distinct when editing.
-                return (bool) this.Core.GetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2032); 
+                return (bool) this.Core.GetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2032); 
             }
             set
             {
-                this.Core.SetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2032, (bool) (value)); 
+                this.Core.SetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2032, (bool) (value)); 
             }
         }
         
@@ -103,11 +101,11 @@ namespace VelreFen.TaldaRia
         {
             get
             {
-                return (bool) this.Core.GetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2033); 
+                return (bool) this.Core.GetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2033); 
             }
             set
             {
-                this.Core.SetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2033, (bool) (value)); 
+                this.Core.SetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2033, (bool) (value)); 
             }
         }
         
@@ -118,11 +116,11 @@ namespace VelreFen.TaldaRia
         {
             get
             {
-                return (bool) this.Core.GetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2034); 
+                return (bool) this.Core.GetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2034); 
             }
             set
             {
-                this.Core.SetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2034, (bool) (value)); 
+                this.Core.SetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2034, (bool) (value)); 
             }
         }
         
@@ -133,11 +131,11 @@ namespace VelreFen.TaldaRia
         {
             get
             {
-                return (bool) this.Core.GetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2035); 
+                return (bool) this.Core.GetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2035); 
             }
             set
             {
-                this.Core.SetAttributeBoolean((ivinetdotnet.IRepCapValue) this, (long) 2035, (bool) (value)); 
+                this.Core.SetAttributeBoolean((IVINET.Internal.IRepCapValue) this, (long) 2035, (bool) (value)); 
             }
         }
         
@@ -154,12 +152,12 @@ namespace VelreFen.TaldaRia
         /// <summary>
         /// Gets the repeated capability value of the containing repeated capability
         /// </summary>
-        public ivinetdotnet.IRepCapValue Parent { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
 
         /// <summary>
         /// The core from the <see cref="TaldaRiaSearchPCIeOrderedSets"/> driver base containing all driver functionality
         /// </summary>
-        internal ivinetdotnet.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
 
         /// <summary>
         /// Gets the Repeated capability instance name
@@ -175,12 +173,12 @@ namespace VelreFen.TaldaRia
         /// <summary>
         /// Only references are stored; no attribute is read or written during construction.
         /// </summary>
-        internal TaldaRiaSearchPCIeOrderedSets(ivinetdotnet.IRepCapValue parent, ivinetdotnet.Core core)
+        internal TaldaRiaSearchPCIeOrderedSets(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             this.Core = core;
             this.Parent = parent;
         }
-        internal static ITaldaRiaSearchPCIeOrderedSets Create(ivinetdotnet.IRepCapValue parent, ivinetdotnet.Core core)
+        internal static ITaldaRiaSearchPCIeOrderedSets Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return (ITaldaRiaSearchPCIeOrderedSets) new TaldaRiaSearchPCIeOrderedSets(parent, core);
         }

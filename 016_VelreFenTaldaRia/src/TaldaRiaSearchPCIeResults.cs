@@ -3,8 +3,6 @@ namespace VelreFen.TaldaRia
     using System;
     using System.Linq;
     using System.ComponentModel;
-    using ivinetdotnet = IVINET.Internal;
-    using ividotnet = Ivi.Driver;
    
     /// <summary>
     /// Count is an attribute read. Each per-packet method sends one query naming the current
@@ -15,7 +13,7 @@ namespace VelreFen.TaldaRia
     /// <summary>
     /// Defines functionality to get search results of a PCIe search.
     /// </summary>
-    public class TaldaRiaSearchPCIeResults : ITaldaRiaSearchPCIeResults, ivinetdotnet.IRepCapValue, ividotnet.IIviRepeatedCapabilityIdentification
+    public class TaldaRiaSearchPCIeResults : ITaldaRiaSearchPCIeResults, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Count of the found packets.
@@ -25,7 +23,7 @@ namespace VelreFen.TaldaRia
             get
             {
                 // This is read-only: the count comes from the instrument and there is no setter.
-                return (int) this.Core.GetAttributeInt((ivinetdotnet.IRepCapValue) this, (long) 2048); 
+                return (int) this.Core.GetAttributeInt((IVINET.Internal.IRepCapValue) this, (long) 2048); 
             }
         }
        
@@ -42,12 +40,12 @@ namespace VelreFen.TaldaRia
         /// <summary>
         /// Gets the repeated capability value of the containing repeated capability
         /// </summary>
-        public ivinetdotnet.IRepCapValue Parent { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
 
         /// <summary>
         /// The core from the <see cref="TaldaRiaSearchPCIeResults"/> driver base containing all driver functionality
         /// </summary>
-        internal ivinetdotnet.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
 
         /// <summary>
         /// Gets the Repeated capability instance name
@@ -59,12 +57,12 @@ namespace VelreFen.TaldaRia
 				}
         }
  
-        internal TaldaRiaSearchPCIeResults(ivinetdotnet.IRepCapValue parent, ivinetdotnet.Core core)
+        internal TaldaRiaSearchPCIeResults(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             this.Core = core;
             this.Parent = parent;
         }
-        internal static ITaldaRiaSearchPCIeResults Create(ivinetdotnet.IRepCapValue parent, ivinetdotnet.Core core)
+        internal static ITaldaRiaSearchPCIeResults Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return (ITaldaRiaSearchPCIeResults) new TaldaRiaSearchPCIeResults(parent, core);
         }

@@ -3,8 +3,6 @@ namespace VelreFen.TaldaRia
     using System;
     using System.Linq;
     using System.ComponentModel;
-    using ivinetdotnet = IVINET.Internal;
-    using ividotnet = Ivi.Driver;
    
     /// <summary>
     /// Unlike the PCIe classes, these methods take the search name as a parameter rather than
@@ -14,7 +12,7 @@ namespace VelreFen.TaldaRia
     /// <summary>
     /// Defines functionality to configure a DDR search and to get its search results.
     /// </summary>
-    public class TaldaRiaSearchSerialBusDDR : ITaldaRiaSearchSerialBusDDR, ivinetdotnet.IRepCapValue, ividotnet.IIviRepeatedCapabilityIdentification
+    public class TaldaRiaSearchSerialBusDDR : ITaldaRiaSearchSerialBusDDR, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Results is created on first access and then reused, so all callers share one results
@@ -44,12 +42,12 @@ namespace VelreFen.TaldaRia
         /// <summary>
         /// Gets the repeated capability value of the containing repeated capability
         /// </summary>
-        public ivinetdotnet.IRepCapValue Parent { get; set; }
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
 
         /// <summary>
         /// The core from the <see cref="TaldaRiaSearchSerialBusDDR"/> driver base containing all driver functionality
         /// </summary>
-        internal ivinetdotnet.Core Core { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
 
         /// <summary>
         /// Gets the Repeated capability instance name
@@ -65,12 +63,12 @@ namespace VelreFen.TaldaRia
         /// <summary>
         /// Only references are stored. The Results instance is created later, on first use.
         /// </summary>
-        internal TaldaRiaSearchSerialBusDDR(ivinetdotnet.IRepCapValue parent, ivinetdotnet.Core core)
+        internal TaldaRiaSearchSerialBusDDR(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             this.Core = core;
             this.Parent = parent;
         }
-        internal static ITaldaRiaSearchSerialBusDDR Create(ivinetdotnet.IRepCapValue parent, ivinetdotnet.Core core)
+        internal static ITaldaRiaSearchSerialBusDDR Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
         {
             return (ITaldaRiaSearchSerialBusDDR) new TaldaRiaSearchSerialBusDDR(parent, core);
         }
@@ -91,7 +89,7 @@ namespace VelreFen.TaldaRia
             // Every text argument is single-quoted after escaping, and the boolean is added
             // unquoted in the driver's own format. A null name becomes an empty quoted string,
             // because concatenation treats null as empty.
-            this.Core.IO.Write("SEAR:TRIG:DDR:EREN '" + EscapeQuotes(searchName) + "','" + EscapeQuotes(errorName) + "'," + ivinetdotnet.RsDrvFormat.ToBooleanString(enabled));
+            this.Core.IO.Write("SEAR:TRIG:DDR:EREN '" + EscapeQuotes(searchName) + "','" + EscapeQuotes(errorName) + "'," + IVINET.Internal.RsDrvFormat.ToBooleanString(enabled));
             this.Core.CheckStatus();
         }
         
@@ -109,7 +107,7 @@ namespace VelreFen.TaldaRia
             }
             // errorNumber goes into the header unchecked. The documented range is 1 to 63; values
             // outside it are left for the instrument to reject through CheckStatus.
-            this.Core.IO.Write($"SEAR:TRIG:DDR:ERR{errorNumber}:ENAB '{EscapeQuotes(searchName)}'," + ivinetdotnet.RsDrvFormat.ToBooleanString(enabled));
+            this.Core.IO.Write($"SEAR:TRIG:DDR:ERR{errorNumber}:ENAB '{EscapeQuotes(searchName)}'," + IVINET.Internal.RsDrvFormat.ToBooleanString(enabled));
             this.Core.CheckStatus();
         }
         
@@ -127,7 +125,7 @@ namespace VelreFen.TaldaRia
             }
             // The frame is chosen by name here; FrameTypeNumericEnabled chooses it by index
             // instead.
-            this.Core.IO.Write("SEAR:TRIG:DDR:FREN '" + EscapeQuotes(searchName) + "','" + EscapeQuotes(frame) + "'," + ivinetdotnet.RsDrvFormat.ToBooleanString(enabled));
+            this.Core.IO.Write("SEAR:TRIG:DDR:FREN '" + EscapeQuotes(searchName) + "','" + EscapeQuotes(frame) + "'," + IVINET.Internal.RsDrvFormat.ToBooleanString(enabled));
             this.Core.CheckStatus();
         }
         
@@ -144,7 +142,7 @@ namespace VelreFen.TaldaRia
                 return;
             }
             // frameNumber is put into the header as given, with no range check in this class.
-            this.Core.IO.Write($"SEAR:TRIG:DDR:FRAM{frameNumber}:ENAB '{EscapeQuotes(searchName)}'," + ivinetdotnet.RsDrvFormat.ToBooleanString(enabled));
+            this.Core.IO.Write($"SEAR:TRIG:DDR:FRAM{frameNumber}:ENAB '{EscapeQuotes(searchName)}'," + IVINET.Internal.RsDrvFormat.ToBooleanString(enabled));
             this.Core.CheckStatus();
         }
         
@@ -163,7 +161,7 @@ namespace VelreFen.TaldaRia
             }
             // The search, frame and field names are three separate quoted arguments, so each one
             // has to be escaped on its own.
-            this.Core.IO.Write("SEAR:TRIG:DDR:FIEN '" + EscapeQuotes(searchName) + "','" + EscapeQuotes(frame) + "','" + EscapeQuotes(field) + "'," + ivinetdotnet.RsDrvFormat.ToBooleanString(enabled));
+            this.Core.IO.Write("SEAR:TRIG:DDR:FIEN '" + EscapeQuotes(searchName) + "','" + EscapeQuotes(frame) + "','" + EscapeQuotes(field) + "'," + IVINET.Internal.RsDrvFormat.ToBooleanString(enabled));
             this.Core.CheckStatus();
         }
         
@@ -182,7 +180,7 @@ namespace VelreFen.TaldaRia
             }
             // For example, frame 2 and field 5 give FRAM2:FLD5:ENAB. The indexes are not checked
             // here.
-            this.Core.IO.Write($"SEAR:TRIG:DDR:FRAM{frame}:FLD{field}:ENAB '{EscapeQuotes(searchName)}'," + ivinetdotnet.RsDrvFormat.ToBooleanString(enabled));
+            this.Core.IO.Write($"SEAR:TRIG:DDR:FRAM{frame}:FLD{field}:ENAB '{EscapeQuotes(searchName)}'," + IVINET.Internal.RsDrvFormat.ToBooleanString(enabled));
             this.Core.CheckStatus();
         }
         

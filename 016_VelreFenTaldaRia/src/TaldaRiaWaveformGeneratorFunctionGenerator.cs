@@ -1,7 +1,6 @@
 namespace VelreFen.TaldaRia
 {
 
-	using RepCapEnum = System.Int64;
 
 	/// <summary>A repeated capability class.</summary>
 
