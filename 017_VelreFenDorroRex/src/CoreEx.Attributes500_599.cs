@@ -1,6 +1,5 @@
 using IVINET;
 using IVINET.Internal;
-using NetType = IVINET.Internal;
 using System;
 using System.IO;
 using System.Xml.Schema;
@@ -23,8 +22,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						500,
 						"Power Analysis Diagram Power Max",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(double)30) {
 						Command = ":SENS:SWE:POW:YSC:MAX",
 						RangeTableRanged = DorroRex_rngPowerAnalysisDiagramPower,
@@ -39,7 +38,7 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						501,
 						"Power Analysis Diagram Power Auto Scale",
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						DorroRex_rngPowerAnalysisAutoScale.Generic,
 						(Enum)PowerAnalysisAutoScale.CoarseExpanding) {
 						Command = ":SENS:SWE:POW:YSC:AUTO",
@@ -53,7 +52,7 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						502,
 						"Power Analysis Diagram Power Auto Scale Reset",
-						NetType.AttrDataType.None) {
+						IVINET.Internal.AttrDataType.None) {
 						Command = ":SENS:SWE:POW:YSC:AUTO:RES",
 						InstrOptions = "(K28)"
 					};
@@ -65,8 +64,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						503,
 						"Power Analysis Diagram Time Min",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(double)-40) {
 						Command = ":SENS:SWE:TIME:YSC:MIN",
 						RangeTableRanged = DorroRex_rngPowerAnalysisDiagramPower
@@ -76,8 +75,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						504,
 						"Power Analysis Diagram Time Max",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(double)30) {
 						Command = ":SENS:SWE:TIME:YSC:MAX",
 						RangeTableRanged = DorroRex_rngPowerAnalysisDiagramPower
@@ -87,7 +86,7 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						505,
 						"Power Analysis Diagram Time Auto Scale",
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						DorroRex_rngPowerAnalysisAutoScale.Generic,
 						(Enum)PowerAnalysisAutoScale.CoarseExpanding) {
 						Command = ":SENS:SWE:TIME:YSC:AUTO",
@@ -98,7 +97,7 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						506,
 						"Power Analysis Diagram Time Auto Scale Reset",
-						NetType.AttrDataType.None) {
+						IVINET.Internal.AttrDataType.None) {
 						Command = ":SENS:SWE:TIME:YSC:AUTO:RES"
 					};
 
@@ -106,8 +105,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						507,
 						"Power Analysis Gate Indication Enabled",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)true) {
 						Command = ":TRAC:SWE:MEAS:GATE:DISP:ANN",
 						InstrOptions = "(K28)"
@@ -117,7 +116,7 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						508,
 						"Power Analysis Gate Trace",
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						DorroRex_rngPowerAnalysisGateTrace.Generic,
 						(Enum)PowerAnalysisGateTrace.Trace1) {Command = ":CALC:SWE:TIME:GATE{Gate}:FEED"};
 
@@ -129,8 +128,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						509,
 						"Power Analysis Gate Enabled",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)false) {
 						Command = ":CALC:SWE:TIME:GATE{Gate}:STAT"
 					};
@@ -142,16 +141,16 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						510,
 						"Power Analysis Gate Average",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadOnly,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadOnly,
 						(double)0) {Command = ":CALC:SWE:TIME:GATE{Gate}:AVER?"};
 
 				case 511:
 					return new Attr(
 						511,
 						"Power Analysis Gate Maximum",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadOnly,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadOnly,
 						(double)0) {
 						Command = ":CALC:SWE:TIME:GATE{Gate}:MAX?",
 						InstrOptions = "(K28)"
@@ -164,8 +163,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						512,
 						"Power Analysis Gate Start",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(double)0.000005) {
 						Command = ":CALC:SWE:TIME:GATE{Gate}:STAR",
 						InstrOptions = "(K28)"
@@ -175,8 +174,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						513,
 						"Power Analysis Gate Stop",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(double)0.000015) {
 						Command = ":CALC:SWE:TIME:GATE{Gate}:STOP",
 						InstrOptions = "(K28)"
@@ -188,8 +187,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						514,
 						"Power Analysis Sensor Frequency Offset Enabled",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)false) {
 						Command = ":SENS{Sense}:SWE:FREQ:OFFS:STAT",
 						InstrOptions = "(K28)"
@@ -201,8 +200,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						515,
 						"Power Analysis Sensor Frequency Offset",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(double)0) {
 						Command = ":SENS{Sense}:SWE:FREQ:OFFS",
 						RangeTableRanged = DorroRex_rngOffset,
@@ -213,8 +212,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						516,
 						"Power Analysis Sensor Frequency Use Separate Freq",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)false) {
 						Command = ":SENS{Sense}:SWE:FREQ:SRAN",
 						InstrOptions = "(K28)"
@@ -226,8 +225,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						517,
 						"Power Analysis Sensor Frequency Separate Freq Start",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(double)1000000) {
 						Command = ":SENS{Sense}:SWE:FREQ:SRAN:STAR",
 						RangeTableRanged = DorroRex_rngPowerAnalysisSensorFrequencySeparateFreq,
@@ -238,8 +237,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						518,
 						"Power Analysis Sensor Frequency Separate Freq Stop",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(double)10000000) {
 						Command = ":SENS{Sense}:SWE:FREQ:SRAN:STOP",
 						RangeTableRanged = DorroRex_rngPowerAnalysisSensorFrequencySeparateFreq,
@@ -250,8 +249,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						519,
 						"Power Analysis Sensor Power Offset Enabled",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)false) {
 						Command = ":SENS{Sense}:SWE:POW:OFFS:STAT",
 						InstrOptions = "(K28)"
@@ -261,8 +260,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						520,
 						"Power Analysis Sensor Power Offset",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(double)0) {
 						Command = ":SENS{Sense}:SWE:POW:OFFS",
 						RangeTableRanged = DorroRex_rngOffset,
@@ -273,8 +272,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						521,
 						"Power Analysis Sensor Power Use Separate Freq",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)false) {
 						Command = ":SENS{Sense}:SWE:POW:SFR:STAT",
 						InstrOptions = "(K28)"
@@ -284,8 +283,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						522,
 						"Power Analysis Sensor Power Separate Freq",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(double)1000000) {
 						Command = ":SENS{Sense}:SWE:POW:SFR",
 						RangeTableRanged = DorroRex_rngPowerAnalysisSensorFrequencySeparateFreq,
@@ -296,8 +295,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						523,
 						"Power Analysis Sensor Time Offset Enabled",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)false) {
 						Command = ":SENS{Sense}:SWE:TIME:OFFS:STAT",
 						InstrOptions = "(K28)"
@@ -307,8 +306,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						524,
 						"Power Analysis Sensor Time Offset",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(double)0) {
 						Command = ":SENS{Sense}:SWE:TIME:OFFS",
 						RangeTableRanged = DorroRex_rngOffset,
@@ -319,16 +318,16 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						525,
 						"Power Analysis Sensor Time Use Separate Freq",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)false) {Command = ":SENS{Sense}:SWE:TIME:SFR:STAT"};
 
 				case 526:
 					return new Attr(
 						526,
 						"Power Analysis Sensor Time Separate Freq",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(double)1000000) {
 						Command = ":SENS{Sense}:SWE:TIME:SFR",
 						RangeTableRanged = DorroRex_rngPowerAnalysisSensorFrequencySeparateFreq,
@@ -345,8 +344,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						527,
 						"Power Analysis Pulse Data All Indications Enabled",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.WriteOnly,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.WriteOnly,
 						(bool)false) {
 						Command = ":TRAC{Trace}:SWE:MEAS:PULS:ALL:DISP:ANN",
 						InstrOptions = "(K28)"
@@ -356,8 +355,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						528,
 						"Power Analysis Pulse Data Enabled",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)false) {
 						Command = ":SENS{Trace}:SWE:TIME:PULS:STAT",
 						InstrOptions = "(K28)"
@@ -367,7 +366,7 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						529,
 						"Power Analysis Pulse Data Base",
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						DorroRex_rngPowerAnalysisPulseDataBase.Generic,
 						(Enum)PowerAnalysisPulseDataBase.Voltage) {
 						Command = ":SENS{Trace}:SWE:TIME:PULS:THR:BASE",
@@ -381,7 +380,7 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						530,
 						"Power Analysis Pulse Data Base Calculated",
-						NetType.AttrAccess.ReadOnly,
+						IVINET.Internal.AttrAccess.ReadOnly,
 						DorroRex_rngPowerAnalysisPulseDataBase.Generic,
 						(Enum)PowerAnalysisPulseDataBase.Voltage) {
 						Command = ":TRAC{Trace}:SWE:PULS:THR:BASE?",
@@ -396,8 +395,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						531,
 						"Power Analysis Pulse Data Distal",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(double)90) {
 						Command = ":SENS{Trace}:SWE:TIME:PULS:THR:POW:HREF",
 						RangeTableRanged = DorroRex_rngPowerAnalysisPulseParam,
@@ -411,8 +410,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						532,
 						"Power Analysis Pulse Data Distal Calculated",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadOnly,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadOnly,
 						(double)90) {
 						Command = ":TRAC{Trace}:SWE:PULS:THR:POW:HREF?",
 						InstrOptions = "(K28)"
@@ -422,8 +421,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						533,
 						"Power Analysis Pulse Data Mesial",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(double)50) {
 						Command = ":SENS{Trace}:SWE:TIME:PULS:THR:POW:REF",
 						RangeTableRanged = DorroRex_rngPowerAnalysisPulseParam,
@@ -434,8 +433,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						534,
 						"Power Analysis Pulse Data Mesial Calculated",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadOnly,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadOnly,
 						(double)50) {
 						Command = ":TRAC{Trace}:SWE:PULS:THR:POW:REF?",
 						InstrOptions = "(K28)"
@@ -445,8 +444,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						535,
 						"Power Analysis Pulse Data Proximal",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(double)10) {
 						Command = ":SENS{Trace}:SWE:TIME:PULS:THR:POW:LREF",
 						RangeTableRanged = DorroRex_rngPowerAnalysisPulseParam,
@@ -457,16 +456,16 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						536,
 						"Power Analysis Pulse Data Proximal Calculated",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadOnly,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadOnly,
 						(double)10) {Command = ":TRAC{Trace}:SWE:PULS:THR:POW:LREF?"};
 
 				case 537:
 					return new Attr(
 						537,
 						"Power Analysis Notification Duty Cycle",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadOnly,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadOnly,
 						(double)0) {
 						Command = ":TRAC{Trace}:SWE:MEAS:PULS:DCYC?",
 						InstrOptions = "(K28)"
@@ -476,16 +475,16 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						538,
 						"Power Analysis Notification Duty Cycle Enabled",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)false) {Command = ":TRAC{Trace}:SWE:MEAS:PULS:DCYC:DISP:ANN"};
 
 				case 539:
 					return new Attr(
 						539,
 						"Power Analysis Notification Pulse Width",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadOnly,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadOnly,
 						(double)0) {
 						Command = ":TRAC{Trace}:SWE:MEAS:PULS:DUR?",
 						InstrOptions = "(K28)"
@@ -495,8 +494,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						540,
 						"Power Analysis Notification Pulse Width Enabled",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)false) {
 						Command = ":TRAC{Trace}:SWE:MEAS:PULS:DUR:DISP:ANN",
 						InstrOptions = "(K28)"
@@ -506,8 +505,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						541,
 						"Power Analysis Notification Pulse Period",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadOnly,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadOnly,
 						(double)0) {
 						Command = ":TRAC{Trace}:SWE:MEAS:PULS:PER?",
 						InstrOptions = "(K28)"
@@ -517,8 +516,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						542,
 						"Power Analysis Notification Pulse Period Enabled",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)false) {
 						Command = ":TRAC{Trace}:SWE:MEAS:PULS:PER:DISP:ANN",
 						InstrOptions = "(K28)"
@@ -528,8 +527,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						543,
 						"Power Analysis Notification Pulse Off Time",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadOnly,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadOnly,
 						(double)0) {
 						Command = ":TRAC{Trace}:SWE:MEAS:PULS:SEP?",
 						InstrOptions = "(K28)"
@@ -539,8 +538,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						544,
 						"Power Analysis Notification Pulse Off Time Enabled",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)false) {
 						Command = ":TRAC{Trace}:SWE:MEAS:PULS:SEP:DISP:ANN",
 						InstrOptions = "(K28)"
@@ -552,8 +551,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						545,
 						"Power Analysis Notification Pulse State",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadOnly,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadOnly,
 						(bool)true) {
 						Command = ":TRAC{Trace}:SWE:MEAS:PULS:STAT?",
 						InstrOptions = "(K28)"
@@ -566,8 +565,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						546,
 						"Power Analysis Pulse Transition Rise Time",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadOnly,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadOnly,
 						(double)0) {
 						Command = ":TRAC{Trace}:SWE:MEAS:TRAN:NEG:DUR?",
 						InstrOptions = "(K28)"
@@ -577,8 +576,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						547,
 						"Power Analysis Pulse Transition Rise Time Enabled",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)false) {
 						Command = ":TRAC{Trace}:SWE:MEAS:TRAN:NEG:DUR:DISP:ANN",
 						InstrOptions = "(K28)"
@@ -588,8 +587,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						548,
 						"Power Analysis Pulse Transition Fall Time",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadOnly,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadOnly,
 						(double)0) {
 						Command = ":TRAC{Trace}:SWE:MEAS:TRAN:POS:DUR?",
 						InstrOptions = "(K28)"
@@ -599,8 +598,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						549,
 						"Power Analysis Pulse Transition Fall Time Enabled",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)false) {
 						Command = ":TRAC{Trace}:SWE:MEAS:TRAN:POS:DUR:DISP:ANN",
 						InstrOptions = "(K28)"
@@ -610,8 +609,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						550,
 						"Power Analysis Pulse Transition Start Time",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadOnly,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadOnly,
 						(double)0) {
 						Command = ":TRAC{Trace}:SWE:MEAS:TRAN:NEG:OCC?",
 						InstrOptions = "(K28)"
@@ -621,8 +620,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						551,
 						"Power Analysis Pulse Transition Start Time Enabled",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)false) {
 						Command = ":TRAC{Trace}:SWE:MEAS:TRAN:NEG:OCC:DISP:ANN",
 						InstrOptions = "(K28)"
@@ -632,8 +631,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						552,
 						"Power Analysis Pulse Transition Stop Time",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadOnly,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadOnly,
 						(double)0) {
 						Command = ":TRAC{Trace}:SWE:MEAS:TRAN:POS:OCC?",
 						InstrOptions = "(K28)"
@@ -643,8 +642,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						553,
 						"Power Analysis Pulse Transition Stop Time Enabled",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)false) {
 						Command = ":TRAC{Trace}:SWE:MEAS:TRAN:POS:OCC:DISP:ANN",
 						InstrOptions = "(K28)"
@@ -654,8 +653,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						554,
 						"Power Analysis Pulse Transition Overshoot Rising Edge",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadOnly,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadOnly,
 						(double)0) {
 						Command = ":TRAC{Trace}:SWE:MEAS:TRAN:POS:OVER?",
 						InstrOptions = "(K28)"
@@ -665,8 +664,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						555,
 						"Power Analysis Pulse Transition Overshoot Rising Edge Enabled",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)false) {
 						Command = ":TRAC{Trace}:SWE:MEAS:TRAN:POS:OVER:DISP:ANN",
 						InstrOptions = "(K28)"
@@ -676,8 +675,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						556,
 						"Power Analysis Pulse Transition Overshoot Falling Edge",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadOnly,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadOnly,
 						(double)0) {
 						Command = ":TRAC{Trace}:SWE:MEAS:TRAN:NEG:OVER?",
 						InstrOptions = "(K28)"
@@ -687,8 +686,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						557,
 						"Power Analysis Pulse Transition Overshoot Falling Edge Enabled",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)false) {
 						Command = ":TRAC{Trace}:SWE:MEAS:TRAN:NEG:OVER:DISP:ANN",
 						InstrOptions = "(K28)"
@@ -698,8 +697,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						558,
 						"Power Analysis Power Minimal",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadOnly,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadOnly,
 						(double)0) {
 						Command = ":TRAC{Trace}:SWE:MEAS:POW:MIN?",
 						InstrOptions = "(K28)"
@@ -709,8 +708,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						559,
 						"Power Analysis Power Minimal Enabled",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)false) {
 						Command = ":TRAC{Trace}:SWE:MEAS:POW:MIN:DISP:ANN",
 						InstrOptions = "(K28)"
@@ -720,8 +719,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						560,
 						"Power Analysis Power Peak",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadOnly,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadOnly,
 						(double)0) {
 						Command = ":TRAC{Trace}:SWE:MEAS:POW:MAX?",
 						InstrOptions = "(K28)"
@@ -731,8 +730,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						561,
 						"Power Analysis Power Peak Enabled",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)false) {
 						Command = ":TRAC{Trace}:SWE:MEAS:POW:MAX:DISP:ANN",
 						InstrOptions = "(K28)"
@@ -742,8 +741,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						562,
 						"Power Analysis Power Average",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadOnly,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadOnly,
 						(double)0) {
 						Command = ":TRAC{Trace}:SWE:MEAS:POW:AVER?",
 						InstrOptions = "(K28)"
@@ -753,16 +752,16 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						563,
 						"Power Analysis Power Average Enabled",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)false) {Command = ":TRAC{Trace}:SWE:MEAS:POW:AVER:DISP:ANN"};
 
 				case 564:
 					return new Attr(
 						564,
 						"Power Analysis Pulse Power Top",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadOnly,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadOnly,
 						(double)0) {
 						Command = ":TRAC{Trace}:SWE:MEAS:POW:PULS:TOP?",
 						InstrOptions = "(K28)"
@@ -772,8 +771,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						565,
 						"Power Analysis Pulse Power Top Enabled",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)false) {
 						Command = ":TRAC{Trace}:SWE:MEAS:POW:PULS:TOP:DISP:ANN",
 						InstrOptions = "(K28)"
@@ -783,8 +782,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						566,
 						"Power Analysis Pulse Power Base",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadOnly,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadOnly,
 						(double)0) {
 						Command = ":TRAC{Trace}:SWE:MEAS:POW:PULS:BASE?",
 						InstrOptions = "(K28)"
@@ -794,8 +793,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						567,
 						"Power Analysis Pulse Power Base Enabled",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)false) {
 						Command = ":TRAC{Trace}:SWE:MEAS:POW:PULS:BASE:DISP:ANN",
 						InstrOptions = "(K28)"
@@ -805,8 +804,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						568,
 						"Power Analysis Pulse Power Distal",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadOnly,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadOnly,
 						(double)0) {
 						Command = ":TRAC{Trace}:SWE:MEAS:POW:HREF?",
 						InstrOptions = "(K28)"
@@ -816,8 +815,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						569,
 						"Power Analysis Pulse Power Distal Enabled",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)false) {
 						Command = ":TRAC{Trace}:SWE:MEAS:POW:HREF:DISP:ANN"
 					};
@@ -826,8 +825,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						570,
 						"Power Analysis Pulse Power Mesial",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadOnly,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadOnly,
 						(double)0) {
 						Command = ":TRAC{Trace}:SWE:MEAS:POW:REF?",
 						InstrOptions = "(K28)"
@@ -837,8 +836,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						571,
 						"Power Analysis Pulse Power Mesial Enabled",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)false) {
 						Command = ":TRAC{Trace}:SWE:MEAS:POW:REF:DISP:ANN",
 						InstrOptions = "(K28)"
@@ -848,8 +847,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						572,
 						"Power Analysis Pulse Power Proximal",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadOnly,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadOnly,
 						(double)0) {
 						Command = ":TRAC{Trace}:SWE:MEAS:POW:LREF?",
 						InstrOptions = "(K28)"
@@ -859,8 +858,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						573,
 						"Power Analysis Pulse Power Proximal Enabled",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)false) {
 						Command = ":TRAC{Trace}:SWE:MEAS:POW:LREF:DISP:ANN",
 						InstrOptions = "(K28)"
@@ -872,7 +871,7 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						574,
 						"Power Analysis Trigger Mode",
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						DorroRex_rngPowerAnalysisTriggerMode.Generic,
 						(Enum)PowerAnalysisTriggerMode.Auto) {Command = ":SENS{Sense}:SWE:TIME:TRIG:SOUR"};
 
@@ -880,8 +879,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						575,
 						"Power Analysis Trigger Level",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(double)1) {
 						Command = ":SENS{Sense}:SWE:TIME:TRIG:LEV",
 						RangeTableRanged = DorroRex_rngPowerAnalysisTriggerLevel
@@ -893,7 +892,7 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						576,
 						"Power Analysis Trigger Slope",
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						DorroRex_rngSlope.Generic,
 						(Enum)Slope.Positive) {
 						Command = ":SENS{Sense}:SWE:TIME:TRIG:SLOP"
@@ -906,8 +905,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						577,
 						"Power Analysis Trigger Hysteresis",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(double)0.5) {
 						Command = ":SENS{Sense}:SWE:TIME:TRIG:HYST",
 						RangeTableRanged = DorroRex_rngPowerAnalysisTriggerHysteresis
@@ -920,8 +919,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						578,
 						"Power Analysis Trigger Drop Out Time",
-						NetType.AttrDataType.Real64,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Real64,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(double)0.0000002) {
 						Command = ":SENS{Sense}:SWE:TIME:TRIG:DTIM",
 						RangeTableRanged = DorroRex_rngPowerAnalysisTriggerDropOutTime
@@ -934,7 +933,7 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						579,
 						"Power Analysis Trigger Auto Set",
-						NetType.AttrDataType.None) {Command = ":SENS{Sense}:SWE:TIME:TRIG:AUTO ONCE"};
+						IVINET.Internal.AttrDataType.None) {Command = ":SENS{Sense}:SWE:TIME:TRIG:AUTO ONCE"};
 
 				case 580:
 					// The default file name is the literal string "filename". String attributes
@@ -943,8 +942,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						580,
 						"Screenshot File Name",
-						NetType.AttrDataType.String,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.String,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(string)"filename") {Command = ":SENS:SWE:HCOP:FILE"};
 
 				case 581:
@@ -953,7 +952,7 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						581,
 						"Screenshot Execute",
-						NetType.AttrDataType.None) {Command = ":SENS:SWE:HCOP"};
+						IVINET.Internal.AttrDataType.None) {Command = ":SENS:SWE:HCOP"};
 
 				case 582:
 					// The screenshot enum entries from 582 to 588 have no InstrOptions. The table
@@ -961,7 +960,7 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						582,
 						"Screenshot Device",
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						DorroRex_rngScreenshotDevice.Generic,
 						(Enum)ScreenshotDevice.File) {Command = ":SENS:SWE:HCOP:DEV"};
 
@@ -969,7 +968,7 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						583,
 						"Screenshot Size",
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						DorroRex_rngScreenshotSize.Generic,
 						(Enum)ScreenshotSize.W320H240) {Command = ":SENS:SWE:HCOP:DEV:SIZE"};
 
@@ -977,7 +976,7 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						584,
 						"Screenshot Format",
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						DorroRex_rngScreenshotFormat.Generic,
 						(Enum)ScreenshotFormat.BMP) {Command = ":SENS:SWE:HCOP:DEV:LANG"};
 
@@ -985,7 +984,7 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						585,
 						"Screenshot CSV Header Enabled",
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						DorroRex_rngScreenshotCSVHeaderEnabled.Generic,
 						(Enum)ScreenshotCSVHeaderEnabled.Off) {Command = ":SENS:SWE:HCOP:DEV:LANG:CSV:HEAD"};
 
@@ -993,7 +992,7 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						586,
 						"Screenshot CSV Orientation",
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						DorroRex_rngScreenshotCSVOrientation.Generic,
 						(Enum)ScreenshotCSVOrientation.Vertical) {Command = ":SENS:SWE:HCOP:DEV:LANG:CSV:ORI"};
 
@@ -1001,7 +1000,7 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						587,
 						"Screenshot CSV Column Separator",
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						DorroRex_rngScreenshotCSVColumnSeparator.Generic,
 						(Enum)ScreenshotCSVColumnSeparator.Comma) {Command = ":SENS:SWE:HCOP:DEV:LANG:CSV:SEP"};
 
@@ -1009,7 +1008,7 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						588,
 						"Screenshot CSV Decimal Separator",
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						DorroRex_rngScreenshotCSVDecimalSeparator.Generic,
 						(Enum)ScreenshotCSVDecimalSeparator.Dot) {Command = ":SENS:SWE:HCOP:DEV:LANG:CSV:DPO"};
 
@@ -1017,8 +1016,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						589,
 						"Screenshot Automatic Naming Enabled",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)true) {Command = ":SENS:SWE:HCOP:FILE:AUTO:STAT"};
 
 				case 590:
@@ -1027,8 +1026,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						590,
 						"Screenshot Automatic Naming Directory",
-						NetType.AttrDataType.String,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.String,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(string)"/usb/sda1") {Command = ":SENS:SWE:HCOP:FILE:AUTO:DIR"};
 
 				case 591:
@@ -1037,7 +1036,7 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						591,
 						"Screenshot Automatic Naming Clear Directory",
-						NetType.AttrDataType.None) {
+						IVINET.Internal.AttrDataType.None) {
 						Command = ":SENS:SWE:HCOP:FILE:AUTO:DIR:CLE"
 					};
 
@@ -1045,16 +1044,16 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						592,
 						"Screenshot Automatic Naming Prefix Enabled",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)true) {Command = ":SENS:SWE:HCOP:FILE:AUTO:PREF:STAT"};
 
 				case 593:
 					return new Attr(
 						593,
 						"Screenshot Automatic Naming Prefix",
-						NetType.AttrDataType.String,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.String,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(string)"smab") {Command = ":SENS:SWE:HCOP:FILE:AUTO:PREF"};
 
 				case 594:
@@ -1064,8 +1063,8 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						594,
 						"Screenshot Automatic Naming Year Enabled",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)true) {Command = ":SENS:SWE:HCOP:FILE:AUTO:YEAR:STAT"};
 
 				case 595:
@@ -1075,40 +1074,40 @@ namespace VelreFen.DorroRex
 					return new Attr(
 						595,
 						"Screenshot Automatic Naming Year",
-						NetType.AttrDataType.Int32,
-						NetType.AttrAccess.ReadOnly,
+						IVINET.Internal.AttrDataType.Int32,
+						IVINET.Internal.AttrAccess.ReadOnly,
 						(int)2019) {Command = ":SENS:SWE:HCOP:FILE:AUTO:YEAR?"};
 
 				case 596:
 					return new Attr(
 						596,
 						"Screenshot Automatic Naming Month Enabled",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)true) {Command = ":SENS:SWE:HCOP:FILE:AUTO:MONT:STAT"};
 
 				case 597:
 					return new Attr(
 						597,
 						"Screenshot Automatic Naming Month",
-						NetType.AttrDataType.Int32,
-						NetType.AttrAccess.ReadOnly,
+						IVINET.Internal.AttrDataType.Int32,
+						IVINET.Internal.AttrAccess.ReadOnly,
 						(int)6) {Command = ":SENS:SWE:HCOP:FILE:AUTO:MONT?"};
 
 				case 598:
 					return new Attr(
 						598,
 						"Screenshot Automatic Naming Day Enabled",
-						NetType.AttrDataType.Boolean,
-						NetType.AttrAccess.ReadWrite,
+						IVINET.Internal.AttrDataType.Boolean,
+						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)true) {Command = ":SENS:SWE:HCOP:FILE:AUTO:DAY:STAT"};
 
 				case 599:
 					return new Attr(
 						599,
 						"Screenshot Automatic Naming Day",
-						NetType.AttrDataType.Int32,
-						NetType.AttrAccess.ReadOnly,
+						IVINET.Internal.AttrDataType.Int32,
+						IVINET.Internal.AttrAccess.ReadOnly,
 						(int)16) {Command = ":SENS:SWE:HCOP:FILE:AUTO:DAY?"};
 			}
 

@@ -1,5 +1,4 @@
 using Ivi.Driver;
-using ALCSource = VelreFen.DorroRex.ALCEnabled;
 using System.ComponentModel;
 
 namespace VelreFen.DorroRex
@@ -47,13 +46,13 @@ namespace VelreFen.DorroRex
 				// Only OffTable and On are mapped; any other level-control state read back from
 				// the instrument raises UnexpectedResponseException rather than guessing a
 				// boolean.
-				ALCSource alcSource = rsAlc.ALCEnabled;
+				VelreFen.DorroRex.ALCEnabled alcSource = rsAlc.ALCEnabled;
 
 				switch (alcSource)
 				{
-					case ALCSource.OffTable:
+					case VelreFen.DorroRex.ALCEnabled.OffTable:
 						return false;
-					case ALCSource.On:
+					case VelreFen.DorroRex.ALCEnabled.On:
 						return true;
 					default:
 						throw new UnexpectedResponseException();
@@ -63,13 +62,13 @@ namespace VelreFen.DorroRex
 			{
                 if (value)
                 {
-                    rsAlc.ALCEnabled = ALCSource.On;
+                    rsAlc.ALCEnabled = VelreFen.DorroRex.ALCEnabled.On;
                 }
                 else
                 {
                     // Disabling writes OffTable, so a get after set(false) reads back false
                     // through the same mapping.
-                    rsAlc.ALCEnabled = ALCSource.OffTable;
+                    rsAlc.ALCEnabled = VelreFen.DorroRex.ALCEnabled.OffTable;
                 }
 			}
 		}

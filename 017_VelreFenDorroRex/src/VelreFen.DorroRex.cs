@@ -5,16 +5,13 @@ using System.Runtime.InteropServices;
 using System.ComponentModel;
 using System.Globalization;
 using Ivi.Driver;
-using RsDevice = IVINET.Internal.Core;
-using RsVxiPnp = IVINET.Internal;
-using RangeClass = IVINET.Internal.RangeTableErrors;
 
 
 namespace VelreFen.DorroRex
 {
 	/// <summary>Describes a single instance of the power measurement settings</summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class DorroRexPowerMeasurement : IDorroRexPowerMeasurement, RsVxiPnp.IRepCapValue, IIviRepeatedCapabilityIdentification
+	public class DorroRexPowerMeasurement : IDorroRexPowerMeasurement, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		/// <summary>
 		/// The field stays null until the property is first read. The instance is then cached and
@@ -305,8 +302,8 @@ namespace VelreFen.DorroRex
 		/// <summary>Key of the repeated capability instance.</summary>
 		public string RepCapKey { get; set; }
 		/// <summary>Parent object of this instance.</summary>
-		public RsVxiPnp.IRepCapValue Parent { get; set; }
-		internal RsDevice Core { get; set; }
+		public IVINET.Internal.IRepCapValue Parent { get; set; }
+		internal IVINET.Internal.Core Core { get; set; }
 		/// <summary>Name of the repeated capability instance.</summary>
 		public string Name
 		{
@@ -322,7 +319,7 @@ namespace VelreFen.DorroRex
 		/// The constructor only stores the parent and core. RepCapName and RepCapKey are left for
 		/// the caller to set.
 		/// </summary>
-		internal DorroRexPowerMeasurement(RsVxiPnp.IRepCapValue parent, RsDevice core)
+		internal DorroRexPowerMeasurement(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			this.Core = core;
 			this.Parent = parent;
@@ -332,7 +329,7 @@ namespace VelreFen.DorroRex
 		/// This factory matches the CreateClass delegate shape so that repeated-capability groups
 		/// can build instances without calling the internal constructor directly.
 		/// </summary>
-		internal static IDorroRexPowerMeasurement Create(RsVxiPnp.IRepCapValue parent, RsDevice core)
+		internal static IDorroRexPowerMeasurement Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			return new DorroRexPowerMeasurement(parent, core);
 		}
@@ -341,7 +338,7 @@ namespace VelreFen.DorroRex
 	
 	/// <summary>Provides access to the PowerMeasurementPowerLevelControl commands and controls power settings that are relevant when the signal path shown in the GUI contains no fixed elements.</summary>	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class DorroRexPowerMeasurementPowerLevelControl : IDorroRexPowerMeasurementPowerLevelControl, RsVxiPnp.IRepCapValue, IIviRepeatedCapabilityIdentification
+	public class DorroRexPowerMeasurementPowerLevelControl : IDorroRexPowerMeasurementPowerLevelControl, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		/// <summary>	
 		/// Selects whether a sensor selection table (SPC) is used to calculate the power measurement results (SPCState = ON) or not (SPC State = OFF).
@@ -495,8 +492,8 @@ namespace VelreFen.DorroRex
 		/// <summary>Key of the repeated capability instance.</summary>
 		public string RepCapKey { get; set; }
 		/// <summary>Parent object of this instance.</summary>
-		public RsVxiPnp.IRepCapValue Parent { get; set; }
-		internal RsDevice Core { get; set; }
+		public IVINET.Internal.IRepCapValue Parent { get; set; }
+		internal IVINET.Internal.Core Core { get; set; }
 		/// <summary>Name of the repeated capability instance.</summary>
 		public string Name
 		{
@@ -506,13 +503,13 @@ namespace VelreFen.DorroRex
 			}
 		}
 
-		internal DorroRexPowerMeasurementPowerLevelControl(RsVxiPnp.IRepCapValue parent, RsDevice core)
+		internal DorroRexPowerMeasurementPowerLevelControl(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			this.Core = core;
 			this.Parent = parent;
 		}
 
-		internal static IDorroRexPowerMeasurementPowerLevelControl Create(RsVxiPnp.IRepCapValue parent, RsDevice core)
+		internal static IDorroRexPowerMeasurementPowerLevelControl Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			return new DorroRexPowerMeasurementPowerLevelControl(parent, core);
 		}
@@ -521,7 +518,7 @@ namespace VelreFen.DorroRex
 	
 	/// <summary>Provides access to the PowerMeasurementPowerFilter commands to manage settings of the power filter.</summary>	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class DorroRexPowerFilter : IDorroRexPowerFilter, RsVxiPnp.IRepCapValue, IIviRepeatedCapabilityIdentification
+	public class DorroRexPowerFilter : IDorroRexPowerFilter, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		/// <summary>	
 		/// This command queries the current automatically calculated filter length, which is used if filter length
@@ -612,8 +609,8 @@ namespace VelreFen.DorroRex
 		/// <summary>Key of the repeated capability instance.</summary>
 		public string RepCapKey { get; set; }
 		/// <summary>Parent object of this instance.</summary>
-		public RsVxiPnp.IRepCapValue Parent { get; set; }
-		internal RsDevice Core { get; set; }
+		public IVINET.Internal.IRepCapValue Parent { get; set; }
+		internal IVINET.Internal.Core Core { get; set; }
 		/// <summary>Name of the repeated capability instance.</summary>
 		public string Name
 		{
@@ -623,13 +620,13 @@ namespace VelreFen.DorroRex
 			}
 		}
 
-		internal DorroRexPowerFilter(RsVxiPnp.IRepCapValue parent, RsDevice core)
+		internal DorroRexPowerFilter(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			this.Core = core;
 			this.Parent = parent;
 		}
 
-		internal static IDorroRexPowerFilter Create(RsVxiPnp.IRepCapValue parent, RsDevice core)
+		internal static IDorroRexPowerFilter Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			return new DorroRexPowerFilter(parent, core);
 		}
@@ -638,7 +635,7 @@ namespace VelreFen.DorroRex
 	
 	/// <summary>Provides access to the PowerMeasurementPowerReadSensorInformation commands to read sensor information.</summary>	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class DorroRexPowerReadSensorInformation : IDorroRexPowerReadSensorInformation, RsVxiPnp.IRepCapValue, IIviRepeatedCapabilityIdentification
+	public class DorroRexPowerReadSensorInformation : IDorroRexPowerReadSensorInformation, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		/// <summary>	
 		/// Queries whether a sensor is connected.
@@ -687,8 +684,8 @@ namespace VelreFen.DorroRex
 		/// <summary>Key of the repeated capability instance.</summary>
 		public string RepCapKey { get; set; }
 		/// <summary>Parent object of this instance.</summary>
-		public RsVxiPnp.IRepCapValue Parent { get; set; }
-		internal RsDevice Core { get; set; }
+		public IVINET.Internal.IRepCapValue Parent { get; set; }
+		internal IVINET.Internal.Core Core { get; set; }
 		/// <summary>Name of the repeated capability instance.</summary>
 		public string Name
 		{
@@ -698,13 +695,13 @@ namespace VelreFen.DorroRex
 			}
 		}
 
-		internal DorroRexPowerReadSensorInformation(RsVxiPnp.IRepCapValue parent, RsDevice core)
+		internal DorroRexPowerReadSensorInformation(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			this.Core = core;
 			this.Parent = parent;
 		}
 
-		internal static IDorroRexPowerReadSensorInformation Create(RsVxiPnp.IRepCapValue parent, RsDevice core)
+		internal static IDorroRexPowerReadSensorInformation Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			return new DorroRexPowerReadSensorInformation(parent, core);
 		}
@@ -713,7 +710,7 @@ namespace VelreFen.DorroRex
 	
 	/// <summary>Provides access to the PowerMeasurementPowerSensorMapping commands to manage the sensors for the power measurement.</summary>	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class DorroRexPowerSensorMapping : IDorroRexPowerSensorMapping, RsVxiPnp.IRepCapValue, IIviRepeatedCapabilityIdentification
+	public class DorroRexPowerSensorMapping : IDorroRexPowerSensorMapping, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		/// <summary>	
 		/// Activates/deactivates the automatic adding of newly connected NRP-Zxx sensors.
@@ -800,8 +797,8 @@ namespace VelreFen.DorroRex
 		/// <summary>Key of the repeated capability instance.</summary>
 		public string RepCapKey { get; set; }
 		/// <summary>Parent object of this instance.</summary>
-		public RsVxiPnp.IRepCapValue Parent { get; set; }
-		internal RsDevice Core { get; set; }
+		public IVINET.Internal.IRepCapValue Parent { get; set; }
+		internal IVINET.Internal.Core Core { get; set; }
 		/// <summary>Name of the repeated capability instance.</summary>
 		public string Name
 		{
@@ -811,13 +808,13 @@ namespace VelreFen.DorroRex
 			}
 		}
 
-		internal DorroRexPowerSensorMapping(RsVxiPnp.IRepCapValue parent, RsDevice core)
+		internal DorroRexPowerSensorMapping(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			this.Core = core;
 			this.Parent = parent;
 		}
 
-		internal static IDorroRexPowerSensorMapping Create(RsVxiPnp.IRepCapValue parent, RsDevice core)
+		internal static IDorroRexPowerSensorMapping Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			return new DorroRexPowerSensorMapping(parent, core);
 		}
@@ -872,7 +869,7 @@ namespace VelreFen.DorroRex
 				// range checking off, any int is sent on to the instrument as given.
 				if (this.Core.RangeCheck && (serial < 0 || serial > 999999))
 				{
-					RangeClass.AssertRangedRtValueInRange(serial, RsVxiPnp.AttrDataType.Int32, 0d, 999999d);
+					IVINET.Internal.RangeTableErrors.AssertRangedRtValueInRange(serial, IVINET.Internal.AttrDataType.Int32, 0d, 999999d);
 				}
 				int deviceNumber;
 				// A device ID that parses as an int is sent bare. Any other ID is wrapped in
@@ -896,7 +893,7 @@ namespace VelreFen.DorroRex
 	
 	/// <summary>Describes a single instance of the power analysis settings</summary>	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class DorroRexPowerAnalysis : IDorroRexPowerAnalysis, RsVxiPnp.IRepCapValue, IIviRepeatedCapabilityIdentification
+	public class DorroRexPowerAnalysis : IDorroRexPowerAnalysis, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		private IDorroRexPowerAnalysisConfigureMeasurement _dorroRexPowerAnalysisConfigureMeasurement = null;
 		/// <summary>	
@@ -1003,8 +1000,8 @@ namespace VelreFen.DorroRex
 		/// <summary>Key of the repeated capability instance.</summary>
 		public string RepCapKey { get; set; }
 		/// <summary>Parent object of this instance.</summary>
-		public RsVxiPnp.IRepCapValue Parent { get; set; }
-		internal RsDevice Core { get; set; }
+		public IVINET.Internal.IRepCapValue Parent { get; set; }
+		internal IVINET.Internal.Core Core { get; set; }
 		/// <summary>Name of the repeated capability instance.</summary>
 		public string Name
 		{
@@ -1014,7 +1011,7 @@ namespace VelreFen.DorroRex
 			}
 		}
 
-		internal DorroRexPowerAnalysis(RsVxiPnp.IRepCapValue parent, RsDevice core)
+		internal DorroRexPowerAnalysis(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			this.Core = core;
 			this.Parent = parent;
@@ -1022,16 +1019,16 @@ namespace VelreFen.DorroRex
 			// capability name "Trace", and Sensors and ConfigureTriggerSensors both use "Sense".
 			// Each pair therefore resolves keys under the same name but hands out different
 			// interface types.
-			this.Traces = new IVINET.Internal.RepCapGroup<IDorroRexPowerAnalysisTraces, RepCapTrace>("Trace", this, new RsVxiPnp.CreateClass(DorroRexPowerAnalysisTraces.Create), core);
-			this.Sensors = new IVINET.Internal.RepCapGroup<IDorroRexPowerAnalysisSensors, RepCapSense>("Sense", this, new RsVxiPnp.CreateClass(DorroRexPowerAnalysisSensors.Create), core);
-			this.ConfigurePulseDataTraces = new IVINET.Internal.RepCapGroup<IDorroRexPowerAnalysisConfigurePulseDataTraces, RepCapTrace>("Trace", this, new RsVxiPnp.CreateClass(DorroRexPowerAnalysisConfigurePulseDataTraces.Create), core);
+			this.Traces = new IVINET.Internal.RepCapGroup<IDorroRexPowerAnalysisTraces, RepCapTrace>("Trace", this, new IVINET.Internal.CreateClass(DorroRexPowerAnalysisTraces.Create), core);
+			this.Sensors = new IVINET.Internal.RepCapGroup<IDorroRexPowerAnalysisSensors, RepCapSense>("Sense", this, new IVINET.Internal.CreateClass(DorroRexPowerAnalysisSensors.Create), core);
+			this.ConfigurePulseDataTraces = new IVINET.Internal.RepCapGroup<IDorroRexPowerAnalysisConfigurePulseDataTraces, RepCapTrace>("Trace", this, new IVINET.Internal.CreateClass(DorroRexPowerAnalysisConfigurePulseDataTraces.Create), core);
 			// The four repeated-capability groups are built once in the constructor and share the
 			// parent's core. Unlike the lazily created sub-objects, they exist for as long as the
 			// instance does.
-			this.ConfigureTriggerSensors = new IVINET.Internal.RepCapGroup<IDorroRexPowerAnalysisConfigureTriggerSensors, RepCapSense>("Sense", this, new RsVxiPnp.CreateClass(DorroRexPowerAnalysisConfigureTriggerSensors.Create), core);
+			this.ConfigureTriggerSensors = new IVINET.Internal.RepCapGroup<IDorroRexPowerAnalysisConfigureTriggerSensors, RepCapSense>("Sense", this, new IVINET.Internal.CreateClass(DorroRexPowerAnalysisConfigureTriggerSensors.Create), core);
 		}
 
-		internal static IDorroRexPowerAnalysis Create(RsVxiPnp.IRepCapValue parent, RsDevice core)
+		internal static IDorroRexPowerAnalysis Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			return new DorroRexPowerAnalysis(parent, core);
 		}
@@ -1039,7 +1036,7 @@ namespace VelreFen.DorroRex
 	
 	/// <summary>Provides access to trace management and settings.</summary>	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class DorroRexPowerAnalysisTraces : IDorroRexPowerAnalysisTraces, RsVxiPnp.IRepCapValue, IIviRepeatedCapabilityIdentification
+	public class DorroRexPowerAnalysisTraces : IDorroRexPowerAnalysisTraces, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		private IDorroRexPowerAnalysisTracesDefineFrequencyReference _dorroRexPowerAnalysisTracesDefineFrequencyReference = null;
 		/// <summary>	
@@ -1220,8 +1217,8 @@ namespace VelreFen.DorroRex
 		/// <summary>Key of the repeated capability instance.</summary>
 		public string RepCapKey { get; set; }
 		/// <summary>Parent object of this instance.</summary>
-		public RsVxiPnp.IRepCapValue Parent { get; set; }
-		internal RsDevice Core { get; set; }
+		public IVINET.Internal.IRepCapValue Parent { get; set; }
+		internal IVINET.Internal.Core Core { get; set; }
 		/// <summary>Name of the repeated capability instance.</summary>
 		public string Name
 		{
@@ -1231,13 +1228,13 @@ namespace VelreFen.DorroRex
 			}
 		}
 
-		internal DorroRexPowerAnalysisTraces(RsVxiPnp.IRepCapValue parent, RsDevice core)
+		internal DorroRexPowerAnalysisTraces(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			this.Core = core;
 			this.Parent = parent;
 		}
 
-		internal static IDorroRexPowerAnalysisTraces Create(RsVxiPnp.IRepCapValue parent, RsDevice core)
+		internal static IDorroRexPowerAnalysisTraces Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			return new DorroRexPowerAnalysisTraces(parent, core);
 		}
@@ -1246,7 +1243,7 @@ namespace VelreFen.DorroRex
 	
 	/// <summary>Provides access to the PowerAnalysisTracesDefineFrequencyReference commands to define a normalization curve on the basis of frequency.</summary>	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class DorroRexPowerAnalysisTracesDefineFrequencyReference : IDorroRexPowerAnalysisTracesDefineFrequencyReference, RsVxiPnp.IRepCapValue, IIviRepeatedCapabilityIdentification
+	public class DorroRexPowerAnalysisTracesDefineFrequencyReference : IDorroRexPowerAnalysisTracesDefineFrequencyReference, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		/// <summary>	
 		/// Starts a new measurement on all traces selected as the normalization curve.
@@ -1274,8 +1271,8 @@ namespace VelreFen.DorroRex
 		/// <summary>Key of the repeated capability instance.</summary>
 		public string RepCapKey { get; set; }
 		/// <summary>Parent object of this instance.</summary>
-		public RsVxiPnp.IRepCapValue Parent { get; set; }
-		internal RsDevice Core { get; set; }
+		public IVINET.Internal.IRepCapValue Parent { get; set; }
+		internal IVINET.Internal.Core Core { get; set; }
 		/// <summary>Name of the repeated capability instance.</summary>
 		public string Name
 		{
@@ -1285,13 +1282,13 @@ namespace VelreFen.DorroRex
 			}
 		}
 
-		internal DorroRexPowerAnalysisTracesDefineFrequencyReference(RsVxiPnp.IRepCapValue parent, RsDevice core)
+		internal DorroRexPowerAnalysisTracesDefineFrequencyReference(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			this.Core = core;
 			this.Parent = parent;
 		}
 
-		internal static IDorroRexPowerAnalysisTracesDefineFrequencyReference Create(RsVxiPnp.IRepCapValue parent, RsDevice core)
+		internal static IDorroRexPowerAnalysisTracesDefineFrequencyReference Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			return new DorroRexPowerAnalysisTracesDefineFrequencyReference(parent, core);
 		}
@@ -1322,7 +1319,7 @@ namespace VelreFen.DorroRex
 	
 	/// <summary>Provides access to the PowerAnalysisTracesDefinePowerReference commands to define a normalization curve on the basis of power.</summary>	
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class DorroRexPowerAnalysisTracesDefinePowerReference : IDorroRexPowerAnalysisTracesDefinePowerReference, RsVxiPnp.IRepCapValue, IIviRepeatedCapabilityIdentification
+	public class DorroRexPowerAnalysisTracesDefinePowerReference : IDorroRexPowerAnalysisTracesDefinePowerReference, IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 		/// <summary>	
 		/// Starts a new measurement on all traces selected as the normalization curve.
@@ -1349,8 +1346,8 @@ namespace VelreFen.DorroRex
 		/// <summary>Key of the repeated capability instance.</summary>
 		public string RepCapKey { get; set; }
 		/// <summary>Parent object of this instance.</summary>
-		public RsVxiPnp.IRepCapValue Parent { get; set; }
-		internal RsDevice Core { get; set; }
+		public IVINET.Internal.IRepCapValue Parent { get; set; }
+		internal IVINET.Internal.Core Core { get; set; }
 		/// <summary>Name of the repeated capability instance.</summary>
 		public string Name
 		{
@@ -1360,13 +1357,13 @@ namespace VelreFen.DorroRex
 			}
 		}
 
-		internal DorroRexPowerAnalysisTracesDefinePowerReference(RsVxiPnp.IRepCapValue parent, RsDevice core)
+		internal DorroRexPowerAnalysisTracesDefinePowerReference(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			this.Core = core;
 			this.Parent = parent;
 		}
 
-		internal static IDorroRexPowerAnalysisTracesDefinePowerReference Create(RsVxiPnp.IRepCapValue parent, RsDevice core)
+		internal static IDorroRexPowerAnalysisTracesDefinePowerReference Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			return new DorroRexPowerAnalysisTracesDefinePowerReference(parent, core);
 		}
