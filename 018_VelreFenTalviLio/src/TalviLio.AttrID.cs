@@ -1,12 +1,12 @@
 namespace VelreFen.TalviLio
 {
     /// <summary>
-    /// The attribute IDs the blocks 300-399 (CoreEx.8), 600-699 (CoreEx.10) and 1400-1475 (CoreEx.14) and their callers name;
+    /// The attribute IDs the blocks 300-399 (CoreEx.Attributes0300_0399), 600-699 (CoreEx.Attributes0600_0699) and 1400-1475 (CoreEx.Attributes1400_1475) and their callers name;
     /// each block's cases stand in ID order, as the numeric IDs the class files use for the same attributes show.
     /// </summary>
     internal static class AttrID
     {
-        // CoreEx.8.cs
+        // CoreEx.Attributes0300_0399.cs
         internal const long ATSC3PLPInterleavingSubsliceInterval = 300;
         internal const long ATSC3PLPTimeInterleaverMode = 301;
         internal const long ATSC3PLPInterleavingDepthExtended = 302;
@@ -108,7 +108,7 @@ namespace VelreFen.TalviLio
         internal const long DVBTInputIPTSChannel = 398;
         internal const long DVBTInputStuffingHighEnabled = 399;
 
-        // CoreEx.10.cs
+        // CoreEx.Attributes0600_0699.cs
         internal const long TalviLio_ISDBTTestPIDPacket = 600;
         internal const long TalviLio_ISDBTTestPID = 601;
         internal const long TalviLio_ISDBTTestSignalPayload = 602;
@@ -210,7 +210,7 @@ namespace VelreFen.TalviLio
         internal const long TalviLio_DVBSTestSignalPayload = 698;
         internal const long TalviLio_DVBSTestSignalPRBS = 699;
 
-        // CoreEx.14.cs
+        // CoreEx.Attributes1400_1475.cs
         internal const long TalviLioSystemIPAddressMode = 1400;
         internal const long TalviLioSysConfigurationFrequencyOffset = 1401;
         internal const long TalviLioSysConfigurationPhaseOffset = 1402;
@@ -281,7 +281,7 @@ namespace VelreFen.TalviLio
         internal const long TalviLioSendSoftwareTriggerEx = 1475;
     }
 
-    /// <summary>The driver's own session attributes in block 1400-1475 (CoreEx.14).</summary>
+    /// <summary>The driver's own session attributes in block 1400-1475 (CoreEx.Attributes1400_1475).</summary>
     internal static class GeneratedAttributes
     {
         internal const long IdentificationQueryResponse = 1453;
@@ -294,7 +294,7 @@ namespace VelreFen.TalviLio
         internal const long MainOptionChecking = 1460;
     }
 
-    /// <summary>The names the ATSC 3.0 and DVB-T classes give the attributes of CoreEx.8 and CoreEx.9.</summary>
+    /// <summary>The names the ATSC 3.0 and DVB-T classes give the attributes of CoreEx.Attributes0300_0399 and CoreEx.Attributes0400_0499.</summary>
     internal static class TalviLioAttributeID
     {
         internal const long BasebandSignalATSC3BasicVer = AttrID.ATSC3L1BasicVersion;
