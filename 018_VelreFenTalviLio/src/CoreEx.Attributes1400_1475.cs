@@ -320,8 +320,8 @@ namespace VelreFen.TalviLio
         protected override void InitAttributes()
         {
             Properties.Description = TALVILIO_DESCRIPTION;
-            Properties.SpecificationMajorVersion = 2;
-            Properties.SpecificationMinorVersion = 0;
+            Properties.SpecificationMajorVersion = TALVILIO_SPECIFICATION_MAJOR_VERSION;
+            Properties.SpecificationMinorVersion = TALVILIO_SPECIFICATION_MINOR_VERSION;
             Properties.Vendor = TALVILIO_VENDOR;
             Properties.Revision = TALVILIO_REVISION;
             Properties.Identifier = TALVILIO_IDENTIFIER;
