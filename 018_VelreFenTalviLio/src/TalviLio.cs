@@ -1155,16 +1155,14 @@ namespace VelreFen.TalviLio
         {
             get
             {
-                DigitalModulationDigitalStandard cmdVal = rsDM.DigitalStandard;
-                return Core.GetAttributeById(973L).RangeTableDiscrete.GetCmdString(cmdVal);
+                return Core.GetAttributeById(973L).RangeTableDiscrete.GetCmdString(rsDM.DigitalStandard);
             }
             set
             {
                 // The standard name is converted through the discrete range table of attribute
                 // 973. The getter uses the same table in reverse, so a name read back matches the
                 // names this setter accepts.
-                DigitalModulationDigitalStandard ret = (DigitalModulationDigitalStandard)(object)Core.GetAttributeById(973L).RangeTableDiscrete.GetEnumValue(value);
-                rsDM.DigitalStandard = ret;
+                rsDM.DigitalStandard = (DigitalModulationDigitalStandard)Core.GetAttributeById(973L).RangeTableDiscrete.GetEnumValue(value);
             }
         }
 
