@@ -2,8 +2,6 @@ using System;
 using System.IO;
 
 using Ivi.Driver;
-using IVI2 = Ivi.Driver;
-using IVICORP = Ivi.Driver;
 
 namespace VelreFen.TalviLio
 {

@@ -5,20 +5,16 @@ using Ivi.RFSigGen;
 using System.Linq;
 using System.ComponentModel;
 
-using MultipleCapabilityAccess = System.Array;
-using RC = VelreFen.TalviLio;
-using TalviLioLib = VelreFen.TalviLio;
 
 
 namespace VelreFen.TalviLio
 { 
-	using IVINET = global::IVINET.Internal;
 
 	/// <summary>
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup7A : TalviLioLib.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup7A, IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup7A : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup7A, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>Group 2. Integer from 2 to 15</summary>
 		public Int32 Block2
@@ -85,7 +81,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public IVINET.IRepCapValue Parent
+		public global::IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -94,13 +90,13 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal IVINET.Core Core
+   	    internal global::IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup7A(IVINET.IRepCapValue parent, IVINET.Core core)
+		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup7A(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 		{
 		  // Core is assigned here and never checked for null. Every attribute property
 		  // dereferences it, so a null core fails on the first property access rather than here.
@@ -113,7 +109,7 @@ namespace VelreFen.TalviLio
         /// This factory returns the interface type, so callers only see the interface members. The
         /// constructor stays internal.
         /// </summary>
-        internal static TalviLioLib.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup7A Create(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup7A Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMRDSOPFGroup7A(parent,core);
 	    }
@@ -123,7 +119,7 @@ namespace VelreFen.TalviLio
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup7B : TalviLioLib.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup7B, IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup7B : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup7B, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>Group 2. Integer from 2 to 15</summary>
 		public Int32 Block2
@@ -182,7 +178,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public IVINET.IRepCapValue Parent
+		public global::IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -191,19 +187,19 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal IVINET.Core Core
+   	    internal global::IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup7B(IVINET.IRepCapValue parent, IVINET.Core core)
+		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup7B(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 		{
 		  this.Core = core;
 		  this.Parent = parent;
 		}
 		
-        internal static TalviLioLib.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup7B Create(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup7B Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMRDSOPFGroup7B(parent,core);
 	    }
@@ -213,7 +209,7 @@ namespace VelreFen.TalviLio
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup8A : TalviLioLib.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup8A, IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup8A : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup8A, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>Group 2. Integer from 2 to 15</summary>
 		public Int32 Block2
@@ -269,7 +265,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public IVINET.IRepCapValue Parent
+		public global::IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -278,19 +274,19 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal IVINET.Core Core
+   	    internal global::IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup8A(IVINET.IRepCapValue parent, IVINET.Core core)
+		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup8A(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 		{
 		  this.Core = core;
 		  this.Parent = parent;
 		}
 		
-        internal static TalviLioLib.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup8A Create(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup8A Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMRDSOPFGroup8A(parent,core);
 	    }
@@ -300,7 +296,7 @@ namespace VelreFen.TalviLio
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup8B : TalviLioLib.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup8B, IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup8B : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup8B, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>Group 2. Integer from 2 to 15</summary>
 		public Int32 Block2
@@ -354,7 +350,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public IVINET.IRepCapValue Parent
+		public global::IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -363,19 +359,19 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal IVINET.Core Core
+   	    internal global::IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup8B(IVINET.IRepCapValue parent, IVINET.Core core)
+		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup8B(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 		{
 		  this.Core = core;
 		  this.Parent = parent;
 		}
 		
-        internal static TalviLioLib.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup8B Create(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup8B Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMRDSOPFGroup8B(parent,core);
 	    }
@@ -385,7 +381,7 @@ namespace VelreFen.TalviLio
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup9A : TalviLioLib.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup9A, IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup9A : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup9A, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>Group 2. Integer from 2 to 15</summary>
 		public Int32 Block2
@@ -440,7 +436,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public IVINET.IRepCapValue Parent
+		public global::IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -449,19 +445,19 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal IVINET.Core Core
+   	    internal global::IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup9A(IVINET.IRepCapValue parent, IVINET.Core core)
+		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup9A(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 		{
 		  this.Core = core;
 		  this.Parent = parent;
 		}
 		
-        internal static TalviLioLib.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup9A Create(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup9A Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMRDSOPFGroup9A(parent,core);
 	    }
@@ -471,7 +467,7 @@ namespace VelreFen.TalviLio
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup9B : TalviLioLib.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup9B, IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup9B : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup9B, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>Group 2. Integer from 2 to 15</summary>
 		public Int32 Block2
@@ -525,7 +521,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public IVINET.IRepCapValue Parent
+		public global::IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -534,19 +530,19 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal IVINET.Core Core
+   	    internal global::IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup9B(IVINET.IRepCapValue parent, IVINET.Core core)
+		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup9B(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 		{
 		  this.Core = core;
 		  this.Parent = parent;
 		}
 		
-        internal static TalviLioLib.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup9B Create(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup9B Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMRDSOPFGroup9B(parent,core);
 	    }
@@ -556,7 +552,7 @@ namespace VelreFen.TalviLio
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup10B : TalviLioLib.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup10B, IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup10B : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup10B, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>Group 2. Integer from 2 to 15</summary>
 		public Int32 Block2
@@ -612,7 +608,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public IVINET.IRepCapValue Parent
+		public global::IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -621,19 +617,19 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal IVINET.Core Core
+   	    internal global::IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup10B(IVINET.IRepCapValue parent, IVINET.Core core)
+		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup10B(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 		{
 		  this.Core = core;
 		  this.Parent = parent;
 		}
 		
-        internal static TalviLioLib.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup10B Create(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup10B Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMRDSOPFGroup10B(parent,core);
 	    }
@@ -643,7 +639,7 @@ namespace VelreFen.TalviLio
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup11A : TalviLioLib.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup11A, IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup11A : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup11A, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>Group 2. Integer from 2 to 15</summary>
 		public Int32 Block2
@@ -701,7 +697,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public IVINET.IRepCapValue Parent
+		public global::IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -710,19 +706,19 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal IVINET.Core Core
+   	    internal global::IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup11A(IVINET.IRepCapValue parent, IVINET.Core core)
+		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup11A(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 		{
 		  this.Core = core;
 		  this.Parent = parent;
 		}
 		
-        internal static TalviLioLib.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup11A Create(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup11A Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMRDSOPFGroup11A(parent,core);
 	    }
@@ -732,7 +728,7 @@ namespace VelreFen.TalviLio
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup11B : TalviLioLib.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup11B, IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup11B : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup11B, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>Group 2. Integer from 2 to 15</summary>
 		public Int32 Block2
@@ -786,7 +782,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public IVINET.IRepCapValue Parent
+		public global::IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -795,19 +791,19 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal IVINET.Core Core
+   	    internal global::IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup11B(IVINET.IRepCapValue parent, IVINET.Core core)
+		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup11B(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 		{
 		  this.Core = core;
 		  this.Parent = parent;
 		}
 		
-        internal static TalviLioLib.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup11B Create(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup11B Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMRDSOPFGroup11B(parent,core);
 	    }
@@ -817,7 +813,7 @@ namespace VelreFen.TalviLio
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup12A : TalviLioLib.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup12A, IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup12A : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup12A, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>Group 2. Integer from 2 to 15</summary>
 		public Int32 Block2
@@ -872,7 +868,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public IVINET.IRepCapValue Parent
+		public global::IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -881,19 +877,19 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal IVINET.Core Core
+   	    internal global::IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup12A(IVINET.IRepCapValue parent, IVINET.Core core)
+		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup12A(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 		{
 		  this.Core = core;
 		  this.Parent = parent;
 		}
 		
-        internal static TalviLioLib.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup12A Create(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup12A Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMRDSOPFGroup12A(parent,core);
 	    }
@@ -903,7 +899,7 @@ namespace VelreFen.TalviLio
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup12B : TalviLioLib.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup12B, IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup12B : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup12B, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>Group 2. Integer from 2 to 15</summary>
 		public Int32 Block2
@@ -957,7 +953,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public IVINET.IRepCapValue Parent
+		public global::IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -966,19 +962,19 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal IVINET.Core Core
+   	    internal global::IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup12B(IVINET.IRepCapValue parent, IVINET.Core core)
+		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup12B(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 		{
 		  this.Core = core;
 		  this.Parent = parent;
 		}
 		
-        internal static TalviLioLib.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup12B Create(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup12B Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMRDSOPFGroup12B(parent,core);
 	    }
@@ -988,7 +984,7 @@ namespace VelreFen.TalviLio
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup13A : TalviLioLib.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup13A, IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup13A : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup13A, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>Group 2. Integer from 2 to 15</summary>
 		public Int32 Block2
@@ -1043,7 +1039,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public IVINET.IRepCapValue Parent
+		public global::IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -1052,19 +1048,19 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal IVINET.Core Core
+   	    internal global::IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup13A(IVINET.IRepCapValue parent, IVINET.Core core)
+		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup13A(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 		{
 		  this.Core = core;
 		  this.Parent = parent;
 		}
 		
-        internal static TalviLioLib.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup13A Create(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup13A Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMRDSOPFGroup13A(parent,core);
 	    }
@@ -1074,7 +1070,7 @@ namespace VelreFen.TalviLio
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup13B : TalviLioLib.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup13B, IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup13B : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup13B, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>Group 2. Integer from 2 to 15</summary>
 		public Int32 Block2
@@ -1129,7 +1125,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public IVINET.IRepCapValue Parent
+		public global::IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -1138,19 +1134,19 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal IVINET.Core Core
+   	    internal global::IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup13B(IVINET.IRepCapValue parent, IVINET.Core core)
+		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup13B(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 		{
 		  this.Core = core;
 		  this.Parent = parent;
 		}
 		
-        internal static TalviLioLib.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup13B Create(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup13B Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMRDSOPFGroup13B(parent,core);
 	    }
@@ -1160,7 +1156,7 @@ namespace VelreFen.TalviLio
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup15A : TalviLioLib.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup15A, IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup15A : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup15A, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>Group 2. Integer from 2 to 15</summary>
 		public Int32 Block2
@@ -1216,7 +1212,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public IVINET.IRepCapValue Parent
+		public global::IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -1225,19 +1221,19 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal IVINET.Core Core
+   	    internal global::IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup15A(IVINET.IRepCapValue parent, IVINET.Core core)
+		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup15A(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 		{
 		  this.Core = core;
 		  this.Parent = parent;
 		}
 		
-        internal static TalviLioLib.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup15A Create(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup15A Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMRDSOPFGroup15A(parent,core);
 	    }
@@ -1247,7 +1243,7 @@ namespace VelreFen.TalviLio
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMDARC : TalviLioLib.ITalviLioPathBasebandSignalAudioFMDARC, IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMDARC : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMDARC, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>The state of the DARC signal output is set.</summary>
 		public Boolean Enabled
@@ -1277,12 +1273,12 @@ namespace VelreFen.TalviLio
 		}
 		
 		///<summary>Information</summary>
-		public TalviLioLib.DARCInformation Information
+		public VelreFen.TalviLio.DARCInformation Information
 		{
 			// The enum type parameter must match the type registered for attribute 162. The getter
 			// and setter both use DARCInformation.
-			get { return Core.GetAttributeEnum<TalviLioLib.DARCInformation>(this, 162); }
-			set { Core.SetAttributeEnum<TalviLioLib.DARCInformation>(this, 162, value); }
+			get { return Core.GetAttributeEnum<VelreFen.TalviLio.DARCInformation>(this, 162); }
+			set { Core.SetAttributeEnum<VelreFen.TalviLio.DARCInformation>(this, 162, value); }
 		}
 		
 		
@@ -1316,7 +1312,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public IVINET.IRepCapValue Parent
+		public global::IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -1325,13 +1321,13 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal IVINET.Core Core
+   	    internal global::IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMDARC(IVINET.IRepCapValue parent, IVINET.Core core)
+		internal TalviLioPathBasebandSignalAudioFMDARC(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 		{
 		  this.Core = core;
 		  this.Parent = parent;
@@ -1341,7 +1337,7 @@ namespace VelreFen.TalviLio
         /// The factory matches those of the open data group classes. Core and parent are stored as
         /// given.
         /// </summary>
-        internal static TalviLioLib.ITalviLioPathBasebandSignalAudioFMDARC Create(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMDARC Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMDARC(parent,core);
 	    }
@@ -1351,7 +1347,7 @@ namespace VelreFen.TalviLio
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMSpecial : TalviLioLib.ITalviLioPathBasebandSignalAudioFMSpecial, IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMSpecial : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMSpecial, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>No command help available</summary>
 		public Boolean Enabled
@@ -1418,7 +1414,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public IVINET.IRepCapValue Parent
+		public global::IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -1427,13 +1423,13 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal IVINET.Core Core
+   	    internal global::IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMSpecial(IVINET.IRepCapValue parent, IVINET.Core core)
+		internal TalviLioPathBasebandSignalAudioFMSpecial(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 		{
 		  this.Core = core;
 		  this.Parent = parent;
@@ -1442,7 +1438,7 @@ namespace VelreFen.TalviLio
         /// <summary>
         /// The factory matches those of the other classes. Core and parent are stored as given.
         /// </summary>
-        internal static TalviLioLib.ITalviLioPathBasebandSignalAudioFMSpecial Create(IVINET.IRepCapValue parent, IVINET.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMSpecial Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMSpecial(parent,core);
 	    }

@@ -2,13 +2,12 @@ namespace VelreFen.TalviLio
 {
     using System.Linq;
     using Ivi.Driver;
-    using VINET = IVINET.Internal;
 
     #region RepCap Interface Declarations
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalATSCMHCodingNetworking : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalATSCMHCodingNetworking : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -48,7 +47,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalATSCMHInfo : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalATSCMHInfo : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -72,7 +71,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalATSCMHTest : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalATSCMHTest : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -104,7 +103,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioAM : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioAM : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -201,7 +200,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFM : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFM : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -325,14 +324,14 @@ namespace VelreFen.TalviLio
         /// selected from this group. The property is get-only, so callers select from the group and
         /// cannot replace it.
         /// </summary>
-        VINET.RepCapGroup<ITalviLioPathBasebandSignalAudioFMDARC, RepCapDarcBIC> DARC { get; }
+        IVINET.Internal.RepCapGroup<ITalviLioPathBasebandSignalAudioFMDARC, RepCapDarcBIC> DARC { get; }
 
     }
     
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMDARC : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMDARC : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -356,7 +355,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMEON : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMEON : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -408,7 +407,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMEONAF : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMEONAF : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -421,21 +420,21 @@ namespace VelreFen.TalviLio
         /// type as the RDS MethodA group. Keep the two in step, since changing that type here alone
         /// would make the EON and RDS method A lists select their entries differently.
         /// </summary>
-        VINET.RepCapGroup<ITalviLioPathBasebandSignalAudioFMEONAFMethodA, RepCapAFAFreq> MethodA { get; }
+        IVINET.Internal.RepCapGroup<ITalviLioPathBasebandSignalAudioFMEONAFMethodA, RepCapAFAFreq> MethodA { get; }
         /// <summary>
         /// Mapped entries are keyed by RepCapAFMapFreq, not by the method A selector. Each selected
         /// entry has its own FrequencyCount, TuningFrequency and mapped frequency. Which of this
         /// group or MethodA applies depends on the Method property above, so setting values in the
         /// other group does not switch the method.
         /// </summary>
-        VINET.RepCapGroup<ITalviLioPathBasebandSignalAudioFMEONAFMapped, RepCapAFMapFreq> Mapped { get; }
+        IVINET.Internal.RepCapGroup<ITalviLioPathBasebandSignalAudioFMEONAFMapped, RepCapAFMapFreq> Mapped { get; }
 
     }
     
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMEONAFMapped : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMEONAFMapped : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -455,7 +454,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMEONAFMethodA : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMEONAFMethodA : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -471,7 +470,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDS : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDS : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -563,7 +562,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDSAF : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDSAF : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -576,20 +575,20 @@ namespace VelreFen.TalviLio
         /// Entries here take effect for method A, chosen through
         /// FMAudioRDSAlternativeFrequencyMethod.
         /// </summary>
-        VINET.RepCapGroup<ITalviLioPathBasebandSignalAudioFMRDSAFMethodA, RepCapAFAFreq> MethodA { get; }
+        IVINET.Internal.RepCapGroup<ITalviLioPathBasebandSignalAudioFMRDSAFMethodA, RepCapAFAFreq> MethodA { get; }
         /// <summary>
         /// Method B is keyed by list (RepCapAFBList). Each list then holds its own ListEntry group
         /// keyed by RepCapAFBFreq, so an entry is reached in two selection steps, first the list
         /// and then the frequency.
         /// </summary>
-        VINET.RepCapGroup<ITalviLioPathBasebandSignalAudioFMRDSAFMethodB, RepCapAFBList> MethodB { get; }
+        IVINET.Internal.RepCapGroup<ITalviLioPathBasebandSignalAudioFMRDSAFMethodB, RepCapAFBList> MethodB { get; }
 
     }
     
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDSAFMethodA : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDSAFMethodA : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -605,7 +604,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDSAFMethodB : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDSAFMethodB : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -621,14 +620,14 @@ namespace VelreFen.TalviLio
         /// Entries are selected per list, so the same RepCapAFBFreq value under two different lists
         /// addresses two separate entries. Each entry carries its own Frequency and order value.
         /// </summary>
-        VINET.RepCapGroup<ITalviLioPathBasebandSignalAudioFMRDSAFMethodBListEntry, RepCapAFBFreq> ListEntry { get; }
+        IVINET.Internal.RepCapGroup<ITalviLioPathBasebandSignalAudioFMRDSAFMethodBListEntry, RepCapAFBFreq> ListEntry { get; }
 
     }
     
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDSAFMethodBListEntry : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDSAFMethodBListEntry : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -644,7 +643,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDSOPF : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDSOPF : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -753,7 +752,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup10B : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup10B : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -773,7 +772,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup11A : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup11A : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -793,7 +792,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup11B : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup11B : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -813,7 +812,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup12A : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup12A : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -833,7 +832,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup12B : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup12B : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -853,7 +852,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup13A : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup13A : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -873,7 +872,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup13B : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup13B : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -893,7 +892,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup15A : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup15A : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -913,7 +912,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup1A : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup1A : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -933,7 +932,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup1B : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup1B : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -953,7 +952,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup3A : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup3A : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -973,7 +972,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup3B : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup3B : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -993,7 +992,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup4B : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup4B : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -1013,7 +1012,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup5A : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup5A : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -1033,7 +1032,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup5B : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup5B : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -1053,7 +1052,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup6A : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup6A : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -1073,7 +1072,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup6B : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup6B : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -1093,7 +1092,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup7A : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup7A : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -1113,7 +1112,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup7B : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup7B : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -1133,7 +1132,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup8A : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup8A : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -1153,7 +1152,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup8B : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup8B : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -1173,7 +1172,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup9A : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup9A : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -1193,7 +1192,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup9B : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDSOPFGroup9B : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -1213,7 +1212,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDSTMC : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDSTMC : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -1235,19 +1234,19 @@ namespace VelreFen.TalviLio
         /// instances reach the RDS modulator only through Transmit on this interface. Read Ready
         /// after Transmit to learn the outcome of that last transmission.
         /// </summary>
-        VINET.RepCapGroup<ITalviLioPathBasebandSignalAudioFMRDSTMCGroup3A, RepCapTMCGroup3AVar> Group3A { get; }
+        IVINET.Internal.RepCapGroup<ITalviLioPathBasebandSignalAudioFMRDSTMCGroup3A, RepCapTMCGroup3AVar> Group3A { get; }
         /// <summary>
         /// Group 8A messages are keyed by RepCapTMCGroup8A, a separate selector from group 3A, so
         /// their indices do not line up with each other. As with 3A, Block2 to Block4 and Count are
         /// sent only when Transmit is called.
         /// </summary>
-        VINET.RepCapGroup<ITalviLioPathBasebandSignalAudioFMRDSTMCGroup8A, RepCapTMCGroup8A> Group8A { get; }
+        IVINET.Internal.RepCapGroup<ITalviLioPathBasebandSignalAudioFMRDSTMCGroup8A, RepCapTMCGroup8A> Group8A { get; }
     }
     
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDSTMCGroup3A : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDSTMCGroup3A : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -1259,7 +1258,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMRDSTMCGroup8A : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMRDSTMCGroup8A : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -1283,7 +1282,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalAudioFMSpecial : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalAudioFMSpecial : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -1307,7 +1306,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalDRM : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalDRM : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -1367,7 +1366,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalDRMCoding : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalDRMCoding : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -1395,19 +1394,19 @@ namespace VelreFen.TalviLio
         /// SDC code-rate data is keyed by RepCapSDCChannel. Every member of the selected instance
         /// is get-only, so this group can only be read for reporting.
         /// </summary>
-        VINET.RepCapGroup<ITalviLioPathBasebandSignalDRMCodingCodeRateSDC, RepCapSDCChannel> CodeRateSDC { get; }
+        IVINET.Internal.RepCapGroup<ITalviLioPathBasebandSignalDRMCodingCodeRateSDC, RepCapSDCChannel> CodeRateSDC { get; }
         /// <summary>
         /// MSC code-rate data is keyed by RepCapMSCChannel, which is separate from the SDC
         /// selector. Like the SDC group, each instance is read-only, with ProtectionProfile,
         /// ProtectionLevel and CodeRate exposed only for reading.
         /// </summary>
-        VINET.RepCapGroup<ITalviLioPathBasebandSignalDRMCodingCodeRateMSC, RepCapMSCChannel> CodeRateMSC { get; }
+        IVINET.Internal.RepCapGroup<ITalviLioPathBasebandSignalDRMCodingCodeRateMSC, RepCapMSCChannel> CodeRateMSC { get; }
     }
     
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalDRMCodingCodeRateMSC : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalDRMCodingCodeRateMSC : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -1427,7 +1426,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalDRMCodingCodeRateSDC : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalDRMCodingCodeRateSDC : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -1447,7 +1446,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalDRMInputSignal : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalDRMInputSignal : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -1489,7 +1488,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalDTMB : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalDTMB : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -1561,7 +1560,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalDTMBCoding : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalDTMBCoding : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -1597,7 +1596,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalDTMBInput : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalDTMBInput : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -1633,7 +1632,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalDTMBInputSignalInfo : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalDTMBInputSignalInfo : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -1657,7 +1656,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalDTMBInputTestSignal : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalDTMBInputTestSignal : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -1689,7 +1688,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalDTMBSpecialSettings : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalDTMBSpecialSettings : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -1705,7 +1704,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalDVBC : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalDVBC : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -1769,7 +1768,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalDVBCCoding : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalDVBCCoding : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
@@ -1789,7 +1788,7 @@ namespace VelreFen.TalviLio
     /// <summary>
     /// Represents repeated capability MARK.
     /// </summary>
-    public interface ITalviLioPathBasebandSignalDVBCInputSignal : VINET.IRepCapValue, IIviRepeatedCapabilityIdentification
+    public interface ITalviLioPathBasebandSignalDVBCInputSignal : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         // PROPERTIES
         /// <summary>
