@@ -126,7 +126,7 @@ namespace VelreFen.LorreVik
                     // The catalog alternates number and name, e.g. "1,Ch1,2,Ch2" gives channels 1
                     // and 2; only the even positions are parsed, and a non-numeric entry raises
                     // UnexpectedResponseException.
-                    return channels.Split(',').Where((_, @in) => (@in % 2) == 0).Select(x=> int.Parse(x)).ToList();
+                    return channels.Split(',').Where((_, i) => (i % 2) == 0).Select(x=> int.Parse(x)).ToList();
                 }
                 catch (Exception ex)
                 {
@@ -142,7 +142,7 @@ namespace VelreFen.LorreVik
                     {
                         // Same number,name pairing as the channel catalog: "1,A,3,B" yields
                         // windows 1 and 3.
-                        return windows.Split(',').Where((_, iv) => iv % 2 == 0).Select(x => int.Parse(x)).ToList();
+                        return windows.Split(',').Where((_, i) => i % 2 == 0).Select(x => int.Parse(x)).ToList();
                     }
                     catch (Exception ex)
                     {
@@ -202,8 +202,8 @@ namespace VelreFen.LorreVik
             if (all || repeatedCapability == RepeatedCapability.RippleSegment)
             {
                 channelItems ??= ItemsInCollection(RepCapManager["Channel"]);
-                var rippleSegmentCound = channelItems.Max(chan => ChannelGetAttrInt(chan, 300L));
-                SetValuesToRepCap(CountFromOne(rippleSegmentCound), "RippleSegment", "RippleSegment");
+                var rippleSegmentCount = channelItems.Max(chan => ChannelGetAttrInt(chan, 300L));
+                SetValuesToRepCap(CountFromOne(rippleSegmentCount), "RippleSegment", "RippleSegment");
             }
 
             int ChannelGetAttrInt(RepCapItem channel, long idAttr)

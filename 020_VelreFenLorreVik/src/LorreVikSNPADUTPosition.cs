@@ -99,10 +99,10 @@ namespace VelreFen.LorreVik
 			// structure.
 			if (items.Length < 3) throw new Ivi.Driver.UnexpectedResponseException("Unexpected instrument response: " + rawValue);
 			Structures castValue;
-			Structures ret0 = Structures.D1;
+			Structures defaultStructureType = Structures.D1;
 			return new SNPATable
 			{
-				StructureType = System.Enum.TryParse<Structures>(items[0].ToString(), out castValue) ? castValue : ret0,
+				StructureType = System.Enum.TryParse<Structures>(items[0].ToString(), out castValue) ? castValue : defaultStructureType,
 				PortNumbers = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Where(System.Linq.Enumerable.Skip(items, 1), (item, index) => index % 2 == 0), x => IVINET.Internal.RsDrvFormat.ToInt32(x, null))),
 				Labels = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(System.Linq.Enumerable.Where(System.Linq.Enumerable.Skip(items, 1), (item, index) => index % 2 != 0), x => x.Trim('\'')))
 			};
