@@ -673,8 +673,7 @@ namespace VelreFen.LorreVik
             }
             string query = "SENS" + this.repCapChannel + ":CORR:STIM?";
             // No CheckStatus follows, so instrument errors from this query are not raised here.
-            double[] _retVal = this.Core.Ex.QueryBinaryDataToDoubleArray(query);
-            return _retVal;
+            return this.Core.Ex.QueryBinaryDataToDoubleArray(query);
         }
 
         public string CalibrationKitCatalog(string connectorType)
