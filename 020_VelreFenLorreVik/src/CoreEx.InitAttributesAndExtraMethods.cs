@@ -87,7 +87,7 @@ namespace VelreFen.LorreVik
 
         internal bool ExistingTrace(IRepCapValue repCapValues, string traceName)
         {
-            var traceCatalog = GetAttributeString(repCapValues, 157L);
+            var traceCatalog = GetAttributeString(repCapValues, InstrAttributes.LORREVIK_ATTR_TRACE_CHANNEL_CATALOG);
             // The catalog alternates trace names and measured quantities; only the names are
             // compared, each whole, so only an exact trace name counts as existing.
             return traceCatalog.Split(',').Where((_, i) => i % 2 == 0).Any(entry => entry.Trim(' ', '\'', '"') == traceName);
@@ -120,7 +120,7 @@ namespace VelreFen.LorreVik
 
             IEnumerable<int> GetChannels()
             {
-                var channels = GetAttributeString(652L);
+                var channels = GetAttributeString(InstrAttributes.LORREVIK_ATTR_CHANNEL_LIST);
                 try
                 {
                     // The catalog alternates number and name, e.g. "1,Ch1,2,Ch2" gives channels 1
@@ -137,7 +137,7 @@ namespace VelreFen.LorreVik
             {
                 IEnumerable<int> GetWindows()
                 {
-                    var windows = GetAttributeString(1055L);
+                    var windows = GetAttributeString(InstrAttributes.LORREVIK_ATTR_DISPLAY_DIAGRAM_AREA_CATALOG);
                     try
                     {
                         // Same number,name pairing as the channel catalog: "1,A,3,B" yields
@@ -188,21 +188,21 @@ namespace VelreFen.LorreVik
                 channelItems = ItemsInCollection(RepCapManager["Channel"]);
                 // Segment numbering is global, so it runs from 1 to the largest per-channel count;
                 // channels with counts 3 and 5 give Seg1..Seg5. Max throws if no channel exists.
-                var segmentCount = channelItems.Max(chan => ChannelGetAttrInt(chan, 98L));
+                var segmentCount = channelItems.Max(chan => ChannelGetAttrInt(chan, InstrAttributes.LORREVIK_ATTR_SWEEP_SEGMENT_COUNT));
                 SetValuesToRepCap(CountFromOne(segmentCount), "Segment", "Seg");
             }
 
             if (all || repeatedCapability == RepeatedCapability.LimitSegment)
             {
                 channelItems ??= ItemsInCollection(RepCapManager["Channel"]);
-                var limitSegmentCount = channelItems.Max(chan => ChannelGetAttrInt(chan, 279L));
+                var limitSegmentCount = channelItems.Max(chan => ChannelGetAttrInt(chan, InstrAttributes.LORREVIK_ATTR_LIMIT_LINE_SEGMENT_COUNT));
                 SetValuesToRepCap(CountFromOne(limitSegmentCount), "LimitSegment", "LimitSegment");
             }
 
             if (all || repeatedCapability == RepeatedCapability.RippleSegment)
             {
                 channelItems ??= ItemsInCollection(RepCapManager["Channel"]);
-                var rippleSegmentCount = channelItems.Max(chan => ChannelGetAttrInt(chan, 300L));
+                var rippleSegmentCount = channelItems.Max(chan => ChannelGetAttrInt(chan, InstrAttributes.LORREVIK_ATTR_RIPPLE_LIMIT_LINE_SEGMENT_COUNT));
                 SetValuesToRepCap(CountFromOne(rippleSegmentCount), "RippleSegment", "RippleSegment");
             }
 
