@@ -1,7 +1,6 @@
 namespace VelreFen.LorreVik
 {
     using Ivi.Driver;
-    using IviRs = Ivi.Driver;
 
         /// <summary>
         /// Provides the repeated capability (RepCap) API for the Mixer feature.

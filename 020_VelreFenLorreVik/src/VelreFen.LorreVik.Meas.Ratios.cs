@@ -2,7 +2,6 @@ namespace VelreFen.LorreVik
 {
     using System.Linq;
     using Ivi.Driver;
-    using IviRs = Ivi.Driver;
 
         /// <summary>
         /// Provides the repeated capability (RepCap) API for the Ratios feature.
