@@ -3,7 +3,6 @@ namespace VelreFen.RensaTia
     using System;
 
     using IviDriver = Ivi.Driver;
-    using IVINET = IVINET.Internal;
 
     /// <summary>
     /// Root driver interface. Each group property below exposes one area of instrument control,
@@ -88,12 +87,12 @@ namespace VelreFen.RensaTia
         IRensaTiaUtilityFunctions UtilityFunctions { get; }
 
         // Repeated Capabilities
-        IVINET.RepCapGroup<IRensaTiaChannel, RepCapChannel> Channel { get; }
+        IVINET.Internal.RepCapGroup<IRensaTiaChannel, RepCapChannel> Channel { get; }
         /// <summary>
         /// Channel and Measurements are indexed through RepCapGroup, so each item is selected by
         /// its repeated-capability name, not by a property.
         /// </summary>
-        IVINET.RepCapGroup<IRensaTiaMeasurements, RepCapMeasurement> Measurements { get; }
+        IVINET.Internal.RepCapGroup<IRensaTiaMeasurements, RepCapMeasurement> Measurements { get; }
     }
     /// <summary>
     /// The explicit numeric values are what get stored and compared, so keep them when reordering

@@ -1,13 +1,12 @@
 namespace VelreFen.RensaTia
 {
     using Ivi.Driver;
-    using IVINET = IVINET.Internal;
 
     /// <summary>
     /// Horizontal and acquisition settings. HorizontalRecordLength, ADC sample rate and resolution
     /// are read-only results of the other settings.
     /// </summary>
-    public interface IRensaTiaAcquisition : IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public interface IRensaTiaAcquisition : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         Mode Mode { get; set; }
         int NumberOfAverages { get; set; }

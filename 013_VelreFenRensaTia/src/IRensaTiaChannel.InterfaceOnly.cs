@@ -3,12 +3,11 @@ namespace VelreFen.RensaTia
     using System;
 
     using Ivi.Driver;
-    using IVINET = IVINET.Internal;
 
     /// <summary>
     /// Vertical settings for one analog channel, reached through IRensaTia.Channel.
     /// </summary>
-    public interface IRensaTiaChannel : IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public interface IRensaTiaChannel : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         IRensaTiaChannelWaveform Waveform { get; }
         IRensaTiaChannelThreshold Threshold { get; }

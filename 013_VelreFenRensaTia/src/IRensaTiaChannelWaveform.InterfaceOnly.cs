@@ -1,13 +1,12 @@
 namespace VelreFen.RensaTia
 {
     using Ivi.Driver;
-    using IVINET = IVINET.Internal;
 
     /// <summary>
     /// FetchWaveform returns data already acquired, while ReadWaveform first waits up to
     /// maximumTime for a new acquisition.
     /// </summary>
-    public interface IRensaTiaChannelWaveform : IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public interface IRensaTiaChannelWaveform : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         string WaveformHeader { get; }
         /// <summary>

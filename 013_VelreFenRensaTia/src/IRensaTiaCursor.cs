@@ -1,13 +1,12 @@
 namespace VelreFen.RensaTia
 {
     using Ivi.Driver;
-    using IVINET = IVINET.Internal;
 
     /// <summary>
     /// Cursor-based measurement for one measurement slot; MeasurementResultLimit classifies
     /// MeasurementResult against its limits.
     /// </summary>
-    public interface IRensaTiaCursor : IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public interface IRensaTiaCursor : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         CursorMeasurementType CursorMeasurement { get; set; }
         double MeasurementResult { get; }

@@ -1,13 +1,12 @@
 namespace VelreFen.RensaTia
 {
     using Ivi.Driver;
-    using IVINET = IVINET.Internal;
 
     /// <summary>
     /// Cursor settings shared by all cursor positions. The distances are read-only and follow from
     /// the positions in the Position group.
     /// </summary>
-    public interface IRensaTiaCursors : IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public interface IRensaTiaCursors : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         bool Enabled { get; set; }
         CursorFunction MeasurementType { get; set; }
@@ -21,6 +20,6 @@ namespace VelreFen.RensaTia
         double HorizontalDistance { get; }
         double VerticalDistance { get; }
         double InverseDistance { get; }
-        IVINET.RepCapGroup<IRensaTiaCursorsPosition, RepCapCPosition> Position { get; }
+        IVINET.Internal.RepCapGroup<IRensaTiaCursorsPosition, RepCapCPosition> Position { get; }
     }
 }

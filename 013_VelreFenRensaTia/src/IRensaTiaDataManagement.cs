@@ -1,13 +1,12 @@
 namespace VelreFen.RensaTia
 {
     using Ivi.Driver;
-    using IVINET = IVINET.Internal;
 
     /// <summary>
     /// File and directory operations on the instrument's file system. Relative names are resolved
     /// against CurrentDirectory.
     /// </summary>
-    public interface IRensaTiaDataManagement : IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public interface IRensaTiaDataManagement : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         IRensaTiaDataManagementWaveformExport WaveformExport { get; }
         string CurrentDirectory { get; set; }

@@ -1,12 +1,11 @@
 namespace VelreFen.RensaTia
 {
     using Ivi.Driver;
-    using IVINET = IVINET.Internal;
 
     /// <summary>
     /// Waveform export settings; they must be configured before WaveformExport writes to File.
     /// </summary>
-    public interface IRensaTiaDataManagementWaveformExport : IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public interface IRensaTiaDataManagementWaveformExport : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// When Multichannel is set, the export is no longer limited to the single Source.

@@ -1,12 +1,11 @@
 namespace VelreFen.RensaTia
 {
     using Ivi.Driver;
-    using IVINET = IVINET.Internal;
 
     /// <summary>
     /// Display settings, with history and zoom split into their own sub-interfaces.
     /// </summary>
-    public interface IRensaTiaDisplay : IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public interface IRensaTiaDisplay : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         IRensaTiaDisplayHistory History { get; }
         IRensaTiaDisplayZoom Zoom { get; }

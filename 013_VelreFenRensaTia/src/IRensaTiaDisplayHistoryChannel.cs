@@ -1,13 +1,12 @@
 namespace VelreFen.RensaTia
 {
     using Ivi.Driver;
-    using IVINET = IVINET.Internal;
 
     /// <summary>
     /// History playback for one channel. It runs from StartIndex to StopIndex, and AcquisitionView
     /// selects a single segment.
     /// </summary>
-    public interface IRensaTiaDisplayHistoryChannel : IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public interface IRensaTiaDisplayHistoryChannel : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         bool Enabled { get; set; }
         int StopIndex { get; set; }

@@ -1,12 +1,11 @@
 namespace VelreFen.RensaTia
 {
     using Ivi.Driver;
-    using IVINET = IVINET.Internal;
 
     /// <summary>
     /// FileName is write-only; Print writes to it in LanguageOutputFormat.
     /// </summary>
-    public interface IRensaTiaHardcopyAndPrinter : IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public interface IRensaTiaHardcopyAndPrinter : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         string FileName { set; }
         void Print();

@@ -1,13 +1,12 @@
 namespace VelreFen.RensaTia
 {
     using Ivi.Driver;
-    using IVINET = IVINET.Internal;
 
     /// <summary>
     /// Threshold is the user value, and GetThreshold reads the level actually in effect under
     /// ThresholdTechnology.
     /// </summary>
-    public interface IRensaTiaLogicAnalyzerGroup : IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public interface IRensaTiaLogicAnalyzerGroup : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         ThresholdTechnology ThresholdTechnology { get; set; }
         double Threshold { get; set; }

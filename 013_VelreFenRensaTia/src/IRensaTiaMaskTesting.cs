@@ -1,12 +1,11 @@
 namespace VelreFen.RensaTia
 {
     using Ivi.Driver;
-    using IVINET = IVINET.Internal;
 
     /// <summary>
     /// Mask test control. Definitions and results are indexed per channel.
     /// </summary>
-    public interface IRensaTiaMaskTesting : IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public interface IRensaTiaMaskTesting : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         MaskTestViolationEvent ViolationEvent { get; set; }
         MaskTestState State { get; }
@@ -16,7 +15,7 @@ namespace VelreFen.RensaTia
         /// Splits the elapsed test time into days, hours, minutes, seconds and a sub-second part.
         /// </summary>
         void MaskTestElapsedTime(out int day, out int hour, out int min, out int sec, out int zSec);
-        IVINET.RepCapGroup<IRensaTiaMaskTestingDefinition, RepCapChannel> Definition { get; }
-        IVINET.RepCapGroup<IRensaTiaMaskTestingResults, RepCapChannel> Results { get; }
+        IVINET.Internal.RepCapGroup<IRensaTiaMaskTestingDefinition, RepCapChannel> Definition { get; }
+        IVINET.Internal.RepCapGroup<IRensaTiaMaskTestingResults, RepCapChannel> Results { get; }
     }
 }

@@ -1,12 +1,11 @@
 namespace VelreFen.RensaTia
 {
     using Ivi.Driver;
-    using IVINET = IVINET.Internal;
 
     /// <summary>
     /// Create builds the mask from the current waveform using the vertical and horizontal widths.
     /// </summary>
-    public interface IRensaTiaMaskTestingDefinition : IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public interface IRensaTiaMaskTestingDefinition : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         void Create();
         bool Enabled { get; set; }

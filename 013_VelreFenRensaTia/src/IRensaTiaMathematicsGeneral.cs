@@ -1,13 +1,12 @@
 namespace VelreFen.RensaTia
 {
     using Ivi.Driver;
-    using IVINET = IVINET.Internal;
 
     /// <summary>
     /// The math waveform is defined by MathExpression; MathReset returns these settings to their
     /// defaults.
     /// </summary>
-    public interface IRensaTiaMathematicsGeneral : IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public interface IRensaTiaMathematicsGeneral : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         bool MathWaveformEnabled { get; set; }
         string MathExpression { get; set; }

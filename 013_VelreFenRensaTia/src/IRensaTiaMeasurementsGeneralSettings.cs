@@ -1,12 +1,11 @@
 namespace VelreFen.RensaTia
 {
     using Ivi.Driver;
-    using IVINET = IVINET.Internal;
 
     /// <summary>
     /// DisabledAll turns off every measurement slot, not just this one.
     /// </summary>
-    public interface IRensaTiaMeasurementsGeneralSettings : IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public interface IRensaTiaMeasurementsGeneralSettings : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         bool Enabled { get; set; }
         void DisabledAll();

@@ -1,13 +1,12 @@
 namespace VelreFen.RensaTia
 {
     using Ivi.Driver;
-    using IVINET = IVINET.Internal;
 
     /// <summary>
     /// Save stores Source under WaveformName, and Load recalls it; Update refreshes the stored
     /// copy.
     /// </summary>
-    public interface IRensaTiaReferenceWaveformsReference : IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public interface IRensaTiaReferenceWaveformsReference : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         DataReferenceWaveformSource Source { get; set; }
         bool DisplayEnabled { get; set; }

@@ -3,12 +3,11 @@ namespace VelreFen.RensaTia
     using System;
 
     using Ivi.Driver;
-    using IVINET = IVINET.Internal;
 
     /// <summary>
     /// Trigger settings. Type selects which of the sub-interfaces below takes effect.
     /// </summary>
-    public interface IRensaTiaTrigger : IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public interface IRensaTiaTrigger : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         IRensaTiaTriggerEdge Edge { get; }
         IRensaTiaTriggerRunt Runt { get; }
@@ -45,6 +44,6 @@ namespace VelreFen.RensaTia
         /// <summary>
         /// Trigger level per source, indexed by repeated-capability name.
         /// </summary>
-        IVINET.RepCapGroup<IRensaTiaTriggerChannel, RepCapTriggerSourceExt> Channel { get; }
+        IVINET.Internal.RepCapGroup<IRensaTiaTriggerChannel, RepCapTriggerSourceExt> Channel { get; }
     }
 }

@@ -1,12 +1,11 @@
 namespace VelreFen.RensaTia
 {
     using Ivi.Driver;
-    using IVINET = IVINET.Internal;
 
     /// <summary>
     /// CAN trigger settings. Mode picks which of Data, Identifier or ErrorConditions is used.
     /// </summary>
-    public interface IRensaTiaTriggerCAN : IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public interface IRensaTiaTriggerCAN : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         IRensaTiaTriggerCANData Data { get; }
         IRensaTiaTriggerCANIdentifier Identifier { get; }

@@ -1,12 +1,11 @@
 namespace VelreFen.RensaTia
 {
     using Ivi.Driver;
-    using IVINET = IVINET.Internal;
 
     /// <summary>
     /// ByteOffset positions PatternData within the frame's data bytes.
     /// </summary>
-    public interface IRensaTiaTriggerCANData : IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public interface IRensaTiaTriggerCANData : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         ProtocolTriggerCondition Condition { get; set; }
         string PatternData { get; set; }

@@ -1,12 +1,11 @@
 namespace VelreFen.RensaTia
 {
     using Ivi.Driver;
-    using IVINET = IVINET.Internal;
 
     /// <summary>
     /// Each flag adds one CAN error kind to the trigger condition.
     /// </summary>
-    public interface IRensaTiaTriggerCANErrorConditions : IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public interface IRensaTiaTriggerCANErrorConditions : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         bool ChecksumError { get; set; }
         bool BitStuffingError { get; set; }

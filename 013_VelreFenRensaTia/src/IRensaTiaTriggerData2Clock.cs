@@ -1,12 +1,11 @@
 namespace VelreFen.RensaTia
 {
     using Ivi.Driver;
-    using IVINET = IVINET.Internal;
 
     /// <summary>
     /// Setup/hold trigger with a clock Source and a DataSource.
     /// </summary>
-    public interface IRensaTiaTriggerData2Clock : IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public interface IRensaTiaTriggerData2Clock : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         ProtocolData2ClockCondition Condition { get; set; }
         TriggerDataSource Source { get; set; }

@@ -1,12 +1,11 @@
 namespace VelreFen.RensaTia
 {
     using Ivi.Driver;
-    using IVINET = IVINET.Internal;
 
     /// <summary>
     /// Mode selects which of the address, data or NACK settings apply.
     /// </summary>
-    public interface IRensaTiaTriggerI2C : IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public interface IRensaTiaTriggerI2C : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         ProtocolI2CTriggerType Mode { get; set; }
         bool AdressNack { get; set; }

@@ -1,12 +1,11 @@
 namespace VelreFen.RensaTia
 {
     using Ivi.Driver;
-    using IVINET = IVINET.Internal;
 
     /// <summary>
     /// Condition picks which of Width, the min/max pair or Delta applies.
     /// </summary>
-    public interface IRensaTiaTriggerInterval : IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public interface IRensaTiaTriggerInterval : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         WidthCondition Condition { get; set; }
         double Width { get; set; }

@@ -1,12 +1,11 @@
 namespace VelreFen.RensaTia
 {
     using Ivi.Driver;
-    using IVINET = IVINET.Internal;
 
     /// <summary>
     /// Combination joins the per-channel states; Condition picks which width fields apply.
     /// </summary>
-    public interface IRensaTiaTriggerPattern : IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public interface IRensaTiaTriggerPattern : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         Logic Combination { get; set; }
         double Timeout { get; set; }
@@ -15,6 +14,6 @@ namespace VelreFen.RensaTia
         double WidthMin { get; set; }
         double WidthMax { get; set; }
         double Delta { get; set; }
-        IVINET.RepCapGroup<IRensaTiaTriggerPatternChannel, RepCapTriggerSourceExt> Channel { get; }
+        IVINET.Internal.RepCapGroup<IRensaTiaTriggerPatternChannel, RepCapTriggerSourceExt> Channel { get; }
     }
 }

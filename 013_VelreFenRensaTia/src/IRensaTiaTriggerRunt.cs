@@ -1,12 +1,11 @@
 namespace VelreFen.RensaTia
 {
     using Ivi.Driver;
-    using IVINET = IVINET.Internal;
 
     /// <summary>
     /// Levels come per channel from TriggerSource, and Condition picks which width fields apply.
     /// </summary>
-    public interface IRensaTiaTriggerRunt : IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public interface IRensaTiaTriggerRunt : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         RuntCondition Condition { get; set; }
         double Width { get; set; }
@@ -14,6 +13,6 @@ namespace VelreFen.RensaTia
         double WidthMax { get; set; }
         double Delta { get; set; }
         TriggerPolarity Polarity { get; set; }
-        IVINET.RepCapGroup<IRensaTiaRuntTriggerSource, RepCapTriggerChannel> TriggerSource { get; }
+        IVINET.Internal.RepCapGroup<IRensaTiaRuntTriggerSource, RepCapTriggerChannel> TriggerSource { get; }
     }
 }

@@ -3,12 +3,11 @@ namespace VelreFen.RensaTia
     using System;
 
     using Ivi.Driver;
-    using IVINET = IVINET.Internal;
 
     /// <summary>
     /// Type selects which of the sub-interfaces below is used.
     /// </summary>
-    public interface IRensaTiaTriggerSENT : IVINET.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public interface IRensaTiaTriggerSENT : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         IRensaTiaTriggerSENTData Data { get; }
         IRensaTiaTriggerSENTIdentifier Identifier { get; }
