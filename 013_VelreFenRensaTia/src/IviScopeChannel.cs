@@ -65,9 +65,9 @@ namespace VelreFen.RensaTia
         private IIviScopeAcquisition acquisition;
         private double inputFrequencyMax;
 
-        public IviScopeChannel(IRensaTia RensaTia, IRensaTiaChannel channel, IIviScopeAcquisition acquisition)
+        public IviScopeChannel(IRensaTia rensaTia, IRensaTiaChannel channel, IIviScopeAcquisition acquisition)
         {
-            this.rensaTia = RensaTia;
+            this.rensaTia = rensaTia;
             this.channel = channel;
             this.acquisition = acquisition;
             // The initial value of 1 GHz is only a cached figure and is not read from the

@@ -359,10 +359,10 @@ namespace VelreFen.RensaTia
         /// </summary>
         public PrecisionTimeSpan ReadWaveformMeasurement(TimeMeasurementFunction measurementFunction, PrecisionTimeSpan maximumTime)
         {
-            int tmp;
+            int timeout;
             // Saves the current completion timeout so it can be put back after this one
             // acquisition.
-            tmp = rensaTia.UtilityFunctions.OPCTimeout;
+            timeout = rensaTia.UtilityFunctions.OPCTimeout;
             // Converts seconds to milliseconds and truncates, for example 2.5 s gives 2500 and
             // 0.0004 s gives 0.
             rensaTia.UtilityFunctions.OPCTimeout = (int)(maximumTime.SecondsTotal*1000);
@@ -377,7 +377,7 @@ namespace VelreFen.RensaTia
             {
                 // The timeout is restored before fetching, so the fetch runs under the caller's usual
                 // timeout.
-                rensaTia.UtilityFunctions.OPCTimeout = tmp;
+                rensaTia.UtilityFunctions.OPCTimeout = timeout;
             }
             // The fetch repeats the channel enabled check and the function mapping.
             return FetchWaveformMeasurement(measurementFunction);
@@ -388,8 +388,8 @@ namespace VelreFen.RensaTia
         /// </summary>
         public double ReadWaveformMeasurement(MeasurementFunction measurementFunction, PrecisionTimeSpan maximumTime)
         {
-            int tmp;
-            tmp = rensaTia.UtilityFunctions.OPCTimeout;
+            int timeout;
+            timeout = rensaTia.UtilityFunctions.OPCTimeout;
             rensaTia.UtilityFunctions.OPCTimeout = (int)(maximumTime.SecondsTotal*1000);
             try
             {
@@ -398,7 +398,7 @@ namespace VelreFen.RensaTia
             }
             finally
             {
-                rensaTia.UtilityFunctions.OPCTimeout = tmp;
+                rensaTia.UtilityFunctions.OPCTimeout = timeout;
             }
             return FetchWaveformMeasurement(measurementFunction);
         }

@@ -161,16 +161,16 @@ namespace VelreFen.RensaTia
         {
             get
             {
-                VelreFen.RensaTia.TriggerModifier rst = rsTrigger.Modifier;
-                Ivi.Scope.TriggerModifier ivi;
-                switch (rst)
+                VelreFen.RensaTia.TriggerModifier rsModifier = rsTrigger.Modifier;
+                Ivi.Scope.TriggerModifier iviModifier;
+                switch (rsModifier)
                 {
                     case VelreFen.RensaTia.TriggerModifier.Normal:
-                        ivi = Ivi.Scope.TriggerModifier.None;
+                        iviModifier = Ivi.Scope.TriggerModifier.None;
                         break;
 
                     case VelreFen.RensaTia.TriggerModifier.Auto:
-                        ivi = Ivi.Scope.TriggerModifier.Auto;
+                        iviModifier = Ivi.Scope.TriggerModifier.Auto;
                         break;
 
                     case VelreFen.RensaTia.TriggerModifier.Single:
@@ -179,7 +179,7 @@ namespace VelreFen.RensaTia
                     default:
                         throw (new UnexpectedResponseException());
                 }
-                return ivi;
+                return iviModifier;
             }
             set
             {

@@ -112,26 +112,26 @@ namespace VelreFen.RensaTia
             }
             set
             {
-                VelreFen.RensaTia.TriggerPolarity rsSlope;
+                VelreFen.RensaTia.TriggerPolarity rsPolarity;
                 switch (value)
                 {
                     case Ivi.Scope.Polarity.Negative:
-                        rsSlope = VelreFen.RensaTia.TriggerPolarity.Negative;
+                        rsPolarity = VelreFen.RensaTia.TriggerPolarity.Negative;
                         break;
 
                     case Ivi.Scope.Polarity.Positive:
-                        rsSlope = VelreFen.RensaTia.TriggerPolarity.Positive;
+                        rsPolarity = VelreFen.RensaTia.TriggerPolarity.Positive;
                         break;
 
                     case Ivi.Scope.Polarity.Either:
-                        rsSlope = VelreFen.RensaTia.TriggerPolarity.Either;
+                        rsPolarity = VelreFen.RensaTia.TriggerPolarity.Either;
                         break;
 
                     default:
                         throw (new ValueNotSupportedException("Polarity", value.ToString()));
                 }
 
-                rsTrigger.Glitch.Polarity = rsSlope;
+                rsTrigger.Glitch.Polarity = rsPolarity;
             }
         }
 

@@ -205,11 +205,11 @@ namespace VelreFen.RensaTia {
             string retValue = string.Empty;
             if (!Core.Simulating)
             {
-                string mySelect = "MMEM:CAT?";
+                string query = "MMEM:CAT?";
                 if ((directory != null) && (directory.Length > 0))
-                { mySelect += " '" + EscapeQuotes(directory) + "'"; }
+                { query += " '" + EscapeQuotes(directory) + "'"; }
                 // The raw catalog text is returned unparsed.
-                retValue = Core.IO.QueryString(mySelect);
+                retValue = Core.IO.QueryString(query);
                 Core.CheckStatus();
             }
             return retValue;
@@ -226,10 +226,10 @@ namespace VelreFen.RensaTia {
             if (!Core.Simulating)
             {
                 // The same rule applies: a null or empty directory means the current one.
-                string mySelect = "MMEM:DCAT:LENG?";
+                string query = "MMEM:DCAT:LENG?";
                 if ((directory != null) && (directory.Length > 0))
-                { mySelect += " '" + EscapeQuotes(directory) + "'"; }
-                retValue = Core.IO.QueryInt32(mySelect);
+                { query += " '" + EscapeQuotes(directory) + "'"; }
+                retValue = Core.IO.QueryInt32(query);
                 Core.CheckStatus();
             }
             return retValue;
@@ -245,10 +245,10 @@ namespace VelreFen.RensaTia {
             string retValue = string.Empty;
             if (!Core.Simulating)
             {
-                string mySelect = "MMEM:DCAT?";
+                string query = "MMEM:DCAT?";
                 if ((directory != null) && (directory.Length > 0))
-                { mySelect += " '" + EscapeQuotes(directory) + "'"; }
-                retValue = Core.IO.QueryString(mySelect);
+                { query += " '" + EscapeQuotes(directory) + "'"; }
+                retValue = Core.IO.QueryString(query);
                 Core.CheckStatus();
             }
             return retValue;

@@ -106,15 +106,15 @@ namespace VelreFen.RensaTia
 				// Expects at least five comma-separated fields in day, hour, minute, second, ZSec
 				// order; fewer throws IndexOutOfRangeException and a non-numeric field throws
 				// FormatException.
-				string[] __result = Core.IO.QueryStringArray("MASK:ELAP:TOT?\n");
+				string[] result = Core.IO.QueryStringArray("MASK:ELAP:TOT?\n");
 				// Status is checked before parsing so an instrument error is reported instead of a
 				// parse failure on the reply.
 				Core.CheckStatus();
-				day = Convert.ToInt32(__result[0],CultureInfo.InvariantCulture);
-				hour = Convert.ToInt32(__result[1],CultureInfo.InvariantCulture);
-				min = Convert.ToInt32(__result[2],CultureInfo.InvariantCulture);
-				sec = Convert.ToInt32(__result[3],CultureInfo.InvariantCulture);
-				zSec = Convert.ToInt32(__result[4],CultureInfo.InvariantCulture);
+				day = Convert.ToInt32(result[0],CultureInfo.InvariantCulture);
+				hour = Convert.ToInt32(result[1],CultureInfo.InvariantCulture);
+				min = Convert.ToInt32(result[2],CultureInfo.InvariantCulture);
+				sec = Convert.ToInt32(result[3],CultureInfo.InvariantCulture);
+				zSec = Convert.ToInt32(result[4],CultureInfo.InvariantCulture);
 			}
 		}
 		
