@@ -218,7 +218,7 @@ namespace VelreFen.RensaTia
         }
 
         /// <summary>
-        /// Attribute 150's discrete range table maps between the class-compliant source string and
+        /// The Trigger_Source discrete range table maps between the class-compliant source string and
         /// the instrument's source enum in both directions.
         /// </summary>
         public string Source
@@ -226,13 +226,13 @@ namespace VelreFen.RensaTia
             get
             {
                 VelreFen.RensaTia.TriggerDataSource rsSource = rsTrigger.Source;
-                return Core.GetAttributeById(150L).RangeTableDiscrete.GetCmdString(rsSource);
+                return Core.GetAttributeById((int)Attributes.Trigger_Source).RangeTableDiscrete.GetCmdString(rsSource);
             }
             set
             {
                 // The string is converted before writing, so an unmapped name leaves the current
                 // source as it was.
-                VelreFen.RensaTia.TriggerDataSource rsSource = (VelreFen.RensaTia.TriggerDataSource)Core.GetAttributeById(150L).RangeTableDiscrete.GetEnumValue(value);
+                VelreFen.RensaTia.TriggerDataSource rsSource = (VelreFen.RensaTia.TriggerDataSource)Core.GetAttributeById((int)Attributes.Trigger_Source).RangeTableDiscrete.GetEnumValue(value);
                 rsTrigger.Source = rsSource;
             }
         }

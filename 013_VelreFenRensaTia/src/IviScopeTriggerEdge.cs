@@ -24,7 +24,7 @@ namespace VelreFen.RensaTia
         /// </summary>
         public void Configure(string source, double level, Slope slope)
         {
-            VelreFen.RensaTia.TriggerDataSource rsSource = (VelreFen.RensaTia.TriggerDataSource)Core.GetAttributeById(150L).RangeTableDiscrete.GetEnumValue(source);
+            VelreFen.RensaTia.TriggerDataSource rsSource = (VelreFen.RensaTia.TriggerDataSource)Core.GetAttributeById((int)Attributes.Trigger_Source).RangeTableDiscrete.GetEnumValue(source);
             rsTrigger.Source = rsSource;
             // The level always goes to the first trigger channel, not to the channel named by
             // source.

@@ -71,7 +71,7 @@ namespace VelreFen.RensaTia
         /// </summary>
         public void Configure(string source, double level, PrecisionTimeSpan width, Ivi.Scope.Polarity polarity, Ivi.Scope.GlitchCondition condition)
         {
-            VelreFen.RensaTia.TriggerDataSource rsSource = (VelreFen.RensaTia.TriggerDataSource)Core.GetAttributeById(150L).RangeTableDiscrete.GetEnumValue(source);
+            VelreFen.RensaTia.TriggerDataSource rsSource = (VelreFen.RensaTia.TriggerDataSource)Core.GetAttributeById((int)Attributes.Trigger_Source).RangeTableDiscrete.GetEnumValue(source);
             rsTrigger.Source = rsSource;
             // The level goes to the first trigger channel, matching the Level property of the
             // trigger.
