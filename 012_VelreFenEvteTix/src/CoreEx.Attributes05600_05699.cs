@@ -1,7 +1,6 @@
 using System;
 using IVINET;
 using IVINET.Internal;
-using SessionOwner = VelreFen.EvteTix.EvteTix;
 
 namespace VelreFen.EvteTix
 {

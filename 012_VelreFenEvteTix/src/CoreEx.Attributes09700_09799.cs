@@ -1,18 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using INT = IVINET.Internal;
 
 namespace VelreFen.EvteTix
 {
-    internal partial class CoreEx : INT.Core
+    internal partial class CoreEx : IVINET.Internal.Core
     {
         /// <summary>
         /// Builds the attribute definition for one ID in the block 9700 to 9799. Each case returns
         /// a new object per call, so callers that cache definitions must do so themselves. Any ID
         /// outside the block falls to the default branch and throws.
         /// </summary>
-        private INT.Attr _CreateAttr_09700_09799(long id)
+        private IVINET.Internal.Attr _CreateAttr_09700_09799(long id)
         {
             // Subtracting 9700 maps the block onto case labels 0 to 99, so each case label plus
             // 9700 must equal the ID passed to its constructor. Example: ID 9746 gives case 46,
@@ -23,7 +22,7 @@ namespace VelreFen.EvteTix
                     // All SRS resource attributes address one resource via six placeholders: Path,
                     // user, cell, BWP, SRS set and resource. Each must be resolved before the
                     // command is sent.
-                    return new INT.Attr(9700, "5G NR UL BWP SRS Sequence Id", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 0)
+                    return new IVINET.Internal.Attr(9700, "5G NR UL BWP SRS Sequence Id", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:UL:BWP{NR5GBWP}:SRS:RS:SET{NR5GSet}:RES{NR5GRes}:SEQ:ID", 
                         RangeTableRanged = EvteTix_rng5GNRSRSSeqId, 
@@ -31,21 +30,21 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 1:
-                    return new INT.Attr(9701, "5G NR UL BWP SRS Seq Hopping", INT.AttrAccess.ReadWrite, EvteTix_rng5GNRSRSHopping.Generic, NR5GSRSHopping.Neither)
+                    return new IVINET.Internal.Attr(9701, "5G NR UL BWP SRS Seq Hopping", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rng5GNRSRSHopping.Generic, NR5GSRSHopping.Neither)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:UL:BWP{NR5GBWP}:SRS:RS:SET{NR5GSet}:RES{NR5GRes}:SEQ:HOPP", 
                         InstrModels = "SMW", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 2:
-                    return new INT.Attr(9702, "5G NR UL BWP SRS Antenna Ports", INT.AttrAccess.ReadWrite, EvteTix_rng5GNRSRSAntennaPort.Generic, NR5GSRSAntennaPort.AntennaPorts1)
+                    return new IVINET.Internal.Attr(9702, "5G NR UL BWP SRS Antenna Ports", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rng5GNRSRSAntennaPort.Generic, NR5GSRSAntennaPort.AntennaPorts1)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:UL:BWP{NR5GBWP}:SRS:RS:SET{NR5GSet}:RES{NR5GRes}:NAP", 
                         InstrModels = "SMW", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 3:
-                    return new INT.Attr(9703, "5G NR UL BWP SRS Power", INT.AttrDataType.Real64, INT.AttrAccess.ReadWrite, 0.0)
+                    return new IVINET.Internal.Attr(9703, "5G NR UL BWP SRS Power", IVINET.Internal.AttrDataType.Real64, IVINET.Internal.AttrAccess.ReadWrite, 0.0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:UL:BWP{NR5GBWP}:SRS:RS:SET{NR5GSet}:RES{NR5GRes}:POW", 
                         RangeTableRanged = EvteTix_rng5GNRNodeDummyREsPower, 
@@ -53,7 +52,7 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 4:
-                    return new INT.Attr(9704, "5G NR UL BWP SRS PTRS Port Index", INT.AttrAccess.ReadWrite, EvteTix_rng5GNRPortIndex.Generic, NR5GPortIndex.Port0)
+                    return new IVINET.Internal.Attr(9704, "5G NR UL BWP SRS PTRS Port Index", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rng5GNRPortIndex.Generic, NR5GPortIndex.Port0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:UL:BWP{NR5GBWP}:SRS:RS:SET{NR5GSet}:RES{NR5GRes}:PTRS", 
                         InstrModels = "SMW", 
@@ -63,7 +62,7 @@ namespace VelreFen.EvteTix
                     // This attribute and 9706 set no InstrModels and accept K171 in addition to
                     // K144 and K148. The other SRS resource entries need SMW with K144 or K148
                     // only.
-                    return new INT.Attr(9705, "5G NR UL BWP SRS Frequency Scaling Factor", INT.AttrAccess.ReadWrite, EvteTix_rngSRSFrequencyScalingFactor.Generic, SRSFrequencyScalingFactor.PF1)
+                    return new IVINET.Internal.Attr(9705, "5G NR UL BWP SRS Frequency Scaling Factor", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rngSRSFrequencyScalingFactor.Generic, SRSFrequencyScalingFactor.PF1)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:UL:BWP{NR5GBWP}:SRS:RS:SET{NR5GSet}:RES{NR5GRes}:FS:FSF", 
                         InstrOptions = "(K144|K148|K171)", 
@@ -71,13 +70,13 @@ namespace VelreFen.EvteTix
                 case 6:
                     // No RangeTableRanged is set, so values are passed to the instrument without a
                     // driver-side range check. The same holds for 9762.
-                    return new INT.Attr(9706, "5G NR UL BWP SRS Start RB Index", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 0)
+                    return new IVINET.Internal.Attr(9706, "5G NR UL BWP SRS Start RB Index", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:UL:BWP{NR5GBWP}:SRS:RS:SET{NR5GSet}:RES{NR5GRes}:FS:SRID", 
                         InstrOptions = "(K144|K148|K171)", 
                     };
                 case 7:
-                    return new INT.Attr(9707, "5G NR UL BWP SRS Real", INT.AttrDataType.Real64, INT.AttrAccess.ReadWrite, 0.0)
+                    return new IVINET.Internal.Attr(9707, "5G NR UL BWP SRS Real", IVINET.Internal.AttrDataType.Real64, IVINET.Internal.AttrAccess.ReadWrite, 0.0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:UL:BWP{NR5GBWP}:SRS:RS:SET{NR5GSet}:RES{NR5GRes}:APM:AP{NR5GAP}:ROW{NR5GRow}:REAL", 
                         RangeTableRanged = EvteTix_rng5GNRNZPReal, 
@@ -85,7 +84,7 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 8:
-                    return new INT.Attr(9708, "5G NR UL BWP SRS Imaginary", INT.AttrDataType.Real64, INT.AttrAccess.ReadWrite, 0.0)
+                    return new IVINET.Internal.Attr(9708, "5G NR UL BWP SRS Imaginary", IVINET.Internal.AttrDataType.Real64, IVINET.Internal.AttrAccess.ReadWrite, 0.0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:UL:BWP{NR5GBWP}:SRS:RS:SET{NR5GSet}:RES{NR5GRes}:APM:AP{NR5GAP}:ROW{NR5GRow}:IMAG", 
                         RangeTableRanged = EvteTix_rng5GNRNZPReal, 
@@ -93,7 +92,7 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 9:
-                    return new INT.Attr(9709, "5G NR UL BWP SRS Magnitude", INT.AttrDataType.Real64, INT.AttrAccess.ReadWrite, 0.0)
+                    return new IVINET.Internal.Attr(9709, "5G NR UL BWP SRS Magnitude", IVINET.Internal.AttrDataType.Real64, IVINET.Internal.AttrAccess.ReadWrite, 0.0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:UL:BWP{NR5GBWP}:SRS:RS:SET{NR5GSet}:RES{NR5GRes}:APM:AP{NR5GAP}:ROW{NR5GRow}:MAGN", 
                         RangeTableRanged = EvteTix_rng5GNRNZPMagn, 
@@ -101,7 +100,7 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 10:
-                    return new INT.Attr(9710, "5G NR UL BWP SRS Phase", INT.AttrDataType.Real64, INT.AttrAccess.ReadWrite, 0.0)
+                    return new IVINET.Internal.Attr(9710, "5G NR UL BWP SRS Phase", IVINET.Internal.AttrDataType.Real64, IVINET.Internal.AttrAccess.ReadWrite, 0.0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:UL:BWP{NR5GBWP}:SRS:RS:SET{NR5GSet}:RES{NR5GRes}:APM:AP{NR5GAP}:ROW{NR5GRow}:PHAS", 
                         RangeTableRanged = EvteTix_rng5GNRNZPPhase, 
@@ -109,7 +108,7 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 11:
-                    return new INT.Attr(9711, "5G NR SL Number Of BWPs", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 1)
+                    return new IVINET.Internal.Attr(9711, "5G NR SL Number Of BWPs", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 1)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:SL:NBWP", 
                         RangeTableRanged = EvteTix_rng5GNRNumberOfBWPs, 
@@ -119,14 +118,14 @@ namespace VelreFen.EvteTix
                 case 12:
                     // Read-only query, marked by the trailing question mark. The value is computed
                     // by the instrument and no range check applies on read.
-                    return new INT.Attr(9712, "5G NR SL BWP Delta F To Carrier (Centers)", INT.AttrDataType.Real64, INT.AttrAccess.ReadOnly, 0.0)
+                    return new IVINET.Internal.Attr(9712, "5G NR SL BWP Delta F To Carrier (Centers)", IVINET.Internal.AttrDataType.Real64, IVINET.Internal.AttrAccess.ReadOnly, 0.0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:SL:BWP{NR5GBWP}:DFR?", 
                         InstrModels = "SMW", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 13:
-                    return new INT.Attr(9713, "5G NR SL BWP ID", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 0)
+                    return new IVINET.Internal.Attr(9713, "5G NR SL BWP ID", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:SL:BWP{NR5GBWP}:IND", 
                         RangeTableRanged = EvteTix_rng5GNRSLBWPID, 
@@ -136,7 +135,7 @@ namespace VelreFen.EvteTix
                 case 14:
                     // This attribute is read only yet still has a range table. The range is
                     // informational here, since nothing is ever written through it.
-                    return new INT.Attr(9714, "5G NR SL BWP RB Offset to Point A", INT.AttrDataType.Int32, INT.AttrAccess.ReadOnly, 0)
+                    return new IVINET.Internal.Attr(9714, "5G NR SL BWP RB Offset to Point A", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, 0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:SL:BWP{NR5GBWP}:PAOF?", 
                         RangeTableRanged = EvteTix_rng5GNRSLBWPRBOffsettoPointA, 
@@ -147,7 +146,7 @@ namespace VelreFen.EvteTix
                     // The default of 273 resource blocks pairs with an offset of 0 in 9716. The
                     // BWP size plus offset is limited by the instrument, not cross-checked by the
                     // driver.
-                    return new INT.Attr(9715, "5G NR SL BWP Resource Blocks", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 273)
+                    return new IVINET.Internal.Attr(9715, "5G NR SL BWP Resource Blocks", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 273)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:SL:BWP{NR5GBWP}:RBN", 
                         RangeTableRanged = EvteTix_rng5GNRSLBWPResourceBlocks, 
@@ -155,7 +154,7 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 16:
-                    return new INT.Attr(9716, "5G NR SL BWP RB Offset", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 0)
+                    return new IVINET.Internal.Attr(9716, "5G NR SL BWP RB Offset", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:SL:BWP{NR5GBWP}:RBOF", 
                         RangeTableRanged = EvteTix_rng5GNRSLBWPRBOffset, 
@@ -163,14 +162,14 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 17:
-                    return new INT.Attr(9717, "5G NR SL BWP SC Spacing", INT.AttrAccess.ReadWrite, EvteTix_rng5GNRSLBWPSCSpacing.Generic, NR5GSLBWPSCSpacing.kHz30)
+                    return new IVINET.Internal.Attr(9717, "5G NR SL BWP SC Spacing", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rng5GNRSLBWPSCSpacing.Generic, NR5GSLBWPSCSpacing.kHz30)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:SL:BWP{NR5GBWP}:SCSP", 
                         InstrModels = "SMW", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 18:
-                    return new INT.Attr(9718, "5G NR SL BWP Resource Pools", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 1)
+                    return new IVINET.Internal.Attr(9718, "5G NR SL BWP Resource Pools", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 1)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:SL:BWP{NR5GBWP}:RESP:NRES", 
                         RangeTableRanged = EvteTix_rng5GNRSLBWPResourcePools, 
@@ -178,7 +177,7 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 19:
-                    return new INT.Attr(9719, "5G NR SL BWP Resource Pools Additional MCS", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 0)
+                    return new IVINET.Internal.Attr(9719, "5G NR SL BWP Resource Pools Additional MCS", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:SL:BWP{NR5GBWP}:RESP:RES{NR5GResPool}:AMCS", 
                         RangeTableRanged = EvteTix_rng5GNRSLBWPResourcePoolsAdditionalMCS, 
@@ -186,7 +185,7 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 20:
-                    return new INT.Attr(9720, "5G NR SL BWP Resource Pools Beta Offset 1", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 0)
+                    return new IVINET.Internal.Attr(9720, "5G NR SL BWP Resource Pools Beta Offset 1", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:SL:BWP{NR5GBWP}:RESP:RES{NR5GResPool}:BOF1", 
                         RangeTableRanged = EvteTix_rng5GNRSLBWPResourcePoolsBetaOffset, 
@@ -194,7 +193,7 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 21:
-                    return new INT.Attr(9721, "5G NR SL BWP Resource Pools Beta Offset 2", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 0)
+                    return new IVINET.Internal.Attr(9721, "5G NR SL BWP Resource Pools Beta Offset 2", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:SL:BWP{NR5GBWP}:RESP:RES{NR5GResPool}:BOF2", 
                         RangeTableRanged = EvteTix_rng5GNRSLBWPResourcePoolsBetaOffset, 
@@ -202,7 +201,7 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 22:
-                    return new INT.Attr(9722, "5G NR SL BWP Resource Pools Beta Offset 3", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 0)
+                    return new IVINET.Internal.Attr(9722, "5G NR SL BWP Resource Pools Beta Offset 3", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:SL:BWP{NR5GBWP}:RESP:RES{NR5GResPool}:BOF3", 
                         RangeTableRanged = EvteTix_rng5GNRSLBWPResourcePoolsBetaOffset, 
@@ -210,7 +209,7 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 23:
-                    return new INT.Attr(9723, "5G NR SL BWP Resource Pools Beta Offset 4", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 0)
+                    return new IVINET.Internal.Attr(9723, "5G NR SL BWP Resource Pools Beta Offset 4", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:SL:BWP{NR5GBWP}:RESP:RES{NR5GResPool}:BOF4", 
                         RangeTableRanged = EvteTix_rng5GNRSLBWPResourcePoolsBetaOffset, 
@@ -218,7 +217,7 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 24:
-                    return new INT.Attr(9724, "5G NR SL BWP Resource Pools ID", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 0)
+                    return new IVINET.Internal.Attr(9724, "5G NR SL BWP Resource Pools ID", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:SL:BWP{NR5GBWP}:RESP:RES{NR5GResPool}:IND", 
                         RangeTableRanged = EvteTix_rng5GNRSLBWPResourcePoolsID, 
@@ -226,7 +225,7 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 25:
-                    return new INT.Attr(9725, "5G NR SL BWP Resource Pools Max Number per Reserve", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 2)
+                    return new IVINET.Internal.Attr(9725, "5G NR SL BWP Resource Pools Max Number per Reserve", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 2)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:SL:BWP{NR5GBWP}:RESP:RES{NR5GResPool}:MNPR", 
                         RangeTableRanged = EvteTix_rng5GNRSLBWPResourcePoolsMaxNumberperReserve, 
@@ -234,21 +233,21 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 26:
-                    return new INT.Attr(9726, "5G NR SL BWP Resource Pools Multi Reserve Resource", INT.AttrDataType.Boolean, INT.AttrAccess.ReadWrite, true)
+                    return new IVINET.Internal.Attr(9726, "5G NR SL BWP Resource Pools Multi Reserve Resource", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, true)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:SL:BWP{NR5GBWP}:RESP:RES{NR5GResPool}:MRES", 
                         InstrModels = "SMW", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 27:
-                    return new INT.Attr(9727, "5G NR SL BWP Resource Pools MCS Table", INT.AttrAccess.ReadWrite, EvteTix_rng5GNRSLBWPResourcePoolsMCSTable.Generic, NR5GSLBWPResourcePoolsMCSTable.QAM64)
+                    return new IVINET.Internal.Attr(9727, "5G NR SL BWP Resource Pools MCS Table", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rng5GNRSLBWPResourcePoolsMCSTable.Generic, NR5GSLBWPResourcePoolsMCSTable.QAM64)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:SL:BWP{NR5GBWP}:RESP:RES{NR5GResPool}:MSCT", 
                         InstrModels = "SMW", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 28:
-                    return new INT.Attr(9728, "5G NR SL BWP Resource Pools PRBs", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 10)
+                    return new IVINET.Internal.Attr(9728, "5G NR SL BWP Resource Pools PRBs", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 10)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:SL:BWP{NR5GBWP}:RESP:RES{NR5GResPool}:NPRB", 
                         RangeTableRanged = EvteTix_rng5GNRSLBWPResourcePoolsPRBs, 
@@ -256,7 +255,7 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 29:
-                    return new INT.Attr(9729, "5G NR SL BWP Resource Pools Subchannels", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 1)
+                    return new IVINET.Internal.Attr(9729, "5G NR SL BWP Resource Pools Subchannels", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 1)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:SL:BWP{NR5GBWP}:RESP:RES{NR5GResPool}:NSUB", 
                         RangeTableRanged = EvteTix_rng5GNRSLBWPResourcePoolsSubchannels, 
@@ -265,28 +264,28 @@ namespace VelreFen.EvteTix
                     };
                 case 30:
                     // DMRS patterns 2, 3 and 4 are independent booleans, all enabled by default.
-                    return new INT.Attr(9730, "5G NR SL BWP Resource Pools DMRS Pattern 2", INT.AttrDataType.Boolean, INT.AttrAccess.ReadWrite, true)
+                    return new IVINET.Internal.Attr(9730, "5G NR SL BWP Resource Pools DMRS Pattern 2", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, true)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:SL:BWP{NR5GBWP}:RESP:RES{NR5GResPool}:PAT2", 
                         InstrModels = "SMW", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 31:
-                    return new INT.Attr(9731, "5G NR SL BWP Resource Pools DMRS Pattern 3", INT.AttrDataType.Boolean, INT.AttrAccess.ReadWrite, true)
+                    return new IVINET.Internal.Attr(9731, "5G NR SL BWP Resource Pools DMRS Pattern 3", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, true)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:SL:BWP{NR5GBWP}:RESP:RES{NR5GResPool}:PAT3", 
                         InstrModels = "SMW", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 32:
-                    return new INT.Attr(9732, "5G NR SL BWP Resource Pools DMRS Pattern 4", INT.AttrDataType.Boolean, INT.AttrAccess.ReadWrite, true)
+                    return new IVINET.Internal.Attr(9732, "5G NR SL BWP Resource Pools DMRS Pattern 4", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, true)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:SL:BWP{NR5GBWP}:RESP:RES{NR5GResPool}:PAT4", 
                         InstrModels = "SMW", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 33:
-                    return new INT.Attr(9733, "5G NR SL BWP Resource Pools Period List", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 1)
+                    return new IVINET.Internal.Attr(9733, "5G NR SL BWP Resource Pools Period List", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 1)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:SL:BWP{NR5GBWP}:RESP:RES{NR5GResPool}:REPL", 
                         RangeTableRanged = EvteTix_rng5GNRSLBWPResourcePoolsPeriodList, 
@@ -294,7 +293,7 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 34:
-                    return new INT.Attr(9734, "5G NR SL BWP Resource Pools Reserved Bits", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 2)
+                    return new IVINET.Internal.Attr(9734, "5G NR SL BWP Resource Pools Reserved Bits", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 2)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:SL:BWP{NR5GBWP}:RESP:RES{NR5GResPool}:RESB", 
                         RangeTableRanged = EvteTix_rng5GNRSLBWPResourcePoolsReservedBits, 
@@ -302,21 +301,21 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 35:
-                    return new INT.Attr(9735, "5G NR SL BWP Resource Pools Scaling Factor", INT.AttrAccess.ReadWrite, EvteTix_rng5GNRSLBWPScalingFactor.Generic, NR5GSLBWPScalingFactor.f0p5)
+                    return new IVINET.Internal.Attr(9735, "5G NR SL BWP Resource Pools Scaling Factor", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rng5GNRSLBWPScalingFactor.Generic, NR5GSLBWPScalingFactor.f0p5)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:SL:BWP{NR5GBWP}:RESP:RES{NR5GResPool}:SCAL", 
                         InstrModels = "SMW", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 36:
-                    return new INT.Attr(9736, "5G NR SL BWP Resource Pools Subchannel Size", INT.AttrAccess.ReadWrite, EvteTix_rng5GNRSLBWPSubchannelSize.Generic, NR5GSLBWPSubchannelSize.R10)
+                    return new IVINET.Internal.Attr(9736, "5G NR SL BWP Resource Pools Subchannel Size", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rng5GNRSLBWPSubchannelSize.Generic, NR5GSLBWPSubchannelSize.R10)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:SL:BWP{NR5GBWP}:RESP:RES{NR5GResPool}:SCHS", 
                         InstrModels = "SMW", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 37:
-                    return new INT.Attr(9737, "5G NR SL BWP Resource Pools Start RB", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 0)
+                    return new IVINET.Internal.Attr(9737, "5G NR SL BWP Resource Pools Start RB", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:UBWP:USER{NR5GUsers}:CELL{NR5GCell}:SL:BWP{NR5GBWP}:RESP:RES{NR5GResPool}:STRB", 
                         RangeTableRanged = EvteTix_rng5GNRSLBWPResourcePoolsStartRB, 
@@ -324,27 +323,27 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 38:
-                    return new INT.Attr(9738, "5G NR Scheduling Mode", INT.AttrAccess.ReadWrite, EvteTix_rng5GNRSchedulingMode.Generic, NR5GSchedulingMode.Manual)
+                    return new IVINET.Internal.Attr(9738, "5G NR Scheduling Mode", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rng5GNRSchedulingMode.Generic, NR5GSchedulingMode.Manual)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCHeduling:MODE", 
                         InstrModels = "SMW", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 39:
-                    return new INT.Attr(9739, "5G NR Scheduling Restrict To Search Space", INT.AttrDataType.Boolean, INT.AttrAccess.ReadWrite, false)
+                    return new IVINET.Internal.Attr(9739, "5G NR Scheduling Restrict To Search Space", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, false)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCHeduling:RSSP", 
                         InstrModels = "SMW", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 40:
-                    return new INT.Attr(9740, "5G NR Scheduling Count Full System Frame Number Enabled", INT.AttrDataType.Boolean, INT.AttrAccess.ReadWrite, false)
+                    return new IVINET.Internal.Attr(9740, "5G NR Scheduling Count Full System Frame Number Enabled", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, false)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCHeduling:SFN:STAT", 
                         InstrOptions = "(K148)", 
                     };
                 case 41:
-                    return new INT.Attr(9741, "5G NR Scheduling Allocations", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 0)
+                    return new IVINET.Internal.Attr(9741, "5G NR Scheduling Allocations", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:NALL", 
                         RangeTableRanged = EvteTix_rng5GNRSchedulingAllocations, 
@@ -352,7 +351,7 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 42:
-                    return new INT.Attr(9742, "5G NR Scheduling Number Of Allocations", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 0)
+                    return new IVINET.Internal.Attr(9742, "5G NR Scheduling Number Of Allocations", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:NALL", 
                         RangeTableRanged = EvteTix_rng5GNRSchedulingAllocations, 
@@ -364,7 +363,7 @@ namespace VelreFen.EvteTix
                     // 9744 and 9745, so all three must be addressed with the same
                     // repeated-capability indices to act on one allocation. Model is not
                     // restricted here, unlike most entries.
-                    return new INT.Attr(9743, "5G NR Scheduling Allocation Copy To Slot", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 0)
+                    return new IVINET.Internal.Attr(9743, "5G NR Scheduling Allocation Copy To Slot", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:COPY:SLOT", 
                         RangeTableRanged = EvteTix_rng5GNRSchedulingCopyToSlot, 
@@ -374,7 +373,7 @@ namespace VelreFen.EvteTix
                     // Target subframe for the copy action 9745. Its range table is separate from
                     // the slot range in 9743, so a value valid for one is not checked against the
                     // other.
-                    return new INT.Attr(9744, "5G NR Scheduling Allocation Copy To Subframe", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 0)
+                    return new IVINET.Internal.Attr(9744, "5G NR Scheduling Allocation Copy To Subframe", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:COPY:SUBF", 
                         RangeTableRanged = EvteTix_rng5GNRSchedulingCopyToSubframe, 
@@ -386,7 +385,7 @@ namespace VelreFen.EvteTix
                     // targets from 9743 and 9744 for the same cell, subframe, user, BWP and
                     // allocation indices. Set those two targets before triggering it, since the
                     // copy uses whatever they hold at that moment.
-                    return new INT.Attr(9745, "5G NR Scheduling Allocation Copy Apply", INT.AttrDataType.None)
+                    return new IVINET.Internal.Attr(9745, "5G NR Scheduling Allocation Copy Apply", IVINET.Internal.AttrDataType.None)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:COPY:APPL", 
                         InstrOptions = "(K144|K148)", 
@@ -396,7 +395,7 @@ namespace VelreFen.EvteTix
                     // is read only after the instrument reports pending operations complete, so it
                     // reflects the allocation settings just written. The string default "conflict"
                     // is only the driver-side default, not a value read back.
-                    return new INT.Attr(9746, "5G NR Scheduling Allocation Conflict", INT.AttrDataType.String, INT.AttrAccess.ReadOnly, "conflict")
+                    return new IVINET.Internal.Attr(9746, "5G NR Scheduling Allocation Conflict", IVINET.Internal.AttrDataType.String, IVINET.Internal.AttrAccess.ReadOnly, "conflict")
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:CONF?", 
                         OpcSync = true, 
@@ -404,21 +403,21 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 47:
-                    return new INT.Attr(9747, "5G NR Scheduling Allocation Content", INT.AttrAccess.ReadWrite, EvteTix_rng5GNRSchedulingContent.Generic, NR5GSchedulingContent.PDSCH)
+                    return new IVINET.Internal.Attr(9747, "5G NR Scheduling Allocation Content", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rng5GNRSchedulingContent.Generic, NR5GSchedulingContent.PDSCH)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:CONT", 
                         InstrModels = "SMW", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 48:
-                    return new INT.Attr(9748, "5G NR Scheduling Allocation PRACH SC Spacing/CP", INT.AttrAccess.ReadWrite, EvteTix_rng5GNRSchedulingPRACHSCSpacingCP.Generic, NR5GSchedulingPRACHSCSpacingCP.N30kHz)
+                    return new IVINET.Internal.Attr(9748, "5G NR Scheduling Allocation PRACH SC Spacing/CP", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rng5GNRSchedulingPRACHSCSpacingCP.Generic, NR5GSchedulingPRACHSCSpacingCP.N30kHz)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:PRAC:SCSP", 
                         InstrModels = "SMW", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 49:
-                    return new INT.Attr(9749, "5G NR Scheduling Allocation Slot", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 0)
+                    return new IVINET.Internal.Attr(9749, "5G NR Scheduling Allocation Slot", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:SLOT", 
                         RangeTableRanged = EvteTix_rng5GNRSchedulingSlot, 
@@ -426,35 +425,35 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 50:
-                    return new INT.Attr(9750, "5G NR Scheduling Allocation Physical Bits", INT.AttrDataType.Int64, INT.AttrAccess.ReadOnly, 0L)
+                    return new IVINET.Internal.Attr(9750, "5G NR Scheduling Allocation Physical Bits", IVINET.Internal.AttrDataType.Int64, IVINET.Internal.AttrAccess.ReadOnly, 0L)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:SL:PHYS?", 
                         InstrModels = "SMW", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 51:
-                    return new INT.Attr(9751, "5G NR Scheduling Allocation Mapping Type", INT.AttrAccess.ReadWrite, EvteTix_rng5GNRSchedulingMappingType.Generic, NR5GSchedulingMappingType.A)
+                    return new IVINET.Internal.Attr(9751, "5G NR Scheduling Allocation Mapping Type", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rng5GNRSchedulingMappingType.Generic, NR5GSchedulingMappingType.A)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:MAPT", 
                         InstrModels = "SMW", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 52:
-                    return new INT.Attr(9752, "5G NR Scheduling Allocation PUCCH Format", INT.AttrAccess.ReadWrite, EvteTix_rng5GNRSchedulingPUCCHFormat.Generic, NR5GSchedulingPUCCHFormat.F0)
+                    return new IVINET.Internal.Attr(9752, "5G NR Scheduling Allocation PUCCH Format", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rng5GNRSchedulingPUCCHFormat.Generic, NR5GSchedulingPUCCHFormat.F0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:FMT", 
                         InstrModels = "SMW", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 53:
-                    return new INT.Attr(9753, "5G NR Scheduling Allocation Slot Format", INT.AttrDataType.Int32, INT.AttrAccess.ReadOnly, 0)
+                    return new IVINET.Internal.Attr(9753, "5G NR Scheduling Allocation Slot Format", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, 0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:SLTF?", 
                         InstrModels = "SMW", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 54:
-                    return new INT.Attr(9754, "5G NR Scheduling Allocation Number Of Symbols", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 1)
+                    return new IVINET.Internal.Attr(9754, "5G NR Scheduling Allocation Number Of Symbols", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 1)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:SYMN", 
                         RangeTableRanged = EvteTix_rng5GNRSchedulingSymbols, 
@@ -462,7 +461,7 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 55:
-                    return new INT.Attr(9755, "5G NR Scheduling Allocation Symbol Offset", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 0)
+                    return new IVINET.Internal.Attr(9755, "5G NR Scheduling Allocation Symbol Offset", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:SYM", 
                         RangeTableRanged = EvteTix_rng5GNRSchedulingSymbolOffset, 
@@ -470,7 +469,7 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 56:
-                    return new INT.Attr(9756, "5G NR Scheduling Allocation Number Of RB", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 18)
+                    return new IVINET.Internal.Attr(9756, "5G NR Scheduling Allocation Number Of RB", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 18)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:RBN", 
                         RangeTableRanged = EvteTix_rng5GNRSchedulingRB, 
@@ -478,7 +477,7 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 57:
-                    return new INT.Attr(9757, "5G NR Scheduling Allocation RB Offset", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 0)
+                    return new IVINET.Internal.Attr(9757, "5G NR Scheduling Allocation RB Offset", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:RBOF", 
                         RangeTableRanged = EvteTix_rng5GNRSchedulingRBOffset, 
@@ -486,14 +485,14 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 58:
-                    return new INT.Attr(9758, "5G NR Scheduling Allocation Transform Precoding Enabled", INT.AttrDataType.Boolean, INT.AttrAccess.ReadWrite, false)
+                    return new IVINET.Internal.Attr(9758, "5G NR Scheduling Allocation Transform Precoding Enabled", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, false)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:TPST", 
                         InstrModels = "SMW", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 59:
-                    return new INT.Attr(9759, "5G NR Scheduling Allocation Power", INT.AttrDataType.Real64, INT.AttrAccess.ReadWrite, 0.0)
+                    return new IVINET.Internal.Attr(9759, "5G NR Scheduling Allocation Power", IVINET.Internal.AttrDataType.Real64, IVINET.Internal.AttrAccess.ReadWrite, 0.0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:POW", 
                         RangeTableRanged = EvteTix_rng5GNRSchedulingPower, 
@@ -501,28 +500,28 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 60:
-                    return new INT.Attr(9760, "5G NR Scheduling Allocation Enabled", INT.AttrDataType.Boolean, INT.AttrAccess.ReadWrite, false)
+                    return new IVINET.Internal.Attr(9760, "5G NR Scheduling Allocation Enabled", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, false)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:STAT", 
                         InstrModels = "SMW", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 61:
-                    return new INT.Attr(9761, "5G NR Scheduling Allocation Repetition", INT.AttrAccess.ReadWrite, EvteTix_rng5GNRSchedulingRepetition.Generic, NR5GSchedulingRepetition.Off)
+                    return new IVINET.Internal.Attr(9761, "5G NR Scheduling Allocation Repetition", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rng5GNRSchedulingRepetition.Generic, NR5GSchedulingRepetition.Off)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:REP", 
                         InstrModels = "SMW", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 62:
-                    return new INT.Attr(9762, "5G NR Scheduling Allocation Period", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 10)
+                    return new IVINET.Internal.Attr(9762, "5G NR Scheduling Allocation Period", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 10)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:PER", 
                         InstrModels = "SMW", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 63:
-                    return new INT.Attr(9763, "5G NR Scheduling Allocation Duration", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 1)
+                    return new IVINET.Internal.Attr(9763, "5G NR Scheduling Allocation Duration", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 1)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:DUR", 
                         RangeTableRanged = EvteTix_rng5GNRDuration, 
@@ -530,35 +529,35 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 64:
-                    return new INT.Attr(9764, "5G NR Scheduling Allocation Info", INT.AttrDataType.String, INT.AttrAccess.ReadOnly, "info")
+                    return new IVINET.Internal.Attr(9764, "5G NR Scheduling Allocation Info", IVINET.Internal.AttrDataType.String, IVINET.Internal.AttrAccess.ReadOnly, "info")
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:INFO?", 
                         InstrModels = "SMW", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 65:
-                    return new INT.Attr(9765, "5G NR Scheduling Allocation Resulting Info", INT.AttrDataType.String, INT.AttrAccess.ReadOnly, "info")
+                    return new IVINET.Internal.Attr(9765, "5G NR Scheduling Allocation Resulting Info", IVINET.Internal.AttrDataType.String, IVINET.Internal.AttrAccess.ReadOnly, "info")
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:RES:ALL{NR5GAllocations}:INFO?", 
                         InstrModels = "SMW", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 66:
-                    return new INT.Attr(9766, "5G NR Scheduling Allocation Resulting Conflict", INT.AttrDataType.Int32, INT.AttrAccess.ReadOnly, 0)
+                    return new IVINET.Internal.Attr(9766, "5G NR Scheduling Allocation Resulting Conflict", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, 0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:RES:ALL{NR5GAllocations}:CONF?", 
                         InstrModels = "SMW", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 67:
-                    return new INT.Attr(9767, "5G NR Scheduling Allocation Resulting Mapping Type", INT.AttrAccess.ReadOnly, EvteTix_rng5GNRSchedulingAllocationResultingMappingType.Generic, NR5GSchedulingAllocationResultingMappingType.A)
+                    return new IVINET.Internal.Attr(9767, "5G NR Scheduling Allocation Resulting Mapping Type", IVINET.Internal.AttrAccess.ReadOnly, EvteTix_rng5GNRSchedulingAllocationResultingMappingType.Generic, NR5GSchedulingAllocationResultingMappingType.A)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:RES:ALL{NR5GAllocations}:MAPT?", 
                         InstrModels = "SMW", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 68:
-                    return new INT.Attr(9768, "5G NR Scheduling Allocation Resulting Power", INT.AttrDataType.Real64, INT.AttrAccess.ReadOnly, 0.0)
+                    return new IVINET.Internal.Attr(9768, "5G NR Scheduling Allocation Resulting Power", IVINET.Internal.AttrDataType.Real64, IVINET.Internal.AttrAccess.ReadOnly, 0.0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:RES:ALL{NR5GAllocations}:POW?", 
                         RangeTableRanged = EvteTix_rng5GNRSchedulingAllocationResultingPower, 
@@ -566,14 +565,14 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 69:
-                    return new INT.Attr(9769, "5G NR Scheduling Allocation Resulting Allocation Enabled", INT.AttrDataType.Boolean, INT.AttrAccess.ReadOnly, false)
+                    return new IVINET.Internal.Attr(9769, "5G NR Scheduling Allocation Resulting Allocation Enabled", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadOnly, false)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:RES:ALL{NR5GAllocations}:STAT?", 
                         InstrModels = "SMW", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 70:
-                    return new INT.Attr(9770, "5G NR Scheduling Allocation Resulting Content Type", INT.AttrAccess.ReadOnly, EvteTix_rng5GNRSchedulingContent.Generic, NR5GSchedulingContent.PDSCH)
+                    return new IVINET.Internal.Attr(9770, "5G NR Scheduling Allocation Resulting Content Type", IVINET.Internal.AttrAccess.ReadOnly, EvteTix_rng5GNRSchedulingContent.Generic, NR5GSchedulingContent.PDSCH)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:RES:ALL{NR5GAllocations}:CONT?", 
                         InstrModels = "SMW", 
@@ -583,7 +582,7 @@ namespace VelreFen.EvteTix
                     // Unlike the other "Resulting" queries, this command has no RES node in its
                     // path and reads ALL:RBN?. It therefore shares the path of the writable 9756
                     // apart from the query mark. Its range table also differs from 9756's.
-                    return new INT.Attr(9771, "5G NR Scheduling Allocation Resulting Resource Blocks", INT.AttrDataType.Int32, INT.AttrAccess.ReadOnly, 20)
+                    return new IVINET.Internal.Attr(9771, "5G NR Scheduling Allocation Resulting Resource Blocks", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, 20)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:RBN?", 
                         RangeTableRanged = EvteTix_rng5GNRSchedulingResourceBlocks, 
@@ -591,14 +590,14 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 72:
-                    return new INT.Attr(9772, "5G NR Scheduling Allocation Source Subframe", INT.AttrDataType.Int32, INT.AttrAccess.ReadOnly, 0)
+                    return new IVINET.Internal.Attr(9772, "5G NR Scheduling Allocation Source Subframe", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, 0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:RES:ALL{NR5GAllocations}:SOSF?", 
                         InstrModels = "SMW", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 73:
-                    return new INT.Attr(9773, "5G NR Scheduling Allocation Resulting RB Offset", INT.AttrDataType.Int32, INT.AttrAccess.ReadOnly, 0)
+                    return new IVINET.Internal.Attr(9773, "5G NR Scheduling Allocation Resulting RB Offset", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, 0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:RES:ALL{NR5GAllocations}:RBOF?", 
                         RangeTableRanged = EvteTix_rng5GNRSchedulingAllocationsRBOffset, 
@@ -606,7 +605,7 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 74:
-                    return new INT.Attr(9774, "5G NR Scheduling Allocation Resulting Slot", INT.AttrDataType.Int32, INT.AttrAccess.ReadOnly, 0)
+                    return new IVINET.Internal.Attr(9774, "5G NR Scheduling Allocation Resulting Slot", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, 0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:RES:ALL{NR5GAllocations}:SLOT?", 
                         RangeTableRanged = EvteTix_rng5GNRSchedulingSlot, 
@@ -614,14 +613,14 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 75:
-                    return new INT.Attr(9775, "5G NR Scheduling Allocation Resulting SCS", INT.AttrAccess.ReadOnly, EvteTix_rng5GNRSCSpacing.Generic, NR5GSCSpacing.kHz30)
+                    return new IVINET.Internal.Attr(9775, "5G NR Scheduling Allocation Resulting SCS", IVINET.Internal.AttrAccess.ReadOnly, EvteTix_rng5GNRSCSpacing.Generic, NR5GSCSpacing.kHz30)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:RES:ALL{NR5GAllocations}:SCSP?", 
                         InstrModels = "SMW", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 76:
-                    return new INT.Attr(9776, "5G NR Scheduling Allocation Resulting Symbol Number", INT.AttrDataType.Int32, INT.AttrAccess.ReadOnly, 13)
+                    return new IVINET.Internal.Attr(9776, "5G NR Scheduling Allocation Resulting Symbol Number", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, 13)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:RES:ALL{NR5GAllocations}:SYMN?", 
                         RangeTableRanged = EvteTix_rng5GNRSymbolNumber, 
@@ -629,7 +628,7 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 77:
-                    return new INT.Attr(9777, "5G NR Scheduling Allocation Resulting Symbol Offset", INT.AttrDataType.Int32, INT.AttrAccess.ReadOnly, 1)
+                    return new IVINET.Internal.Attr(9777, "5G NR Scheduling Allocation Resulting Symbol Offset", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, 1)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:RES:ALL{NR5GAllocations}:SYM?", 
                         RangeTableRanged = EvteTix_rng5GNRSymbolOffset, 
@@ -639,7 +638,7 @@ namespace VelreFen.EvteTix
                 case 78:
                     // Like 9771, this read-only "Results" query omits the RES node, and it sets no
                     // InstrModels, so only the option check applies.
-                    return new INT.Attr(9778, "5G NR Scheduling Allocation Results MCS Table", INT.AttrAccess.ReadOnly, EvteTix_rng5GNRSchedulingAllocationResultsMCSTable.Generic, NR5GMCSTable.Table1)
+                    return new IVINET.Internal.Attr(9778, "5G NR Scheduling Allocation Results MCS Table", IVINET.Internal.AttrAccess.ReadOnly, EvteTix_rng5GNRSchedulingAllocationResultsMCSTable.Generic, NR5GMCSTable.Table1)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:RMCS?", 
                         InstrOptions = "(K144|K148)", 
@@ -649,133 +648,133 @@ namespace VelreFen.EvteTix
                     // InstrModels restriction, only the option expression (K144|K148). Only
                     // options limit where they can be used, while the read-only "Resulting"
                     // entries above are also bound to SMW.
-                    return new INT.Attr(9779, "5G NR Scheduling Allocation Results SRS CSRS", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 0)
+                    return new IVINET.Internal.Attr(9779, "5G NR Scheduling Allocation Results SRS CSRS", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:CSRS", 
                         RangeTableRanged = EvteTix_rng5GNRSchedulingAllocationResultsSRSCSRS, 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 80:
-                    return new INT.Attr(9780, "5G NR Scheduling Allocation Results Density", INT.AttrAccess.ReadWrite, EvteTix_rng5GNRSchedulingAllocationResultsDensity.Generic, NR5GSchedulingAllocationResultsDensity.Density3)
+                    return new IVINET.Internal.Attr(9780, "5G NR Scheduling Allocation Results Density", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rng5GNRSchedulingAllocationResultsDensity.Generic, NR5GSchedulingAllocationResultsDensity.Density3)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:DENS", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 81:
-                    return new INT.Attr(9781, "5G NR Scheduling Allocation Results SRS Frequency Position", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 0)
+                    return new IVINET.Internal.Attr(9781, "5G NR Scheduling Allocation Results SRS Frequency Position", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:FPOS", 
                         RangeTableRanged = EvteTix_rng5GNRSchedulingAllocationResultsFrequencyPosition, 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 82:
-                    return new INT.Attr(9782, "5G NR Scheduling Allocation Results SRS Frequency Shift", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 0)
+                    return new IVINET.Internal.Attr(9782, "5G NR Scheduling Allocation Results SRS Frequency Shift", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:FQSH", 
                         RangeTableRanged = EvteTix_rng5GNRSchedulingAllocationResultsSRSFrequencyShift, 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 83:
-                    return new INT.Attr(9783, "5G NR Scheduling Allocation Results SRS Offset", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 0)
+                    return new IVINET.Internal.Attr(9783, "5G NR Scheduling Allocation Results SRS Offset", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:OFFS", 
                         RangeTableRanged = EvteTix_rng5GNRSchedulingAllocationResultsSRSOffset, 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 84:
-                    return new INT.Attr(9784, "5G NR Scheduling Allocation Results SRS Ports", INT.AttrAccess.ReadWrite, EvteTix_rng5GNRSchedulingAllocationResultsSRSPorts.Generic, NR5GSchedulingAllocationResultsSRSPorts.AntennaPort1)
+                    return new IVINET.Internal.Attr(9784, "5G NR Scheduling Allocation Results SRS Ports", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rng5GNRSchedulingAllocationResultsSRSPorts.Generic, NR5GSchedulingAllocationResultsSRSPorts.AntennaPort1)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:PORT", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 85:
-                    return new INT.Attr(9785, "5G NR Scheduling Allocation Results SRS Repetition Factor", INT.AttrAccess.ReadWrite, EvteTix_rng5GNRSchedulingAllocationResultsSRSRepetitionFactor.Generic, NR5GSchedulingAllocationResultsSRSRepetitionFactor.RepetitionFactor1)
+                    return new IVINET.Internal.Attr(9785, "5G NR Scheduling Allocation Results SRS Repetition Factor", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rng5GNRSchedulingAllocationResultsSRSRepetitionFactor.Generic, NR5GSchedulingAllocationResultsSRSRepetitionFactor.RepetitionFactor1)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:REF", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 86:
-                    return new INT.Attr(9786, "5G NR Scheduling Allocation Results SRS Resource Type", INT.AttrAccess.ReadWrite, EvteTix_rng5GNRSchedulingAllocationResultsSRSResourceType.Generic, NR5GSchedulingAllocationResultsSRSResourceType.PeriodicSRS)
+                    return new IVINET.Internal.Attr(9786, "5G NR Scheduling Allocation Results SRS Resource Type", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rng5GNRSchedulingAllocationResultsSRSResourceType.Generic, NR5GSchedulingAllocationResultsSRSResourceType.PeriodicSRS)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:RSTY", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 87:
-                    return new INT.Attr(9787, "5G NR Scheduling Allocation Results SRS Sequence Cyclic Shift", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 0)
+                    return new IVINET.Internal.Attr(9787, "5G NR Scheduling Allocation Results SRS Sequence Cyclic Shift", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:SEQ:CYCS", 
                         RangeTableRanged = EvteTix_rng5GNRSchedulingAllocationResultsSRSSequenceCyclicShift, 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 88:
-                    return new INT.Attr(9788, "5G NR Scheduling Allocation Results SRS Sequence Hopping", INT.AttrAccess.ReadWrite, EvteTix_rng5GNRSchedulingAllocationResultsSRSSequenceHopping.Generic, NR5GSchedulingAllocationResultsSRSSequenceHopping.NoHopping)
+                    return new IVINET.Internal.Attr(9788, "5G NR Scheduling Allocation Results SRS Sequence Hopping", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rng5GNRSchedulingAllocationResultsSRSSequenceHopping.Generic, NR5GSchedulingAllocationResultsSRSSequenceHopping.NoHopping)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:SEQ:HOPP", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 89:
-                    return new INT.Attr(9789, "5G NR Scheduling Allocation Results SRS Sequence ID", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 0)
+                    return new IVINET.Internal.Attr(9789, "5G NR Scheduling Allocation Results SRS Sequence ID", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:SEQ:ID", 
                         RangeTableRanged = EvteTix_rng5GNRSchedulingAllocationResultsSRSSequenceID, 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 90:
-                    return new INT.Attr(9790, "5G NR Scheduling Allocation Results SRS Transmission Comb", INT.AttrAccess.ReadWrite, EvteTix_rng5GNRSchedulingAllocationResultsSRSTransmissionComb.Generic, NR5GSchedulingAllocationResultsSRSTransmissionComb.TransmissionComb2)
+                    return new IVINET.Internal.Attr(9790, "5G NR Scheduling Allocation Results SRS Transmission Comb", IVINET.Internal.AttrAccess.ReadWrite, EvteTix_rng5GNRSchedulingAllocationResultsSRSTransmissionComb.Generic, NR5GSchedulingAllocationResultsSRSTransmissionComb.TransmissionComb2)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:TRTC", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 91:
-                    return new INT.Attr(9791, "5G NR Scheduling Allocation Results CSI-RS I0", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 9)
+                    return new IVINET.Internal.Attr(9791, "5G NR Scheduling Allocation Results CSI-RS I0", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 9)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:I0", 
                         RangeTableRanged = EvteTix_rng5GNRSchedulingAllocationResultsCSIRSI, 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 92:
-                    return new INT.Attr(9792, "5G NR Scheduling Allocation Results CSI-RS I1", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 11)
+                    return new IVINET.Internal.Attr(9792, "5G NR Scheduling Allocation Results CSI-RS I1", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 11)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:I1", 
                         RangeTableRanged = EvteTix_rng5GNRSchedulingAllocationResultsCSIRSI1, 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 93:
-                    return new INT.Attr(9793, "5G NR Scheduling Allocation Results CSI-RS Zero Power", INT.AttrDataType.Boolean, INT.AttrAccess.ReadWrite, false)
+                    return new IVINET.Internal.Attr(9793, "5G NR Scheduling Allocation Results CSI-RS Zero Power", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, false)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:ISZP", 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 94:
-                    return new INT.Attr(9794, "5G NR Scheduling Allocation Results CSI-RS Row", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 1)
+                    return new IVINET.Internal.Attr(9794, "5G NR Scheduling Allocation Results CSI-RS Row", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 1)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:ROW", 
                         RangeTableRanged = EvteTix_rng5GNRSchedulingAllocationResultsCSIRSRow, 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 95:
-                    return new INT.Attr(9795, "5G NR Scheduling Allocation Results CSI-RS Scrambling ID", INT.AttrDataType.Int32, INT.AttrAccess.ReadWrite, 1)
+                    return new IVINET.Internal.Attr(9795, "5G NR Scheduling Allocation Results CSI-RS Scrambling ID", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 1)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:SCID", 
                         RangeTableRanged = EvteTix_rng5GNRSchedulingAllocationResultsCSIRSScramblingID, 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 96:
-                    return new INT.Attr(9796, "5G NR Scheduling Allocation Results RIM-RS Delta", INT.AttrDataType.Real64, INT.AttrAccess.ReadWrite, 0.0)
+                    return new IVINET.Internal.Attr(9796, "5G NR Scheduling Allocation Results RIM-RS Delta", IVINET.Internal.AttrDataType.Real64, IVINET.Internal.AttrAccess.ReadWrite, 0.0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:RIMRs:DELT", 
                         RangeTableRanged = EvteTix_rng5GNRSchedulingAllocationResultsRIMRSDelta, 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 97:
-                    return new INT.Attr(9797, "5G NR Scheduling Allocation Results RIM-RS Gamma", INT.AttrDataType.Real64, INT.AttrAccess.ReadWrite, 0.0)
+                    return new IVINET.Internal.Attr(9797, "5G NR Scheduling Allocation Results RIM-RS Gamma", IVINET.Internal.AttrDataType.Real64, IVINET.Internal.AttrAccess.ReadWrite, 0.0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:RIMRs:GAMM", 
                         RangeTableRanged = EvteTix_rng5GNRSchedulingAllocationResultsRIMRSDelta, 
                         InstrOptions = "(K144|K148)", 
                     };
                 case 98:
-                    return new INT.Attr(9798, "5G NR Scheduling Allocation Results RIM-RS NTRim", INT.AttrDataType.Real64, INT.AttrAccess.ReadWrite, 0.0)
+                    return new IVINET.Internal.Attr(9798, "5G NR Scheduling Allocation Results RIM-RS NTRim", IVINET.Internal.AttrDataType.Real64, IVINET.Internal.AttrAccess.ReadWrite, 0.0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:RIMRs:NTR", 
                         RangeTableRanged = EvteTix_rng5GNRSchedulingAllocationResultsRIMRSDelta, 
@@ -785,7 +784,7 @@ namespace VelreFen.EvteTix
                     // This command uses the node RIMR:SCID, while the three RIM-RS attributes
                     // before it use RIMRs. It is typed Real64 and validated against the Delta
                     // range table like 9796 to 9798, so all four share one range.
-                    return new INT.Attr(9799, "5G NR Scheduling Allocation Results RIM-RS NScid", INT.AttrDataType.Real64, INT.AttrAccess.ReadWrite, 0.0)
+                    return new IVINET.Internal.Attr(9799, "5G NR Scheduling Allocation Results RIM-RS NScid", IVINET.Internal.AttrDataType.Real64, IVINET.Internal.AttrAccess.ReadWrite, 0.0)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:ALL{NR5GAllocations}:RIMR:SCID", 
                         RangeTableRanged = EvteTix_rng5GNRSchedulingAllocationResultsRIMRSDelta, 

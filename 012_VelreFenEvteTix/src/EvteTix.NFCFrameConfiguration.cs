@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using VI = IVINET.Internal;
 
 namespace VelreFen.EvteTix
 {
@@ -10,7 +9,7 @@ namespace VelreFen.EvteTix
 /// each set writes it through Core, keyed by this instance and a numeric attribute ID.
 /// </summary>
 [EditorBrowsable(EditorBrowsableState.Never)]
-public class EvteTixNFCFrameConfiguration : IEvteTixNFCFrameConfiguration, VI.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+public class EvteTixNFCFrameConfiguration : IEvteTixNFCFrameConfiguration, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 {
 	/// <summary>
 	/// Each nested parameter group is created on first access and then cached, so every read of the
@@ -1390,12 +1389,12 @@ public class EvteTixNFCFrameConfiguration : IEvteTixNFCFrameConfiguration, VI.IR
 	/// Getter-only auto-properties can be assigned only in the constructor, so these group
 	/// references stay fixed once the object is built.
 	/// </summary>
-	public VI.RepCapGroup<IEvteTixNFCService, RepCapNFCService> NFCService
+	public IVINET.Internal.RepCapGroup<IEvteTixNFCService, RepCapNFCService> NFCService
 	{
 		get;
 	}
 	
-	public VI.RepCapGroup<IEvteTixNFCBlock, RepCapNFCBlock> NFCBlock
+	public IVINET.Internal.RepCapGroup<IEvteTixNFCBlock, RepCapNFCBlock> NFCBlock
 	{
 		get;
 	}
@@ -1406,12 +1405,12 @@ public class EvteTixNFCFrameConfiguration : IEvteTixNFCFrameConfiguration, VI.IR
 	/// </summary>
 	public System.String RepCapName { get; set; }
 	public System.String RepCapKey { get; set; }
-	public VI.IRepCapValue Parent { get; set; }
+	public IVINET.Internal.IRepCapValue Parent { get; set; }
 	/// <summary>
 	/// Internal so the nested groups built below can share the same Core instance without exposing
 	/// it to driver users.
 	/// </summary>
-	internal VI.Core Core { get; set; }
+	internal IVINET.Internal.Core Core { get; set; }
 	/// <summary>
 	/// Satisfies Ivi.Driver.IIviRepeatedCapabilityIdentification by returning RepCapKey. The name
 	/// is therefore null until RepCapKey has been assigned.
@@ -1428,21 +1427,21 @@ public class EvteTixNFCFrameConfiguration : IEvteTixNFCFrameConfiguration, VI.IR
 	/// Core must be assigned before the repeated-capability groups are created, because each group
 	/// is handed the same core instance and uses it to resolve attributes for its child entries.
 	/// </summary>
-	internal EvteTixNFCFrameConfiguration(VI.IRepCapValue parent, VI.Core core)
+	internal EvteTixNFCFrameConfiguration(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 	{
 		Core = core;
 		Parent = parent;
 		// The string passed here is the group's name. Each group gets this object as its parent
 		// and a factory used to create the service or block entries on demand.
-		NFCService = new VI.RepCapGroup<IEvteTixNFCService, RepCapNFCService>("NFCService", this, EvteTixNFCService.Create, core);
-		NFCBlock = new VI.RepCapGroup<IEvteTixNFCBlock, RepCapNFCBlock>("NFCBlock", this, EvteTixNFCBlock.Create, core);
+		NFCService = new IVINET.Internal.RepCapGroup<IEvteTixNFCService, RepCapNFCService>("NFCService", this, EvteTixNFCService.Create, core);
+		NFCBlock = new IVINET.Internal.RepCapGroup<IEvteTixNFCBlock, RepCapNFCBlock>("NFCBlock", this, EvteTixNFCBlock.Create, core);
 	}
 	
 	/// <summary>
 	/// A static factory method. Its signature matches the Create delegates passed to
 	/// VI.RepCapGroup, so this class can itself be built as an entry of a parent group.
 	/// </summary>
-	internal static IEvteTixNFCFrameConfiguration Create(VI.IRepCapValue parent, VI.Core core)
+	internal static IEvteTixNFCFrameConfiguration Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 	{
 		return new EvteTixNFCFrameConfiguration(parent, core);
 	}

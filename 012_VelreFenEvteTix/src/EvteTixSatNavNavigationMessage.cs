@@ -1,6 +1,5 @@
 using IVINET.Internal;
 using Ivi.Driver;
-using L = IVINET.Internal.Library;
 
 namespace VelreFen.EvteTix
 {

@@ -1,7 +1,6 @@
 using System;
 using IVINET.Internal;
 using Ivi.Driver;
-using L = IVINET.Internal.Library;
 
 namespace VelreFen.EvteTix
 {

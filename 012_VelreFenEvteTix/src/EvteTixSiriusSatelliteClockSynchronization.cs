@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using IVINET.Internal;
-using TimeSpan = Ivi.Driver.PrecisionTimeSpan;
 
 
 namespace VelreFen.EvteTix

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using IVINET.Internal;
-using TimeSpan = Ivi.Driver.PrecisionTimeSpan;
 
 
 namespace VelreFen.EvteTix
@@ -35,7 +34,7 @@ namespace VelreFen.EvteTix
 		}
 	
 		/// <summary>Sets a delay for the complete I/Q signal.</summary>
-		public TimeSpan TerrestrialDelay
+		public Ivi.Driver.PrecisionTimeSpan TerrestrialDelay
 		{
 			// Uses PrecisionTimeSpan through the TimeSpan alias, not System.TimeSpan; the two are
 			// not interchangeable.

@@ -2,13 +2,11 @@ namespace VelreFen.EvteTix
 {
     using System.Collections.Generic;
     
-    using IviDriverCommonFeatures = Ivi.Driver;
-    using InterDriverCommonFeatures = IVINET;
     
     /// <summary>
     /// Attenuation over time for one sequencer, selected by RepCapExtSeqAtt.
     /// </summary>
-    public interface IEvteTixExtSeqUserAttenuationOverTime : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixExtSeqUserAttenuationOverTime : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         bool Enabled {get; set;}
@@ -24,7 +22,7 @@ namespace VelreFen.EvteTix
     /// User mode of the extended sequencer, with separate catalogs for sequence, hopping and
     /// attenuation files.
     /// </summary>
-    public interface IEvteTixExtSeqUserMode : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixExtSeqUserMode : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         System.Collections.Generic.IEnumerable<string> Catalog { get; }
@@ -45,7 +43,7 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Attenuation over time is set for each sequencer.
         /// </summary>
-        InterDriverCommonFeatures.Internal.RepCapGroup<IEvteTixExtSeqUserAttenuationOverTime, RepCapExtSeqAtt> ExtSeqUserAttenuationOverTime { get; }
+        IVINET.Internal.RepCapGroup<IEvteTixExtSeqUserAttenuationOverTime, RepCapExtSeqAtt> ExtSeqUserAttenuationOverTime { get; }
         
     }
     

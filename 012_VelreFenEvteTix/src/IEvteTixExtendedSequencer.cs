@@ -1,13 +1,11 @@
 namespace VelreFen.EvteTix
 {
-    using IviDriverCommonFeatures = Ivi.Driver;
-    using InterDriverCommonFeatures = IVINET;
     
     /// <summary>
     /// Root of the extended sequencer, holding sub-interfaces for each mode and for the shared
     /// settings.
     /// </summary>
-    public interface IEvteTixExtendedSequencer : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixExtendedSequencer : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         IEvteTixExtSeqSaveRecall ExtSeqSaveRecall { get; }
@@ -55,14 +53,14 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Direction-finding settings for each sequencer, selected by RepCapExtendedSequencer.
         /// </summary>
-        InterDriverCommonFeatures.Internal.RepCapGroup<IEvteTixExtSeqDirectionFindingMode, RepCapExtendedSequencer> ExtSeqDirectionFindingMode { get; }
+        IVINET.Internal.RepCapGroup<IEvteTixExtSeqDirectionFindingMode, RepCapExtendedSequencer> ExtSeqDirectionFindingMode { get; }
         
     }
     
     /// <summary>
     /// Advanced mode with offsets, attenuation and output streams.
     /// </summary>
-    public interface IEvteTixExtendedSequencerAdvanced : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixExtendedSequencerAdvanced : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         bool Enabled {get; set;}
@@ -78,14 +76,14 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Output streams are addressed by RepCapExtendedSequencerStream.
         /// </summary>
-        InterDriverCommonFeatures.Internal.RepCapGroup<IEvteTixExtendedSequencerAdvancedOutputStream, RepCapExtendedSequencerStream> OutputStream { get; }
+        IVINET.Internal.RepCapGroup<IEvteTixExtendedSequencerAdvancedOutputStream, RepCapExtendedSequencerStream> OutputStream { get; }
         
     }
     
     /// <summary>
     /// One output stream with its count, output and sequencer limit.
     /// </summary>
-    public interface IEvteTixExtendedSequencerAdvancedOutputStream : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixExtendedSequencerAdvancedOutputStream : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         int Count {get; set;}
@@ -101,7 +99,7 @@ namespace VelreFen.EvteTix
     /// <summary>
     /// Agile sequencing; apart from OperationMode, its status counters can only be read.
     /// </summary>
-    public interface IEvteTixExtendedSequencerAgileSequencing : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixExtendedSequencerAgileSequencing : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         IEvteTixExtendedSequencerAgileSequencingWaveformList WaveformList { get; }
@@ -128,7 +126,7 @@ namespace VelreFen.EvteTix
     /// <summary>
     /// Waveform list for agile sequencing.
     /// </summary>
-    public interface IEvteTixExtendedSequencerAgileSequencingWaveformList : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixExtendedSequencerAgileSequencingWaveformList : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         void File(string value);
@@ -158,7 +156,7 @@ namespace VelreFen.EvteTix
     /// <summary>
     /// Playback from a definition file, in normal and advanced forms.
     /// </summary>
-    public interface IEvteTixExtendedSequencerPlaybackFromFile : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixExtendedSequencerPlaybackFromFile : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         string DefinitionFileCatalog {get; }

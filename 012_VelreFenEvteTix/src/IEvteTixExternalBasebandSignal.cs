@@ -1,12 +1,10 @@
 namespace VelreFen.EvteTix
 {
-    using IviDriverCommonFeatures = Ivi.Driver;
-    using InterDriverCommonFeatures = IVINET;
     
     /// <summary>
     /// External baseband input, with its offsets, path gain and routing.
     /// </summary>
-    public interface IEvteTixExternalBasebandSignal : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixExternalBasebandSignal : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         /// <summary>

@@ -1,12 +1,10 @@
 namespace VelreFen.EvteTix
 {
-    using IviDriverCommonFeatures = Ivi.Driver;
-    using InterDriverCommonFeatures = IVINET;
     
     /// <summary>
     /// Includes all settings dedicated to the scenario in which the wanted and the interfering RF signal cannot be fed into the instrument by a common RF cable. 
     /// </summary>
-    public interface IEvteTixFSIM2ChannelInterferer : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixFSIM2ChannelInterferer : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         /// <summary>

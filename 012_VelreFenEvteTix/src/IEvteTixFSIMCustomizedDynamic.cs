@@ -2,13 +2,11 @@ namespace VelreFen.EvteTix
 {
     using System.Collections.Generic;
     
-    using IviDriverCommonFeatures = Ivi.Driver;
-    using InterDriverCommonFeatures = IVINET;
     
     /// <summary>
     /// Customized dynamic fading with its file catalogs and its paths.
     /// </summary>
-    public interface IEvteTixFSIMCustomizedDynamic : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixFSIMCustomizedDynamic : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         bool Enabled {get; set;}
@@ -29,7 +27,7 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Paths are addressed by RepCapFSIMPath.
         /// </summary>
-        InterDriverCommonFeatures.Internal.RepCapGroup<IEvteTixFSIMCustomizedDynamicPath, RepCapFSIMPath> Path { get; }
+        IVINET.Internal.RepCapGroup<IEvteTixFSIMCustomizedDynamicPath, RepCapFSIMPath> Path { get; }
         
     }
     

@@ -2,13 +2,11 @@ namespace VelreFen.EvteTix
 {
     using System;
     
-    using IviDriverCommonFeatures = Ivi.Driver;
-    using InterDriverCommonFeatures = IVINET;
     
     /// <summary>
     /// One path of a customized dynamic fading setup, selected by RepCapFSIMPath.
     /// </summary>
-    public interface IEvteTixFSIMCustomizedDynamicPath : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixFSIMCustomizedDynamicPath : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         
         bool Enabled {get; set;}

@@ -1,12 +1,10 @@
 namespace VelreFen.EvteTix
 {
-    using IviDriverCommonFeatures = Ivi.Driver;
-    using InterDriverCommonFeatures = IVINET;
     
     /// <summary>
     /// Proper operation of the FSIM module requires a certain minimum input level and some uplink budget for the added insertion loss for uplink scalar fading.  
     /// </summary>
-    public interface IEvteTixFSIMInsertionLossConfiguration : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixFSIMInsertionLossConfiguration : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         
         /// <summary>

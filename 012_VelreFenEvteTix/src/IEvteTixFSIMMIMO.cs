@@ -1,12 +1,10 @@
 namespace VelreFen.EvteTix
 {
-    using IviDriverCommonFeatures = Ivi.Driver;
-    using InterDriverCommonFeatures = IVINET;
     
     /// <summary>
     /// Top MIMO container for matrix, extended model, WINNER, antenna and inverse-matrix settings.
     /// </summary>
-    public interface IEvteTixFSIMMIMO : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixFSIMMIMO : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         IEvteTixFSIMMIMOAntennaModelingFSIMMIMOInverseChannelMatrix FSIMMIMOInverseChannelMatrix { get; }
@@ -48,9 +46,9 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Matrices and SCME entries are both addressed by RepCapFSIMTab.
         /// </summary>
-        InterDriverCommonFeatures.Internal.RepCapGroup<IEvteTixFSIMMIMOMatrix, RepCapFSIMTab> FSIMMIMOMatrix { get; }
+        IVINET.Internal.RepCapGroup<IEvteTixFSIMMIMOMatrix, RepCapFSIMTab> FSIMMIMOMatrix { get; }
 
-        InterDriverCommonFeatures.Internal.RepCapGroup<IEvteTixFSIMMIMOSCME, RepCapFSIMTab> FSIMMIMOSCME { get; }
+        IVINET.Internal.RepCapGroup<IEvteTixFSIMMIMOSCME, RepCapFSIMTab> FSIMMIMOSCME { get; }
         
     }
     

@@ -1,12 +1,10 @@
 namespace VelreFen.EvteTix
 {
-    using IviDriverCommonFeatures = Ivi.Driver;
-    using InterDriverCommonFeatures = IVINET;
     
     /// <summary>
     /// Antenna modeling, with polarization, receive and transmit arrays and pattern catalogs.
     /// </summary>
-    public interface IEvteTixFSIMMIMOAntennaModeling : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixFSIMMIMOAntennaModeling : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         IEvteTixFSIMMIMOAntennaModelingChannelPolarization FSIMMIMOAntennaModelingChannelPolarization { get; }

@@ -1,12 +1,10 @@
 namespace VelreFen.EvteTix
 {
-    using IviDriverCommonFeatures = Ivi.Driver;
-    using InterDriverCommonFeatures = IVINET;
     
     /// <summary>
     /// The inverse channel matrix for antenna modeling, switched by Enabled.
     /// </summary>
-    public interface IEvteTixFSIMMIMOAntennaModelingFSIMMIMOInverseChannelMatrix : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixFSIMMIMOAntennaModelingFSIMMIMOInverseChannelMatrix : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         
         bool Enabled {get; set;}
@@ -14,7 +12,7 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Cells are reached by row and then column.
         /// </summary>
-        InterDriverCommonFeatures.Internal.RepCapGroup<IEvteTixFSIMMIMOInverseChannelMatrixRow, RepCapFSIMRow> FSIMMIMOInverseChannelMatrixRow { get; }
+        IVINET.Internal.RepCapGroup<IEvteTixFSIMMIMOInverseChannelMatrixRow, RepCapFSIMRow> FSIMMIMOInverseChannelMatrixRow { get; }
         
     }
 }

@@ -1,12 +1,10 @@
 namespace VelreFen.EvteTix
 {
-    using IviDriverCommonFeatures = Ivi.Driver;
-    using InterDriverCommonFeatures = IVINET;
     
     /// <summary>
     /// Receive array geometry: size, spacing, pattern and calculation mode.
     /// </summary>
-    public interface IEvteTixFSIMMIMOAntennaModelingRXArray : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixFSIMMIMOAntennaModelingRXArray : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         
         FSIMMIMOPolarizationSlantAngle PolarizationSlantAngle {get; set;}
@@ -34,7 +32,7 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Pattern files are set for each array size.
         /// </summary>
-        InterDriverCommonFeatures.Internal.RepCapGroup<IEvteTixFSIMMIMOAntennaModelingRXArraySize, RepCapFSIMArraySize> FSIMMIMOAntennaModelingRXArraySize { get; }
+        IVINET.Internal.RepCapGroup<IEvteTixFSIMMIMOAntennaModelingRXArraySize, RepCapFSIMArraySize> FSIMMIMOAntennaModelingRXArraySize { get; }
         
     }
     

@@ -1,12 +1,10 @@
 namespace VelreFen.EvteTix
 {
-    using IviDriverCommonFeatures = Ivi.Driver;
-    using InterDriverCommonFeatures = IVINET;
     
     /// <summary>
     /// Transmit array geometry, matching the receive array.
     /// </summary>
-    public interface IEvteTixFSIMMIMOAntennaModelingTXArray : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixFSIMMIMOAntennaModelingTXArray : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         
         FSIMMIMOPolarizationSlantAngle PolarizationSlantAngle {get; set;}
@@ -34,7 +32,7 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Pattern files are set for each transmit array size.
         /// </summary>
-        InterDriverCommonFeatures.Internal.RepCapGroup<IEvteTixFSIMMIMOAntennaModelingTXArraySize, RepCapFSIMArraySize> FSIMMIMOAntennaModelingTXArraySize { get; }
+        IVINET.Internal.RepCapGroup<IEvteTixFSIMMIMOAntennaModelingTXArraySize, RepCapFSIMArraySize> FSIMMIMOAntennaModelingTXArraySize { get; }
         
     }
     

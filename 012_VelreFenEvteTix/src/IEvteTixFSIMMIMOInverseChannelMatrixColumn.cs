@@ -1,13 +1,11 @@
 namespace VelreFen.EvteTix
 {
-    using IviDriverCommonFeatures = Ivi.Driver;
-    using InterDriverCommonFeatures = IVINET;
     
     /// <summary>
     /// A single complex cell of the inverse channel matrix, set as separate real and imaginary
     /// parts.
     /// </summary>
-    public interface IEvteTixFSIMMIMOInverseChannelMatrixColumn : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixFSIMMIMOInverseChannelMatrixColumn : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         double Imaginary {get; set;}

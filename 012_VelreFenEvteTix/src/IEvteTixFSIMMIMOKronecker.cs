@@ -1,13 +1,11 @@
 namespace VelreFen.EvteTix
 {
-    using IviDriverCommonFeatures = Ivi.Driver;
-    using InterDriverCommonFeatures = IVINET;
     
     /// <summary>
     /// Fixed Kronecker correlation properties for receive and transmit antennas A to D, one
     /// property per antenna pair.
     /// </summary>
-    public interface IEvteTixFSIMMIMOKronecker : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixFSIMMIMOKronecker : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         
         /// <summary>

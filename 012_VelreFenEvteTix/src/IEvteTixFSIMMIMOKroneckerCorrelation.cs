@@ -1,13 +1,11 @@
 namespace VelreFen.EvteTix
 {
-    using IviDriverCommonFeatures = Ivi.Driver;
-    using InterDriverCommonFeatures = IVINET;
     
     /// <summary>
     /// Correlation written per path through method calls rather than properties, plus a table
     /// addressed by row and column.
     /// </summary>
-    public interface IEvteTixFSIMMIMOKroneckerCorrelation : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixFSIMMIMOKroneckerCorrelation : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         
         /// <summary>
@@ -32,14 +30,14 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Rows use RepCapFSIMRow; each row gives columns through RepCapFSIMCol.
         /// </summary>
-        InterDriverCommonFeatures.Internal.RepCapGroup<IEvteTixFSIMMIMOKroneckerCorrelationRow, RepCapFSIMRow> FSIMMIMOKroneckerCorrelationRow { get; }
+        IVINET.Internal.RepCapGroup<IEvteTixFSIMMIMOKroneckerCorrelationRow, RepCapFSIMRow> FSIMMIMOKroneckerCorrelationRow { get; }
 
     }
     
     /// <summary>
     /// One cell of the correlation table, holding values for both receive and transmit.
     /// </summary>
-    public interface IEvteTixFSIMMIMOKroneckerCorrelationColumn : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixFSIMMIMOKroneckerCorrelationColumn : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         
         double TableRxPhase {get; set;}
@@ -63,9 +61,9 @@ namespace VelreFen.EvteTix
         
     }
 
-    public interface IEvteTixFSIMMIMOKroneckerCorrelationRow : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixFSIMMIMOKroneckerCorrelationRow : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
-        InterDriverCommonFeatures.Internal.RepCapGroup<IEvteTixFSIMMIMOKroneckerCorrelationColumn, RepCapFSIMCol> FSIMMIMOKroneckerCorrelationColumn { get; }
+        IVINET.Internal.RepCapGroup<IEvteTixFSIMMIMOKroneckerCorrelationColumn, RepCapFSIMCol> FSIMMIMOKroneckerCorrelationColumn { get; }
 
     }
     

@@ -1,12 +1,10 @@
 namespace VelreFen.EvteTix
 {
-    using IviDriverCommonFeatures = Ivi.Driver;
-    using InterDriverCommonFeatures = IVINET;
     
     /// <summary>
     /// The MIMO matrix for one tab. Edits are taken in through FSIMMIMOMatrixAccept.
     /// </summary>
-    public interface IEvteTixFSIMMIMOMatrix : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixFSIMMIMOMatrix : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         IEvteTixFSIMMIMOKronecker FSIMMIMOKronecker { get; }
@@ -33,14 +31,14 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Matrix cells are addressed by row and then column.
         /// </summary>
-        InterDriverCommonFeatures.Internal.RepCapGroup<IEvteTixFSIMMIMOMatrixRow, RepCapFSIMRow> FSIMMIMOMatrixRow { get; }
+        IVINET.Internal.RepCapGroup<IEvteTixFSIMMIMOMatrixRow, RepCapFSIMRow> FSIMMIMOMatrixRow { get; }
         
     }
     
     /// <summary>
     /// A single matrix cell given by phase, ratio and magnitude.
     /// </summary>
-    public interface IEvteTixFSIMMIMOMatrixColumn : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixFSIMMIMOMatrixColumn : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         double Phase {get; set;}
@@ -51,17 +49,17 @@ namespace VelreFen.EvteTix
         
     }
     
-    public interface IEvteTixFSIMMIMOMatrixRow : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixFSIMMIMOMatrixRow : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
-        InterDriverCommonFeatures.Internal.RepCapGroup<IEvteTixFSIMMIMOMatrixColumn, RepCapFSIMCol> FSIMMIMOMatrixColumn { get; }
+        IVINET.Internal.RepCapGroup<IEvteTixFSIMMIMOMatrixColumn, RepCapFSIMCol> FSIMMIMOMatrixColumn { get; }
         
     }
     
     /// <summary>
     /// Gain and phase shift per path; Preset resets them.
     /// </summary>
-    public interface IEvteTixFSIMMIMORelativeGainVectorMatrix : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixFSIMMIMORelativeGainVectorMatrix : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         void Preset();

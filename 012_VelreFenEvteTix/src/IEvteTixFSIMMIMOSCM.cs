@@ -1,13 +1,11 @@
 namespace VelreFen.EvteTix
 {
-    using IviDriverCommonFeatures = Ivi.Driver;
-    using InterDriverCommonFeatures = IVINET;
     
     /// <summary>
     /// One cluster of the spatial channel model; its taps are addressed through the
     /// repeated-capability group TAP.
     /// </summary>
-    public interface IEvteTixFSIMMIMOSCMCluster : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixFSIMMIMOSCMCluster : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Mobile station speed, kept separate from the direction of travel in MSDoT.
@@ -31,7 +29,7 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Taps are selected by a RepCapTAP identifier, and each tap owns its own subclusters.
         /// </summary>
-        InterDriverCommonFeatures.Internal.RepCapGroup<IEvteTixFSIMMIMOSCMClusterTAP, RepCapTAP> TAP { get; }
+        IVINET.Internal.RepCapGroup<IEvteTixFSIMMIMOSCMClusterTAP, RepCapTAP> TAP { get; }
         
     }
     
@@ -39,7 +37,7 @@ namespace VelreFen.EvteTix
     /// Groups the cluster, polarization, antenna and line-of-sight settings of one spatial channel
     /// model instance.
     /// </summary>
-    public interface IEvteTixFSIMMIMOSCM : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixFSIMMIMOSCM : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         IEvteTixFSIMMIMOSCMCluster FSIMMIMOSCMCluster { get; }
         
@@ -51,7 +49,7 @@ namespace VelreFen.EvteTix
         
     }
     
-    public interface IEvteTixFSIMMIMOSCMClusterTAP : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixFSIMMIMOSCMClusterTAP : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Set the strongest TAP to 0 dB, otherwise the overall gain becomes smaller than 0 dB for the modeled MIMO channel. 
@@ -81,7 +79,7 @@ namespace VelreFen.EvteTix
         /// Subclusters use the RepCapFSIMSubCluster identifier, the same one the WINNER cluster
         /// taps use.
         /// </summary>
-        InterDriverCommonFeatures.Internal.RepCapGroup<IEvteTixMIMOSCMClusterSubCluster, RepCapFSIMSubCluster> SubCluster { get; }
+        IVINET.Internal.RepCapGroup<IEvteTixMIMOSCMClusterSubCluster, RepCapFSIMSubCluster> SubCluster { get; }
         
     }
 }

@@ -1,12 +1,10 @@
 namespace VelreFen.EvteTix
 {
-    using IviDriverCommonFeatures = Ivi.Driver;
-    using InterDriverCommonFeatures = IVINET;
     
     /// <summary>
     /// SCM antenna settings, given separately for receive and transmit.
     /// </summary>
-    public interface IEvteTixFSIMMIMOSCMAntennaModeling : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixFSIMMIMOSCMAntennaModeling : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         /// <summary>
@@ -49,7 +47,7 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Pattern files for each antenna are set through this group.
         /// </summary>
-        InterDriverCommonFeatures.Internal.RepCapGroup<IEvteTixFSIMMIMOSCMAntennaModelingAntenna, RepCapFSIMAnt> Antenna { get; }
+        IVINET.Internal.RepCapGroup<IEvteTixFSIMMIMOSCMAntennaModelingAntenna, RepCapFSIMAnt> Antenna { get; }
         
     }
     

@@ -2,13 +2,11 @@ namespace VelreFen.EvteTix
 {
     using System.Linq;
     
-    using IviDriverCommonFeatures = Ivi.Driver;
-    using InterDriverCommonFeatures = IVINET;
     
     /// <summary>
     /// Loads pattern files for one antenna, selected by RepCapFSIMAnt.
     /// </summary>
-    public interface IEvteTixFSIMMIMOSCMAntennaModelingAntenna : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixFSIMMIMOSCMAntennaModelingAntenna : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Loads a rsa array pattern file.

@@ -1,12 +1,10 @@
 namespace VelreFen.EvteTix
 {
-    using IviDriverCommonFeatures = Ivi.Driver;
-    using InterDriverCommonFeatures = IVINET;
     
     /// <summary>
     /// One extended spatial channel model entry, chosen by a RepCapFSIMTab in IEvteTixFSIMMIMO.
     /// </summary>
-    public interface IEvteTixFSIMMIMOSCME : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixFSIMMIMOSCME : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         /// <summary>
@@ -24,7 +22,7 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Rays are addressed by RepCapFSIMSCMRay and can be switched on or off one at a time.
         /// </summary>
-        InterDriverCommonFeatures.Internal.RepCapGroup<IEvteTixFSIMMIMOSCMERay, RepCapFSIMSCMRay> FSIMMIMOSCMERay { get; }
+        IVINET.Internal.RepCapGroup<IEvteTixFSIMMIMOSCMERay, RepCapFSIMSCMRay> FSIMMIMOSCMERay { get; }
         
     }
     

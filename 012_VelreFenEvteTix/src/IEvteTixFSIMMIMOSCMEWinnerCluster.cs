@@ -1,12 +1,10 @@
 namespace VelreFen.EvteTix
 {
-    using IviDriverCommonFeatures = Ivi.Driver;
-    using InterDriverCommonFeatures = IVINET;
     
     /// <summary>
     /// One WINNER cluster. Its angles and distribution apply to all taps under it.
     /// </summary>
-    public interface IEvteTixFSIMMIMOSCMEWinnerCluster : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixFSIMMIMOSCMEWinnerCluster : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         /// <summary>
@@ -31,7 +29,7 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Cluster taps hold the on/off state and the subclusters.
         /// </summary>
-        InterDriverCommonFeatures.Internal.RepCapGroup<IEvteTixFSIMMIMOSCMEWinnerClusterTap, RepCapFSIMTab> FSIMMIMOSCMEWinnerClusterTap { get; }
+        IVINET.Internal.RepCapGroup<IEvteTixFSIMMIMOSCMEWinnerClusterTap, RepCapFSIMTab> FSIMMIMOSCMEWinnerClusterTap { get; }
         
     }
 }

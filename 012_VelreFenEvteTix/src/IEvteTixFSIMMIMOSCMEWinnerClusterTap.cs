@@ -1,12 +1,10 @@
 namespace VelreFen.EvteTix
 {
-    using IviDriverCommonFeatures = Ivi.Driver;
-    using InterDriverCommonFeatures = IVINET;
     
     /// <summary>
     /// A tap inside a WINNER cluster; ClusterState switches it on or off.
     /// </summary>
-    public interface IEvteTixFSIMMIMOSCMEWinnerClusterTap : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixFSIMMIMOSCMEWinnerClusterTap : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         bool ClusterState {get; set;}
@@ -14,7 +12,7 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Subclusters are addressed by RepCapFSIMSubCluster.
         /// </summary>
-        InterDriverCommonFeatures.Internal.RepCapGroup<IEvteTixFSIMMIMOSCMEWinnerSubCluster, RepCapFSIMSubCluster> FSIMMIMOSCMEWinnerSubCluster { get; }
+        IVINET.Internal.RepCapGroup<IEvteTixFSIMMIMOSCMEWinnerSubCluster, RepCapFSIMSubCluster> FSIMMIMOSCMEWinnerSubCluster { get; }
         
     }
 }

@@ -1,12 +1,10 @@
 namespace VelreFen.EvteTix
 {
-    using IviDriverCommonFeatures = Ivi.Driver;
-    using InterDriverCommonFeatures = IVINET;
     
     /// <summary>
     /// One subcluster. Its state can be set, but its gain can only be read.
     /// </summary>
-    public interface IEvteTixFSIMMIMOSCMEWinnerSubCluster : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixFSIMMIMOSCMEWinnerSubCluster : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         bool State {get; set;}

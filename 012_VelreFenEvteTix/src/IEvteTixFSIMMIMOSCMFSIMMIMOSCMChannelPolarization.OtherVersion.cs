@@ -1,12 +1,10 @@
 namespace VelreFen.EvteTix
 {
-    using IviDriverCommonFeatures = Ivi.Driver;
-    using InterDriverCommonFeatures = IVINET;
     
     /// <summary>
     /// SCM channel polarization, with the same members as the antenna-modeling version.
     /// </summary>
-    public interface IEvteTixFSIMMIMOSCMFSIMMIMOSCMChannelPolarization : InterDriverCommonFeatures.Internal.IRepCapValue, IviDriverCommonFeatures.IIviRepeatedCapabilityIdentification
+    public interface IEvteTixFSIMMIMOSCMFSIMMIMOSCMChannelPolarization : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 
         bool State {get; set;}
