@@ -718,9 +718,9 @@ namespace VelreFen.IxleRo
                 // the value of the channel changes depending upon the source, we return the value based on
                 // trigger source channel
                 IVINET.Internal.Attr oAttribute = Core.GetAttribute(1150038L);
-                // The channel number is taken from p2value of the trigger-source attribute, not
+                // The channel number is taken from cachedValue of the trigger-source attribute, not
                 // from SourceA, and is used with GetName to index the runt channel levels.
-                int channelNumber = (int)oAttribute.p2value;
+                int channelNumber = (int)oAttribute.cachedValue;
                 return (Double)rsTrigger.Runt.Channel[rsTrigger.Runt.Channel.GetName(channelNumber - 1)].UpperLevel;
             }
             set
@@ -728,7 +728,7 @@ namespace VelreFen.IxleRo
                 // the value of the channel changes depending upon the source, we apply the value based on
                 // trigger source channel
                 IVINET.Internal.Attr oAttribute = Core.GetAttribute(1150038L);
-                int channelNumber = (int)oAttribute.p2value;
+                int channelNumber = (int)oAttribute.cachedValue;
                 rsTrigger.Runt.Channel[rsTrigger.Runt.Channel.GetName(channelNumber - 1)].UpperLevel = value;
 
             }
@@ -746,7 +746,7 @@ namespace VelreFen.IxleRo
                 IVINET.Internal.Attr oAttribute = Core.GetAttribute(1150038L);
                 // Same channel lookup as ThresholdHigh, so both thresholds address the same
                 // channel.
-                int channelNumber = (int)oAttribute.p2value;
+                int channelNumber = (int)oAttribute.cachedValue;
                 return (Double)rsTrigger.Runt.Channel[rsTrigger.Runt.Channel.GetName(channelNumber - 1)].LowerLevel;
             }
             set
@@ -754,7 +754,7 @@ namespace VelreFen.IxleRo
                 // the value of the channel changes depending upon the source, we apply the value based on
                 // trigger source channel
                 IVINET.Internal.Attr oAttribute = Core.GetAttribute(1150038L);
-                int channelNumber = (int)oAttribute.p2value;
+                int channelNumber = (int)oAttribute.cachedValue;
                 rsTrigger.Runt.Channel[rsTrigger.Runt.Channel.GetName(channelNumber - 1)].LowerLevel = value;
             }
         }

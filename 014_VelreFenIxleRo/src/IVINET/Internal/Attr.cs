@@ -20,7 +20,7 @@ namespace IVINET.Internal
 
     /// <summary>
     /// One attribute of the driver's table (the older core): its access, flags, data type, range
-    /// table, command with {RepCap} placeholders, default value and callbacks. p2value holds the
+    /// table, command with {RepCap} placeholders, default value and callbacks. cachedValue holds the
     /// cached value.
     /// </summary>
     internal class Attr
@@ -33,7 +33,7 @@ namespace IVINET.Internal
         public double comparePrecision;
         public string command;
         public object defaultValue;
-        public object p2value;
+        public object cachedValue;
 
         public ReadDelegate readCallback;
         public WriteDelegate writeCallback;
@@ -54,7 +54,7 @@ namespace IVINET.Internal
             this.defaultValue = defaultValue;
             this.command = command;
             this.rangeTable = rangeTable;
-            p2value = defaultValue;
+            cachedValue = defaultValue;
         }
 
         /// <summary>The command with each repeated-capability placeholder replaced by its value.</summary>
@@ -73,12 +73,12 @@ namespace IVINET.Internal
 
         public void SetCacheValue(object value)
         {
-            p2value = value;
+            cachedValue = value;
         }
 
         public void GetCacheValue(out object value)
         {
-            value = p2value;
+            value = cachedValue;
         }
 
         /// <summary>The core's model and option check; no attribute of this driver names a model or an option, so none is refused.</summary>

@@ -585,7 +585,7 @@ namespace IVINET.Internal
             }
             if (attr.userReadCallback != null)
             {
-                attr.userReadCallback(idAttr, out attr.p2value);
+                attr.userReadCallback(idAttr, out attr.cachedValue);
                 attr.GetCacheValue(out value);
                 return;
             }
@@ -610,9 +610,9 @@ namespace IVINET.Internal
             if (!simulating || (simulating && ((attr.flags & Flags.RS_VAL_USE_CALLBACKS_FOR_SIMULATION) != 0)))
             {
                 if (attr.readCallback != null)
-                    attr.readCallback(rcValues, idAttr, ref attr.p2value);
+                    attr.readCallback(rcValues, idAttr, ref attr.cachedValue);
                 else
-                    ReadCallback(rcValues, idAttr, ref attr.p2value); //generalized
+                    ReadCallback(rcValues, idAttr, ref attr.cachedValue); //generalized
             }
             else
             {
@@ -1112,7 +1112,7 @@ namespace IVINET.Internal
             {
                 string val = m.Groups["value"].Value;
                 Attr at = GetAttribute(idAttr);
-                at.p2value = ToBoolean(val);
+                at.cachedValue = ToBoolean(val);
                 return true;
             }
             return false;
@@ -1276,33 +1276,33 @@ namespace IVINET.Internal
                     case DataType.None:
                         break;
                     case DataType.Int32:
-                        attr.p2value = 0;
+                        attr.cachedValue = 0;
                         break;
                     case DataType.Int64:
-                        attr.p2value = 0L;
+                        attr.cachedValue = 0L;
                         break;
                     case DataType.Real64:
-                        attr.p2value = 0.0;
+                        attr.cachedValue = 0.0;
                         break;
                     case DataType.String:
-                        attr.p2value = "";
+                        attr.cachedValue = "";
                         break;
                     case DataType.Addr:
-                        attr.p2value = null;
+                        attr.cachedValue = null;
                         break;
                     case DataType.Session:
                         break;
                     case DataType.Boolean:
-                        attr.p2value = false;
+                        attr.cachedValue = false;
                         break;
                     case DataType.Unknow:
-                        attr.p2value = null;
+                        attr.cachedValue = null;
                         break;
                     case DataType.PrecisionDateTime:
                     case DataType.PrecisionTimeSpan:
                     case DataType.WaveformT:
                     case DataType.SpectrumT:
-                        attr.p2value = null;
+                        attr.cachedValue = null;
                         break;
                     default:
                         break;
@@ -1321,7 +1321,7 @@ namespace IVINET.Internal
         {
             if (!string.IsNullOrEmpty(optionsString))
             {
-                var unandledOptions = new StringBuilder();
+                var unhandledOptions = new StringBuilder();
                 string[] words = optionsString.Split(new char[] { ',' });
                 foreach (string wordectode in words)
                 {
@@ -1354,14 +1354,14 @@ namespace IVINET.Internal
                     }
                     else
                     {
-                        if (unandledOptions.Length > 0)
+                        if (unhandledOptions.Length > 0)
                         {
-                            unandledOptions.Append(", ");
+                            unhandledOptions.Append(", ");
                         }
-                        unandledOptions.Append(word);
+                        unhandledOptions.Append(word);
                     }
                 }
-                return unandledOptions.ToString();
+                return unhandledOptions.ToString();
             }
             return string.Empty;
         }
@@ -1499,7 +1499,7 @@ namespace IVINET.Internal
             foreach (Attr attr in _attributes.Values)
             {
                 if (attr.constant >= 1100000L)
-                    attr.p2value = attr.defaultValue;
+                    attr.cachedValue = attr.defaultValue;
             }
         }
 
