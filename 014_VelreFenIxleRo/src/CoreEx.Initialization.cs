@@ -153,9 +153,9 @@ namespace VelreFen.IxleRo
             }
 
             Properties.Description = IXLERO_DESCRIPTION;
-            Properties.SpecificationMajorVersion = 2;
-            Properties.SpecificationMinorVersion = 0;
-            Properties.Vendor = "Bellefen&Prisator";
+            Properties.SpecificationMajorVersion = IXLERO_MAJOR_VERSION;
+            Properties.SpecificationMinorVersion = IXLERO_MINOR_VERSION;
+            Properties.Vendor = IXLERO_VENDOR;
             Properties.Revision = IXLERO_REVISION;
             Properties.Identifier = IXLERO_IDENTIFIER;
             OpcTimeout = IXLERO_OPC_TIMEOUT;

@@ -709,8 +709,7 @@ namespace IVINET.Internal
         {
             get
             {
-                var nfi = new NumberFormatInfo() { NumberDecimalSeparator = ".", NumberGroupSeparator = "" };
-                return nfi;
+                return new NumberFormatInfo() { NumberDecimalSeparator = ".", NumberGroupSeparator = "" };
             }
         }
 
