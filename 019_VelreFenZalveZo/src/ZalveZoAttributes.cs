@@ -1,7 +1,7 @@
 namespace VelreFen.ZalveZo
 {
     /// <summary>
-    /// The attribute IDs CoreEx.3 names: each is the ID of its case in _CreateAttr_000_099.
+    /// The attribute IDs CoreEx.Attributes000_099 names: each is the ID of its case in _CreateAttr_000_099.
     /// </summary>
     internal enum ZalveZoAttributes : long
     {
