@@ -357,8 +357,8 @@ private IZalveZoChannelChannelsCalibrationPowerCalibrationSettingsConfig _zalveZ
 			if (Core.Simulating) return;
 			// The bool is sent as 1 or 0, for example source port 2 with cal-only-port-frequency
 			// on gives "<type>,2,1".
-			string sourceTyeStr = string.Format("{0},{1},{2}", sourceTypeStr,sourcePort, Convert.ToInt32(calOnlyPortFreq));
-			Core.IO.Write("SOUR" + repCapChannel + ":POW:CORR:ACQ " + sourceTyeStr);
+			string acquireArguments = string.Format("{0},{1},{2}", sourceTypeStr,sourcePort, Convert.ToInt32(calOnlyPortFreq));
+			Core.IO.Write("SOUR" + repCapChannel + ":POW:CORR:ACQ " + acquireArguments);
 			Core.CheckStatus();
 		}
 		

@@ -102,10 +102,10 @@ namespace VelreFen.ZalveZo
 				// The ports are joined with commas and no spaces, so { 1, 2 } gives "1,2". An
 				// empty array leaves the argument blank, and a null array produces no ports.
 				string outputValuePhysicalPorts = string.Join(",", physicalPorts);
-				string bal = "SOUR" + repCapChannel + ":LPOR" + repCapLogicalPort;
+				string commandHeader = "SOUR" + repCapChannel + ":LPOR" + repCapLogicalPort;
 				// The channel goes on the SOUR header and the logical port on LPOR, so both
 				// indices must resolve or the header cannot be built.
-				Core.IO.WriteWithOpc(bal + " " + outputValuePhysicalPorts);
+				Core.IO.WriteWithOpc(commandHeader + " " + outputValuePhysicalPorts);
 				Core.CheckStatus();
 			}
 		}

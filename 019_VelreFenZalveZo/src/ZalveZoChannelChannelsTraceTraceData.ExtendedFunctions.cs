@@ -133,10 +133,10 @@ namespace VelreFen.ZalveZo
 				string argPorts = String.Join(",", ports);
 				// The channel comes from the repeated capability, and the ports are joined with
 				// commas, e.g. {1,2} gives "1,2"; an empty array leaves a trailing comma.
-				string commnand = @"MMEM:STOR:TRAC:PORT " + repCapChannel + @",'" + touchstoneFile + @"'" + @"," + argOutputFormat + @"," + argImpedanceMode + @"," + argPorts;
+				string command = @"MMEM:STOR:TRAC:PORT " + repCapChannel + @",'" + touchstoneFile + @"'" + @"," + argOutputFormat + @"," + argImpedanceMode + @"," + argPorts;
 				// Uses a fixed 60000 timeout rather than the default, because a Touchstone store
 				// can take a long time.
-				Core.IO.WriteWithOpc(commnand, 60000);
+				Core.IO.WriteWithOpc(command, 60000);
 
 				Core.CheckStatus();
 			}

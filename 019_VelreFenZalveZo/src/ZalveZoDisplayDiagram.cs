@@ -88,10 +88,10 @@ namespace VelreFen.ZalveZo
 				Core.IO.WriteWithOpc(string.Format("DISP:WIND{0}:STAT OFF", diagram));
 				Core.CheckStatus();
 				
-				String dynRep = string.Format("Win{0}", diagram);
+				String windowName = string.Format("Win{0}", diagram);
 				// The entry is removed only after the command succeeded, because CheckStatus
 				// throws first on an error.
-				Diagrams.Remove(dynRep);
+				Diagrams.Remove(windowName);
 				// A second synchronization picks up any other changes the instrument made to its
 				// window list.
 				Core.Ex.SynchronizeDynamicRepeatedCapability(RepeatedCapability.Window);

@@ -230,8 +230,8 @@ namespace VelreFen.ZalveZo
             int retVal = 0;
             if (!Core.Simulating)
             {
-                string rsgRelay = Core.Ex.ZalveZo_rngRelay.GetCmdString(relay);
-                retVal = Core.IO.QueryInt32("DIAG:INFO:CCO? " + rsgRelay);
+                string relayString = Core.Ex.ZalveZo_rngRelay.GetCmdString(relay);
+                retVal = Core.IO.QueryInt32("DIAG:INFO:CCO? " + relayString);
                 Core.CheckStatus();
             }
             return retVal;
@@ -252,9 +252,9 @@ namespace VelreFen.ZalveZo
         /// </summary>
         public string ReadString()
         {
-            var respones = ReadBytes();
+            var responseBytes = ReadBytes();
             // Bytes are decoded as UTF-8; other encodings in the response come back altered.
-            return System.Text.Encoding.UTF8.GetString(respones);
+            return System.Text.Encoding.UTF8.GetString(responseBytes);
         }
 
         /// <summary>
@@ -499,17 +499,17 @@ namespace VelreFen.ZalveZo
         {
             int retVal = 0;
             // The lookup runs even in simulation, unlike the query itself.
-            string rsgStatusRegisterQuery = Core.Ex.ZalveZo_rngStatusRegisterQuery.GetCmdString(statusRegisterQuery);
+            string statusRegisterQueryString = Core.Ex.ZalveZo_rngStatusRegisterQuery.GetCmdString(statusRegisterQuery);
             if (!Core.Simulating)
             {
                 if (registerOperation == StatusRegisterOperation.Operation)
-                    retVal = Core.IO.QueryInt32(":STAT:OPER:" + rsgStatusRegisterQuery + "?");
+                    retVal = Core.IO.QueryInt32(":STAT:OPER:" + statusRegisterQueryString + "?");
                 else
                 {
                     // Must stay identical to the table in SetStatusRegister so reads and writes
                     // address the same register.
                     string[] showQuestionableRegister = { "", ":LIM", ":LIM2", ":INT", ":INT:HW" };
-                    retVal = Core.IO.QueryInt32(":STAT:QUES" + showQuestionableRegister[(int)register] + ":" + rsgStatusRegisterQuery + "?");
+                    retVal = Core.IO.QueryInt32(":STAT:QUES" + showQuestionableRegister[(int)register] + ":" + statusRegisterQueryString + "?");
                 }
                 Core.CheckStatus();
             }
