@@ -75,8 +75,8 @@ namespace VelreFen.ZalveZo
 		{
 			if (!Core.Simulating)
 			{
-				string argHorizontalPosition = (string)this.Core.Ex.ZalveZo_rngHorizontalPosition.GetCmdString(horizontalPosition);
-				string argVerticalPosition = (string)this.Core.Ex.ZalveZo_rngVerticalPosition.GetCmdString(verticalPosition);
+				string argHorizontalPosition = this.Core.Ex.ZalveZo_rngHorizontalPosition.GetCmdString(horizontalPosition);
+				string argVerticalPosition = this.Core.Ex.ZalveZo_rngVerticalPosition.GetCmdString(verticalPosition);
 				
 				// Plain Write with no OPC wait; only CheckStatus reports errors.
 				Core.IO.Write("CALC" + repCapChannel + ":LIM:STAT:AREA " + argHorizontalPosition + @"," + argVerticalPosition);

@@ -277,8 +277,7 @@ namespace VelreFen.ZalveZo
 				RepCapItemCollection items = Core.RepCapManager.CollectRCItems(this);
 				// Looks up the item named "Channel"; its Value is inserted directly into the SCPI
 				// commands as the channel suffix.
-				string repCapChannelSetting = items.GetItemByName(@"Channel", true).Value;
-				return repCapChannelSetting;
+				return items.GetItemByName(@"Channel", true).Value;
 			}
 		}
 	}

@@ -40,8 +40,7 @@ namespace VelreFen.ZalveZo
 				RepCapItemCollection items = Core.RepCapManager.CollectRCItems(this);
 				// The second argument to GetItemByName is true; the returned Value becomes the
 				// numeric channel suffix in CALC commands.
-				string repCapChannelSetting = items.GetItemByName(@"Channel", true).Value;
-				return repCapChannelSetting;
+				return items.GetItemByName(@"Channel", true).Value;
 			} 
 		}
 		
@@ -108,10 +107,10 @@ namespace VelreFen.ZalveZo
 			if (!Core.Simulating)
 			{
 				// Each enum is converted to its SCPI token through the core's range table.
-				string argExportFormat = (string)this.Core.Ex.ZalveZo_rngExportFormat.GetCmdString(exportFormat);
-				string argOutputFormat = (string)this.Core.Ex.ZalveZo_rngOutputFormat.GetCmdString(outputFormat);
-				string argDecimalSeparator = (string)this.Core.Ex.ZalveZo_rngDecimalSeparator.GetCmdString(decimalSeparator);
-				string argFieldSeparator = (string)this.Core.Ex.ZalveZo_rngFieldSeparator.GetCmdString(fieldSeparator);
+				string argExportFormat = this.Core.Ex.ZalveZo_rngExportFormat.GetCmdString(exportFormat);
+				string argOutputFormat = this.Core.Ex.ZalveZo_rngOutputFormat.GetCmdString(outputFormat);
+				string argDecimalSeparator = this.Core.Ex.ZalveZo_rngDecimalSeparator.GetCmdString(decimalSeparator);
+				string argFieldSeparator = this.Core.Ex.ZalveZo_rngFieldSeparator.GetCmdString(fieldSeparator);
 				Core.IO.WriteWithOpc("MMEM:STOR:TRAC " + @"'" + traceName + @"'" + @",'" + traceFile + @"'" + @"," + argExportFormat + @"," + argOutputFormat + @"," + argDecimalSeparator + @"," + argFieldSeparator);
 				Core.CheckStatus();
 			}
@@ -128,8 +127,8 @@ namespace VelreFen.ZalveZo
 		{
 			if (!Core.Simulating)
 			{
-				string argOutputFormat = (string)this.Core.Ex.ZalveZo_rngOutputFormat.GetCmdString(outputFormat);
-				string argImpedanceMode = (string)this.Core.Ex.ZalveZo_rngImpedanceMode.GetCmdString(impedanceMode);
+				string argOutputFormat = this.Core.Ex.ZalveZo_rngOutputFormat.GetCmdString(outputFormat);
+				string argImpedanceMode = this.Core.Ex.ZalveZo_rngImpedanceMode.GetCmdString(impedanceMode);
 				string argPorts = String.Join(",", ports);
 				// The channel comes from the repeated capability, and the ports are joined with
 				// commas, e.g. {1,2} gives "1,2"; an empty array leaves a trailing comma.
@@ -155,10 +154,10 @@ namespace VelreFen.ZalveZo
 		{
 			if (!Core.Simulating)
 			{
-				string argExportFormat = (string)this.Core.Ex.ZalveZo_rngExportFormat.GetCmdString(exportFormat);
-				string argOutputFormat = (string)this.Core.Ex.ZalveZo_rngOutputFormat.GetCmdString(outputFormat);
-				string argDecimalSeparator = (string)this.Core.Ex.ZalveZo_rngDecimalSeparator.GetCmdString(decimalSeparator);
-				string argFieldSeparator = (string)this.Core.Ex.ZalveZo_rngFieldSeparator.GetCmdString(fieldSeparator);
+				string argExportFormat = this.Core.Ex.ZalveZo_rngExportFormat.GetCmdString(exportFormat);
+				string argOutputFormat = this.Core.Ex.ZalveZo_rngOutputFormat.GetCmdString(outputFormat);
+				string argDecimalSeparator = this.Core.Ex.ZalveZo_rngDecimalSeparator.GetCmdString(decimalSeparator);
+				string argFieldSeparator = this.Core.Ex.ZalveZo_rngFieldSeparator.GetCmdString(fieldSeparator);
 				string selectChannelString;
 				// With All, the literal ALL is sent instead of this instance's channel.
 				if (selectChannel == ChannelSelection.All)
