@@ -74,7 +74,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// The enums of three versions were reconciled and DallaRia_Core.cs's classes reach the
+        /// The enums of three versions were reconciled and DallaRiaRepCaps.cs's classes reach the
         /// attribute table through ParameterId: each must land on its own command and token.
         /// </summary>
         [Fact]

@@ -1,7 +1,7 @@
 namespace VelreFen.DorroRex
 {
 	// The enums A to L, which no file of this part declares: members in the order of their range
-	// tables in CoreEx.3.cs (HUMSData.Html, which has no table entry, from DorroRexInstrument.cs).
+	// tables in CoreEx.RangeTables.cs (HUMSData.Html, which has no table entry, from DorroRexInstrument.cs).
 
 	public enum ADFTimeSchema
 	{

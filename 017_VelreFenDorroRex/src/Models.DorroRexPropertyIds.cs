@@ -1,7 +1,7 @@
 namespace VelreFen.DorroRex.Models
 {
 	// The attribute IDs that the power analysis classes name, which no file of this part declares:
-	// each the ID of the attribute of that name in CoreEx.8.cs.
+	// each the ID of the attribute of that name in CoreEx.Attributes400_499.cs.
 	internal enum DorroRexPropertyIds : long
 	{
 		PowerAnalysisTracesDefineTimeReference_generate = 449,

@@ -1,7 +1,7 @@
 namespace VelreFen.DallaRia
 {
     /// <summary>
-    /// Attribute IDs of the DallaRia_Core.cs classes: the CoreEx attributes 40 to 82, in table order.
+    /// Attribute IDs of the DallaRiaRepCaps.cs classes: the CoreEx attributes 40 to 82, in table order.
     /// </summary>
     internal enum ParameterId : long
     {
