@@ -15,12 +15,12 @@ namespace VelreFen.EvteTix
     {
        private IVINET.Internal.Attr _CreateAttr_11300_11399(long id)
         {
-            long tmp1_ = ( id - 11300);
+            long offset = ( id - 11300);
 
-            if (!((( ((ulong)tmp1_ <= 99LU)) )))
+            if (!((( ((ulong)offset <= 99LU)) )))
                 throw new System.Exception(string.Format("_CreateAttr_11300_11399: Unknown attribute ID {0}", id));
 
-            switch ((uint) (tmp1_))
+            switch ((uint) (offset))
             {
                 case 0: 
                     return new IVINET.Internal.Attr(11300, "AM Depth Total", (IVINET.Internal.AttrDataType.Real64), AttrAccess.ReadWrite, (object) 30.0) {Command = ":SOUR{Path}:AM:DEPT:SUM" , RangeTableRanged = EvteTix_rngAMDepth};

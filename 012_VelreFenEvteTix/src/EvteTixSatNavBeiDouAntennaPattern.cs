@@ -160,8 +160,8 @@ namespace VelreFen.EvteTix
 				this.Core.CheckInstrumentModel("SMBV");
 				// The command header is built first, and the two arguments are appended after one
 				// space and separated by a comma.
-				var lclString0 = "SOUR" + this.repCapPath + ":BB:BEID:RT:UPD:ANT";
-				this.Core.IO.Write(string.Format("{0} {1},{2}", lclString0, RsDrvFormat.ToDoubleString(elapsedTime), antennaID));
+				var header = "SOUR" + this.repCapPath + ":BB:BEID:RT:UPD:ANT";
+				this.Core.IO.Write(string.Format("{0} {1},{2}", header, RsDrvFormat.ToDoubleString(elapsedTime), antennaID));
 				this.Core.CheckStatus();
 				return;
 			}

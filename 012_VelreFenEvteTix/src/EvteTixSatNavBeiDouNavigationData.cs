@@ -163,10 +163,10 @@ namespace VelreFen.EvteTix
 		{
 			if (!this.Core.Simulating) {
 				this.Core.CheckInstrumentModel("SMBV");
-				var lclString0 = "SOUR" + this.repCapPath + ":BB:BEID:NAV:SIM:DATE";
+				var header = "SOUR" + this.repCapPath + ":BB:BEID:NAV:SIM:DATE";
 				// Year, month and day are written as plain integers, in that order, separated by
 				// commas. They are not validated here.
-				this.Core.IO.Write(string.Format("{0} {1},{2},{3}", lclString0, year, month, day));
+				this.Core.IO.Write(string.Format("{0} {1},{2},{3}", header, year, month, day));
 				this.Core.CheckStatus();
 				return;
 			}
@@ -182,10 +182,10 @@ namespace VelreFen.EvteTix
 		{
 			if (!this.Core.Simulating) {
 				this.Core.CheckInstrumentModel("SMBV");
-				var lclString0 = "SOUR" + this.repCapPath + ":BB:BEID:NAV:SIM:TIME";
+				var header = "SOUR" + this.repCapPath + ":BB:BEID:NAV:SIM:TIME";
 				// Hour and minute are integers. Only the seconds are a double, so fractions of a
 				// second go in seconds.
-				this.Core.IO.Write(string.Format("{0} {1},{2},{3}", lclString0, hour, minute, RsDrvFormat.ToDoubleString(seconds)));
+				this.Core.IO.Write(string.Format("{0} {1},{2},{3}", header, hour, minute, RsDrvFormat.ToDoubleString(seconds)));
 				this.Core.CheckStatus();
 				return;
 			}

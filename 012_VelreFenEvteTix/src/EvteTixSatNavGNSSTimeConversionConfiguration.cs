@@ -90,20 +90,20 @@ namespace VelreFen.EvteTix
         public GNSSDate SatNavGNSSTimeConversionStartUTCDate()
         {
             GNSSDate value = new GNSSDate();
-            double[] tmpresult;
+            double[] reply;
             if (!Core.Simulating)
 
             {
             // This query starts with a leading colon while the write commands do not. Both forms
             // address the same root for this instrument.
             double[] tmpLet1 = Core.IO.QueryAsciiDoubleArray(":SOUR" + repCapPath + ":BB:GNSS:TIME:STAR:UTC:DATE?", null);
-            tmpresult = tmpLet1;
+            reply = tmpLet1;
             Core.CheckStatus();
             // Convert.ToInt32 rounds to the nearest integer, with ties going to even, rather than
             // truncating. A reply of 2019.9999 becomes 2020.
-            value.year = Convert.ToInt32(tmpresult[0]);
-            value.month = Convert.ToInt32(tmpresult[1]);
-            value.day = Convert.ToInt32(tmpresult[2]);
+            value.year = Convert.ToInt32(reply[0]);
+            value.month = Convert.ToInt32(reply[1]);
+            value.day = Convert.ToInt32(reply[2]);
             }
             
             return value;
@@ -116,16 +116,16 @@ namespace VelreFen.EvteTix
         public GNSSTime SatNavGNSSTimeConversionStartUTCTime()
         {
             GNSSTime value = new GNSSTime();
-            double[] tmpresult;
+            double[] reply;
             if (!Core.Simulating)
 
             {
             double[] tmpLet1 = Core.IO.QueryAsciiDoubleArray(":SOUR" + repCapPath + ":BB:GNSS:TIME:STAR:UTC:TIME?", null);
-            tmpresult = tmpLet1;
+            reply = tmpLet1;
             Core.CheckStatus();
-            value.hour = Convert.ToInt32(tmpresult[0]);
-            value.minute = Convert.ToInt32(tmpresult[1]);
-            value.seconds = tmpresult[2];
+            value.hour = Convert.ToInt32(reply[0]);
+            value.minute = Convert.ToInt32(reply[1]);
+            value.seconds = reply[2];
             }
             
             return value;
@@ -134,16 +134,16 @@ namespace VelreFen.EvteTix
         public GNSSDate SatNavGNSSTimeConversionStartGLONASSDate()
         {
             GNSSDate value = new GNSSDate();
-            double[] tmpresult;
+            double[] reply;
             if (!Core.Simulating)
 
             {
             double[] tmpLet1 = Core.IO.QueryAsciiDoubleArray(":SOUR" + repCapPath + ":BB:GNSS:TIME:STAR:GLON:DATE?", null);
-            tmpresult = tmpLet1;
+            reply = tmpLet1;
             Core.CheckStatus();
-            value.year = Convert.ToInt32(tmpresult[0]);
-            value.month = Convert.ToInt32(tmpresult[1]);
-            value.day = Convert.ToInt32(tmpresult[2]);
+            value.year = Convert.ToInt32(reply[0]);
+            value.month = Convert.ToInt32(reply[1]);
+            value.day = Convert.ToInt32(reply[2]);
             }
             
             return value;
@@ -152,16 +152,16 @@ namespace VelreFen.EvteTix
         public GNSSTime SatNavGNSSTimeConversionStartGLONASSTime()
         {
             GNSSTime value = new GNSSTime();
-            double[] tmpresult;
+            double[] reply;
             if (!Core.Simulating)
 
             {
             double[] tmpLet1 = Core.IO.QueryAsciiDoubleArray(":SOUR" + repCapPath + ":BB:GNSS:TIME:STAR:GLON:TIME?", null);
-            tmpresult = tmpLet1;
+            reply = tmpLet1;
             Core.CheckStatus();
-            value.hour = Convert.ToInt32(tmpresult[0]);
-            value.minute = Convert.ToInt32(tmpresult[1]);
-            value.seconds = tmpresult[2];
+            value.hour = Convert.ToInt32(reply[0]);
+            value.minute = Convert.ToInt32(reply[1]);
+            value.seconds = reply[2];
             }
             
             return value;
@@ -174,15 +174,15 @@ namespace VelreFen.EvteTix
         public GNSSDate SatNavGNSSTimeConversionStartUTCSDate()
         {
             GNSSDate value = new GNSSDate();
-            double[] tmpresult;
+            double[] reply;
             if (!Core.Simulating)
 
             {
-            tmpresult = Core.IO.QueryAsciiDoubleArray(":SOUR" + repCapPath + ":BB:GNSS:TIME:CONV:UTCS:UTC:DATE?", null);
+            reply = Core.IO.QueryAsciiDoubleArray(":SOUR" + repCapPath + ":BB:GNSS:TIME:CONV:UTCS:UTC:DATE?", null);
             Core.CheckStatus();
-            value.year = Convert.ToInt32(tmpresult[0]);
-            value.month = Convert.ToInt32(tmpresult[1]);
-            value.day = Convert.ToInt32(tmpresult[2]);
+            value.year = Convert.ToInt32(reply[0]);
+            value.month = Convert.ToInt32(reply[1]);
+            value.day = Convert.ToInt32(reply[2]);
             }
             
             return value;

@@ -92,19 +92,19 @@ namespace VelreFen.EvteTix
 		/// </returns>
 		public string SatNavSBASRegionImportList(SatNavSBASRegion region)
 		{
-			string sV_List = string.Empty;
+			string svList = string.Empty;
 			if (!Core.Simulating)
 			{
 				Core.CheckInstrumentModel("SMBV");
 				string cmdStringregion = Core.Ex.EvteTix_rngSatNavSBASRegion.GetCmdString(region);
 				// The reply is passed through unparsed; callers have to split the comma list and
 				// deal with entries such as Inf themselves.
-				sV_List = Core.IO.QueryString("SOUR" + repCapPath + ":BB:GNSS:SV:IMP:SBAS:"+cmdStringregion+":LIST?");
+				svList = Core.IO.QueryString("SOUR" + repCapPath + ":BB:GNSS:SV:IMP:SBAS:"+cmdStringregion+":LIST?");
 				Core.CheckStatus();
-				return sV_List;
+				return svList;
 			}
 			else
-				return sV_List;
+				return svList;
 		}
 		
 		/// <summary>

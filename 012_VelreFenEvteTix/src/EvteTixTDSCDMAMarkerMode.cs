@@ -280,7 +280,7 @@ namespace VelreFen.EvteTix
 				// Both branches share this command header, and only the value after it differs.
 				// The repeated-capability path is spliced in after "SOUR" so that the command goes
 				// to the baseband this object belongs to.
-				string vostring = "SOUR" + repCapPath + ":BB:TDSC:CLOC:SOUR";
+				string header = "SOUR" + repCapPath + ":BB:TDSC:CLOC:SOUR";
 				// Only one of the two arguments is ever used. On SMW models the first one is sent
 				// and the legacy one is ignored. On every other model it is the other way round.
 				if (Core.IsInstrumentModel("SMW"))
@@ -292,14 +292,14 @@ namespace VelreFen.EvteTix
 					// The command string is the header, one space, and then the mapped value. If
 					// the enum has no entry in the range table, the write depends on what
 					// GetCmdString does with it.
-					Core.IO.Write(vostring + " " + attr.RangeTableDiscrete.GetCmdString(triggerSource));
+					Core.IO.Write(header + " " + attr.RangeTableDiscrete.GetCmdString(triggerSource));
 				}
 				else
 				{
 					// Attribute 1142 is the one the ClockSourceLegacy getter reads, so the legacy
 					// enum is mapped through its own table and not through the table for 1141.
 					IVINET.Internal.Attr attr = Core.GetAttributeById(1142);
-					Core.IO.Write(vostring + " " + attr.RangeTableDiscrete.GetCmdString(triggerSourceLegacy));
+					Core.IO.Write(header + " " + attr.RangeTableDiscrete.GetCmdString(triggerSourceLegacy));
 				}
 				// The status is checked only after the write, so an error the instrument reports
 				// for this command shows up here and not on a later call.
