@@ -96,8 +96,7 @@ namespace VelreFen.EvteTix
             {
             // This query starts with a leading colon while the write commands do not. Both forms
             // address the same root for this instrument.
-            double[] tmpLet1 = Core.IO.QueryAsciiDoubleArray(":SOUR" + repCapPath + ":BB:GNSS:TIME:STAR:UTC:DATE?", null);
-            reply = tmpLet1;
+            reply = Core.IO.QueryAsciiDoubleArray(":SOUR" + repCapPath + ":BB:GNSS:TIME:STAR:UTC:DATE?", null);
             Core.CheckStatus();
             // Convert.ToInt32 rounds to the nearest integer, with ties going to even, rather than
             // truncating. A reply of 2019.9999 becomes 2020.
@@ -120,8 +119,7 @@ namespace VelreFen.EvteTix
             if (!Core.Simulating)
 
             {
-            double[] tmpLet1 = Core.IO.QueryAsciiDoubleArray(":SOUR" + repCapPath + ":BB:GNSS:TIME:STAR:UTC:TIME?", null);
-            reply = tmpLet1;
+            reply = Core.IO.QueryAsciiDoubleArray(":SOUR" + repCapPath + ":BB:GNSS:TIME:STAR:UTC:TIME?", null);
             Core.CheckStatus();
             value.hour = Convert.ToInt32(reply[0]);
             value.minute = Convert.ToInt32(reply[1]);
@@ -138,8 +136,7 @@ namespace VelreFen.EvteTix
             if (!Core.Simulating)
 
             {
-            double[] tmpLet1 = Core.IO.QueryAsciiDoubleArray(":SOUR" + repCapPath + ":BB:GNSS:TIME:STAR:GLON:DATE?", null);
-            reply = tmpLet1;
+            reply = Core.IO.QueryAsciiDoubleArray(":SOUR" + repCapPath + ":BB:GNSS:TIME:STAR:GLON:DATE?", null);
             Core.CheckStatus();
             value.year = Convert.ToInt32(reply[0]);
             value.month = Convert.ToInt32(reply[1]);
@@ -156,8 +153,7 @@ namespace VelreFen.EvteTix
             if (!Core.Simulating)
 
             {
-            double[] tmpLet1 = Core.IO.QueryAsciiDoubleArray(":SOUR" + repCapPath + ":BB:GNSS:TIME:STAR:GLON:TIME?", null);
-            reply = tmpLet1;
+            reply = Core.IO.QueryAsciiDoubleArray(":SOUR" + repCapPath + ":BB:GNSS:TIME:STAR:GLON:TIME?", null);
             Core.CheckStatus();
             value.hour = Convert.ToInt32(reply[0]);
             value.minute = Convert.ToInt32(reply[1]);

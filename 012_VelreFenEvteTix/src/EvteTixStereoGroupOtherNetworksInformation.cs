@@ -309,8 +309,8 @@ namespace VelreFen.EvteTix
 			// The string is the repeated capability name the group is created under. The cast
 			// picks the CreateClass delegate, so the group can build each item through the static
 			// Create.
-			StereoGroupMappedFrequencyList = new IVINET.Internal.RepCapGroup<IEvteTixStereoGroupMappedFrequencyList, RepCapStereoMF>("StereoMF", this, (IVINET.Internal.CreateClass) EvteTixStereoGroupMappedFrequencyList.Create, core); // NOLINT
-			StereoGroupOtherNetAlternativeFrequencyList = new IVINET.Internal.RepCapGroup<IEvteTixStereoGroupOtherNetAlternativeFrequencyList, RepCapStereoAF>("StereoAF", this, (IVINET.Internal.CreateClass) EvteTixStereoGroupOtherNetAlternativeFrequencyList.Create, core); // NOLINT
+			StereoGroupMappedFrequencyList = new IVINET.Internal.RepCapGroup<IEvteTixStereoGroupMappedFrequencyList, RepCapStereoMF>("StereoMF", this, EvteTixStereoGroupMappedFrequencyList.Create, core); // NOLINT
+			StereoGroupOtherNetAlternativeFrequencyList = new IVINET.Internal.RepCapGroup<IEvteTixStereoGroupOtherNetAlternativeFrequencyList, RepCapStereoAF>("StereoAF", this, EvteTixStereoGroupOtherNetAlternativeFrequencyList.Create, core); // NOLINT
 		}
 
 		/// <summary>

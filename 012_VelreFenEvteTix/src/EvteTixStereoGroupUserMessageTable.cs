@@ -54,7 +54,7 @@ namespace VelreFen.EvteTix
 			Core = core;
 			Parent = parent;
 			// Built eagerly, with this table as the parent of every row.
-			StereoGroupsUserMessageTableEntry = new IVINET.Internal.RepCapGroup<IEvteTixStereoGroupsUserMessageTableEntry, RepCapStereoUMTabRow>("StereoUMTabRow", this, (IVINET.Internal.CreateClass) EvteTixStereoGroupsUserMessageTableEntry.Create, core); // NOLINT
+			StereoGroupsUserMessageTableEntry = new IVINET.Internal.RepCapGroup<IEvteTixStereoGroupsUserMessageTableEntry, RepCapStereoUMTabRow>("StereoUMTabRow", this, EvteTixStereoGroupsUserMessageTableEntry.Create, core); // NOLINT
 		}
 
 		internal static IEvteTixStereoGroupUserMessageTable Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)

@@ -91,7 +91,7 @@ namespace VelreFen.EvteTix
 			Parent = parent;
 			// Each table entry is an item of the StereoHexTabRow group, and each entry holds a
 			// StereoHexTabBlock group, giving a row-then-block hierarchy.
-			StereoGroupsHexTableEntry = new IVINET.Internal.RepCapGroup<IEvteTixStereoGroupsHexTableEntry, RepCapStereoHexTabRow>("StereoHexTabRow", this, (IVINET.Internal.CreateClass) EvteTixStereoGroupsHexTableEntry.Create, core); // NOLINT
+			StereoGroupsHexTableEntry = new IVINET.Internal.RepCapGroup<IEvteTixStereoGroupsHexTableEntry, RepCapStereoHexTabRow>("StereoHexTabRow", this, EvteTixStereoGroupsHexTableEntry.Create, core); // NOLINT
 		}
 
 		internal static IEvteTixStereoGroupsHexTable Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)

@@ -36,7 +36,7 @@ namespace VelreFen.EvteTix
 			Parent = parent;
 			// Built eagerly, once per row object. With no setter, the row keeps the same group for
 			// its whole lifetime.
-			StereoGroupsHexTableBlock = new IVINET.Internal.RepCapGroup<IEvteTixStereoGroupsHexTableBlock, RepCapStereoHexTabBlock>("StereoHexTabBlock", this, (IVINET.Internal.CreateClass) EvteTixStereoGroupsHexTableBlock.Create, core); // NOLINT
+			StereoGroupsHexTableBlock = new IVINET.Internal.RepCapGroup<IEvteTixStereoGroupsHexTableBlock, RepCapStereoHexTabBlock>("StereoHexTabBlock", this, EvteTixStereoGroupsHexTableBlock.Create, core); // NOLINT
 		}
 
 		internal static IEvteTixStereoGroupsHexTableEntry Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)

@@ -36,7 +36,7 @@ namespace VelreFen.EvteTix
 			Parent = parent;
 			// StereoUMTabBlock is the repeated capability name for the blocks. The cast picks the
 			// CreateClass delegate for the block's static Create.
-			StereoUserMessageTableBlock = new IVINET.Internal.RepCapGroup<IEvteTixStereoUserMessageTableBlock, RepCapStereoUMTabBlock>("StereoUMTabBlock", this, (IVINET.Internal.CreateClass) EvteTixStereoUserMessageTableBlock.Create, core); // NOLINT
+			StereoUserMessageTableBlock = new IVINET.Internal.RepCapGroup<IEvteTixStereoUserMessageTableBlock, RepCapStereoUMTabBlock>("StereoUMTabBlock", this, EvteTixStereoUserMessageTableBlock.Create, core); // NOLINT
 		}
 
 		internal static IEvteTixStereoGroupsUserMessageTableEntry Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
