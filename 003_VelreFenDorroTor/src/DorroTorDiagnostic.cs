@@ -46,18 +46,18 @@ namespace VelreFen.DorroTor
 		public String Modules(String moduleName)
 		{
 			if (Core.Simulating) return string.Empty;
-			var repCachedIdent = Core.IO.QueryString("DIAG" + repCapPath + ":BGIN? '" + (moduleName ?? string.Empty).Replace("'", "''") + "'");
+			var reply = Core.IO.QueryString("DIAG" + repCapPath + ":BGIN? '" + (moduleName ?? string.Empty).Replace("'", "''") + "'");
 			// Status is checked after the query, so an instrument error is raised here and the
 			// result is not returned.
 			Core.CheckStatus();
-			return repCachedIdent;
+			return reply;
 		}
 		public String TestPointMeasurement(String testPointName)
 		{
 			if (Core.Simulating) return string.Empty;
-			var repCachedIdent = Core.IO.QueryString("DIAG" + repCapPath + ":POIN? '" + (testPointName ?? string.Empty).Replace("'", "''") + "'");
+			var reply = Core.IO.QueryString("DIAG" + repCapPath + ":POIN? '" + (testPointName ?? string.Empty).Replace("'", "''") + "'");
 			Core.CheckStatus();
-			return repCachedIdent;
+			return reply;
 		}
 	}
 }

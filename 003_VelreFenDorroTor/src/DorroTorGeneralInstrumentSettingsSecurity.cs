@@ -48,11 +48,11 @@ namespace VelreFen.DorroTor
 			string strCmdString = Core.Ex.DorroTor_rngSecurityUpdatePolicy.GetCmdString(updatePolicy);
 			// The quoted password and the policy keyword form one raw string, for example
 			// "'abc',KEYWORD", passed as the attribute value.
-			string strSCPICommand = ((("'" + password) + "'") + ("," + strCmdString));
+			string strRawString = ((("'" + password) + "'") + ("," + strCmdString));
 			if (Core.Simulating) return;
 			// Unlike SecurityVolatileMode this goes through attribute 316, so the command text and
 			// any status check are left to Core.
-			Core.SetAttributeRawString(this, 316,strSCPICommand);
+			Core.SetAttributeRawString(this, 316,strRawString);
 			return;
 		}
 
