@@ -146,8 +146,8 @@ namespace VelreFen.DorroTor
 		/// </summary>
 		public double[] Level()
 		{
-			if (Core.Simulating) return (double[])new double[1];
-			return (double[])Core.GetAttributeIEnumerable<double>(this, 160L).ToArray();
+			if (Core.Simulating) return new double[1];
+			return Core.GetAttributeIEnumerable<double>(this, 160L).ToArray();
 		}
 	}
 }
