@@ -166,7 +166,7 @@ namespace VelreFen.DorroTor
         {
             Core = core;
             Parent = parent;
-            CableCorrection = new RepCapGroup<IDorroTorPathFrontendQATCableCorrection, RepCapCableCorrectionChannel>("CableCorrectionChannel", this, new CreateClass(DorroTorPathFrontendQATCableCorrection.Create), core);
+            CableCorrection = new RepCapGroup<IDorroTorPathFrontendQATCableCorrection, RepCapCableCorrectionChannel>("CableCorrectionChannel", this, DorroTorPathFrontendQATCableCorrection.Create, core);
         }
         /// <summary>
         /// Factory passed as a CreateClass delegate so a repeated capability group can build

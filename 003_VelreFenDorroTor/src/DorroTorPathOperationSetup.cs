@@ -131,7 +131,7 @@ namespace VelreFen.DorroTor
         {
             Core = core;
             Parent = parent;
-            SecondaryInstrument = new RepCapGroup<IDorroTorPathOperationSetupSecondaryInstrument, RepCapSecondary>("Secondary", this, new CreateClass(DorroTorPathOperationSetupSecondaryInstrument.Create), core);
+            SecondaryInstrument = new RepCapGroup<IDorroTorPathOperationSetupSecondaryInstrument, RepCapSecondary>("Secondary", this, DorroTorPathOperationSetupSecondaryInstrument.Create, core);
         }
         internal static IDorroTorPathOperationSetup Create(IRepCapValue parent, Core core)
         {
