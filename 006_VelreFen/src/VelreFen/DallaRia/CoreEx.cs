@@ -525,7 +525,7 @@ namespace VelreFen.DallaRia
 
             // Option-string entries parsed here override the defaults below in three places:
             // instrument settings, driver-specific options, and driver properties.
-            Dictionary<string, string> od = _ParseInitWithOptionsString(optionString);
+            Dictionary<string, string> options = _ParseInitWithOptionsString(optionString);
 
              // Defaults before option parsing: OPC timeout of DALLARIA_OPC_TIMEOUT (5000 ms),
              // status-byte polling delay of 10000 and polling timeout of 100000 ms, and binary
@@ -551,10 +551,10 @@ namespace VelreFen.DallaRia
             InstrSetting.OpcSyncQueriesMech = OpcSyncQueryMechanism.OnlyCheckMavErrQueue;
 
             // Apply IVINET default or user settings from an InitOption string
-            InstrSetting.ApplyOptionSettings(od);
+            InstrSetting.ApplyOptionSettings(options);
 
             // Apply our specific settings
-            ApplyOptionSettings(od, true, true, false);
+            ApplyOptionSettings(options, true, true, false);
 
             // create Instrument object
             Instrument = new Instrument(resourceName, Simulating, InstrSetting, QueryInstrumentStatus);
@@ -566,7 +566,7 @@ namespace VelreFen.DallaRia
             Properties = new DriverProperties();
             // Properties are created after Instrument, and the option string is applied to them as
             // well.
-            Properties.ApplyOptionSettings(od);
+            Properties.ApplyOptionSettings(options);
 
             // Simulating is set from the option string by ApplyOptionSettings above, so it is
             // known before this branch. The identity strings are preset here so the ID query below

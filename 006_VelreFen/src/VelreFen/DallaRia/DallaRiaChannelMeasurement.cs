@@ -89,27 +89,27 @@ namespace VelreFen.DallaRia
         {
             // When simulating, the result is a single NaN rather than an empty array, so callers
             // always get at least one element.
-            double[] d = new double[1] { double.NaN };
+            double[] values = new double[1] { double.NaN };
             if (!Core.Simulating)
             {
                 // The command sets ASCII format before asking for data, so the reply is
                 // comma-separated text. For example, "1.5,NAN,2" gives {1.5, NaN, 2}.
-                string[] s = Core.IO.QueryString("CHAN" + repCapChannel + ":MEAS:FORM ASC;:CHAN" + repCapChannel + ":MEAS:DATA?" + "\n").Split(new char[] { ',' });
-                d = new double[s.Length];
-                for (int x = 0; x < s.Length; x++)
+                string[] tokens = Core.IO.QueryString("CHAN" + repCapChannel + ":MEAS:FORM ASC;:CHAN" + repCapChannel + ":MEAS:DATA?" + "\n").Split(new char[] { ',' });
+                values = new double[tokens.Length];
+                for (int x = 0; x < tokens.Length; x++)
                 {
                     // The instrument sends the literal text NAN for missing values. The comparison
                     // is exact and case-sensitive.
-                    if (s[x] == "NAN")
+                    if (tokens[x] == "NAN")
                     {
-                        d[x] = double.NaN;
+                        values[x] = double.NaN;
                     }
                     else
                     {
                         // The invariant culture keeps the decimal point as "." whatever the host
                         // locale is. A malformed token throws FormatException, and CheckStatus is
                         // then skipped.
-                        d[x] = double.Parse(s[x], System.Globalization.CultureInfo.InvariantCulture);
+                        values[x] = double.Parse(tokens[x], System.Globalization.CultureInfo.InvariantCulture);
                     }
                 }
 
@@ -118,7 +118,7 @@ namespace VelreFen.DallaRia
                 Core.CheckStatus();
             }
 
-            return d;
+            return values;
         }
 
         /// <summary>
@@ -145,21 +145,21 @@ namespace VelreFen.DallaRia
         {
             // This default is always replaced: it is overwritten by the query result, or by the
             // simulated value "EMP".
-            string[] d = new string[0];
+            string[] functionList = new string[0];
             if (!Core.Simulating)
             {
                 // An empty reply is split into one empty string, not into an empty array.
-                d = Core.IO.QueryString("CHAN" + repCapChannel + ":MEAS:FUNC?" + "\n").Split(new char[] { ',' });
+                functionList = Core.IO.QueryString("CHAN" + repCapChannel + ":MEAS:FUNC?" + "\n").Split(new char[] { ',' });
                 Core.CheckStatus();
             }
             else
             {
                 // In simulation the method returns a single placeholder entry, so callers see a
                 // list of length 1.
-                d = new string[1] { "EMP" };
+                functionList = new string[1] { "EMP" };
             }
 
-            return d;
+            return functionList;
         }
         #endregion
     }

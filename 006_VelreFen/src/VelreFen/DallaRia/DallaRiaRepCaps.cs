@@ -1516,14 +1516,14 @@ namespace VelreFen.DallaRia
             {
                 // The whole screenshot is read into memory before the file is opened, so the
                 // instrument transfer completes even when the destination path later fails.
-                byte[] pngData = Core.IO.QueryBinaryDataBlock("HCOP:DATA?\n");
+                byte[] imageData = Core.IO.QueryBinaryDataBlock("HCOP:DATA?\n");
                 try
                 {
                     // File.Create overwrites an existing file at the destination; 2048 is the
                     // buffer size of the stream.
                     System.IO.FileStream fs = System.IO.File.Create(destination, 2048);
                     System.IO.BinaryWriter bw = new System.IO.BinaryWriter(fs);
-                    bw.Write(pngData);                        
+                    bw.Write(imageData);                        
                     bw.Close();
                     fs.Close();
                 }
