@@ -588,7 +588,7 @@ namespace VelreFen.DallaRia
                 // Compares the *IDN? response (the simulated string when simulating) against the
                 // vendor prefix and the models listed in SupportedInstrumentModels. Adding a model
                 // to that list is enough for the check to accept it.
-                Instrument.FitsIdnPattern(false, "Bellefen&Prisator", SupportedInstrumentModels);
+                Instrument.FitsIdnPattern(false, DALLARIA_VALID_ID_RESPONSE_STRING, SupportedInstrumentModels);
             }
 
             // Reset and DefaultInstrSetup exclude each other. Exactly one of them runs, depending
