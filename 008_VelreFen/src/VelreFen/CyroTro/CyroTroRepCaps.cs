@@ -1270,9 +1270,9 @@ namespace VelreFen.CyroTro
 			// goes to Z and index 1 to Thetad. A reply with fewer than two values throws
 			// IndexOutOfRangeException on the next lines, before the status check runs. Any values
 			// past the second are ignored.
-			var absDouble = Core.IO.QueryAsciiDoubleArray($@"FETC?");
-            result.Z = absDouble[0];
-			result.Thetad = absDouble[1];
+			var values = Core.IO.QueryAsciiDoubleArray($@"FETC?");
+            result.Z = values[0];
+			result.Thetad = values[1];
 
 			// The status check comes after the values are copied, so an instrument error is
 			// reported even though the parsed numbers were already read.
@@ -1292,9 +1292,9 @@ namespace VelreFen.CyroTro
 			var result = new MeasurementResult();
 			// FETC:IMP? asks for impedance format whatever ImpedanceType is set to, so Z and
 			// Thetad hold impedance and phase here. With Fetch they follow the configured type.
-			var absDouble = Core.IO.QueryAsciiDoubleArray($@"FETC:IMP?");
-            result.Z = absDouble[0];
-			result.Thetad = absDouble[1];
+			var values = Core.IO.QueryAsciiDoubleArray($@"FETC:IMP?");
+            result.Z = values[0];
+			result.Thetad = values[1];
 
 			Core.CheckStatus();
 			return result;
@@ -1317,9 +1317,9 @@ namespace VelreFen.CyroTro
 			// READ? starts a new measurement and waits for its result, so this call can take as
 			// long as one measurement at the current Speed and TriggerDelay. Fetch returns at once
 			// with stored data.
-			var absDouble = Core.IO.QueryAsciiDoubleArray($@"READ?");
-            result.Z = absDouble[0];
-			result.Thetad = absDouble[1];
+			var values = Core.IO.QueryAsciiDoubleArray($@"READ?");
+            result.Z = values[0];
+			result.Thetad = values[1];
 			
 			Core.CheckStatus();
 			
@@ -1340,9 +1340,9 @@ namespace VelreFen.CyroTro
 			var result = new MeasurementResult();
 			// This has the same trigger-and-wait behaviour as Read, but always in impedance
 			// format.
-			var absDouble = Core.IO.QueryAsciiDoubleArray($@"READ:IMP?");
-            result.Z = absDouble[0];
-			result.Thetad = absDouble[1];
+			var values = Core.IO.QueryAsciiDoubleArray($@"READ:IMP?");
+            result.Z = values[0];
+			result.Thetad = values[1];
 
 			Core.CheckStatus();
 			
@@ -1360,9 +1360,9 @@ namespace VelreFen.CyroTro
 			var result = new MeasurementResult();
 			// The accuracy figures come back in the same two slots. Z holds the first reported
 			// accuracy value and Thetad the second, not a measured impedance.
-			var absDouble = Core.IO.QueryAsciiDoubleArray($@"MEAS:ACC?");
-            result.Z = absDouble[0];
-			result.Thetad = absDouble[1];
+			var values = Core.IO.QueryAsciiDoubleArray($@"MEAS:ACC?");
+            result.Z = values[0];
+			result.Thetad = values[1];
 
 			Core.CheckStatus();
 			return result;
