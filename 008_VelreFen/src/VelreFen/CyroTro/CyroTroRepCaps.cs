@@ -570,10 +570,10 @@ namespace VelreFen.CyroTro
 		/// </remarks>
 		public MeasurementMode Mode
 		{
-			get { return Core.GetAttributeEnum<MeasurementMode>(this, Internal.CyroTroAttributes.Mode); }
+			get { return Core.GetAttributeEnum<MeasurementMode>(this, Internal.CyroTroAttributes.MeasurementMode); }
 			// Four-terminal mode is specified only up to 100 kHz, so check Frequency after
 			// switching modes.
-			set { Core.SetAttributeEnum<MeasurementMode>(this, Internal.CyroTroAttributes.Mode, value); }
+			set { Core.SetAttributeEnum<MeasurementMode>(this, Internal.CyroTroAttributes.MeasurementMode, value); }
 		}
 
 		/// <summary>
@@ -753,10 +753,10 @@ namespace VelreFen.CyroTro
 		/// </remarks>
 		public bool ExternalEnabled
 		{
-			get { return Core.GetAttributeBoolean(this, Internal.CyroTroAttributes.BiasExternalMode); }
+			get { return Core.GetAttributeBoolean(this, Internal.CyroTroAttributes.BiasExternalEnabled); }
 			// In external mode the CurrentBias and VoltageBias settings are ignored.
 			// MeasureExternal reads the voltage at the BIAS input.
-			set { Core.SetAttributeBoolean(this, Internal.CyroTroAttributes.BiasExternalMode, value); }
+			set { Core.SetAttributeBoolean(this, Internal.CyroTroAttributes.BiasExternalEnabled, value); }
 		}
 
 		/// <summary>
@@ -891,8 +891,8 @@ namespace VelreFen.CyroTro
 		/// </summary>
 		public bool Enabled
 		{
-			get { return Core.GetAttributeBoolean(this, Internal.CyroTroAttributes.CorrectionOpen); }
-			set { Core.SetAttributeBoolean(this, Internal.CyroTroAttributes.CorrectionOpen, value); }
+			get { return Core.GetAttributeBoolean(this, Internal.CyroTroAttributes.CorrectionOpenEnabled); }
+			set { Core.SetAttributeBoolean(this, Internal.CyroTroAttributes.CorrectionOpenEnabled, value); }
 		}
 
 		/// <summary>
@@ -964,8 +964,8 @@ namespace VelreFen.CyroTro
 		/// </summary>
 		public bool Enabled
 		{
-			get { return Core.GetAttributeBoolean(this, Internal.CyroTroAttributes.CorrectionShort); }
-			set { Core.SetAttributeBoolean(this, Internal.CyroTroAttributes.CorrectionShort, value); }
+			get { return Core.GetAttributeBoolean(this, Internal.CyroTroAttributes.CorrectionShortEnabled); }
+			set { Core.SetAttributeBoolean(this, Internal.CyroTroAttributes.CorrectionShortEnabled, value); }
 		}
 
 		/// <summary>
@@ -1034,8 +1034,8 @@ namespace VelreFen.CyroTro
 		/// </summary>
 		public bool Enabled
 		{
-			get { return Core.GetAttributeBoolean(this, Internal.CyroTroAttributes.CorrectionLoad); }
-			set { Core.SetAttributeBoolean(this, Internal.CyroTroAttributes.CorrectionLoad, value); }
+			get { return Core.GetAttributeBoolean(this, Internal.CyroTroAttributes.CorrectionLoadEnabled); }
+			set { Core.SetAttributeBoolean(this, Internal.CyroTroAttributes.CorrectionLoadEnabled, value); }
 		}
 
 		/// <summary>
@@ -1411,7 +1411,7 @@ namespace VelreFen.CyroTro.Internal
 		/// This identifier is the measurement Mode (the terminal configuration), not the logging
 		/// mode, which has its own identifier at 7.
 		/// </summary>
-		public const long Mode = 25L;
+		public const long MeasurementMode = 25L;
 		public const long MeasurementSpeed = 26L;
 		public const long CableLength = 27L;
 		public const long LowImpedanceModeEnabled = 28L;
@@ -1422,15 +1422,15 @@ namespace VelreFen.CyroTro.Internal
 		public const long BiasEnabled = 33L;
 		public const long BiasCurrent = 34L;
 		public const long BiasVoltage = 35L;
-		public const long BiasExternalMode = 36L;
+		public const long BiasExternalEnabled = 36L;
 		public const long MeasureExternalVoltage = 37L;
-		public const long CorrectionOpen = 38L;
+		public const long CorrectionOpenEnabled = 38L;
 		public const long CorrectionOpenExecute = 39L;
 		public const long CorrectionOpenMode = 40L;
-		public const long CorrectionShort = 41L;
+		public const long CorrectionShortEnabled = 41L;
 		public const long CorrectionShortExecute = 42L;
 		public const long CorrectionShortMode = 43L;
-		public const long CorrectionLoad = 44L;
+		public const long CorrectionLoadEnabled = 44L;
 		public const long CorrectionLoadMode = 45L;
 		public const long MeasurementResultsVoltage = 46L;
 		public const long MeasurementResultsCurrent = 47L;
