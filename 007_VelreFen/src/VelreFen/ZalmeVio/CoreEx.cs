@@ -102,10 +102,10 @@ namespace VelreFen.ZalmeVio
             if (at.DataType != AttrDataType.Boolean)
                 DataTypeErrors.ThrowInvalidTypeException(at.DataType, "Only Boolean types are supported");
 
-            bool val = (bool)value;
+            bool enable = (bool)value;
             if (IsInstrumentNgxFamily())
             {
-                if (val)
+                if (enable)
                 {
                     Instrument.QueryInt32("OUTP:SEL ON;*OPC?");
                     // On NGx models, the 500 ms wait applies only when the output is being enabled
@@ -125,7 +125,7 @@ namespace VelreFen.ZalmeVio
             {
                 // Other models use the attribute's own command with ON or OFF appended.
                 var command = at.BuildCommandString(repCapValues); // "OUTP:CHAN" is standard simple command
-                command += val ? " ON" : " OFF";
+                command += enable ? " ON" : " OFF";
                 Instrument.QueryInt32(command + ";*OPC?");
             }
         }
@@ -175,11 +175,11 @@ namespace VelreFen.ZalmeVio
             if (at.DataType != AttrDataType.Boolean)
                 DataTypeErrors.ThrowInvalidTypeException(at.DataType, "Only Boolean types are supported");
 
-            bool val = (bool)value;
+            bool enable = (bool)value;
 
             if (IsInstrumentNgxFamily())
             {
-                if (val)
+                if (enable)
                 {
                     Instrument.QueryInt32("OUTP:GEN ON;*OPC?");
                     System.Threading.Thread.Sleep(500); // sequence time
@@ -194,7 +194,7 @@ namespace VelreFen.ZalmeVio
                 var command = at.BuildCommandString(repCapValues); // "OUTP:GEN" is standard simple command
                 // Unlike the channel callback, which appends ON or OFF, this branch relies on
                 // ToBooleanString for the argument text.
-                command += " " + val.ToBooleanString();
+                command += " " + enable.ToBooleanString();
                 Instrument.QueryInt32(command + ";*OPC?");
             }
         }
@@ -208,15 +208,15 @@ namespace VelreFen.ZalmeVio
             if (at.DataType != AttrDataType.Boolean)
                 DataTypeErrors.ThrowInvalidTypeException(at.DataType, "Only Boolean types are supported");
 
-            bool val = (bool)value;
+            bool enable = (bool)value;
             var command = at.BuildCommandString(repCapValues); // "OUTP" is standard simple command
-            command += val ? " ON" : " OFF";
+            command += enable ? " ON" : " OFF";
             Instrument.QueryInt32(command + ";*OPC?");
             // NGx models need an extra 500 ms after switching on for the output sequence.
             // Switching off never waits.
             if (IsInstrumentNgxFamily())
             {
-                if (val)
+                if (enable)
                 {
                     System.Threading.Thread.Sleep(500); // sequence time
                 }
@@ -1047,7 +1047,7 @@ namespace VelreFen.ZalmeVio
         /// Returns the cached selection, not a device query. It is only accurate while every
         /// channel change goes through attribute 1.
         /// </summary>
-        public int GetSelectedChanel()
+        public int GetSelectedChannel()
         {
             return (int)GetAttributeById(1).GetCacheValue();
         }

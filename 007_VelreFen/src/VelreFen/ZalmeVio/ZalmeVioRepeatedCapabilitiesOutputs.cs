@@ -920,10 +920,10 @@ namespace VelreFen.ZalmeVio
             Core.CheckStatus();
             // The reply is split on commas, so "a.csv,b.csv" gives two entries. An empty reply
             // gives one empty-string entry, not an empty list.
-            System.Collections.Generic.List<string> itemSList = new System.Collections.Generic.List<string>(listString.Split(','));
+            System.Collections.Generic.List<string> catalogEntries = new System.Collections.Generic.List<string>(listString.Split(','));
             // The list is wrapped read-only, so callers cannot add to or remove from the returned
             // catalog.
-            return new System.Collections.ObjectModel.ReadOnlyCollection<string>(itemSList);
+            return new System.Collections.ObjectModel.ReadOnlyCollection<string>(catalogEntries);
         }
     }
 
