@@ -1040,7 +1040,7 @@ namespace VelreFen.ZalmeVio
             // Sending the command above first is necessary. The cache already starts at 1, so this
             // call alone would be skipped by the write callback's equality check and never reach
             // the device.
-            SetAttributeInt(1, 1);
+            SetAttributeInt(InstrAttributes.ZALMEVIO_ATTR_OUTPUTS_SELECTED_CHANNEL, 1);
         }
 
         /// <summary>
@@ -1049,7 +1049,7 @@ namespace VelreFen.ZalmeVio
         /// </summary>
         public int GetSelectedChannel()
         {
-            return (int)GetAttributeById(1).GetCacheValue();
+            return (int)GetAttributeById(InstrAttributes.ZALMEVIO_ATTR_OUTPUTS_SELECTED_CHANNEL).GetCacheValue();
         }
 
         protected override void InitAttributes()

@@ -81,10 +81,9 @@ namespace VelreFen.ZalmeVio
         /// </summary>
 		public string ReadString()
         {
-            var rawRead = ReadBytes();
             // Decodes as UTF-8, so a response that is not valid UTF-8 is not returned byte for
             // byte.
-            return Encoding.UTF8.GetString(rawRead);
+            return Encoding.UTF8.GetString(ReadBytes());
         }
 
         /// <summary>
