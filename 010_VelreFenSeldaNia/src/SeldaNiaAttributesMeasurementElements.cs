@@ -200,16 +200,16 @@ namespace VelreFen.SeldaNia
             // split into whole records, so it is rejected instead of dropping the leftover values.
             if (doubleArray.Length % 3 != 0)
                 throw new UnexpectedResponseException("Instrument returns unexpected data");
-            var result_1 = new List<LogData>();
+            var records = new List<LogData>();
             // Each value is paired with its index divided by three, so indices 0 to 2 form the
             // first record, 3 to 5 the second, and so on. For example, a reply of
             // 12,0.5,6,12.1,0.4,4.84 yields two records: (12 V, 0.5 A, 6 W) and (12.1 V, 0.4 A,
             // 4.84 W). Within each group, values keep the order the instrument sends: voltage,
             // then current, then power.
             foreach (var item in doubleArray.Select((doubleVal, index) => new Tuple<double, int>(doubleVal, index / 3)).GroupBy(pair => pair.Item2)) {
-                result_1.Add(new LogData() { Voltage = item.ElementAt(0).Item1, Current = item.ElementAt(1).Item1, Power = item.ElementAt(2).Item1 });
+                records.Add(new LogData() { Voltage = item.ElementAt(0).Item1, Current = item.ElementAt(1).Item1, Power = item.ElementAt(2).Item1 });
             }
-            return result_1.ToArray();
+            return records.ToArray();
         }
     }
 
@@ -821,7 +821,7 @@ namespace VelreFen.SeldaNia
             // may not split into groups of five.
             if (values.Length % 5 != 0)
                 throw new UnexpectedResponseException("Unexpected instrument response received (values count not a multiple of 5), make sure Arbitrary Priority Mode is set to CPM");
-            List<ArbitraryCPMData> ArbitraryData = new List<ArbitraryCPMData>();
+            List<ArbitraryCPMData> cpmData = new List<ArbitraryCPMData>();
             // Three of the four increments happen inside the body and the fifth comes from the
             // loop header, so each pass uses five values and starts at the next record. The
             // multiple-of-five check above keeps every index within the array.
@@ -833,9 +833,9 @@ namespace VelreFen.SeldaNia
                 parsedData.Current = values[valuesIndex++].ToDouble();
                 parsedData.Time = values[valuesIndex++].ToDouble();
                 parsedData.InterpolationMode = values[valuesIndex].ToBoolean();
-                ArbitraryData.Add(parsedData);
+                cpmData.Add(parsedData);
             }
-            return ArbitraryData.ToArray();
+            return cpmData.ToArray();
         }
 
         /// <summary>
@@ -881,7 +881,7 @@ namespace VelreFen.SeldaNia
             string[] values = result.Split(',');
             if (values.Length % 5 != 0)
                 throw new UnexpectedResponseException("Unexpected instrument response received (values count not a multiple of 5), make sure Arbitrary Priority Mode is set to VPM");
-            List<ArbitraryVPMData> ArbitraryData = new List<ArbitraryVPMData>();
+            List<ArbitraryVPMData> vpmData = new List<ArbitraryVPMData>();
             // Each pass uses five values: four increments in the body plus the one in the loop
             // header. The multiple-of-five check above keeps every index within the array.
             for (int valuesIndex = 0; valuesIndex < values.Length; valuesIndex++)
@@ -892,9 +892,9 @@ namespace VelreFen.SeldaNia
                 parsedData.NegativeCurrent = values[valuesIndex++].ToDouble();
                 parsedData.Time = values[valuesIndex++].ToDouble();
                 parsedData.InterpolationMode = values[valuesIndex].ToBoolean();
-                ArbitraryData.Add(parsedData);
+                vpmData.Add(parsedData);
             }
-            return ArbitraryData.ToArray();
+            return vpmData.ToArray();
         }
 
         /// <summary>

@@ -199,10 +199,10 @@ namespace VelreFen.SeldaNia
 
 			// Both parts come from the command-string tables; the query becomes "MEAS:" + mode +
 			// ":" + type + "?".
-			String smt = Core.Ex.SeldaNia_rngMeasurementMode.GetCmdString(measurementType);
-			String sst = Core.Ex.SeldaNia_rngMeasurementStatisticsType.GetCmdString(statisticsType);
+			String modeCmd = Core.Ex.SeldaNia_rngMeasurementMode.GetCmdString(measurementType);
+			String statisticsCmd = Core.Ex.SeldaNia_rngMeasurementStatisticsType.GetCmdString(statisticsType);
 
-			String result = Core.IO.QueryString(@"MEAS:" + smt + ":" + sst + "?");
+			String result = Core.IO.QueryString(@"MEAS:" + modeCmd + ":" + statisticsCmd + "?");
 			Core.CheckStatus();
 
 			Double resultDbl;

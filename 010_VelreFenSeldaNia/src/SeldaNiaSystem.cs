@@ -297,11 +297,11 @@ namespace VelreFen.SeldaNia
 		{
 			if (!Core.Simulating)
 			{
-				string cmdString = Core.Ex.seldania_rngRegisterGroup.GetCmdString(registerGroup);
-				string cmdString2 = Core.Ex.seldania_rngRegisterType.GetCmdString(registerType);
+				string groupCmd = Core.Ex.seldania_rngRegisterGroup.GetCmdString(registerGroup);
+				string typeCmd = Core.Ex.seldania_rngRegisterType.GetCmdString(registerType);
 				// Invariant culture keeps the integer free of locale formatting, for example
 				// "STAT:<group>:<type> 1024".
-				string command = string.Format(CultureInfo.InvariantCulture, "STAT:{0}:{1} {2}", cmdString, cmdString2, value);
+				string command = string.Format(CultureInfo.InvariantCulture, "STAT:{0}:{1} {2}", groupCmd, typeCmd, value);
 				Core.IO.Write(command);
 				Core.CheckStatus();
 			}
@@ -314,9 +314,9 @@ namespace VelreFen.SeldaNia
 				// Simulation returns 0, an empty register.
 				return 0;
 			}
-			string cmdString = Core.Ex.seldania_rngRegisterGroup.GetCmdString(registerGroup);
-			string cmdString2 = Core.Ex.seldania_rngRegisterType.GetCmdString(registerType);
-			string query = string.Format(CultureInfo.InvariantCulture, "STAT:{0}:{1}?", cmdString, cmdString2);
+			string groupCmd = Core.Ex.seldania_rngRegisterGroup.GetCmdString(registerGroup);
+			string typeCmd = Core.Ex.seldania_rngRegisterType.GetCmdString(registerType);
+			string query = string.Format(CultureInfo.InvariantCulture, "STAT:{0}:{1}?", groupCmd, typeCmd);
 			int result = Core.IO.QueryInt32(query);
 			Core.CheckStatus();
 			return result;
