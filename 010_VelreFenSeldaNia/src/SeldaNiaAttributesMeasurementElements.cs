@@ -354,7 +354,7 @@ namespace VelreFen.SeldaNia
             if (!this.Core.Simulating) {
                 // Simulation returns 0 points. Otherwise the instrument's count is returned after
                 // the status check.
-                result = (int) this.Core.IO.QueryInt32("DATA:POIN? '" + ScpiQuoting.Escape(filename, '\'') + "'");
+                result = this.Core.IO.QueryInt32("DATA:POIN? '" + ScpiQuoting.Escape(filename, '\'') + "'");
                 this.Core.CheckStatus();
             }
             return result;

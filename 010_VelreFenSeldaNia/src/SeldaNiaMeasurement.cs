@@ -97,9 +97,9 @@ namespace VelreFen.SeldaNia
 			Double[] result = new Double[]{0.0,1.0,2.0,3.0};
 			if (!Core.Simulating)
 			{
-				// Reply parsed as ASCII doubles and cast to Double[]; CheckStatus runs before the
+				// Reply parsed as ASCII doubles into a Double[]; CheckStatus runs before the
 				// result is returned.
-				result = (Double[])Core.IO.QueryAsciiDoubleArray(@"MEAS:CURR:STAT?");
+				result = Core.IO.QueryAsciiDoubleArray(@"MEAS:CURR:STAT?");
 				Core.CheckStatus();
 			}
 
@@ -115,7 +115,7 @@ namespace VelreFen.SeldaNia
 			Double[] result = new Double[]{0.0,1.0,2.0,3.0};
 			if (!Core.Simulating)
 			{
-				result = (Double[])Core.IO.QueryAsciiDoubleArray(@"MEAS:POW:STAT?");
+				result = Core.IO.QueryAsciiDoubleArray(@"MEAS:POW:STAT?");
 				Core.CheckStatus();
 			}
 
@@ -131,7 +131,7 @@ namespace VelreFen.SeldaNia
 			Double[] result = new Double[]{0.0,1.0,2.0,3.0};
 			if (!Core.Simulating)
 			{
-				result = (Double[])Core.IO.QueryAsciiDoubleArray(@"MEAS:STAT?");
+				result = Core.IO.QueryAsciiDoubleArray(@"MEAS:STAT?");
 				Core.CheckStatus();
 			}
 
