@@ -1322,32 +1322,32 @@ namespace VelreFen.WelvoRa
 			if (Simulating)
 				return new[] { 1.1, 2.2, 3.3 };
 
-			var timeOut = 0;
-			var bBeforeTimeout = 0;
+			var retryTimeout = 0;
+			var savedVisaTimeout = 0;
 			if (timeout == 0)
 			{
 				// With no timeout given, the OPC timeout sets only how long the loop keeps
 				// retrying. The VISA timeout of each single query is left as it is.
-				timeOut = IO.GetOpcTimeout();
+				retryTimeout = IO.GetOpcTimeout();
 			}
 			else
 			{
 				// Attribute 98 is the Visa Timeout
-				bBeforeTimeout = GetAttributeInt(98);
+				savedVisaTimeout = GetAttributeInt(98);
 				// The VISA timeout is changed only when it differs from the requested value.
-				// Setting bBeforeTimeout to 0 in the other branch marks "nothing to restore" for
+				// Setting savedVisaTimeout to 0 in the other branch marks "nothing to restore" for
 				// the finally block. A saved value of 0 is also treated as "nothing to restore",
 				// so an original VISA timeout of 0 is never written back.
-				if (bBeforeTimeout != timeout)
+				if (savedVisaTimeout != timeout)
 					SetAttributeInt(98, timeout);
 				else
-					bBeforeTimeout = 0;
+					savedVisaTimeout = 0;
 				
 				// A timeout given by the caller does two jobs. It is the VISA timeout of each
 				// query, and it is the total time the loop keeps retrying, in milliseconds. For
 				// example, 2000 gives queries of up to 2000 ms each, repeated until 2000 ms after
 				// the start.
-				timeOut = timeout;
+				retryTimeout = timeout;
 			}
 			
 			double[] ret;
@@ -1356,7 +1356,7 @@ namespace VelreFen.WelvoRa
 				// The stop time comes from the wall clock, so a system clock change while waiting
 				// can shorten or lengthen the loop.
 				var start = DateTime.Now;
-				var stop = start.AddMilliseconds(timeOut);
+				var stop = start.AddMilliseconds(retryTimeout);
 
 				// Query repeatedly until valid response is received or the time's up
 				do
@@ -1378,15 +1378,15 @@ namespace VelreFen.WelvoRa
 				// time passes. In that case the last array read is still invalid, and without this
 				// check it would be returned as if it were a measurement.
 				if (!(ret[0] < 9e+30))
-					throw new MaxTimeExceededException($"Querying '{query}' did not result in a valid response within the defined time of {timeOut} ms");
+					throw new MaxTimeExceededException($"Querying '{query}' did not result in a valid response within the defined time of {retryTimeout} ms");
 			}
 			finally
 			{
 				// The original VISA timeout is restored even when the query throws, so one failed
 				// measurement does not leave the session with the caller's timeout. Attribute 98
 				// must stay the VISA timeout attribute for this to work.
-				if (bBeforeTimeout != 0)
-					SetAttributeInt(98, bBeforeTimeout);
+				if (savedVisaTimeout != 0)
+					SetAttributeInt(98, savedVisaTimeout);
 			}
 
 			return ret;

@@ -115,7 +115,7 @@ namespace VelreFen.WelvoRa
 
         public bool IsOverRange(double value)
         {
-            var getRange = default(double);
+            var rangeLimit = default(double);
             if (!Core.Simulating)
             {
                 // The cast assumes this node's Parent is the WelvoRa root; any other parent throws
@@ -126,10 +126,10 @@ namespace VelreFen.WelvoRa
                 //  MeasurementFunction.Diode: no range available
                 if ((mf != MeasurementFunction.Continuity) && (mf != MeasurementFunction.Diode))
                 {
-                    var strValue = Core.Ex.WelvoRa_rngFunction.GetCmdString(welvoRa.Base.MeasurementFunction);
+                    var cmdString = Core.Ex.WelvoRa_rngFunction.GetCmdString(welvoRa.Base.MeasurementFunction);
                     // The value is compared with the maximum allowed range of the active function,
                     // not with the range currently set.
-                    getRange = Core.IO.QueryDouble("SENS:" + strValue + ":RANG? MAX");
+                    rangeLimit = Core.IO.QueryDouble("SENS:" + cmdString + ":RANG? MAX");
                     Core.CheckStatus();
                 }
                 else
@@ -141,15 +141,15 @@ namespace VelreFen.WelvoRa
             {
                 // Set to double.MinValue so that value > MinValue holds for every finite value
                 // while simulating.
-                getRange = double.MinValue;
+                rangeLimit = double.MinValue;
             }
 
-            return value > getRange;
+            return value > rangeLimit;
         }
 
         public bool IsUnderRange(double value)
         {
-            var getRange = default(double);
+            var rangeLimit = default(double);
             if (!Core.Simulating)
             {
                 var welvoRa = (WelvoRa)Parent;
@@ -158,8 +158,8 @@ namespace VelreFen.WelvoRa
                 //  MeasurementFunction.Diode: no range available
                 if ((mf != MeasurementFunction.Continuity) && (mf != MeasurementFunction.Diode))
                 {
-                    var strValue = Core.Ex.WelvoRa_rngFunction.GetCmdString(welvoRa.Base.MeasurementFunction);
-                    getRange = Core.IO.QueryDouble("SENS:" + strValue + ":RANG? MIN");
+                    var cmdString = Core.Ex.WelvoRa_rngFunction.GetCmdString(welvoRa.Base.MeasurementFunction);
+                    rangeLimit = Core.IO.QueryDouble("SENS:" + cmdString + ":RANG? MIN");
                     Core.CheckStatus();
                 }
                 else
@@ -171,10 +171,10 @@ namespace VelreFen.WelvoRa
             {
                 // Set to double.MaxValue so that value < MaxValue holds for every finite value
                 // while simulating.
-                getRange = double.MaxValue;
+                rangeLimit = double.MaxValue;
             }
 
-            return value < getRange;
+            return value < rangeLimit;
         }
     }
 }
