@@ -1333,13 +1333,13 @@ namespace VelreFen.WelvoRa
 			else
 			{
 				// Attribute 98 is the Visa Timeout
-				savedVisaTimeout = GetAttributeInt(98);
+				savedVisaTimeout = GetAttributeInt(InstrAttributes.WELVORA_ATTR_VISA_TIMEOUT);
 				// The VISA timeout is changed only when it differs from the requested value.
 				// Setting savedVisaTimeout to 0 in the other branch marks "nothing to restore" for
 				// the finally block. A saved value of 0 is also treated as "nothing to restore",
 				// so an original VISA timeout of 0 is never written back.
 				if (savedVisaTimeout != timeout)
-					SetAttributeInt(98, timeout);
+					SetAttributeInt(InstrAttributes.WELVORA_ATTR_VISA_TIMEOUT, timeout);
 				else
 					savedVisaTimeout = 0;
 				
@@ -1386,7 +1386,7 @@ namespace VelreFen.WelvoRa
 				// measurement does not leave the session with the caller's timeout. Attribute 98
 				// must stay the VISA timeout attribute for this to work.
 				if (savedVisaTimeout != 0)
-					SetAttributeInt(98, savedVisaTimeout);
+					SetAttributeInt(InstrAttributes.WELVORA_ATTR_VISA_TIMEOUT, savedVisaTimeout);
 			}
 
 			return ret;

@@ -168,7 +168,7 @@ namespace VelreFen.WelvoRa
                 string query = "MEAS:" + cmdString + "?";
                 // Only the first element of the returned array is used. The second argument is
                 // passed as 0 in every call shown.
-                result = ((CoreEx) Core).MeasureRepeated((string) query, 0)[0];
+                result = ((CoreEx) Core).MeasureRepeated(query, 0)[0];
                 Core.CheckStatus();
             }
             return result;
@@ -234,7 +234,7 @@ namespace VelreFen.WelvoRa
                     // range 1 and resolution 1e-5 give "MEAS:<fn>? 1,1e-5" in the driver's number
                     // format.
                     string query = "MEAS:" + cmdString + "? " + RsDrvFormat.ToDoubleString(range) + "," + RsDrvFormat.ToDoubleString(resolution);
-                    result = ((CoreEx) Core).MeasureRepeated((string) query, 0)[0];
+                    result = ((CoreEx) Core).MeasureRepeated(query, 0)[0];
                     Core.CheckStatus();
                     break;
             }
