@@ -70,10 +70,10 @@ namespace VelreFen.CalteTro
                 // The value is read from a single channel's trigger, while the setter may write
                 // the base-unit trigger instead. The two are therefore not guaranteed to
                 // round-trip through the same node.
-                var rsSrc = _calteTro.Channel[selChannel].Trigger.Source;
+                var calteTroSource = _calteTro.Channel[selChannel].Trigger.Source;
                 // Maps the driver enum back to the command string held in the discrete range table
                 // of attribute 199. The setter uses the same table in the opposite direction.
-                var value = at.RangeTableDiscrete.GetCmdString(rsSrc);
+                var value = at.RangeTableDiscrete.GetCmdString(calteTroSource);
                 return value;
             }
             set
@@ -81,13 +81,13 @@ namespace VelreFen.CalteTro
                 var at = _core.Ex.GetAttributeById(199L);
                 // The string is turned into a driver enum through the same range table the getter
                 // uses. Only strings listed in that table can be converted.
-                var rsValue = (TriggerSource)at.RangeTableDiscrete.GetEnumValue(value);
+                var calteTroSource = (TriggerSource)at.RangeTableDiscrete.GetEnumValue(value);
                 // A base unit takes the trigger source at instrument level; any other
                 // configuration writes it to CH1 only.
                 if(_core.Ex.IsBaseUnit())
-                    _calteTro.Trigger.Source = rsValue;
+                    _calteTro.Trigger.Source = calteTroSource;
                 else
-                    _calteTro.Channel["CH1"].Trigger.Source = rsValue;
+                    _calteTro.Channel["CH1"].Trigger.Source = calteTroSource;
             }
         }
     }
@@ -181,20 +181,20 @@ namespace VelreFen.CalteTro
             }
             set
             {
-                Slope rsValue;
+                Slope calteTroSlope;
                 switch(value) {
                     case IVI.Slope.Positive:
-                        rsValue = VelreFen.CalteTro.Slope.Positive;
+                        calteTroSlope = VelreFen.CalteTro.Slope.Positive;
                         break;
                     case IVI.Slope.Negative:
-                        rsValue = VelreFen.CalteTro.Slope.Negative;
+                        calteTroSlope = VelreFen.CalteTro.Slope.Negative;
                         break;
                     default:
                         // Only Positive and Negative are accepted. Any other value is rejected
                         // before the instrument is written.
                         throw new ValueNotSupportedException("Slope", value.ToString());
                 }
-                _calteTro.Channel[_selectedChannel].Trigger.Slope = rsValue;
+                _calteTro.Channel[_selectedChannel].Trigger.Slope = calteTroSlope;
             }
         }
 
