@@ -73,8 +73,7 @@ namespace VelreFen.CalteTro
                 var calteTroSource = _calteTro.Channel[selChannel].Trigger.Source;
                 // Maps the driver enum back to the command string held in the discrete range table
                 // of attribute 199. The setter uses the same table in the opposite direction.
-                var value = at.RangeTableDiscrete.GetCmdString(calteTroSource);
-                return value;
+                return at.RangeTableDiscrete.GetCmdString(calteTroSource);
             }
             set
             {

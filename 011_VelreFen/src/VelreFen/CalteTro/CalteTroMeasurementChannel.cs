@@ -96,8 +96,7 @@ namespace VelreFen.CalteTro
 			int idx;
 			// Only the first record in the block is parsed; any later records, such as auxiliary
 			// traces, are ignored here.
-			var data = new List<TraceDataCollection> { _ParseUserDataContent(buffer, 0, out idx) };
-			return data[0].data;
+			return _ParseUserDataContent(buffer, 0, out idx).data;
 		}
 
 		public TraceDataCollection[] TraceDataWithAuxiliary()

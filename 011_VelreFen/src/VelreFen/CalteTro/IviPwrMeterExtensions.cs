@@ -244,7 +244,7 @@ namespace VelreFen.CalteTro
                 _coreEx.GetBaseUnitSensorsPresence(out sensor1, out sensor2, out sensor3, out sensor4);
                 // The channel's repeated-capability value is parsed as its 1-based index, for
                 // example "3" gives 3.
-                int channelIndex = RsDrvFormat.ToInt32(_coreEx.RepCapManager.CollectRCItems(_calteTroChannel).GetItemByName(((IRepCapValue)_calteTroChannel).RepCapName, true).Value, null);
+                int channelIndex = RsDrvFormat.ToInt32(_coreEx.RepCapManager.CollectRCItems(_calteTroChannel).GetItemByName(_calteTroChannel.RepCapName, true).Value, null);
                 switch (channelIndex)
                 {
                     case 1:
@@ -277,7 +277,7 @@ namespace VelreFen.CalteTro
                     return OperationState.Complete;
                 
                 int reg = _coreEx.IO.QueryInt32("STAT:OPER:MEAS:COND?");
-                int channelIndex = RsDrvFormat.ToInt32(_coreEx.RepCapManager.CollectRCItems(_calteTroChannel).GetItemByName(((IRepCapValue)_calteTroChannel).RepCapName, true).Value, null);
+                int channelIndex = RsDrvFormat.ToInt32(_coreEx.RepCapManager.CollectRCItems(_calteTroChannel).GetItemByName(_calteTroChannel.RepCapName, true).Value, null);
                 int bit;
                 // The bit is 2 raised to the channel index: channel 1 gives 2 (0x02) and channel 4
                 // gives 16 (0x10). This matches the bits used for calibration.
@@ -437,9 +437,9 @@ namespace VelreFen.CalteTro
             _calteTroChannelRange = calteTroChannel.Range;
             // The block name comes from the channel's repeated-capability value, for example "2"
             // gives "BL2".
-            string blockName = String.Format(CultureInfo.InvariantCulture, "BL{0}", _core.RepCapManager.CollectRCItems(_calteTroChannelRange).GetItemByName(((IRepCapValue)calteTroChannel).RepCapName, true).Value);
+            string blockName = String.Format(CultureInfo.InvariantCulture, "BL{0}", _core.RepCapManager.CollectRCItems(_calteTroChannelRange).GetItemByName(calteTroChannel.RepCapName, true).Value);
             // The channel's Parent must be the driver root, or this cast throws.
-            _calteTroLimits = ((ICalteTro)((IRepCapValue)calteTroChannel).Parent).Measurement.Block[blockName].Limits;
+            _calteTroLimits = ((ICalteTro)calteTroChannel.Parent).Measurement.Block[blockName].Limits;
         }
 
         public Boolean Auto
