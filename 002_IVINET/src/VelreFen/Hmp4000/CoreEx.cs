@@ -67,7 +67,7 @@ namespace VelreFen.Hmp4000
         /// arrive while the instrument is still storing: 4000 ms on serial links and 100 ms on
         /// every other interface.
         /// </summary>
-        public void hmp4000_Delayed_Int32_WriteCallback(RepCapItemCollection repCapValues, Attr at, object value)
+        public void hmp4000_Delayed_WriteCallback(RepCapItemCollection repCapValues, Attr at, object value)
         {
             WriteCallback(repCapValues, at, value);
             if (Instrument.SessionType == VisaSession.SessionKind.Serial)
@@ -156,7 +156,7 @@ namespace VelreFen.Hmp4000
                 case 22: return new Attr(22L, "Arbitrary Generator Start Channel", AttrAccess.WriteOnly, hmp4000_rngChannel.Generic, Channel.Channel1) { Command = "ARB:STAR" };
                 case 23: return new Attr(23L, "Arbitrary Generator Stop Channel", AttrAccess.WriteOnly, hmp4000_rngChannel.Generic, Channel.Channel1) { Command = "ARB:STOP" };
                 case 24: return new Attr(24L, "Arbitrary Generator Data Transfer Channel", AttrAccess.WriteOnly, hmp4000_rngChannel.Generic, Channel.Channel1) { Command = "ARB:TRAN" };
-                case 25: return new Attr(25L, "Arbitrary Generator Save", AttrAccess.WriteOnly, hmp4000_rngMemoryIndex.Generic, MemoryIndex.Index1) { Command = "ARB:SAVE", WriteCallback = hmp4000_Delayed_Int32_WriteCallback };
+                case 25: return new Attr(25L, "Arbitrary Generator Save", AttrAccess.WriteOnly, hmp4000_rngMemoryIndex.Generic, MemoryIndex.Index1) { Command = "ARB:SAVE", WriteCallback = hmp4000_Delayed_WriteCallback };
                 case 26: return new Attr(26L, "Arbitrary Generator Recall", AttrAccess.WriteOnly, hmp4000_rngMemoryIndex.Generic, MemoryIndex.Index1) { Command = "ARB:REST" };
                 case 27: return new Attr(27L, "Arbitrary Generator Clear", AttrAccess.WriteOnly, hmp4000_rngMemoryIndex.Generic, MemoryIndex.Index1) { Command = "ARB:CLE" };
                 case 28: return new Attr(28L, "Measurement DC Voltage", AttrDataType.Real64, AttrAccess.ReadOnly, 0.0000) { Command = "MEAS:VOLT:DC?" };

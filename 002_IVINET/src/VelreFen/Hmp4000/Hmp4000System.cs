@@ -242,7 +242,7 @@ namespace VelreFen.Hmp4000
                 var formatter = CultureInfo.InvariantCulture;
 
                 // open the source file
-                FileStream captureStream = File.Open(source, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+                FileStream sourceStream = File.Open(source, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 
                 // The trailing comma separates the destination path from the binary block that
                 // WriteBinaryDataBlock appends to this command.
@@ -250,11 +250,11 @@ namespace VelreFen.Hmp4000
 
                 try
                 {
-                    Core.IO.WriteBinaryDataBlock(command, captureStream);
+                    Core.IO.WriteBinaryDataBlock(command, sourceStream);
                 }
                 finally
                 {
-                    captureStream.Close();
+                    sourceStream.Close();
                 }
 
                 Core.CheckStatus();
