@@ -149,7 +149,7 @@ namespace IVINET.Internal
                 return Encoding.ASCII.GetBytes((Encoding.ASCII.GetString(first) + rest).TrimEnd('\n', '\r'));
             }
 
-            var termChar = _visa.EnabledTerminationCharacter;
+            var termCharEnabled = _visa.EnabledTerminationCharacter;
             _visa.EnabledTerminationCharacter = false;
             try
             {
@@ -162,7 +162,7 @@ namespace IVINET.Internal
             }
             finally
             {
-                _visa.EnabledTerminationCharacter = termChar;
+                _visa.EnabledTerminationCharacter = termCharEnabled;
             }
         }
 
