@@ -196,11 +196,10 @@ namespace VelreFen.Hmp4000
             // created or read and no I/O happens.
             if (!Core.Simulating)
             {
-                var formatter = CultureInfo.InvariantCulture;
                 // InvariantCulture keeps the command text independent of the host locale; the path
                 // goes inside single quotes unescaped, so a path containing a quote breaks the
                 // command.
-                string command = string.Format(formatter, ":MMEM:DATA? '{0}'\n", source);
+                string command = string.Format(CultureInfo.InvariantCulture, ":MMEM:DATA? '{0}'\n", source);
 
                 // go get the image
                 FileStream captureStream = File.Open(destination, FileMode.Create, FileAccess.Write);
@@ -239,14 +238,12 @@ namespace VelreFen.Hmp4000
 
             if (!Core.Simulating)
             {
-                var formatter = CultureInfo.InvariantCulture;
-
                 // open the source file
                 FileStream sourceStream = File.Open(source, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
 
                 // The trailing comma separates the destination path from the binary block that
                 // WriteBinaryDataBlock appends to this command.
-                string command = string.Format(formatter, ":MMEM:DATA '{0}',", destination);
+                string command = string.Format(CultureInfo.InvariantCulture, ":MMEM:DATA '{0}',", destination);
 
                 try
                 {
@@ -392,8 +389,7 @@ namespace VelreFen.Hmp4000
         {
             // Unlike the other query methods, this one does not call CheckStatus afterwards and
             // does not check for simulation here, so both depend on Core.IO.
-            string commandResult = Core.IO.QueryStringWithOpc(command, timeout);
-            return commandResult;
+            return Core.IO.QueryStringWithOpc(command, timeout);
         }
         
         /// <summary>Runs the instrument self-test routine and returns the test result(s).</summary>
