@@ -286,14 +286,14 @@ namespace VelreFen.Hmp4000
             base.DefaultInstrSetup();
             // The base setup runs first, then the channel selection is written so that later
             // per-channel commands act on output 1.
-            SetAttributeEnum(0L, Output.Channel1);
+            SetAttributeEnum(InstrAttributes.HMP4000_ATTR_SELECTION_OF_CHANNEL, Output.Channel1);
         }
 
         /// <summary>
         /// Returns the cached selection and sends no query. It matches the instrument only if every
         /// channel change went through attribute 0.
         /// </summary>
-        public Output GetSelectedChanel() => (Output)GetAttributeById(0L).GetCacheValue();
+        public Output GetSelectedChanel() => (Output)GetAttributeById(InstrAttributes.HMP4000_ATTR_SELECTION_OF_CHANNEL).GetCacheValue();
 
         protected override void InitAttributes()
         {
