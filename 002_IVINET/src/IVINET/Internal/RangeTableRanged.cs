@@ -22,7 +22,7 @@ namespace IVINET.Internal
         /// <summary>Refuses a value outside the range with OutOfRangeException.</summary>
         public void CheckRange(Attr at, object value)
         {
-            var number = value is PrecisionTimeSpan span ? (double)span.TotalSeconds : ConvertObject.ToDouble(value);
+            var number = value is PrecisionTimeSpan span ? span.TotalSeconds : ConvertObject.ToDouble(value);
             if (!Contains(number))
             {
                 throw new OutOfRangeException(at?.Name ?? "value",
