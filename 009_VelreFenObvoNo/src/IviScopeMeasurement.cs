@@ -12,17 +12,17 @@ namespace VelreFen.ObvoNo
     {
         readonly IVINET.Internal.Core core;
         readonly IObvoNo obvoNo;
-        readonly IObvoNoAcquisition obvoNoAcquisition;
+        readonly IObvoNoAcquisition rsAcquisition;
         readonly IIviScopeTrigger iviTrigger;
         /// <summary>
         /// core supplies the simulation flag and raw I/O for Status. The trigger's Continuous flag
         /// picks the run mode in Initiate and in simulated Status.
         /// </summary>
-        public IviScopeMeasurement(IVINET.Internal.Core core, IObvoNo obvoNo, IObvoNoAcquisition obvoNoAcquisition, IIviScopeTrigger iviTrigger)
+        public IviScopeMeasurement(IVINET.Internal.Core core, IObvoNo obvoNo, IObvoNoAcquisition rsAcquisition, IIviScopeTrigger iviTrigger)
         {
             this.core = core;
             this.obvoNo = obvoNo;
-            this.obvoNoAcquisition = obvoNoAcquisition;
+            this.rsAcquisition = rsAcquisition;
             this.iviTrigger = iviTrigger;
         }
 
@@ -33,12 +33,12 @@ namespace VelreFen.ObvoNo
         /// </summary>
         public void Abort()
         {
-            obvoNoAcquisition.Stop();
+            rsAcquisition.Stop();
         }
 
         public void AutoSetup()
         {
-            obvoNoAcquisition.Autoscale();
+            rsAcquisition.Autoscale();
         }
 
         /// <summary>
@@ -47,10 +47,10 @@ namespace VelreFen.ObvoNo
         /// </summary>
         public IWaveform<byte> CreateWaveformByte(int numberSamples)
         {
-            var wfmSampleRate = new PrecisionTimeSpan(obvoNoAcquisition.Resolution, 0);
+            var wfmSampleRate = new PrecisionTimeSpan(rsAcquisition.Resolution, 0);
             if (numberSamples == 0)
             {
-                numberSamples = obvoNoAcquisition.RecordLength;
+                numberSamples = rsAcquisition.RecordLength;
             }
 
             return new Waveform<byte>(wfmSampleRate, numberSamples);
@@ -58,10 +58,10 @@ namespace VelreFen.ObvoNo
 
         public IWaveform<double> CreateWaveformDouble(int numberSamples)
         {
-            var wfmSampleRate = new PrecisionTimeSpan(obvoNoAcquisition.Resolution, 0);
+            var wfmSampleRate = new PrecisionTimeSpan(rsAcquisition.Resolution, 0);
             if (numberSamples == 0)
             {
-                numberSamples = obvoNoAcquisition.RecordLength;
+                numberSamples = rsAcquisition.RecordLength;
             }
 
             return new Waveform<double>(wfmSampleRate, numberSamples);
@@ -69,10 +69,10 @@ namespace VelreFen.ObvoNo
 
         public IWaveform<short> CreateWaveformInt16(int numberSamples)
         {
-            var wfmSampleRate = new PrecisionTimeSpan(obvoNoAcquisition.Resolution, 0);
+            var wfmSampleRate = new PrecisionTimeSpan(rsAcquisition.Resolution, 0);
             if (numberSamples == 0)
             {
-                numberSamples = obvoNoAcquisition.RecordLength;
+                numberSamples = rsAcquisition.RecordLength;
             }
 
             return new Waveform<short>(wfmSampleRate, numberSamples);
@@ -80,10 +80,10 @@ namespace VelreFen.ObvoNo
 
         public IWaveform<int> CreateWaveformInt32(int numberSamples)
         {
-            var wfmSampleRate = new PrecisionTimeSpan(obvoNoAcquisition.Resolution, 0);
+            var wfmSampleRate = new PrecisionTimeSpan(rsAcquisition.Resolution, 0);
             if (numberSamples == 0)
             {
-                numberSamples = obvoNoAcquisition.RecordLength;
+                numberSamples = rsAcquisition.RecordLength;
             }
 
             return new Waveform<int>(wfmSampleRate, numberSamples);
@@ -94,11 +94,11 @@ namespace VelreFen.ObvoNo
             // Continuous trigger starts a continuous run; otherwise a single run is started.
             if (iviTrigger.Continuous)
             {
-                obvoNoAcquisition.RunContinuous();
+                rsAcquisition.RunContinuous();
             }
             else
             {
-                obvoNoAcquisition.RunSingle();
+                rsAcquisition.RunSingle();
             }
         }
 

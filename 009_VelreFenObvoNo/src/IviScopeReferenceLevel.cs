@@ -10,17 +10,17 @@ namespace VelreFen.ObvoNo
     [EditorBrowsable(EditorBrowsableState.Never)]
     internal class IviScopeReferenceLevel : IIviScopeReferenceLevel
     {
-        readonly IObvoNoMeasurementReferenceLevel obvoNoReferenceLevel;
+        readonly IObvoNoMeasurementReferenceLevel rsReferenceLevel;
         /// <summary>
         /// The constructor switches the instrument to relative, user-defined reference levels, so
         /// the Relative properties below are the ones in effect. Creating this object therefore
         /// changes instrument state.
         /// </summary>
-        public IviScopeReferenceLevel(IObvoNoMeasurementReferenceLevel obvoNoReferenceLevel)
+        public IviScopeReferenceLevel(IObvoNoMeasurementReferenceLevel rsReferenceLevel)
         {
-            this.obvoNoReferenceLevel = obvoNoReferenceLevel;
-            this.obvoNoReferenceLevel.Mode = AbsoluteRelative.Relative;
-            this.obvoNoReferenceLevel.RelativeMode = ReferenceLevelRelativeMode.User;
+            this.rsReferenceLevel = rsReferenceLevel;
+            this.rsReferenceLevel.Mode = AbsoluteRelative.Relative;
+            this.rsReferenceLevel.RelativeMode = ReferenceLevelRelativeMode.User;
         }
 
         #region IIviScopeReferenceLevel Members
@@ -43,11 +43,11 @@ namespace VelreFen.ObvoNo
         {
             get
             {
-                return this.obvoNoReferenceLevel.RelativeUpper;
+                return this.rsReferenceLevel.RelativeUpper;
             }
             set
             {
-                this.obvoNoReferenceLevel.RelativeUpper = value;
+                this.rsReferenceLevel.RelativeUpper = value;
             }
         }
 
@@ -55,11 +55,11 @@ namespace VelreFen.ObvoNo
         {
             get
             {
-                return this.obvoNoReferenceLevel.RelativeLower;
+                return this.rsReferenceLevel.RelativeLower;
             }
             set
             {
-                this.obvoNoReferenceLevel.RelativeLower = value;
+                this.rsReferenceLevel.RelativeLower = value;
             }
         }
 
@@ -67,11 +67,11 @@ namespace VelreFen.ObvoNo
         {
             get
             {
-                return this.obvoNoReferenceLevel.RelativeMiddle;
+                return this.rsReferenceLevel.RelativeMiddle;
             }
             set
             {
-                this.obvoNoReferenceLevel.RelativeMiddle = value;
+                this.rsReferenceLevel.RelativeMiddle = value;
             }
         }
 

@@ -13,7 +13,7 @@ namespace VelreFen.ObvoNo
     [EditorBrowsable(EditorBrowsableState.Never)]
     internal class IviScopeTriggerBase
     {
-        protected readonly IObvoNoTrigger obvoNoTrigger;
+        protected readonly IObvoNoTrigger rsTrigger;
         protected readonly IVINET.Internal.Core Core;
 
         /// <summary>
@@ -21,12 +21,12 @@ namespace VelreFen.ObvoNo
         /// </summary>
         protected TriggerSource TrigASource
         {
-            get => obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Source;
+            get => rsTrigger.Event[RepCapTriggerEvent.TrigA].Source;
         }
 
-        public IviScopeTriggerBase(IObvoNoTrigger obvoNoTrigger, IVINET.Internal.Core core)
+        public IviScopeTriggerBase(IObvoNoTrigger rsTrigger, IVINET.Internal.Core core)
         {
-            this.obvoNoTrigger = obvoNoTrigger;
+            this.rsTrigger = rsTrigger;
             this.Core = core;
         }
 

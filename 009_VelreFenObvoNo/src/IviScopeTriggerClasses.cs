@@ -13,10 +13,10 @@ namespace VelreFen.ObvoNo
     internal class IviScopeTrigger : IviScopeTriggerBase, IIviScopeTrigger
     {
         /// <summary> Initializes a new instance of this class. </summary>
-        /// <param name="obvoNoTrigger"> A reference to the input trigger instance. </param>
+        /// <param name="rsTrigger"> A reference to the input trigger instance. </param>
         /// <param name="_core">     A reference to the core. </param>
-        public IviScopeTrigger(IObvoNoTrigger obvoNoTrigger, IVINET.Internal.Core _core)
-            : base(obvoNoTrigger, _core)
+        public IviScopeTrigger(IObvoNoTrigger rsTrigger, IVINET.Internal.Core _core)
+            : base(rsTrigger, _core)
         {
         }
 
@@ -52,7 +52,7 @@ namespace VelreFen.ObvoNo
                 // Only trigger event A is used, and every property in these classes reads and
                 // writes TrigA. A native type outside these four raises
                 // UnexpectedResponseException.
-                switch (obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Type)
+                switch (rsTrigger.Event[RepCapTriggerEvent.TrigA].Type)
                 {
                     case TriggerType.Edge:        return Ivi.Scope.TriggerType.Edge;
                     case TriggerType.Glitch:      return Ivi.Scope.TriggerType.Glitch;
@@ -63,18 +63,18 @@ namespace VelreFen.ObvoNo
             }
             set
             {
-                TriggerType obvoNoType;
+                TriggerType rsType;
                 switch (value)
                 {
-                    case Ivi.Scope.TriggerType.Edge:    obvoNoType = TriggerType.Edge; break;
-                    case Ivi.Scope.TriggerType.Width:   obvoNoType = TriggerType.Width; break;
-                    case Ivi.Scope.TriggerType.Runt:    obvoNoType = TriggerType.Runt; break;
-                    case Ivi.Scope.TriggerType.Glitch:  obvoNoType = TriggerType.Glitch; break;
+                    case Ivi.Scope.TriggerType.Edge:    rsType = TriggerType.Edge; break;
+                    case Ivi.Scope.TriggerType.Width:   rsType = TriggerType.Width; break;
+                    case Ivi.Scope.TriggerType.Runt:    rsType = TriggerType.Runt; break;
+                    case Ivi.Scope.TriggerType.Glitch:  rsType = TriggerType.Glitch; break;
                     // Only the four types with a native counterpart are accepted. TV and AC line
                     // requests fail here and also through the TV and ACLine properties.
                     default: throw (new ValueNotSupportedException(nameof(Type), value.ToString()));
                 }
-                obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Type = obvoNoType;
+                rsTrigger.Event[RepCapTriggerEvent.TrigA].Type = rsType;
             }
         }
 
@@ -87,15 +87,15 @@ namespace VelreFen.ObvoNo
                 // Reading holdoff first switches the instrument to time-based holdoff, so this
                 // getter changes instrument state. The IVI holdoff is expressed only as a time, so
                 // the time mode is forced before Time is read.
-                obvoNoTrigger.Holdoff.Mode = TriggerHoldoffMode.Time;
-                return PrecisionTimeSpan.FromSeconds(obvoNoTrigger.Holdoff.Time);
+                rsTrigger.Holdoff.Mode = TriggerHoldoffMode.Time;
+                return PrecisionTimeSpan.FromSeconds(rsTrigger.Holdoff.Time);
             }
             set
             {
                 // Mode is set to Time before Time is written, as in the getter. After any access
                 // through this class, holdoff is therefore time-based.
-                obvoNoTrigger.Holdoff.Mode = TriggerHoldoffMode.Time;
-                obvoNoTrigger.Holdoff.Time = value.TotalSeconds;
+                rsTrigger.Holdoff.Mode = TriggerHoldoffMode.Time;
+                rsTrigger.Holdoff.Time = value.TotalSeconds;
             }
         }
 
@@ -114,11 +114,11 @@ namespace VelreFen.ObvoNo
                 // Noise rejection is a separate flag on the native side, so it is checked before
                 // filter and coupling. When it is set, NoiseReject is returned whatever those two
                 // hold.
-                if (obvoNoTrigger.Edge[iviChannelName].NoiseRejectEnabled) return TriggerCoupling.NoiseReject;
-                switch (obvoNoTrigger.Edge[iviChannelName].Filter)
+                if (rsTrigger.Edge[iviChannelName].NoiseRejectEnabled) return TriggerCoupling.NoiseReject;
+                switch (rsTrigger.Edge[iviChannelName].Filter)
                 {
                     case TriggerEdgeFilter.Off:
-                        switch (obvoNoTrigger.Edge[iviChannelName].Coupling)
+                        switch (rsTrigger.Edge[iviChannelName].Coupling)
                         {
                             case TriggerEdgeCoupling.DC: return TriggerCoupling.DC;
                             case TriggerEdgeCoupling.AC: return TriggerCoupling.AC;
@@ -137,27 +137,27 @@ namespace VelreFen.ObvoNo
                 string iviChannelName = _triggerSrcToIviChan[TrigASource];
                 // The flag is written for every value, so choosing any coupling other than
                 // NoiseReject also clears noise rejection.
-                obvoNoTrigger.Edge[iviChannelName].NoiseRejectEnabled = value == TriggerCoupling.NoiseReject;
+                rsTrigger.Edge[iviChannelName].NoiseRejectEnabled = value == TriggerCoupling.NoiseReject;
                 switch (value)
                 {
                     case TriggerCoupling.AC:
-                        obvoNoTrigger.Edge[iviChannelName].Filter = TriggerEdgeFilter.Off;
-                        obvoNoTrigger.Edge[iviChannelName].Coupling = TriggerEdgeCoupling.AC;
+                        rsTrigger.Edge[iviChannelName].Filter = TriggerEdgeFilter.Off;
+                        rsTrigger.Edge[iviChannelName].Coupling = TriggerEdgeCoupling.AC;
                         break;
                     case TriggerCoupling.DC:
-                        obvoNoTrigger.Edge[iviChannelName].Filter = TriggerEdgeFilter.Off;
-                        obvoNoTrigger.Edge[iviChannelName].Coupling = TriggerEdgeCoupling.DC;
+                        rsTrigger.Edge[iviChannelName].Filter = TriggerEdgeFilter.Off;
+                        rsTrigger.Edge[iviChannelName].Coupling = TriggerEdgeCoupling.DC;
                         break;
                     // The reject filters are paired with DC coupling. On read, a set filter is
                     // reported without looking at coupling, so these settings map back to the same
                     // IVI value.
                     case TriggerCoupling.HighFrequencyReject:
-                        obvoNoTrigger.Edge[iviChannelName].Coupling = TriggerEdgeCoupling.DC;
-                        obvoNoTrigger.Edge[iviChannelName].Filter = TriggerEdgeFilter.RFReject;
+                        rsTrigger.Edge[iviChannelName].Coupling = TriggerEdgeCoupling.DC;
+                        rsTrigger.Edge[iviChannelName].Filter = TriggerEdgeFilter.RFReject;
                         break;
                     case TriggerCoupling.LowFrequencyReject:
-                        obvoNoTrigger.Edge[iviChannelName].Coupling = TriggerEdgeCoupling.DC;
-                        obvoNoTrigger.Edge[iviChannelName].Filter = TriggerEdgeFilter.LFReject;
+                        rsTrigger.Edge[iviChannelName].Coupling = TriggerEdgeCoupling.DC;
+                        rsTrigger.Edge[iviChannelName].Filter = TriggerEdgeFilter.LFReject;
                         break;
                     // NoiseReject only sets the flag above and leaves filter and coupling as they
                     // were.
@@ -173,8 +173,8 @@ namespace VelreFen.ObvoNo
         {
             // Level is per channel and follows trigger A's current source. When changing both, set
             // Source first, as the Configure methods do.
-            get { return obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Channel[_triggerSrcToIviChan[TrigASource]].Level; }
-            set { obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Channel[_triggerSrcToIviChan[TrigASource]].Level = value; }
+            get { return rsTrigger.Event[RepCapTriggerEvent.TrigA].Channel[_triggerSrcToIviChan[TrigASource]].Level; }
+            set { rsTrigger.Event[RepCapTriggerEvent.TrigA].Channel[_triggerSrcToIviChan[TrigASource]].Level = value; }
         }
 
         /// <summary> Gets the modifier. </summary>
@@ -187,7 +187,7 @@ namespace VelreFen.ObvoNo
             {
                 // Only the Auto and Normal native modes map to IVI modifiers. Any other mode
                 // raises UnexpectedResponseException.
-                switch (obvoNoTrigger.Mode)
+                switch (rsTrigger.Mode)
                 {
                     case TriggerMode.Auto:   return TriggerModifier.Auto;
                     case TriggerMode.Normal: return TriggerModifier.Normal;
@@ -198,8 +198,8 @@ namespace VelreFen.ObvoNo
             {
                 switch (value)
                 {
-                    case TriggerModifier.Normal: obvoNoTrigger.Mode = TriggerMode.Normal; break;
-                    case TriggerModifier.Auto: obvoNoTrigger.Mode = TriggerMode.Auto; break;
+                    case TriggerModifier.Normal: rsTrigger.Mode = TriggerMode.Normal; break;
+                    case TriggerModifier.Auto: rsTrigger.Mode = TriggerMode.Auto; break;
                     default: throw new ValueNotSupportedException(nameof(Modifier), value.ToString());
                 }
             }
@@ -213,18 +213,18 @@ namespace VelreFen.ObvoNo
         {
             get
             {
-                TriggerSource obvoNoSource = obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Source;
+                TriggerSource rsSource = rsTrigger.Event[RepCapTriggerEvent.TrigA].Source;
                 // A native source with no IVI channel name raises UnexpectedResponseException
                 // instead of returning a name.
-                if (!_triggerSrcToIviChan.ContainsKey(obvoNoSource)) throw new UnexpectedResponseException();
-                return _triggerSrcToIviChan[obvoNoSource];
+                if (!_triggerSrcToIviChan.ContainsKey(rsSource)) throw new UnexpectedResponseException();
+                return _triggerSrcToIviChan[rsSource];
             }
             set
             {
                 // Unknown channel names are rejected before anything is written, so the
                 // instrument's source is left unchanged.
                 if (!_iviChanToTriggerSrc.ContainsKey(value)) throw new ValueNotSupportedException(nameof(Source), value);
-                obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Source = _iviChanToTriggerSrc[value];
+                rsTrigger.Event[RepCapTriggerEvent.TrigA].Source = _iviChanToTriggerSrc[value];
             }
         }
 
@@ -236,8 +236,8 @@ namespace VelreFen.ObvoNo
         public IIviScopeTriggerEdge Edge
         {
             // The sub-object is created on first use and cached. Every sub-object wraps the same
-            // obvoNoTrigger, so they all act on the same trigger A event.
-            get { return _iviScopeTriggerEdge ?? (_iviScopeTriggerEdge = new IviScopeTriggerEdge(obvoNoTrigger, Core)); }
+            // rsTrigger, so they all act on the same trigger A event.
+            get { return _iviScopeTriggerEdge ?? (_iviScopeTriggerEdge = new IviScopeTriggerEdge(rsTrigger, Core)); }
         }
 
         /// <summary> The IVI scope trigger glitch. </summary>
@@ -247,7 +247,7 @@ namespace VelreFen.ObvoNo
         /// <value> The glitch. </value>
         public IIviScopeTriggerGlitch Glitch
         {
-            get { return _iviScopeTriggerGlitch ?? (_iviScopeTriggerGlitch = new IviScopeTriggerGlitch(obvoNoTrigger, Core)); }
+            get { return _iviScopeTriggerGlitch ?? (_iviScopeTriggerGlitch = new IviScopeTriggerGlitch(rsTrigger, Core)); }
         }
 
         /// <summary> The IVI scope trigger runt. </summary>
@@ -257,7 +257,7 @@ namespace VelreFen.ObvoNo
         /// <value> The runt. </value>
         public IIviScopeTriggerRunt Runt
         {
-            get { return _iviScopeTriggerRunt ?? (_iviScopeTriggerRunt = new IviScopeTriggerRunt(obvoNoTrigger, Core)); }
+            get { return _iviScopeTriggerRunt ?? (_iviScopeTriggerRunt = new IviScopeTriggerRunt(rsTrigger, Core)); }
         }
 
         /// <summary> The IVI scope trigger width. </summary>
@@ -267,7 +267,7 @@ namespace VelreFen.ObvoNo
         /// <value> The width. </value>
         public IIviScopeTriggerWidth Width
         {
-            get { return _iviScopeTriggerWidth ?? (_iviScopeTriggerWidth = new IviScopeTriggerWidth(obvoNoTrigger, Core)); }
+            get { return _iviScopeTriggerWidth ?? (_iviScopeTriggerWidth = new IviScopeTriggerWidth(rsTrigger, Core)); }
         }
 
         /// <summary> Gets the television. </summary>
@@ -304,10 +304,10 @@ namespace VelreFen.ObvoNo
     internal class IviScopeTriggerEdge : IviScopeTriggerBase, IIviScopeTriggerEdge
     {
         /// <summary> Initializes a new instance of this class. </summary>
-        /// <param name="obvoNoTrigger"> A reference to the input trigger instance. </param>
+        /// <param name="rsTrigger"> A reference to the input trigger instance. </param>
         /// <param name="_core">     A reference to the core. </param>
-        public IviScopeTriggerEdge(IObvoNoTrigger obvoNoTrigger, IVINET.Internal.Core _core)
-            : base(obvoNoTrigger, _core)
+        public IviScopeTriggerEdge(IObvoNoTrigger rsTrigger, IVINET.Internal.Core _core)
+            : base(rsTrigger, _core)
         {
         }
 
@@ -323,10 +323,10 @@ namespace VelreFen.ObvoNo
             // The source is validated before any write, so an unsupported name leaves source,
             // level and slope untouched.
             if (!_iviChanToTriggerSrc.ContainsKey(source)) throw new ValueNotSupportedException(nameof(source), source);
-            obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Source = _iviChanToTriggerSrc[source];
+            rsTrigger.Event[RepCapTriggerEvent.TrigA].Source = _iviChanToTriggerSrc[source];
             // TrigASource is read after the write above, so the level lands on the channel just
             // selected rather than on the previous source.
-            obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Channel[_triggerSrcToIviChan[TrigASource]].Level = level;
+            rsTrigger.Event[RepCapTriggerEvent.TrigA].Channel[_triggerSrcToIviChan[TrigASource]].Level = level;
             Slope = slope;
         }
 
@@ -346,7 +346,7 @@ namespace VelreFen.ObvoNo
         {
             get
             {
-                switch (obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Edge.Slope)
+                switch (rsTrigger.Event[RepCapTriggerEvent.TrigA].Edge.Slope)
                 {
                     case VelreFen.ObvoNo.Slope.Positive: return Ivi.Scope.Slope.Positive;
                     case VelreFen.ObvoNo.Slope.Negative: return Ivi.Scope.Slope.Negative;
@@ -357,8 +357,8 @@ namespace VelreFen.ObvoNo
             {
                 switch (value)
                 {
-                    case Ivi.Scope.Slope.Positive: obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Edge.Slope = VelreFen.ObvoNo.Slope.Positive; break;
-                    case Ivi.Scope.Slope.Negative: obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Edge.Slope = VelreFen.ObvoNo.Slope.Negative; break;
+                    case Ivi.Scope.Slope.Positive: rsTrigger.Event[RepCapTriggerEvent.TrigA].Edge.Slope = VelreFen.ObvoNo.Slope.Positive; break;
+                    case Ivi.Scope.Slope.Negative: rsTrigger.Event[RepCapTriggerEvent.TrigA].Edge.Slope = VelreFen.ObvoNo.Slope.Negative; break;
                     default: throw new ValueNotSupportedException(nameof(Slope), value.ToString());
                 }
             }
@@ -374,10 +374,10 @@ namespace VelreFen.ObvoNo
     internal class IviScopeTriggerGlitch : IviScopeTriggerBase, IIviScopeTriggerGlitch
     {
         /// <summary> Initializes a new instance of this class. </summary>
-        /// <param name="obvoNoTrigger"> A reference to the input trigger instance. </param>
+        /// <param name="rsTrigger"> A reference to the input trigger instance. </param>
         /// <param name="_core">     A reference to the core. </param>
-        public IviScopeTriggerGlitch(IObvoNoTrigger obvoNoTrigger, IVINET.Internal.Core _core)
-            : base(obvoNoTrigger, _core)
+        public IviScopeTriggerGlitch(IObvoNoTrigger rsTrigger, IVINET.Internal.Core _core)
+            : base(rsTrigger, _core)
         {
         }
 
@@ -393,10 +393,10 @@ namespace VelreFen.ObvoNo
         public void Configure(string source, double level, PrecisionTimeSpan width, Polarity polarity, GlitchCondition condition)
         {
             if (!_iviChanToTriggerSrc.ContainsKey(source)) throw new ValueNotSupportedException(nameof(source), source);
-            obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Source = _iviChanToTriggerSrc[source];
+            rsTrigger.Event[RepCapTriggerEvent.TrigA].Source = _iviChanToTriggerSrc[source];
             // As with the edge trigger, the source is written first so the level goes to the newly
             // selected channel.
-            obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Channel[_triggerSrcToIviChan[TrigASource]].Level = level;
+            rsTrigger.Event[RepCapTriggerEvent.TrigA].Channel[_triggerSrcToIviChan[TrigASource]].Level = level;
             Width = width;
             Polarity = polarity;
             Condition = condition;
@@ -416,8 +416,8 @@ namespace VelreFen.ObvoNo
         {
             // The native glitch width is a double in seconds, so PrecisionTimeSpan is converted
             // through FromSeconds and TotalSeconds.
-            get { return PrecisionTimeSpan.FromSeconds(obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Glitch.Width); }
-            set { obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Glitch.Width = value.TotalSeconds; }
+            get { return PrecisionTimeSpan.FromSeconds(rsTrigger.Event[RepCapTriggerEvent.TrigA].Glitch.Width); }
+            set { rsTrigger.Event[RepCapTriggerEvent.TrigA].Glitch.Width = value.TotalSeconds; }
         }
 
         /// <summary> Gets the polarity. </summary>
@@ -428,17 +428,17 @@ namespace VelreFen.ObvoNo
         {
             get
             {
-                Slope obvoNoSlope = obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Glitch.Polarity;
+                Slope rsSlope = rsTrigger.Event[RepCapTriggerEvent.TrigA].Glitch.Polarity;
                 // Polarity goes through the shared slope and polarity maps. A native slope missing
                 // from the map raises UnexpectedResponseException on read.
-                if (!_slopeToPolarity.ContainsKey(obvoNoSlope)) throw new UnexpectedResponseException();
-                return _slopeToPolarity[obvoNoSlope];
+                if (!_slopeToPolarity.ContainsKey(rsSlope)) throw new UnexpectedResponseException();
+                return _slopeToPolarity[rsSlope];
             }
             set
             {
                 // An IVI polarity absent from the map is rejected before anything is written.
                 if (!_polarityToSlope.ContainsKey(value)) throw new ValueNotSupportedException(nameof(Polarity), value.ToString());
-                obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Glitch.Polarity = _polarityToSlope[value];
+                rsTrigger.Event[RepCapTriggerEvent.TrigA].Glitch.Polarity = _polarityToSlope[value];
             }
         }
 
@@ -450,7 +450,7 @@ namespace VelreFen.ObvoNo
         {
             get
             {
-                switch (obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Glitch.Range)
+                switch (rsTrigger.Event[RepCapTriggerEvent.TrigA].Glitch.Range)
                 {
                     // Shorter maps to LessThan and Longer maps to GreaterThan. Any other native
                     // range is unexpected.
@@ -461,14 +461,14 @@ namespace VelreFen.ObvoNo
             }
             set
             {
-                TriggerGlitchRange obvoNoTriggerGlitchRange;
+                TriggerGlitchRange rsTriggerGlitchRange;
                 switch (value)
                 {
-                    case GlitchCondition.LessThan: obvoNoTriggerGlitchRange = TriggerGlitchRange.Shorter; break;
-                    case GlitchCondition.GreaterThan: obvoNoTriggerGlitchRange = TriggerGlitchRange.Longer; break;
+                    case GlitchCondition.LessThan: rsTriggerGlitchRange = TriggerGlitchRange.Shorter; break;
+                    case GlitchCondition.GreaterThan: rsTriggerGlitchRange = TriggerGlitchRange.Longer; break;
                     default: throw new ValueNotSupportedException(nameof(Condition), value.ToString());
                 }
-                obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Glitch.Range = obvoNoTriggerGlitchRange;
+                rsTrigger.Event[RepCapTriggerEvent.TrigA].Glitch.Range = rsTriggerGlitchRange;
             }
         }
 
@@ -482,10 +482,10 @@ namespace VelreFen.ObvoNo
     internal class IviScopeTriggerRunt : IviScopeTriggerBase, IIviScopeTriggerRunt
     {
         /// <summary> Initializes a new instance of this class. </summary>
-        /// <param name="obvoNoTrigger"> A reference to the input trigger instance. </param>
+        /// <param name="rsTrigger"> A reference to the input trigger instance. </param>
         /// <param name="_core">     A reference to the core. </param>
-        public IviScopeTriggerRunt(IObvoNoTrigger obvoNoTrigger, IVINET.Internal.Core _core)
-            : base(obvoNoTrigger, _core)
+        public IviScopeTriggerRunt(IObvoNoTrigger rsTrigger, IVINET.Internal.Core _core)
+            : base(rsTrigger, _core)
         {
         }
 
@@ -502,7 +502,7 @@ namespace VelreFen.ObvoNo
             if (!_iviChanToTriggerSrc.ContainsKey(source)) throw new ValueNotSupportedException(nameof(source), source);
             // The source is written first because ThresholdLow and ThresholdHigh address the runt
             // limits of the channel named by the current source.
-            obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Source = _iviChanToTriggerSrc[source];
+            rsTrigger.Event[RepCapTriggerEvent.TrigA].Source = _iviChanToTriggerSrc[source];
             ThresholdLow = thresholdLow;
             ThresholdHigh = thresholdHigh;
             Polarity = polarity;
@@ -524,14 +524,14 @@ namespace VelreFen.ObvoNo
         {
             get
             {
-                Slope obvoNoSlope = obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Runt.Polarity;
-                if (!_slopeToPolarity.ContainsKey(obvoNoSlope)) throw new UnexpectedResponseException();
-                return _slopeToPolarity[obvoNoSlope];
+                Slope rsSlope = rsTrigger.Event[RepCapTriggerEvent.TrigA].Runt.Polarity;
+                if (!_slopeToPolarity.ContainsKey(rsSlope)) throw new UnexpectedResponseException();
+                return _slopeToPolarity[rsSlope];
             }
             set
             {
                 if (!_polarityToSlope.ContainsKey(value)) throw new ValueNotSupportedException(nameof(Polarity), value.ToString());
-                obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Runt.Polarity = _polarityToSlope[value];
+                rsTrigger.Event[RepCapTriggerEvent.TrigA].Runt.Polarity = _polarityToSlope[value];
             }
         }
 
@@ -540,16 +540,16 @@ namespace VelreFen.ObvoNo
         public double ThresholdHigh
         {
             // Runt limits are stored per channel and follow trigger A's current source.
-            get { return obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Runt.Channel[_triggerSrcToIviChan[TrigASource]].UpperLimit; }
-            set { obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Runt.Channel[_triggerSrcToIviChan[TrigASource]].UpperLimit = value; }
+            get { return rsTrigger.Event[RepCapTriggerEvent.TrigA].Runt.Channel[_triggerSrcToIviChan[TrigASource]].UpperLimit; }
+            set { rsTrigger.Event[RepCapTriggerEvent.TrigA].Runt.Channel[_triggerSrcToIviChan[TrigASource]].UpperLimit = value; }
         }
 
         /// <summary> Gets the threshold low. </summary>
         /// <value> The threshold low. </value>
         public double ThresholdLow
         {
-            get { return obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Runt.Channel[_triggerSrcToIviChan[TrigASource]].LowerLimit; }
-            set { obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Runt.Channel[_triggerSrcToIviChan[TrigASource]].LowerLimit = value; }
+            get { return rsTrigger.Event[RepCapTriggerEvent.TrigA].Runt.Channel[_triggerSrcToIviChan[TrigASource]].LowerLimit; }
+            set { rsTrigger.Event[RepCapTriggerEvent.TrigA].Runt.Channel[_triggerSrcToIviChan[TrigASource]].LowerLimit = value; }
         }
 
         #endregion
@@ -562,10 +562,10 @@ namespace VelreFen.ObvoNo
     internal class IviScopeTriggerTV : IviScopeTriggerBase, IIviScopeTriggerTV
     {
         /// <summary> Initializes a new instance of this class. </summary>
-        /// <param name="obvoNoTrigger"> A reference to the input trigger instance. </param>
+        /// <param name="rsTrigger"> A reference to the input trigger instance. </param>
         /// <param name="_core">     A reference to the core. </param>
-        public IviScopeTriggerTV(IObvoNoTrigger obvoNoTrigger, IVINET.Internal.Core _core)
-            : base(obvoNoTrigger, _core)
+        public IviScopeTriggerTV(IObvoNoTrigger rsTrigger, IVINET.Internal.Core _core)
+            : base(rsTrigger, _core)
         {
         }
 
@@ -642,10 +642,10 @@ namespace VelreFen.ObvoNo
     internal class IviScopeTriggerWidth : IviScopeTriggerBase, IIviScopeTriggerWidth
     {
         /// <summary> Initializes a new instance of this class. </summary>
-        /// <param name="obvoNoTrigger"> A reference to the input trigger instance. </param>
+        /// <param name="rsTrigger"> A reference to the input trigger instance. </param>
         /// <param name="_core">     A reference to the core. </param>
-        public IviScopeTriggerWidth(IObvoNoTrigger obvoNoTrigger, IVINET.Internal.Core _core)
-            : base(obvoNoTrigger, _core)
+        public IviScopeTriggerWidth(IObvoNoTrigger rsTrigger, IVINET.Internal.Core _core)
+            : base(rsTrigger, _core)
         {
         }
 
@@ -662,21 +662,21 @@ namespace VelreFen.ObvoNo
         public void Configure(string source, double level, PrecisionTimeSpan thresholdLow, PrecisionTimeSpan thresholdHigh, Polarity polarity, WidthCondition condition)
         {
             if (!_iviChanToTriggerSrc.ContainsKey(source)) throw new ValueNotSupportedException(nameof(source), source);
-            obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Source = _iviChanToTriggerSrc[source];
-            obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Channel[_triggerSrcToIviChan[TrigASource]].Level = level;
+            rsTrigger.Event[RepCapTriggerEvent.TrigA].Source = _iviChanToTriggerSrc[source];
+            rsTrigger.Event[RepCapTriggerEvent.TrigA].Channel[_triggerSrcToIviChan[TrigASource]].Level = level;
             // The instrument stores a width window as a centre width plus a half-span delta, not
             // as two edges, so the two IVI thresholds are folded into that form here. For a low of
             // 2 µs and a high of 6 µs, width is (6 + 2) / 2 = 4 µs and delta is |6 − 2| / 2 = 2
             // µs.
-            double obvoNoWidth = (thresholdHigh.TotalSeconds + thresholdLow.TotalSeconds) / 2;
+            double rsWidth = (thresholdHigh.TotalSeconds + thresholdLow.TotalSeconds) / 2;
             // Width and Delta are written directly rather than through ThresholdLow and
             // ThresholdHigh. Each of those setters rebuilds the other edge from the current Width
             // and Delta, which would still describe the old window at this point.
-            obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Width.Width = obvoNoWidth;
+            rsTrigger.Event[RepCapTriggerEvent.TrigA].Width.Width = rsWidth;
             // Math.Abs keeps delta non-negative, so thresholds passed in swapped order give the
             // same window: low 6 µs and high 2 µs still yield width 4 µs and delta 2 µs.
-            double obvoNoDelta = Math.Abs(thresholdHigh.TotalSeconds - thresholdLow.TotalSeconds) / 2;
-            obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Width.Delta = obvoNoDelta;
+            double rsDelta = Math.Abs(thresholdHigh.TotalSeconds - thresholdLow.TotalSeconds) / 2;
+            rsTrigger.Event[RepCapTriggerEvent.TrigA].Width.Delta = rsDelta;
             Polarity = polarity;
             Condition = condition;
         }
@@ -697,14 +697,14 @@ namespace VelreFen.ObvoNo
         {
             get
             {
-                Slope obvoNoSlope = obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Width.Polarity;
-                if (!_slopeToPolarity.ContainsKey(obvoNoSlope)) throw new UnexpectedResponseException();
-                return _slopeToPolarity[obvoNoSlope];
+                Slope rsSlope = rsTrigger.Event[RepCapTriggerEvent.TrigA].Width.Polarity;
+                if (!_slopeToPolarity.ContainsKey(rsSlope)) throw new UnexpectedResponseException();
+                return _slopeToPolarity[rsSlope];
             }
             set
             {
                 if (!_polarityToSlope.ContainsKey(value)) throw new ValueNotSupportedException(nameof(Polarity), value.ToString());
-                obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Width.Polarity = _polarityToSlope[value];
+                rsTrigger.Event[RepCapTriggerEvent.TrigA].Width.Polarity = _polarityToSlope[value];
             }
         }
 
@@ -717,7 +717,7 @@ namespace VelreFen.ObvoNo
 
             get
             {
-                switch (obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Width.Range)
+                switch (rsTrigger.Event[RepCapTriggerEvent.TrigA].Width.Range)
                 {
                     case TriggerWidthRange.Within:  return WidthCondition.Within;
                     case TriggerWidthRange.Outside: return WidthCondition.Outside;
@@ -726,14 +726,14 @@ namespace VelreFen.ObvoNo
             }
             set
             {
-                TriggerWidthRange obvoNoTriggerWidthRange;
+                TriggerWidthRange rsTriggerWidthRange;
                 switch (value)
                 {
-                    case WidthCondition.Within:  obvoNoTriggerWidthRange = TriggerWidthRange.Within; break;
-                    case WidthCondition.Outside: obvoNoTriggerWidthRange = TriggerWidthRange.Outside; break;
+                    case WidthCondition.Within:  rsTriggerWidthRange = TriggerWidthRange.Within; break;
+                    case WidthCondition.Outside: rsTriggerWidthRange = TriggerWidthRange.Outside; break;
                     default: throw new ValueNotSupportedException(nameof(Condition), value.ToString());
                 }
-                obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Width.Range = obvoNoTriggerWidthRange;
+                rsTrigger.Event[RepCapTriggerEvent.TrigA].Width.Range = rsTriggerWidthRange;
             }
         }
 
@@ -743,21 +743,21 @@ namespace VelreFen.ObvoNo
         {
             // Both edges are derived on every read, high as Width + Delta and low as Width −
             // Delta. For example, 4 µs ± 2 µs reads back as 6 µs and 2 µs.
-            get { return PrecisionTimeSpan.FromSeconds(obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Width.Width + obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Width.Delta); }
+            get { return PrecisionTimeSpan.FromSeconds(rsTrigger.Event[RepCapTriggerEvent.TrigA].Width.Width + rsTrigger.Event[RepCapTriggerEvent.TrigA].Width.Delta); }
             set
             {
                 // The low edge is not stored, so it is rebuilt from the current window before the
                 // new high edge is folded in. With width 4 µs and delta 2 µs the low edge is 2 µs.
                 // Setting high to 10 µs then gives width 6 µs and delta 4 µs, and the low edge
                 // stays at 2 µs.
-                double obvoNoThresholdLow = obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Width.Width - obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Width.Delta;
-                double obvoNoWidth = (value.TotalSeconds + obvoNoThresholdLow) / 2;
-                obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Width.Width = obvoNoWidth;
+                double rsThresholdLow = rsTrigger.Event[RepCapTriggerEvent.TrigA].Width.Width - rsTrigger.Event[RepCapTriggerEvent.TrigA].Width.Delta;
+                double rsWidth = (value.TotalSeconds + rsThresholdLow) / 2;
+                rsTrigger.Event[RepCapTriggerEvent.TrigA].Width.Width = rsWidth;
                 // Because of Math.Abs, a new high below the current low becomes the low edge. With
                 // low 2 µs, setting high to 1 µs gives width 1.5 µs and delta 0.5 µs, which reads
                 // back as low 1 µs and high 2 µs.
-                double obvoNoDelta = Math.Abs(value.TotalSeconds - obvoNoThresholdLow) / 2;
-                obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Width.Delta = obvoNoDelta;
+                double rsDelta = Math.Abs(value.TotalSeconds - rsThresholdLow) / 2;
+                rsTrigger.Event[RepCapTriggerEvent.TrigA].Width.Delta = rsDelta;
             }
         }
 
@@ -765,17 +765,17 @@ namespace VelreFen.ObvoNo
         /// <value> The threshold low. </value>
         public PrecisionTimeSpan ThresholdLow
         {
-            get { return PrecisionTimeSpan.FromSeconds(obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Width.Width - obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Width.Delta); }
+            get { return PrecisionTimeSpan.FromSeconds(rsTrigger.Event[RepCapTriggerEvent.TrigA].Width.Width - rsTrigger.Event[RepCapTriggerEvent.TrigA].Width.Delta); }
             set
             {
                 // This mirrors ThresholdHigh: the high edge is rebuilt from Width + Delta and kept
                 // while the low edge moves. With width 4 µs and delta 2 µs, setting low to 1 µs
                 // gives width 3.5 µs and delta 2.5 µs, so high stays at 6 µs.
-                double obvoNoThresholdHigh = obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Width.Width + obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Width.Delta;
-                double obvoNoWidth = (value.TotalSeconds + obvoNoThresholdHigh) / 2;
-                obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Width.Width = obvoNoWidth;
-                double obvoNoDelta = Math.Abs(value.TotalSeconds - obvoNoThresholdHigh) / 2;
-                obvoNoTrigger.Event[RepCapTriggerEvent.TrigA].Width.Delta = obvoNoDelta;
+                double rsThresholdHigh = rsTrigger.Event[RepCapTriggerEvent.TrigA].Width.Width + rsTrigger.Event[RepCapTriggerEvent.TrigA].Width.Delta;
+                double rsWidth = (value.TotalSeconds + rsThresholdHigh) / 2;
+                rsTrigger.Event[RepCapTriggerEvent.TrigA].Width.Width = rsWidth;
+                double rsDelta = Math.Abs(value.TotalSeconds - rsThresholdHigh) / 2;
+                rsTrigger.Event[RepCapTriggerEvent.TrigA].Width.Delta = rsDelta;
             }
         }
 

@@ -238,13 +238,13 @@ namespace VelreFen.ObvoNo
     {
         #region IviScopeAcquisition Class    
 
-        private readonly IObvoNoAcquisition obvoNoAcquisition;
-        private readonly IObvoNoHorizontal obvoNoHorizontal;
+        private readonly IObvoNoAcquisition rsAcquisition;
+        private readonly IObvoNoHorizontal rsHorizontal;
 
-        public IviScopeAcquisition(IObvoNoAcquisition obvoNoAcquisition, IObvoNoHorizontal obvoNoHorizontal)
+        public IviScopeAcquisition(IObvoNoAcquisition rsAcquisition, IObvoNoHorizontal rsHorizontal)
         {
-            this.obvoNoAcquisition = obvoNoAcquisition;
-            this.obvoNoHorizontal = obvoNoHorizontal;
+            this.rsAcquisition = rsAcquisition;
+            this.rsHorizontal = rsHorizontal;
         }
 
         /************************************* IIviScopeAcquisition Members *************************************/
@@ -267,9 +267,9 @@ namespace VelreFen.ObvoNo
                 // its ADC rate. In Auto mode the minimum sample rate is compared, and in Manual
                 // mode the fixed sample rate. Only above the ADC rate does the instrument's own
                 // interpolation setting decide the result.
-                if (obvoNoAcquisition.SampleRateMode == AcquisitionSampleRateMode.Auto && obvoNoAcquisition.MinimumSampleRate <= obvoNoAcquisition.ADCRate) { return Ivi.Scope.Interpolation.None; }
-                if (obvoNoAcquisition.SampleRateMode == AcquisitionSampleRateMode.Manual && obvoNoAcquisition.SampleRate <= obvoNoAcquisition.ADCRate) { return Ivi.Scope.Interpolation.None; }
-                switch (obvoNoAcquisition.Interpolation)
+                if (rsAcquisition.SampleRateMode == AcquisitionSampleRateMode.Auto && rsAcquisition.MinimumSampleRate <= rsAcquisition.ADCRate) { return Ivi.Scope.Interpolation.None; }
+                if (rsAcquisition.SampleRateMode == AcquisitionSampleRateMode.Manual && rsAcquisition.SampleRate <= rsAcquisition.ADCRate) { return Ivi.Scope.Interpolation.None; }
+                switch (rsAcquisition.Interpolation)
                 {
                     case AcquisitionInterpolation.Linear: return Ivi.Scope.Interpolation.Linear;
                     case AcquisitionInterpolation.Sinx: return Ivi.Scope.Interpolation.SineX;
@@ -286,16 +286,16 @@ namespace VelreFen.ObvoNo
                     // sample-rate mode is active, so no interpolated points are produced. The
                     // instrument's interpolation setting is left as it is, so the getter will
                     // report it again once the rate rises above the ADC rate.
-                    case Ivi.Scope.Interpolation.None: if (obvoNoAcquisition.SampleRateMode == AcquisitionSampleRateMode.Auto) { obvoNoAcquisition.MinimumSampleRate = obvoNoAcquisition.ADCRate; } if (obvoNoAcquisition.SampleRateMode == AcquisitionSampleRateMode.Manual) { obvoNoAcquisition.SampleRate = obvoNoAcquisition.ADCRate; } break;
-                    case Ivi.Scope.Interpolation.SineX: obvoNoAcquisition.Interpolation = AcquisitionInterpolation.Sinx; break;
-                    case Ivi.Scope.Interpolation.Linear: obvoNoAcquisition.Interpolation = AcquisitionInterpolation.Linear; break;
+                    case Ivi.Scope.Interpolation.None: if (rsAcquisition.SampleRateMode == AcquisitionSampleRateMode.Auto) { rsAcquisition.MinimumSampleRate = rsAcquisition.ADCRate; } if (rsAcquisition.SampleRateMode == AcquisitionSampleRateMode.Manual) { rsAcquisition.SampleRate = rsAcquisition.ADCRate; } break;
+                    case Ivi.Scope.Interpolation.SineX: rsAcquisition.Interpolation = AcquisitionInterpolation.Sinx; break;
+                    case Ivi.Scope.Interpolation.Linear: rsAcquisition.Interpolation = AcquisitionInterpolation.Linear; break;
                     // Other values are ignored without an exception.
                     default: break;
                 }
             }
         }
 
-        public int NumberOfAverages { get { return obvoNoAcquisition.NSingleAverageCount; } set { obvoNoAcquisition.NSingleAverageCount = value; } }
+        public int NumberOfAverages { get { return rsAcquisition.NSingleAverageCount; } set { rsAcquisition.NSingleAverageCount = value; } }
 
         /// <summary>
         /// Envelope count has no mapping here, so both accessors throw.
@@ -308,20 +308,20 @@ namespace VelreFen.ObvoNo
         /// rate needed to reach that count over the current timebase range, so it depends on the
         /// timebase range set beforehand.
         /// </summary>
-        public int NumberOfPointsMinimum { get { return (int) System.Math.Floor(obvoNoAcquisition.MinimumSampleRate * obvoNoHorizontal.TimebaseRange); } set { obvoNoAcquisition.SampleRateMode = AcquisitionSampleRateMode.Auto; obvoNoAcquisition.MinimumSampleRate = value / obvoNoHorizontal.TimebaseRange; } }
+        public int NumberOfPointsMinimum { get { return (int) System.Math.Floor(rsAcquisition.MinimumSampleRate * rsHorizontal.TimebaseRange); } set { rsAcquisition.SampleRateMode = AcquisitionSampleRateMode.Auto; rsAcquisition.MinimumSampleRate = value / rsHorizontal.TimebaseRange; } }
 
-        public int RecordLength { get { return obvoNoAcquisition.RecordLength; } }
+        public int RecordLength { get { return rsAcquisition.RecordLength; } }
 
         public Ivi.Scope.SampleMode SampleMode { get { throw new Ivi.Driver.OperationNotSupportedException(); } }
 
-        public double SampleRate { get { return obvoNoAcquisition.SampleRate; } }
+        public double SampleRate { get { return rsAcquisition.SampleRate; } }
 
         /// <summary>
         /// Start time is the horizontal position, in seconds.
         /// </summary>
-        public Ivi.Driver.PrecisionTimeSpan StartTime { get { return Ivi.Driver.PrecisionTimeSpan.FromSeconds(obvoNoHorizontal.Position); } set { obvoNoHorizontal.Position = value.TotalSeconds; } }
+        public Ivi.Driver.PrecisionTimeSpan StartTime { get { return Ivi.Driver.PrecisionTimeSpan.FromSeconds(rsHorizontal.Position); } set { rsHorizontal.Position = value.TotalSeconds; } }
 
-        public Ivi.Driver.PrecisionTimeSpan TimePerRecord { get { return Ivi.Driver.PrecisionTimeSpan.FromSeconds(obvoNoHorizontal.TimebaseRange); } set { obvoNoHorizontal.TimebaseRange = value.TotalSeconds; } }
+        public Ivi.Driver.PrecisionTimeSpan TimePerRecord { get { return Ivi.Driver.PrecisionTimeSpan.FromSeconds(rsHorizontal.TimebaseRange); } set { rsHorizontal.TimebaseRange = value.TotalSeconds; } }
 
         public Ivi.Scope.AcquisitionType Type
         {
@@ -330,8 +330,8 @@ namespace VelreFen.ObvoNo
                 // High definition is checked before the acquisition mode, so it overrides any
                 // mode. HighResolution is therefore returned even when the mode is Average or
                 // Envelope.
-                if (obvoNoAcquisition.HighDefinition.Enabled) { return Ivi.Scope.AcquisitionType.HighResolution; }
-                switch (obvoNoAcquisition.Mode)
+                if (rsAcquisition.HighDefinition.Enabled) { return Ivi.Scope.AcquisitionType.HighResolution; }
+                switch (rsAcquisition.Mode)
                 {
                     case AcquisitionMode.Sample: return Ivi.Scope.AcquisitionType.Normal;
                     case AcquisitionMode.PeakDetect: return Ivi.Scope.AcquisitionType.PeakDetect;
@@ -345,14 +345,14 @@ namespace VelreFen.ObvoNo
             {
                 switch (value)
                 {
-                    case Ivi.Scope.AcquisitionType.Normal: obvoNoAcquisition.HighDefinition.Enabled = false; obvoNoAcquisition.Mode = AcquisitionMode.Sample; break;
-                    case Ivi.Scope.AcquisitionType.PeakDetect: obvoNoAcquisition.HighDefinition.Enabled = false; obvoNoAcquisition.Mode = AcquisitionMode.PeakDetect; break;
-                    case Ivi.Scope.AcquisitionType.Envelope: obvoNoAcquisition.HighDefinition.Enabled = false; obvoNoAcquisition.Mode = AcquisitionMode.Envelope; break;
-                    case Ivi.Scope.AcquisitionType.Average: obvoNoAcquisition.HighDefinition.Enabled = false; obvoNoAcquisition.Mode = AcquisitionMode.Average; break;
+                    case Ivi.Scope.AcquisitionType.Normal: rsAcquisition.HighDefinition.Enabled = false; rsAcquisition.Mode = AcquisitionMode.Sample; break;
+                    case Ivi.Scope.AcquisitionType.PeakDetect: rsAcquisition.HighDefinition.Enabled = false; rsAcquisition.Mode = AcquisitionMode.PeakDetect; break;
+                    case Ivi.Scope.AcquisitionType.Envelope: rsAcquisition.HighDefinition.Enabled = false; rsAcquisition.Mode = AcquisitionMode.Envelope; break;
+                    case Ivi.Scope.AcquisitionType.Average: rsAcquisition.HighDefinition.Enabled = false; rsAcquisition.Mode = AcquisitionMode.Average; break;
                     // HighResolution is expressed as Sample mode plus high definition. The other
                     // types switch high definition off, so it does not stay enabled after a later
                     // change of type.
-                    case Ivi.Scope.AcquisitionType.HighResolution: obvoNoAcquisition.Mode = AcquisitionMode.Sample; obvoNoAcquisition.HighDefinition.Enabled = true; break;
+                    case Ivi.Scope.AcquisitionType.HighResolution: rsAcquisition.Mode = AcquisitionMode.Sample; rsAcquisition.HighDefinition.Enabled = true; break;
                     default: throw new Ivi.Driver.ValueNotSupportedException("Type", value.ToString());
                 }
             }
@@ -407,15 +407,15 @@ namespace VelreFen.ObvoNo
         public IviScopeChannel(IObvoNo obvoNo, IObvoNoVertical vertical, IObvoNoVerticalProbe probe, Ivi.Scope.IIviScopeAcquisition acquisition)
         {
             this.obvoNo = obvoNo;
-            this.obvoNoVertical = vertical;
+            this.rsVertical = vertical;
             this.iviAcquisition = acquisition;
-            this.obvoNoProbe = probe;
+            this.rsProbe = probe;
         }
 
         private Ivi.Scope.IIviScopeChannelMeasurement _iviScopeChannelMeasurement;
         private readonly IObvoNo obvoNo;
-        private readonly IObvoNoVertical obvoNoVertical;
-        private readonly IObvoNoVerticalProbe obvoNoProbe;
+        private readonly IObvoNoVertical rsVertical;
+        private readonly IObvoNoVerticalProbe rsProbe;
         private readonly Ivi.Scope.IIviScopeAcquisition iviAcquisition;
 
         /*********************************** IIviScopeChannel Members ***********************************/
@@ -454,7 +454,7 @@ namespace VelreFen.ObvoNo
         {
             get
             {
-                switch (obvoNoVertical.Coupling)
+                switch (rsVertical.Coupling)
                 {
                     case VerticalCoupling.AC: return Ivi.Scope.VerticalCoupling.AC;
                     case VerticalCoupling.DC: return Ivi.Scope.VerticalCoupling.DC;
@@ -465,8 +465,8 @@ namespace VelreFen.ObvoNo
             {
                 switch (value)
                 {
-                    case Ivi.Scope.VerticalCoupling.AC: obvoNoVertical.Coupling = VerticalCoupling.AC; break;
-                    case Ivi.Scope.VerticalCoupling.DC: obvoNoVertical.Coupling = VerticalCoupling.DC; break;
+                    case Ivi.Scope.VerticalCoupling.AC: rsVertical.Coupling = VerticalCoupling.AC; break;
+                    case Ivi.Scope.VerticalCoupling.DC: rsVertical.Coupling = VerticalCoupling.DC; break;
                     default: throw new Ivi.Driver.ValueNotSupportedException("Coupling", value.ToString());
                 }
             }
@@ -475,13 +475,13 @@ namespace VelreFen.ObvoNo
         /// <summary>
         /// Channel enable is mapped onto whether the channel is shown.
         /// </summary>
-        public bool Enabled { get { return obvoNoVertical.ShowChannel; } set { obvoNoVertical.ShowChannel = value; } }
+        public bool Enabled { get { return rsVertical.ShowChannel; } set { rsVertical.ShowChannel = value; } }
 
         public double InputFrequencyMaximum
         {
             get
             {
-                switch (obvoNoVertical.Bandwidth)
+                switch (rsVertical.Bandwidth)
                 {
                     case VerticalBandwidth.B20: return 20E6;
                     case VerticalBandwidth.B50: return 50E6;
@@ -503,46 +503,46 @@ namespace VelreFen.ObvoNo
                 // The requested frequency is rounded up to the smallest bandwidth limit that is
                 // not below it. For example, 120e6 selects B200, and the getter then reads back
                 // 200e6. Anything above 1.5e9 selects Full.
-                if (value <= 20E6) { obvoNoVertical.Bandwidth = VerticalBandwidth.B20; return; }
-                if (value <= 50E6) { obvoNoVertical.Bandwidth = VerticalBandwidth.B50; return; }
-                if (value <= 100E6) { obvoNoVertical.Bandwidth = VerticalBandwidth.B100; return; }
-                if (value <= 200E6) { obvoNoVertical.Bandwidth = VerticalBandwidth.B200; return; }
-                if (value <= 350E6) { obvoNoVertical.Bandwidth = VerticalBandwidth.B350; return; }
-                if (value <= 500E6) { obvoNoVertical.Bandwidth = VerticalBandwidth.B500; return; }
-                if (value <= 700E6) { obvoNoVertical.Bandwidth = VerticalBandwidth.B700; return; }
-                if (value <= 1000E6) { obvoNoVertical.Bandwidth = VerticalBandwidth.B1g; return; }
-                if (value <= 1500E6) { obvoNoVertical.Bandwidth = VerticalBandwidth.B1g5; return; }
-                obvoNoVertical.Bandwidth = VerticalBandwidth.Full; return;
+                if (value <= 20E6) { rsVertical.Bandwidth = VerticalBandwidth.B20; return; }
+                if (value <= 50E6) { rsVertical.Bandwidth = VerticalBandwidth.B50; return; }
+                if (value <= 100E6) { rsVertical.Bandwidth = VerticalBandwidth.B100; return; }
+                if (value <= 200E6) { rsVertical.Bandwidth = VerticalBandwidth.B200; return; }
+                if (value <= 350E6) { rsVertical.Bandwidth = VerticalBandwidth.B350; return; }
+                if (value <= 500E6) { rsVertical.Bandwidth = VerticalBandwidth.B500; return; }
+                if (value <= 700E6) { rsVertical.Bandwidth = VerticalBandwidth.B700; return; }
+                if (value <= 1000E6) { rsVertical.Bandwidth = VerticalBandwidth.B1g; return; }
+                if (value <= 1500E6) { rsVertical.Bandwidth = VerticalBandwidth.B1g5; return; }
+                rsVertical.Bandwidth = VerticalBandwidth.Full; return;
             }
         }
 
         /// <summary>
         /// Input impedance is mapped onto the impedance the instrument uses for power calculations.
         /// </summary>
-        public double InputImpedance { get { return obvoNoVertical.PowerCalculationImpedance; } set { obvoNoVertical.PowerCalculationImpedance = value; } }
+        public double InputImpedance { get { return rsVertical.PowerCalculationImpedance; } set { rsVertical.PowerCalculationImpedance = value; } }
 
-        public double Offset { get { return obvoNoVertical.Offset; } set { obvoNoVertical.Offset = value; } }
+        public double Offset { get { return rsVertical.Offset; } set { rsVertical.Offset = value; } }
 
         /// <summary>
         /// A probe named "User Defined" uses the manual attenuation, and any other probe uses the
         /// auto-detected value. The setter always writes the manual attenuation, whatever probe is
         /// present.
         /// </summary>
-        public double ProbeAttenuation { get { if (obvoNoProbe.ProbeName == "User Defined") { return obvoNoProbe.ManualAttenuation; } else { return obvoNoProbe.AutoAttenuation; } } set { obvoNoProbe.ManualAttenuation = value; } }
+        public double ProbeAttenuation { get { if (rsProbe.ProbeName == "User Defined") { return rsProbe.ManualAttenuation; } else { return rsProbe.AutoAttenuation; } } set { rsProbe.ManualAttenuation = value; } }
 
         /// <summary>
         /// Auto attenuation is inferred from the probe name and cannot be set. The setter always
         /// throws.
         /// </summary>
-        public bool ProbeAttenuationAuto { get { return obvoNoProbe.ProbeName != "User Defined"; } set { throw new Ivi.Driver.OperationNotSupportedException(); } }
+        public bool ProbeAttenuationAuto { get { return rsProbe.ProbeName != "User Defined"; } set { throw new Ivi.Driver.OperationNotSupportedException(); } }
 
         /// <summary>
         /// Range covers ten vertical divisions. For example, a scale of 0.5 V per division gives a
         /// range of 5 V, and setting a range of 2 V writes 0.2 V per division.
         /// </summary>
-        public double Range { get { return obvoNoVertical.Scale * 10; } set { obvoNoVertical.Scale = value / 10; } }
+        public double Range { get { return rsVertical.Scale * 10; } set { rsVertical.Scale = value / 10; } }
 
-        public string Name { get { return obvoNoVertical.Name; } }
+        public string Name { get { return rsVertical.Name; } }
 
         #endregion // IviScopeChannel Class
     }

@@ -49,10 +49,10 @@ namespace VelreFen.WelvoRa
 	internal class IviDmmAdvanced : Ivi.Dmm.IIviDmmAdvanced
 	{
         #region IIviDmmAdvanced Members
-        IWelvoRaAdvanced _welvoRaAdvanced;
-        public IviDmmAdvanced(IWelvoRaAdvanced welvoRaAdvanced)
+        IWelvoRaAdvanced _rsAdvanced;
+        public IviDmmAdvanced(IWelvoRaAdvanced rsAdvanced)
         {
-            _welvoRaAdvanced = welvoRaAdvanced;
+            _rsAdvanced = rsAdvanced;
         }
 
 
@@ -92,10 +92,10 @@ namespace VelreFen.WelvoRa
 	{
        
         #region IIviDmmFrequency Members
-        IWelvoRaFrequency _welvoRaFrequency;
-        public IviDmmFrequency(IWelvoRaFrequency welvoRaFrequency)
+        IWelvoRaFrequency _rsFrequency;
+        public IviDmmFrequency(IWelvoRaFrequency rsFrequency)
         {
-            _welvoRaFrequency = welvoRaFrequency;
+            _rsFrequency = rsFrequency;
         }
 
 		/// <summary>
@@ -110,8 +110,8 @@ namespace VelreFen.WelvoRa
 
 		public double VoltageRange
 		{
-			get { return _welvoRaFrequency.FreqVoltageRange; }
-			set { _welvoRaFrequency.FreqVoltageRange = value; }
+			get { return _rsFrequency.FreqVoltageRange; }
+			set { _rsFrequency.FreqVoltageRange = value; }
 		}
 		#endregion
 	}
@@ -123,10 +123,10 @@ namespace VelreFen.WelvoRa
 	internal class IviDmmMeasurement : Ivi.Dmm.IIviDmmMeasurement
 	{
         #region IIviDmmMeasurement Members
-        private IWelvoRaMeasurement _welvoRaMeasurement;
-        public IviDmmMeasurement(IWelvoRaMeasurement welvoRaMeasurement)
+        private IWelvoRaMeasurement _rsMeasurement;
+        public IviDmmMeasurement(IWelvoRaMeasurement rsMeasurement)
         {
-            _welvoRaMeasurement = welvoRaMeasurement;
+            _rsMeasurement = rsMeasurement;
         }
 
 		public void Abort()
@@ -139,7 +139,7 @@ namespace VelreFen.WelvoRa
 		/// </summary>
 		public double Fetch(Ivi.Driver.PrecisionTimeSpan maximumTime)
 		{
-			return _welvoRaMeasurement.Fetch(maximumTime)[0];
+			return _rsMeasurement.Fetch(maximumTime)[0];
 		}
 
 		/// <summary>
@@ -150,7 +150,7 @@ namespace VelreFen.WelvoRa
 		public double[] FetchMultiPoint(Ivi.Driver.PrecisionTimeSpan maximumTime,int numberOfMeasurements)
 		{
             double[] mesures = new double[numberOfMeasurements];
-            System.Array.Copy(_welvoRaMeasurement.Fetch(maximumTime), mesures, numberOfMeasurements);
+            System.Array.Copy(_rsMeasurement.Fetch(maximumTime), mesures, numberOfMeasurements);
             return mesures;
 		}
 
@@ -159,28 +159,28 @@ namespace VelreFen.WelvoRa
 		/// </summary>
 		public double[] FetchMultiPoint(Ivi.Driver.PrecisionTimeSpan maximumTime)
 		{
-			return _welvoRaMeasurement.Fetch(maximumTime);
+			return _rsMeasurement.Fetch(maximumTime);
 			
 		}
 
 		public void Initiate()
 		{
-            _welvoRaMeasurement.Initiate();
+            _rsMeasurement.Initiate();
 		}
 
 		public bool IsOutOfRange(double measurementValue)
 		{
-            return _welvoRaMeasurement.IsOutOfRange(measurementValue);
+            return _rsMeasurement.IsOutOfRange(measurementValue);
 		}
 
 		public bool IsOverRange(double measurementValue)
 		{
-            return _welvoRaMeasurement.IsOverRange(measurementValue);
+            return _rsMeasurement.IsOverRange(measurementValue);
 		}
 
 		public bool IsUnderRange(double measurementValue)
 		{
-            return _welvoRaMeasurement.IsUnderRange(measurementValue);
+            return _rsMeasurement.IsUnderRange(measurementValue);
 		}
 
 		/// <summary>
@@ -189,7 +189,7 @@ namespace VelreFen.WelvoRa
 		/// </summary>
 		public double Read(Ivi.Driver.PrecisionTimeSpan maximumTime)
 		{
-            return _welvoRaMeasurement.Read(maximumTime)[0];
+            return _rsMeasurement.Read(maximumTime)[0];
 		}
 
 		/// <summary>
@@ -199,18 +199,18 @@ namespace VelreFen.WelvoRa
 		public double[] ReadMultiPoint(Ivi.Driver.PrecisionTimeSpan maximumTime,int numberOfMeasurements)
 		{
 			double[] mesures = new double[numberOfMeasurements];
-			System.Array.Copy(_welvoRaMeasurement.Read(maximumTime),mesures,numberOfMeasurements);
+			System.Array.Copy(_rsMeasurement.Read(maximumTime),mesures,numberOfMeasurements);
 			return mesures;
 		}
 
 		public double[] ReadMultiPoint(Ivi.Driver.PrecisionTimeSpan maximumTime)
 		{
-			return _welvoRaMeasurement.Read(maximumTime);
+			return _rsMeasurement.Read(maximumTime);
 		}
 
 		public void SendSoftwareTrigger()
 		{
-			_welvoRaMeasurement.SendSoftwareTrigger();
+			_rsMeasurement.SendSoftwareTrigger();
 		}
 	
 		#endregion
@@ -227,7 +227,7 @@ namespace VelreFen.WelvoRa
         /// Internal so that IviDmmRtd can reach the native temperature object when it sends its
         /// configuration.
         /// </summary>
-        internal IWelvoRaTemperature _welvoRaTemperature;
+        internal IWelvoRaTemperature _rsTemperature;
         IviDmmRtd _iviDmmRtd=null;
         /// <summary>
         /// Held only in this adapter and never sent to the instrument by itself. Its default is the
@@ -235,9 +235,9 @@ namespace VelreFen.WelvoRa
         /// </summary>
         Ivi.Dmm.TransducerType _transducerType;
 
-        public IviDmmTemperature(IWelvoRaTemperature welvoRaTemperature)
+        public IviDmmTemperature(IWelvoRaTemperature rsTemperature)
         {
-            _welvoRaTemperature = welvoRaTemperature;
+            _rsTemperature = rsTemperature;
         }
 
         /// <summary>
@@ -325,7 +325,7 @@ namespace VelreFen.WelvoRa
 			else
 				transducerType = TransducerType.FourWireRtd;
 
-            _iviTemperature._welvoRaTemperature.Configure(transducerType, sensorType);
+            _iviTemperature._rsTemperature.Configure(transducerType, sensorType);
 
 		}
 
@@ -343,10 +343,10 @@ namespace VelreFen.WelvoRa
 	internal class IviDmmTrigger : Ivi.Dmm.IIviDmmTrigger
 	{
         #region IIviDmmTrigger Members
-        private IWelvoRaTrigger _welvoRaTrigger;
-        public IviDmmTrigger(IWelvoRaTrigger welvoRaTrigger)
+        private IWelvoRaTrigger _rsTrigger;
+        public IviDmmTrigger(IWelvoRaTrigger rsTrigger)
         {
-            _welvoRaTrigger = welvoRaTrigger;
+            _rsTrigger = rsTrigger;
         }
 
 		/// <summary>

@@ -70,23 +70,23 @@ namespace VelreFen.CalteTro
                 // The value is read from a single channel's trigger, while the setter may write
                 // the base-unit trigger instead. The two are therefore not guaranteed to
                 // round-trip through the same node.
-                var calteTroSource = _calteTro.Channel[selChannel].Trigger.Source;
+                var rsSrc = _calteTro.Channel[selChannel].Trigger.Source;
                 // Maps the driver enum back to the command string held in the discrete range table
                 // of attribute 199. The setter uses the same table in the opposite direction.
-                return at.RangeTableDiscrete.GetCmdString(calteTroSource);
+                return at.RangeTableDiscrete.GetCmdString(rsSrc);
             }
             set
             {
                 var at = _core.Ex.GetAttributeById(199L);
                 // The string is turned into a driver enum through the same range table the getter
                 // uses. Only strings listed in that table can be converted.
-                var calteTroSource = (TriggerSource)at.RangeTableDiscrete.GetEnumValue(value);
+                var rsValue = (TriggerSource)at.RangeTableDiscrete.GetEnumValue(value);
                 // A base unit takes the trigger source at instrument level; any other
                 // configuration writes it to CH1 only.
                 if(_core.Ex.IsBaseUnit())
-                    _calteTro.Trigger.Source = calteTroSource;
+                    _calteTro.Trigger.Source = rsValue;
                 else
-                    _calteTro.Channel["CH1"].Trigger.Source = calteTroSource;
+                    _calteTro.Channel["CH1"].Trigger.Source = rsValue;
             }
         }
     }
@@ -180,20 +180,20 @@ namespace VelreFen.CalteTro
             }
             set
             {
-                Slope calteTroSlope;
+                Slope rsValue;
                 switch(value) {
                     case IVI.Slope.Positive:
-                        calteTroSlope = VelreFen.CalteTro.Slope.Positive;
+                        rsValue = VelreFen.CalteTro.Slope.Positive;
                         break;
                     case IVI.Slope.Negative:
-                        calteTroSlope = VelreFen.CalteTro.Slope.Negative;
+                        rsValue = VelreFen.CalteTro.Slope.Negative;
                         break;
                     default:
                         // Only Positive and Negative are accepted. Any other value is rejected
                         // before the instrument is written.
                         throw new ValueNotSupportedException("Slope", value.ToString());
                 }
-                _calteTro.Channel[_selectedChannel].Trigger.Slope = calteTroSlope;
+                _calteTro.Channel[_selectedChannel].Trigger.Slope = rsValue;
             }
         }
 

@@ -19,7 +19,7 @@ namespace VelreFen.CalteTro
     {
         private readonly List<IviPwrMeterChannel> _channels;
         private readonly ICalteTro _calteTro;
-        private readonly ICalteTroChannels _calteTroChannels;
+        private readonly ICalteTroChannels _rsChannels;
         private readonly CoreEx _coreEx;
         private readonly Core _core;
 
@@ -34,7 +34,7 @@ namespace VelreFen.CalteTro
             // collection.
             _channels = new List<IviPwrMeterChannel>(channelList);
             _calteTro = calteTro;
-            _calteTroChannels = calteTro.Channels;
+            _rsChannels = calteTro.Channels;
         }
 
         // Implementation of IIviPwrMeterChannelCollection.
@@ -96,19 +96,19 @@ namespace VelreFen.CalteTro
 
             set
             {
-                VelreFen.CalteTro.Units calteTroUnit;
+                VelreFen.CalteTro.Units rsUnit;
                 switch (value)
                 {
                     case Ivi.PwrMeter.Units.Dbm:
-                        calteTroUnit = VelreFen.CalteTro.Units.dBm;
+                        rsUnit = VelreFen.CalteTro.Units.dBm;
                         break;
 
                     case Ivi.PwrMeter.Units.DbuV:
-                        calteTroUnit = VelreFen.CalteTro.Units.dBuV;
+                        rsUnit = VelreFen.CalteTro.Units.dBuV;
                         break;
 
                     case Ivi.PwrMeter.Units.Watts:
-                        calteTroUnit = VelreFen.CalteTro.Units.W;
+                        rsUnit = VelreFen.CalteTro.Units.W;
                         break;
 
                     default:
@@ -117,12 +117,12 @@ namespace VelreFen.CalteTro
 
                 // BL1 is always written. BL2 to BL4 are written only on a base unit, where the
                 // extra sensors exist.
-                _calteTro.Measurement.Block["BL1"].Units = calteTroUnit;
+                _calteTro.Measurement.Block["BL1"].Units = rsUnit;
                 if (_coreEx.IsBaseUnit() == true)
                 {
-                    _calteTro.Measurement.Block["BL2"].Units = calteTroUnit;
-                    _calteTro.Measurement.Block["BL3"].Units = calteTroUnit;
-                    _calteTro.Measurement.Block["BL4"].Units = calteTroUnit;
+                    _calteTro.Measurement.Block["BL2"].Units = rsUnit;
+                    _calteTro.Measurement.Block["BL3"].Units = rsUnit;
+                    _calteTro.Measurement.Block["BL4"].Units = rsUnit;
                 }
             }
         }
@@ -131,7 +131,7 @@ namespace VelreFen.CalteTro
         {
             // A base unit zeroes all sensors in one call. Any other unit zeroes only CH1.
             if (_coreEx.IsBaseUnit() == true)
-                _calteTroChannels.ZeroAll();
+                _rsChannels.ZeroAll();
             else
                 _calteTro.Channel["CH1"].Zero();
         }
@@ -184,17 +184,17 @@ namespace VelreFen.CalteTro
     [EditorBrowsable(EditorBrowsableState.Never)]
     internal class IviPwrMeterChannel : IIviPwrMeterChannel
     {
-        private readonly ICalteTroChannel _calteTroChannel;
+        private readonly ICalteTroChannel _rsChannel;
         private IIviPwrMeterAveraging _iviPwrMeterAveraging = null;
         private IIviPwrMeterDutyCycleCorrection _iviPwrMeterDutyCycleCorrection = null;
         private IIviPwrMeterRange _iviPwrMeterRange = null;
         private readonly CoreEx _coreEx;
 
         // Construction.
-        public IviPwrMeterChannel(Core core, ICalteTroChannel calteTroChannel)
+        public IviPwrMeterChannel(Core core, ICalteTroChannel rsChannel)
         {
             _coreEx = core.Ex;
-            _calteTroChannel = calteTroChannel;
+            _rsChannel = rsChannel;
         }
 
         // Implementation of IIviPwrMeterChannel.
@@ -202,25 +202,25 @@ namespace VelreFen.CalteTro
         {
             get
             {
-                return _iviPwrMeterAveraging ?? (_iviPwrMeterAveraging = new IviPwrMeterAveraging(_calteTroChannel.Averaging));
+                return _iviPwrMeterAveraging ?? (_iviPwrMeterAveraging = new IviPwrMeterAveraging(_rsChannel.Averaging));
             }
         }
 
         public void Calibrate()
         {
-            _calteTroChannel.Calibration.Test();
+            _rsChannel.Calibration.Test();
         }
 
         public double CorrectionFrequency
         {
             get 
             {
-                return _calteTroChannel.Frequency;
+                return _rsChannel.Frequency;
             }
 
             set 
             {
-                _calteTroChannel.Frequency = value;
+                _rsChannel.Frequency = value;
             }
         }
 
@@ -228,7 +228,7 @@ namespace VelreFen.CalteTro
         {
             get
             {
-                return _iviPwrMeterDutyCycleCorrection ?? (_iviPwrMeterDutyCycleCorrection = new IviPwrMeterDutyCycleCorrection(_calteTroChannel.Corrections.DutyCycle));
+                return _iviPwrMeterDutyCycleCorrection ?? (_iviPwrMeterDutyCycleCorrection = new IviPwrMeterDutyCycleCorrection(_rsChannel.Corrections.DutyCycle));
             }
         }
 
@@ -244,7 +244,7 @@ namespace VelreFen.CalteTro
                 _coreEx.GetBaseUnitSensorsPresence(out sensor1, out sensor2, out sensor3, out sensor4);
                 // The channel's repeated-capability value is parsed as its 1-based index, for
                 // example "3" gives 3.
-                int channelIndex = RsDrvFormat.ToInt32(_coreEx.RepCapManager.CollectRCItems(_calteTroChannel).GetItemByName(_calteTroChannel.RepCapName, true).Value, null);
+                int channelIndex = RsDrvFormat.ToInt32(_coreEx.RepCapManager.CollectRCItems(_rsChannel).GetItemByName(_rsChannel.RepCapName, true).Value, null);
                 switch (channelIndex)
                 {
                     case 1:
@@ -277,7 +277,7 @@ namespace VelreFen.CalteTro
                     return OperationState.Complete;
                 
                 int reg = _coreEx.IO.QueryInt32("STAT:OPER:MEAS:COND?");
-                int channelIndex = RsDrvFormat.ToInt32(_coreEx.RepCapManager.CollectRCItems(_calteTroChannel).GetItemByName(_calteTroChannel.RepCapName, true).Value, null);
+                int channelIndex = RsDrvFormat.ToInt32(_coreEx.RepCapManager.CollectRCItems(_rsChannel).GetItemByName(_rsChannel.RepCapName, true).Value, null);
                 int bit;
                 // The bit is 2 raised to the channel index: channel 1 gives 2 (0x02) and channel 4
                 // gives 16 (0x10). This matches the bits used for calibration.
@@ -314,17 +314,17 @@ namespace VelreFen.CalteTro
         {
             get 
             {
-                return _calteTroChannel.Corrections.Offset.Value;
+                return _rsChannel.Corrections.Offset.Value;
             }
 
             set 
             {
                 // Offset correction is switched on before the value is written, so the new offset
                 // takes effect.
-                if (_calteTroChannel.Corrections.Offset.Enabled == false)
-                    _calteTroChannel.Corrections.Offset.Enabled = true;
+                if (_rsChannel.Corrections.Offset.Enabled == false)
+                    _rsChannel.Corrections.Offset.Enabled = true;
 
-                _calteTroChannel.Corrections.Offset.Value = value;
+                _rsChannel.Corrections.Offset.Value = value;
             }
         }
 
@@ -334,31 +334,31 @@ namespace VelreFen.CalteTro
             {
                 // The range wrapper resolves its limit block once, when it is constructed, and is
                 // then reused.
-                return _iviPwrMeterRange ?? (_iviPwrMeterRange = new IviPwrMeterRange(_coreEx, _calteTroChannel));
+                return _iviPwrMeterRange ?? (_iviPwrMeterRange = new IviPwrMeterRange(_coreEx, _rsChannel));
             }
         }
 
         public void Zero()
         {
-            _calteTroChannel.Zero();
+            _rsChannel.Zero();
         }
 
         // Implementation of IIviPwrMeterChannel through IIviDriverRepeatedCapabilityIdentification.
         public string Name
         {
-            get { return _calteTroChannel.Name; }
+            get { return _rsChannel.Name; }
         }
     }
 
     [EditorBrowsable(EditorBrowsableState.Never)] 
     internal class IviPwrMeterAveraging : IIviPwrMeterAveraging
     {
-        private readonly ICalteTroChannelAveraging _calteTroAveraging;
+        private readonly ICalteTroChannelAveraging _rsAveraging;
 
         // Construction.
-        public IviPwrMeterAveraging(ICalteTroChannelAveraging calteTroAveraging)
+        public IviPwrMeterAveraging(ICalteTroChannelAveraging rsAveraging)
         {
-            _calteTroAveraging = calteTroAveraging;
+            _rsAveraging = rsAveraging;
         }
 
         // Implementation of IIviPwrMeterAveraging.
@@ -366,11 +366,11 @@ namespace VelreFen.CalteTro
         {
             get
             {
-                return _calteTroAveraging.Count;
+                return _rsAveraging.Count;
             }
             set 
             {
-                _calteTroAveraging.Count = value;
+                _rsAveraging.Count = value;
             }
         }
 
@@ -378,12 +378,12 @@ namespace VelreFen.CalteTro
         {
             get
             {
-                return _calteTroAveraging.CountAuto;
+                return _rsAveraging.CountAuto;
             }
 
             set
             {
-                _calteTroAveraging.CountAuto = value;
+                _rsAveraging.CountAuto = value;
             }
         }
     }
@@ -391,11 +391,11 @@ namespace VelreFen.CalteTro
     [EditorBrowsable(EditorBrowsableState.Never)] 
     internal class IviPwrMeterDutyCycleCorrection : IIviPwrMeterDutyCycleCorrection
     {
-        private readonly ICalteTroChannelCorrectionsDutyCycle _calteTroDutyCycle;
+        private readonly ICalteTroChannelCorrectionsDutyCycle _rsCorrDCycle;
 
-        public IviPwrMeterDutyCycleCorrection(ICalteTroChannelCorrectionsDutyCycle calteTroDutyCycle)
+        public IviPwrMeterDutyCycleCorrection(ICalteTroChannelCorrectionsDutyCycle rsCorrDCycle)
         {
-            _calteTroDutyCycle = calteTroDutyCycle;
+            _rsCorrDCycle = rsCorrDCycle;
         }
 
         // Implementation of IIviPwrMeterDutyCycleCorrection.
@@ -408,14 +408,14 @@ namespace VelreFen.CalteTro
 
         public bool Enabled
         {
-            get { return _calteTroDutyCycle.Enabled; }
-            set { _calteTroDutyCycle.Enabled = value; }
+            get { return _rsCorrDCycle.Enabled; }
+            set { _rsCorrDCycle.Enabled = value; }
         }
 
         public double Value
         {
-            get { return _calteTroDutyCycle.Value; }
-            set { _calteTroDutyCycle.Value = value; }
+            get { return _rsCorrDCycle.Value; }
+            set { _rsCorrDCycle.Value = value; }
         }
     }
 
@@ -426,26 +426,26 @@ namespace VelreFen.CalteTro
     [EditorBrowsable(EditorBrowsableState.Never)]
     internal class IviPwrMeterRange : IIviPwrMeterRange
     {
-        private readonly ICalteTroChannelRange _calteTroChannelRange;
-        private readonly ICalteTroMeasurementBlockLimits _calteTroLimits;
+        private readonly ICalteTroChannelRange _rsChannelRange;
+        private readonly ICalteTroMeasurementBlockLimits _rsLimit;
         private readonly Core _core;
 
         // Construction.
-        public IviPwrMeterRange(Core core, ICalteTroChannel calteTroChannel)
+        public IviPwrMeterRange(Core core, ICalteTroChannel rsChannel)
         {
             _core = core;
-            _calteTroChannelRange = calteTroChannel.Range;
+            _rsChannelRange = rsChannel.Range;
             // The block name comes from the channel's repeated-capability value, for example "2"
             // gives "BL2".
-            string blockName = String.Format(CultureInfo.InvariantCulture, "BL{0}", _core.RepCapManager.CollectRCItems(_calteTroChannelRange).GetItemByName(calteTroChannel.RepCapName, true).Value);
+            string blockName = String.Format(CultureInfo.InvariantCulture, "BL{0}", _core.RepCapManager.CollectRCItems(_rsChannelRange).GetItemByName(rsChannel.RepCapName, true).Value);
             // The channel's Parent must be the driver root, or this cast throws.
-            _calteTroLimits = ((ICalteTro)calteTroChannel.Parent).Measurement.Block[blockName].Limits;
+            _rsLimit = ((ICalteTro)rsChannel.Parent).Measurement.Block[blockName].Limits;
         }
 
         public Boolean Auto
         {
-            get { return _calteTroChannelRange.Auto; }
-            set { _calteTroChannelRange.Auto = value; }
+            get { return _rsChannelRange.Auto; }
+            set { _rsChannelRange.Auto = value; }
         }
 
         public void Configure(Boolean rangeAuto)
@@ -468,8 +468,8 @@ namespace VelreFen.CalteTro
 
                 // A disabled lower limit reads as negative infinity, which is the same value the
                 // setter takes to disable it, so the value round-trips.
-                if (_calteTroLimits.Lower.Enabled == true)
-                    return _calteTroLimits.Lower.Value;
+                if (_rsLimit.Lower.Enabled == true)
+                    return _rsLimit.Lower.Value;
                   
                 return Double.NegativeInfinity;
             }
@@ -482,11 +482,11 @@ namespace VelreFen.CalteTro
                 // Negative infinity switches the lower limit off and leaves its stored value
                 // untouched. Any other value enables the limit first and then stores it.
                 if (Double.IsNegativeInfinity(value) == true)
-                    _calteTroLimits.Lower.Enabled = false;
+                    _rsLimit.Lower.Enabled = false;
                 else
                 {
-                    _calteTroLimits.Lower.Enabled = true;
-                    _calteTroLimits.Lower.Value = value;
+                    _rsLimit.Lower.Enabled = true;
+                    _rsLimit.Lower.Value = value;
                 }
             }
         }
@@ -499,8 +499,8 @@ namespace VelreFen.CalteTro
                     throw new OperationNotSupportedException("Supported only on NRP2 base unit!");
 
                 // A disabled upper limit reads as positive infinity, which mirrors the setter.
-                if (_calteTroLimits.Upper.Enabled == true)
-                    return _calteTroLimits.Upper.Value;
+                if (_rsLimit.Upper.Enabled == true)
+                    return _rsLimit.Upper.Value;
 
                 return Double.PositiveInfinity;
             }
@@ -513,11 +513,11 @@ namespace VelreFen.CalteTro
                 // Positive infinity switches the upper limit off. Any finite value enables the
                 // limit and then stores it.
                 if (Double.IsPositiveInfinity(value) == true)
-                    _calteTroLimits.Upper.Enabled = false;
+                    _rsLimit.Upper.Enabled = false;
                 else
                 {
-                    _calteTroLimits.Upper.Enabled = true;
-                    _calteTroLimits.Upper.Value = value;
+                    _rsLimit.Upper.Enabled = true;
+                    _rsLimit.Upper.Value = value;
                 }
             }
         }
@@ -532,8 +532,8 @@ namespace VelreFen.CalteTro
     {
         private readonly ICalteTro _calteTro;
         private readonly IIviPwrMeter _iviPwrMeter;
-        private readonly ICalteTroMeasurement _calteTroMeasurement;
-        private readonly ICalteTroMeasurementBlock _calteTroMeasurementBlock;
+        private readonly ICalteTroMeasurement _rsMeas;
+        private readonly ICalteTroMeasurementBlock _rsMeasBlock;
         private readonly CoreEx _coreEx;
         private String _selectedChannel;
 
@@ -543,16 +543,16 @@ namespace VelreFen.CalteTro
             _coreEx = core.Ex;
             _calteTro = calteTro;
             _iviPwrMeter = iviPwrMeter;
-            _calteTroMeasurement = calteTro.Measurement;
+            _rsMeas = calteTro.Measurement;
             // Every math expression from Configure is written to BL1 only.
-            _calteTroMeasurementBlock = _calteTroMeasurement.Block["BL1"];
+            _rsMeasBlock = _rsMeas.Block["BL1"];
             _selectedChannel = "CH1";   // By default we select channel 1 measurement block 1.
         }
 
         // Implementation of IIviPwrMeterMeasurement.
         public void Abort()
         {
-            _calteTroMeasurement.Abort();
+            _rsMeas.Abort();
         }
 
         public OperationState GetMeasurementComplete()
@@ -599,12 +599,12 @@ namespace VelreFen.CalteTro
                     throw new ValueNotSupportedException("Measurement Operator", measurementOperator.ToString());
             }
 
-            _calteTroMeasurementBlock.Math.Expression = expression;
+            _rsMeasBlock.Math.Expression = expression;
         }
 
         public double Fetch()
         {
-            double result = _calteTroMeasurement.Fetch()[0];
+            double result = _rsMeas.Fetch()[0];
 
             // On a base unit, results above the upper limit become positive infinity and results
             // below the lower limit become negative infinity. Disabled limits read as infinities,
@@ -646,7 +646,7 @@ namespace VelreFen.CalteTro
 
         public void Initiate()
         {
-            _calteTroMeasurement.Initiate();
+            _rsMeas.Initiate();
         }
 
         public OperationState MeasurementState
@@ -689,7 +689,7 @@ namespace VelreFen.CalteTro
         /// </summary>
         public double Read(PrecisionTimeSpan maximumTime)
         {
-            double result = _calteTroMeasurement.Read(maximumTime);
+            double result = _rsMeas.Read(maximumTime);
 
             if (_coreEx.IsBaseUnit())
             {
@@ -746,7 +746,7 @@ namespace VelreFen.CalteTro
 
         public void SendSoftwareTrigger()
         {
-            _calteTroMeasurement.SendSoftwareTrigger();
+            _rsMeas.SendSoftwareTrigger();
         }
     }
 
@@ -756,11 +756,11 @@ namespace VelreFen.CalteTro
     [EditorBrowsable(EditorBrowsableState.Never)] 
     internal class IviPwrMeterReferenceOscillator : IIviPwrMeterReferenceOscillator
     {
-        private readonly ICalteTroReferenceOscillator _calteTroReferenceOscillator;
+        private readonly ICalteTroReferenceOscillator _rsRefOscillator;
 
-        public IviPwrMeterReferenceOscillator(ICalteTroReferenceOscillator calteTroReferenceOscillator)
+        public IviPwrMeterReferenceOscillator(ICalteTroReferenceOscillator rsRefOscillator)
         {
-            _calteTroReferenceOscillator = calteTroReferenceOscillator;
+            _rsRefOscillator = rsRefOscillator;
         }
 
         // Implementation of IIviPwrMeterReferenceOscillator.
@@ -773,12 +773,12 @@ namespace VelreFen.CalteTro
         {
             get
             {
-                return _calteTroReferenceOscillator.Enabled;
+                return _rsRefOscillator.Enabled;
             }
 
             set
             {
-                _calteTroReferenceOscillator.Enabled = value;
+                _rsRefOscillator.Enabled = value;
             }
         }
 
