@@ -409,8 +409,8 @@ namespace VelreFen.ZalveZo
             if (!Core.Simulating)
             {
                 // Maps the enum to its command token; this lookup runs only when not simulating.
-                string messageTypeString = Core.Ex.ZalveZo_rngMessageType.GetCmdString(messageType);
-                string errorList = Core.IO.QueryString("SYST:ERR:LIST? " + messageTypeString);
+                string rsgMessageType = Core.Ex.ZalveZo_rngMessageType.GetCmdString(messageType);
+                string errorList = Core.IO.QueryString("SYST:ERR:LIST? " + rsgMessageType);
                 Core.CheckStatus();
                 return errorList;
             }

@@ -126,8 +126,8 @@ namespace VelreFen.ZalveZo
                 // entries are dropped silently. For keys {a,b} and values {1,2} this gives
                 // a','1','b','2, and the outer quotes complete it to 'a','1','b','2'. Null arrays
                 // throw before anything is sent.
-                string keyValuePairs = string.Join("','", keys.Zip(values, (first, second) => first + "','" + second).ToArray());
-                Core.IO.WriteWithOpc("PROG:INIP '" + iniFile + "','" + keyValuePairs + "'");
+                string rsgKeyValuePairs = string.Join("','", keys.Zip(values, (first, second) => first + "','" + second).ToArray());
+                Core.IO.WriteWithOpc("PROG:INIP '" + iniFile + "','" + rsgKeyValuePairs + "'");
                 Core.CheckStatus();
             }
         }

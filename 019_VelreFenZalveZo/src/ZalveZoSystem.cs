@@ -230,8 +230,8 @@ namespace VelreFen.ZalveZo
             int retVal = 0;
             if (!Core.Simulating)
             {
-                string relayString = Core.Ex.ZalveZo_rngRelay.GetCmdString(relay);
-                retVal = Core.IO.QueryInt32("DIAG:INFO:CCO? " + relayString);
+                string rsgRelay = Core.Ex.ZalveZo_rngRelay.GetCmdString(relay);
+                retVal = Core.IO.QueryInt32("DIAG:INFO:CCO? " + rsgRelay);
                 Core.CheckStatus();
             }
             return retVal;
@@ -499,17 +499,17 @@ namespace VelreFen.ZalveZo
         {
             int retVal = 0;
             // The lookup runs even in simulation, unlike the query itself.
-            string statusRegisterQueryString = Core.Ex.ZalveZo_rngStatusRegisterQuery.GetCmdString(statusRegisterQuery);
+            string rsgStatusRegisterQuery = Core.Ex.ZalveZo_rngStatusRegisterQuery.GetCmdString(statusRegisterQuery);
             if (!Core.Simulating)
             {
                 if (registerOperation == StatusRegisterOperation.Operation)
-                    retVal = Core.IO.QueryInt32(":STAT:OPER:" + statusRegisterQueryString + "?");
+                    retVal = Core.IO.QueryInt32(":STAT:OPER:" + rsgStatusRegisterQuery + "?");
                 else
                 {
                     // Must stay identical to the table in SetStatusRegister so reads and writes
                     // address the same register.
                     string[] showQuestionableRegister = { "", ":LIM", ":LIM2", ":INT", ":INT:HW" };
-                    retVal = Core.IO.QueryInt32(":STAT:QUES" + showQuestionableRegister[(int)register] + ":" + statusRegisterQueryString + "?");
+                    retVal = Core.IO.QueryInt32(":STAT:QUES" + showQuestionableRegister[(int)register] + ":" + rsgStatusRegisterQuery + "?");
                 }
                 Core.CheckStatus();
             }
