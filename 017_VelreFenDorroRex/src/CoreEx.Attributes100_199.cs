@@ -18,12 +18,12 @@ namespace VelreFen.DorroRex
         {
             // Cases are keyed by the offset from 100, so case 0x0 is ID 100 and case 0x63 is ID
             // 199; for example ID 145 gives offset 45, which is case 0x2d.
-            long tmp = id - 100;
+            long offset = id - 100;
             // Masking off the low seven bits rejects any offset below zero or above 127 before the
             // int cast, so a long ID far outside the block cannot wrap into a valid case. Offsets
             // 100 to 127 pass this test but match no case and fall through to the throw.
-            if ((tmp & ~0x7F) == 0)
-            switch ((int)tmp)
+            if ((offset & ~0x7F) == 0)
+            switch ((int)offset)
             {
             // The default is a one-element string array while the data type is String, and
             // DataTypeCollection marks the reply as a list.

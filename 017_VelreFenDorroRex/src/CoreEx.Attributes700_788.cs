@@ -14,8 +14,8 @@ namespace VelreFen.DorroRex
 		{
 			// The switch index is the offset from 700, so each case number must stay equal to the
 			// attribute ID minus 700; case 88 maps to ID 788.
-			long ii = id-700;
-			switch (ii)
+			long offset = id-700;
+			switch (offset)
 			{
 				case 0: return new Attr(700, "System Data Sheet Version", AttrDataType.String, AttrAccess.ReadWrite, "version") {Command = ":SYST:SPEC:VERS"};
 				// DataTypeCollection marks a reply that holds a list of strings, not one string.

@@ -58,8 +58,8 @@ namespace VelreFen.DorroRex
 			// Unlike the neighbouring methods, this goes through attribute 741 with a raw string
 			// and does not call CheckStatus here.
 			if (Core.Simulating) return;
-			string addressData = "'" + (password ?? "").Replace("'", "''") + "'," + RsDrvFormat.ToBooleanString(enabled);
-			Core.SetAttributeRawString(this, 741L, addressData);
+			string passwordAndState = "'" + (password ?? "").Replace("'", "''") + "'," + RsDrvFormat.ToBooleanString(enabled);
+			Core.SetAttributeRawString(this, 741L, passwordAndState);
 		}
 		
 		public void LANServices(LANService service, string password, bool enabled)

@@ -436,19 +436,19 @@ namespace VelreFen.DorroRex
         {
             // The enum values are mapped to command tokens before the simulation check. An
             // unmapped value therefore fails even when simulating.
-            string accesss = Core.Ex.DorroRex_rngHUMSSNMPAccessRights.GetCmdString(access);
-            string levels = Core.Ex.DorroRex_rngHUMSSNMPSecurityLevel.GetCmdString(level);
+            string accessString = Core.Ex.DorroRex_rngHUMSSNMPAccessRights.GetCmdString(access);
+            string levelString = Core.Ex.DorroRex_rngHUMSSNMPSecurityLevel.GetCmdString(level);
             string output;
             if (Core.Simulating) return;
             // The number of parameters follows the security level. No-auth sends only name, access
             // and level. Auth-without-privacy adds the auth password. Every other level adds both
             // passwords. Passwords that are not needed for the chosen level are ignored.
             if (level == HUMSSNMPSecurityLevel.NoAuthenticationAndNoPrivacy)
-                output = "'" + EscapeQuotes(name) + "'," + accesss + "," + levels;
+                output = "'" + EscapeQuotes(name) + "'," + accessString + "," + levelString;
             else if (level == HUMSSNMPSecurityLevel.AuthenticationAndNoPrivacy)
-                output = "'" + EscapeQuotes(name) + "'," + accesss + "," + levels + ",'" + EscapeQuotes(authPassword) + "'";
+                output = "'" + EscapeQuotes(name) + "'," + accessString + "," + levelString + ",'" + EscapeQuotes(authPassword) + "'";
             else
-                output = "'" + EscapeQuotes(name) + "'," + accesss + "," + levels + ",'" + EscapeQuotes(authPassword) + "','" + EscapeQuotes(privacyPassword) + "'";
+                output = "'" + EscapeQuotes(name) + "'," + accessString + "," + levelString + ",'" + EscapeQuotes(authPassword) + "','" + EscapeQuotes(privacyPassword) + "'";
             // The output is sent raw, so the quoting built above is the only escaping applied.
             Core.SetAttributeRawString(this, 644, output);
         }
@@ -478,15 +478,15 @@ namespace VelreFen.DorroRex
                 string rawValue = Core.GetAttributeRawString(this, 645);
                 // A name that contains a comma would be split into two entries, because the split
                 // ignores quotes.
-                string[] temp = rawValue.Split(',').ToArray();
+                string[] fields = rawValue.Split(',').ToArray();
                 // A reply holding just the count, such as "0", has one field, so count and names
                 // stay at their defaults. In simulation the same defaults are returned.
-                if (temp.Length > 1)
+                if (fields.Length > 1)
                 {
                     // The count is taken from the reply as given; it is not checked against the
                     // number of names. A non-numeric first field throws FormatException.
-                    value.count = System.Convert.ToInt32(temp[0]);
-                    value.names = temp.Skip(1).ToArray();
+                    value.count = System.Convert.ToInt32(fields[0]);
+                    value.names = fields.Skip(1).ToArray();
                 }
             }
             return value;
@@ -1523,17 +1523,17 @@ namespace VelreFen.DorroRex
             FreeMemory value = new FreeMemory();
             if (!Core.Simulating)
             {
-                string RawValue = Core.IO.QueryString(":MEM:HFR?");
+                string rawValue = Core.IO.QueryString(":MEM:HFR?");
                 Core.CheckStatus();
                 // A reply with fewer than four fields throws IndexOutOfRangeException. A negative
                 // or non-numeric field throws in ulong.Parse. Any fields beyond the fourth are
                 // ignored.
-                string[] splitslashValue = RawValue.Split(',');
+                string[] fields = rawValue.Split(',');
        
-                value.TotalPhysMemKb = ulong.Parse(splitslashValue[0]);
-                value.ApplicMemKb = ulong.Parse(splitslashValue[1]);
-                value.HeapUsedKb = ulong.Parse(splitslashValue[2]);
-                value.HeapAvailableKb = ulong.Parse(splitslashValue[3]);
+                value.TotalPhysMemKb = ulong.Parse(fields[0]);
+                value.ApplicMemKb = ulong.Parse(fields[1]);
+                value.HeapUsedKb = ulong.Parse(fields[2]);
+                value.HeapAvailableKb = ulong.Parse(fields[3]);
             }
             // In simulation all four figures stay at their default of 0.
             return value;

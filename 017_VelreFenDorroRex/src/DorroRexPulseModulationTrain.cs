@@ -167,12 +167,12 @@ namespace VelreFen.DorroRex
                 
                 // The list copy is needed only for the Select below; a null array throws
                 // ArgumentNullException from AddRange.
-                var _offTimesLista1 = new List<double>();
-                _offTimesLista1.AddRange(offTimes);
+                var offTimesList = new List<double>();
+                offTimesList.AddRange(offTimes);
                 // Invariant culture keeps a dot as decimal mark so the commas only separate
                 // values, e.g. {1.5, 2} gives "1.5,2" on any locale; an empty array sends the
                 // command with no values.
-                Core.IO.Write(":PULM:TRA:OFFT " + String.Join(",", _offTimesLista1.Select(x => x.ToString(CultureInfo.InvariantCulture)).ToArray()));
+                Core.IO.Write(":PULM:TRA:OFFT " + String.Join(",", offTimesList.Select(x => x.ToString(CultureInfo.InvariantCulture)).ToArray()));
                 Core.CheckStatus();
             }
             
@@ -187,10 +187,10 @@ namespace VelreFen.DorroRex
             if (!Core.Simulating)
             {
                 
-                var _onTimesLista1 = new List<double>();
-                _onTimesLista1.AddRange(onTimes);
+                var onTimesList = new List<double>();
+                onTimesList.AddRange(onTimes);
                 // Same formatting as OffTimes: invariant decimal point, comma separated.
-                Core.IO.Write(":PULM:TRA:ONT " + String.Join(",", _onTimesLista1.Select(x => x.ToString(CultureInfo.InvariantCulture)).ToArray()));
+                Core.IO.Write(":PULM:TRA:ONT " + String.Join(",", onTimesList.Select(x => x.ToString(CultureInfo.InvariantCulture)).ToArray()));
                 Core.CheckStatus();
             }
             
@@ -205,10 +205,10 @@ namespace VelreFen.DorroRex
             if (!Core.Simulating)
             {
                 
-                var _repetitionsLista1 = new List<double>();
-                _repetitionsLista1.AddRange(repetitions);
+                var repetitionsList = new List<double>();
+                repetitionsList.AddRange(repetitions);
                 // Repetitions are doubles and are formatted like the times, so 3 is sent as "3".
-                Core.IO.Write(":PULM:TRA:REP " + String.Join(",", _repetitionsLista1.Select(x => x.ToString(CultureInfo.InvariantCulture)).ToArray()));
+                Core.IO.Write(":PULM:TRA:REP " + String.Join(",", repetitionsList.Select(x => x.ToString(CultureInfo.InvariantCulture)).ToArray()));
                 // Checked after each write so a rejected list shows as an error here.
                 Core.CheckStatus();
             }

@@ -132,40 +132,40 @@ namespace VelreFen.DorroRex
                 if (Core.Simulating == true)
                     return sweepMode;
 
-                SweepMode NewMode = SweepMode.None;
-                string responsefromInstrument1 = Core.IO.QueryString(":SOUR1:FREQ:MODE?").Trim();
-                string responsefromInstrument2 = Core.IO.QueryString(":SOUR1:POW:MODE?").Trim();
+                SweepMode newMode = SweepMode.None;
+                string frequencyModeResponse = Core.IO.QueryString(":SOUR1:FREQ:MODE?").Trim();
+                string powerModeResponse = Core.IO.QueryString(":SOUR1:POW:MODE?").Trim();
                 // The frequency mode is checked before the power mode. When both report SWE, the
                 // result is a frequency step mode.
-                if (String.Compare(responsefromInstrument1, "LIST", StringComparison.OrdinalIgnoreCase) == 0)
+                if (String.Compare(frequencyModeResponse, "LIST", StringComparison.OrdinalIgnoreCase) == 0)
                 {
-                    NewMode = SweepMode.List;
+                    newMode = SweepMode.List;
                 }
-                else if (String.Compare(responsefromInstrument1, "SWE", StringComparison.OrdinalIgnoreCase) == 0)
+                else if (String.Compare(frequencyModeResponse, "SWE", StringComparison.OrdinalIgnoreCase) == 0)
                 {
                     // Manual stepping of the frequency sweep is reported as the step-list variant.
                     if (_iviRFSigGenFreqStep.SingleStepEnabled == true)
                     {
-                        NewMode = SweepMode.FrequencyStepList;
+                        newMode = SweepMode.FrequencyStepList;
                     }
                     else
                     {
-                        NewMode = SweepMode.FrequencyStep;
+                        newMode = SweepMode.FrequencyStep;
                     }
                 }
-                else if (String.Compare(responsefromInstrument2, "SWE", StringComparison.OrdinalIgnoreCase) == 0)
+                else if (String.Compare(powerModeResponse, "SWE", StringComparison.OrdinalIgnoreCase) == 0)
                 {
                     if (_iviRFSigGenPowStep.SingleStepEnabled == true)
                     {
-                        NewMode = SweepMode.PowerStepList;
+                        newMode = SweepMode.PowerStepList;
                     }
                     else
                     {
-                        NewMode = SweepMode.PowerStep;
+                        newMode = SweepMode.PowerStep;
                     }
                 }
                 // A CW reply, or any unrecognized reply, gives None.
-                return NewMode;
+                return newMode;
             }
             set
             {
