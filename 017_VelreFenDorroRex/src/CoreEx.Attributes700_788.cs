@@ -222,8 +222,8 @@ namespace VelreFen.DorroRex
 			// Initialize properties with default values - normally gathered from attribute.xml file
 			Properties.Description = DORROREX_DESCRIPTION;
 			// The specification version is fixed here at 2.0.
-			Properties.SpecificationMajorVersion = 2;
-			Properties.SpecificationMinorVersion = 0;
+			Properties.SpecificationMajorVersion = DORROREX_SPECIFICATION_MAJOR_VERSION;
+			Properties.SpecificationMinorVersion = DORROREX_SPECIFICATION_MINOR_VERSION;
 			Properties.Vendor = "Bellefen&Prisator";
 			Properties.Revision = DORROREX_REVISION;
 			Properties.Identifier = DORROREX_IDENTIFIER;

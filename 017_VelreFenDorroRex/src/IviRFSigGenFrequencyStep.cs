@@ -121,7 +121,7 @@ namespace VelreFen.DorroRex
                 FrequencySweepMode mode = rsRFFreqSweep.GeneralSettings.Mode;
                 // Enum value 0 is taken to mean automatic sweep; any other mode counts as
                 // single-step.
-                if ((int)mode == 0)
+                if (mode == FrequencySweepMode.Auto)
                     return false;
                 else
                     return true;
@@ -134,7 +134,7 @@ namespace VelreFen.DorroRex
             {
                 // Spacing value 0 selects the linear step and any other value selects the log
                 // step, so the meaning of Size depends on Scaling.
-                if ((int)rsRFFreqSweep.FrequencyRange.Spacing == 0)
+                if (rsRFFreqSweep.FrequencyRange.Spacing == FrequencySweepSpacing.Linear)
                 {
                     return rsRFFreqSweep.FrequencyRange.StepLinear;
                 }
@@ -145,7 +145,7 @@ namespace VelreFen.DorroRex
             }
             set
             {
-                if ((int)rsRFFreqSweep.FrequencyRange.Spacing == 0)
+                if (rsRFFreqSweep.FrequencyRange.Spacing == FrequencySweepSpacing.Linear)
                 {
                     rsRFFreqSweep.FrequencyRange.StepLinear = value;
                 }
