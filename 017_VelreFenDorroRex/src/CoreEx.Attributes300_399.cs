@@ -13,7 +13,7 @@ namespace VelreFen.DorroRex
         /// </summary>
         private IVINET.Internal.Attr _CreateAttr_300_399(long id)
         {
-            switch ((id))
+            switch (id)
             {
                 // Enum-valued attributes take the range table's Generic member plus a default enum
                 // value, and set no RangeTableRanged. The allowed set therefore comes from the

@@ -6,7 +6,7 @@ namespace VelreFen.DorroRex
         
         private IVINET.Internal.Attr _CreateAttr_600_699(long id)
         {
-            switch (id - (long)(600))
+            switch (id - 600)
             {
                 case 0: return new IVINET.Internal.Attr(600, "Screenshot Automatic Naming Number", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, 0)
                 {

@@ -478,7 +478,7 @@ namespace VelreFen.DorroRex
                 string rawValue = Core.GetAttributeRawString(this, 645);
                 // A name that contains a comma would be split into two entries, because the split
                 // ignores quotes.
-                string[] fields = rawValue.Split(',').ToArray();
+                string[] fields = rawValue.Split(',');
                 // A reply holding just the count, such as "0", has one field, so count and names
                 // stay at their defaults. In simulation the same defaults are returned.
                 if (fields.Length > 1)

@@ -130,8 +130,7 @@ namespace VelreFen.DorroRex
 				var e = rsAM.Path["Path1"].Source;
                 // Attribute 59 holds the table mapping AM source enum values to command strings
                 // and back, so get and set stay symmetric.
-                string sourceString = Core.GetAttributeById(59L).RangeTableDiscrete.GetCmdString(e);
-				return sourceString;
+                return Core.GetAttributeById(59L).RangeTableDiscrete.GetCmdString(e);
 			}
 			set
 			{

@@ -95,8 +95,7 @@ namespace VelreFen.DorroRex
 				var e = rsFM.Path["Path1"].Source;
                 // Attribute 71 maps FM source enum values to command strings; the setter uses the
                 // same table in reverse.
-                string sourceString = Core.GetAttributeById(71L).RangeTableDiscrete.GetCmdString(e);
-				return sourceString;
+                return Core.GetAttributeById(71L).RangeTableDiscrete.GetCmdString(e);
 			}
 			set
 			{

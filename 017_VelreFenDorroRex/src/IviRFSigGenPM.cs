@@ -95,8 +95,7 @@ namespace VelreFen.DorroRex
 				var e = rsPM.Path["Path1"].Source;
                 // Attribute 79 maps PM source enum values to command strings; the setter reverses
                 // the lookup.
-                string sourceString = Core.GetAttributeById(79L).RangeTableDiscrete.GetCmdString(e);
-				return sourceString;
+                return Core.GetAttributeById(79L).RangeTableDiscrete.GetCmdString(e);
 			}
 			set
 			{
