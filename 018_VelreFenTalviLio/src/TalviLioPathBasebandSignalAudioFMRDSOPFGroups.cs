@@ -14,7 +14,7 @@ namespace VelreFen.TalviLio
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup7A : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup7A, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup7A : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup7A, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>Group 2. Integer from 2 to 15</summary>
 		public Int32 Block2
@@ -81,7 +81,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public global::IVINET.Internal.IRepCapValue Parent
+		public IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -90,13 +90,13 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal global::IVINET.Internal.Core Core
+   	    internal IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup7A(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup7A(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 		  // Core is assigned here and never checked for null. Every attribute property
 		  // dereferences it, so a null core fails on the first property access rather than here.
@@ -109,7 +109,7 @@ namespace VelreFen.TalviLio
         /// This factory returns the interface type, so callers only see the interface members. The
         /// constructor stays internal.
         /// </summary>
-        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup7A Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup7A Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMRDSOPFGroup7A(parent,core);
 	    }
@@ -119,7 +119,7 @@ namespace VelreFen.TalviLio
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup7B : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup7B, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup7B : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup7B, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>Group 2. Integer from 2 to 15</summary>
 		public Int32 Block2
@@ -178,7 +178,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public global::IVINET.Internal.IRepCapValue Parent
+		public IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -187,19 +187,19 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal global::IVINET.Internal.Core Core
+   	    internal IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup7B(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup7B(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 		  this.Core = core;
 		  this.Parent = parent;
 		}
 		
-        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup7B Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup7B Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMRDSOPFGroup7B(parent,core);
 	    }
@@ -209,7 +209,7 @@ namespace VelreFen.TalviLio
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup8A : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup8A, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup8A : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup8A, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>Group 2. Integer from 2 to 15</summary>
 		public Int32 Block2
@@ -265,7 +265,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public global::IVINET.Internal.IRepCapValue Parent
+		public IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -274,19 +274,19 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal global::IVINET.Internal.Core Core
+   	    internal IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup8A(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup8A(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 		  this.Core = core;
 		  this.Parent = parent;
 		}
 		
-        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup8A Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup8A Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMRDSOPFGroup8A(parent,core);
 	    }
@@ -296,7 +296,7 @@ namespace VelreFen.TalviLio
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup8B : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup8B, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup8B : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup8B, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>Group 2. Integer from 2 to 15</summary>
 		public Int32 Block2
@@ -350,7 +350,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public global::IVINET.Internal.IRepCapValue Parent
+		public IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -359,19 +359,19 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal global::IVINET.Internal.Core Core
+   	    internal IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup8B(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup8B(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 		  this.Core = core;
 		  this.Parent = parent;
 		}
 		
-        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup8B Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup8B Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMRDSOPFGroup8B(parent,core);
 	    }
@@ -381,7 +381,7 @@ namespace VelreFen.TalviLio
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup9A : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup9A, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup9A : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup9A, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>Group 2. Integer from 2 to 15</summary>
 		public Int32 Block2
@@ -436,7 +436,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public global::IVINET.Internal.IRepCapValue Parent
+		public IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -445,19 +445,19 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal global::IVINET.Internal.Core Core
+   	    internal IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup9A(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup9A(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 		  this.Core = core;
 		  this.Parent = parent;
 		}
 		
-        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup9A Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup9A Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMRDSOPFGroup9A(parent,core);
 	    }
@@ -467,7 +467,7 @@ namespace VelreFen.TalviLio
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup9B : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup9B, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup9B : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup9B, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>Group 2. Integer from 2 to 15</summary>
 		public Int32 Block2
@@ -521,7 +521,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public global::IVINET.Internal.IRepCapValue Parent
+		public IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -530,19 +530,19 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal global::IVINET.Internal.Core Core
+   	    internal IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup9B(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup9B(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 		  this.Core = core;
 		  this.Parent = parent;
 		}
 		
-        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup9B Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup9B Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMRDSOPFGroup9B(parent,core);
 	    }
@@ -552,7 +552,7 @@ namespace VelreFen.TalviLio
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup10B : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup10B, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup10B : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup10B, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>Group 2. Integer from 2 to 15</summary>
 		public Int32 Block2
@@ -608,7 +608,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public global::IVINET.Internal.IRepCapValue Parent
+		public IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -617,19 +617,19 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal global::IVINET.Internal.Core Core
+   	    internal IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup10B(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup10B(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 		  this.Core = core;
 		  this.Parent = parent;
 		}
 		
-        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup10B Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup10B Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMRDSOPFGroup10B(parent,core);
 	    }
@@ -639,7 +639,7 @@ namespace VelreFen.TalviLio
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup11A : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup11A, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup11A : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup11A, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>Group 2. Integer from 2 to 15</summary>
 		public Int32 Block2
@@ -697,7 +697,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public global::IVINET.Internal.IRepCapValue Parent
+		public IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -706,19 +706,19 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal global::IVINET.Internal.Core Core
+   	    internal IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup11A(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup11A(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 		  this.Core = core;
 		  this.Parent = parent;
 		}
 		
-        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup11A Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup11A Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMRDSOPFGroup11A(parent,core);
 	    }
@@ -728,7 +728,7 @@ namespace VelreFen.TalviLio
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup11B : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup11B, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup11B : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup11B, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>Group 2. Integer from 2 to 15</summary>
 		public Int32 Block2
@@ -782,7 +782,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public global::IVINET.Internal.IRepCapValue Parent
+		public IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -791,19 +791,19 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal global::IVINET.Internal.Core Core
+   	    internal IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup11B(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup11B(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 		  this.Core = core;
 		  this.Parent = parent;
 		}
 		
-        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup11B Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup11B Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMRDSOPFGroup11B(parent,core);
 	    }
@@ -813,7 +813,7 @@ namespace VelreFen.TalviLio
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup12A : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup12A, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup12A : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup12A, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>Group 2. Integer from 2 to 15</summary>
 		public Int32 Block2
@@ -868,7 +868,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public global::IVINET.Internal.IRepCapValue Parent
+		public IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -877,19 +877,19 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal global::IVINET.Internal.Core Core
+   	    internal IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup12A(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup12A(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 		  this.Core = core;
 		  this.Parent = parent;
 		}
 		
-        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup12A Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup12A Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMRDSOPFGroup12A(parent,core);
 	    }
@@ -899,7 +899,7 @@ namespace VelreFen.TalviLio
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup12B : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup12B, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup12B : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup12B, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>Group 2. Integer from 2 to 15</summary>
 		public Int32 Block2
@@ -953,7 +953,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public global::IVINET.Internal.IRepCapValue Parent
+		public IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -962,19 +962,19 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal global::IVINET.Internal.Core Core
+   	    internal IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup12B(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup12B(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 		  this.Core = core;
 		  this.Parent = parent;
 		}
 		
-        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup12B Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup12B Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMRDSOPFGroup12B(parent,core);
 	    }
@@ -984,7 +984,7 @@ namespace VelreFen.TalviLio
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup13A : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup13A, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup13A : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup13A, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>Group 2. Integer from 2 to 15</summary>
 		public Int32 Block2
@@ -1039,7 +1039,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public global::IVINET.Internal.IRepCapValue Parent
+		public IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -1048,19 +1048,19 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal global::IVINET.Internal.Core Core
+   	    internal IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup13A(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup13A(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 		  this.Core = core;
 		  this.Parent = parent;
 		}
 		
-        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup13A Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup13A Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMRDSOPFGroup13A(parent,core);
 	    }
@@ -1070,7 +1070,7 @@ namespace VelreFen.TalviLio
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup13B : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup13B, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup13B : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup13B, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>Group 2. Integer from 2 to 15</summary>
 		public Int32 Block2
@@ -1125,7 +1125,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public global::IVINET.Internal.IRepCapValue Parent
+		public IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -1134,19 +1134,19 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal global::IVINET.Internal.Core Core
+   	    internal IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup13B(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup13B(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 		  this.Core = core;
 		  this.Parent = parent;
 		}
 		
-        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup13B Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup13B Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMRDSOPFGroup13B(parent,core);
 	    }
@@ -1156,7 +1156,7 @@ namespace VelreFen.TalviLio
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup15A : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup15A, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMRDSOPFGroup15A : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup15A, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>Group 2. Integer from 2 to 15</summary>
 		public Int32 Block2
@@ -1212,7 +1212,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public global::IVINET.Internal.IRepCapValue Parent
+		public IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -1221,19 +1221,19 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal global::IVINET.Internal.Core Core
+   	    internal IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup15A(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+		internal TalviLioPathBasebandSignalAudioFMRDSOPFGroup15A(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 		  this.Core = core;
 		  this.Parent = parent;
 		}
 		
-        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup15A Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMRDSOPFGroup15A Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMRDSOPFGroup15A(parent,core);
 	    }
@@ -1243,7 +1243,7 @@ namespace VelreFen.TalviLio
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMDARC : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMDARC, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMDARC : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMDARC, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>The state of the DARC signal output is set.</summary>
 		public Boolean Enabled
@@ -1312,7 +1312,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public global::IVINET.Internal.IRepCapValue Parent
+		public IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -1321,13 +1321,13 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal global::IVINET.Internal.Core Core
+   	    internal IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMDARC(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+		internal TalviLioPathBasebandSignalAudioFMDARC(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 		  this.Core = core;
 		  this.Parent = parent;
@@ -1337,7 +1337,7 @@ namespace VelreFen.TalviLio
         /// The factory matches those of the open data group classes. Core and parent are stored as
         /// given.
         /// </summary>
-        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMDARC Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMDARC Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMDARC(parent,core);
 	    }
@@ -1347,7 +1347,7 @@ namespace VelreFen.TalviLio
 	/// Represents a repeated capability collection (UnitBasedConfiguration).
 	/// </summary>
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-    public class TalviLioPathBasebandSignalAudioFMSpecial : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMSpecial, global::IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    public class TalviLioPathBasebandSignalAudioFMSpecial : VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMSpecial, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		///<summary>No command help available</summary>
 		public Boolean Enabled
@@ -1414,7 +1414,7 @@ namespace VelreFen.TalviLio
 		/// <summary>
 		/// Gets and sets the parent instance.
 		/// </summary>
-		public global::IVINET.Internal.IRepCapValue Parent
+		public IVINET.Internal.IRepCapValue Parent
 		{
 		      get;
 		      set;
@@ -1423,13 +1423,13 @@ namespace VelreFen.TalviLio
    	    /// <summary>
    	    /// Gets and sets the underlying core driver class.
    	    /// </summary>
-   	    internal global::IVINET.Internal.Core Core
+   	    internal IVINET.Internal.Core Core
    	    {
    	          get;
    	          set;
    	    }
 
-		internal TalviLioPathBasebandSignalAudioFMSpecial(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+		internal TalviLioPathBasebandSignalAudioFMSpecial(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 		  this.Core = core;
 		  this.Parent = parent;
@@ -1438,7 +1438,7 @@ namespace VelreFen.TalviLio
         /// <summary>
         /// The factory matches those of the other classes. Core and parent are stored as given.
         /// </summary>
-        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMSpecial Create(global::IVINET.Internal.IRepCapValue parent, global::IVINET.Internal.Core core)
+        internal static VelreFen.TalviLio.ITalviLioPathBasebandSignalAudioFMSpecial Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 	    {
 		  return new TalviLioPathBasebandSignalAudioFMSpecial(parent,core);
 	    }
