@@ -2,8 +2,8 @@
  * Stands in for the VISA library (visa32.dll / Visa32.dll) that the drivers call through
  * P/Invoke. It serves raw-socket resources "TCPIP[n]::<host>::<port>::SOCKET" over a real TCP
  * connection and nothing else. Written from the callers: class Visa in
- * 014_VelreFenIxleRo/src/IVINET/Internal/IVINET.Internal.cs and class Visa32 in
- * 012_VelreFenEvteTix/src/IVINET/Internal/Visa32.cs.
+ * VelreFen.IxleRo/src/IVINET/Internal/Visa.cs and class Visa32 in
+ * VelreFen.EvteTix/src/IVINET/Internal/Visa32.cs.
  *
  * Shapes: handles and counts are 32-bit (014's declarations). The status is returned as a
  * sign-extended intptr_t: a caller declaring an int (014) reads the low 32 bits, which are
