@@ -293,7 +293,7 @@ namespace VelreFen.Hmp4000
         /// Returns the cached selection and sends no query. It matches the instrument only if every
         /// channel change went through attribute 0.
         /// </summary>
-        public Output GetSelectedChanel() => (Output)GetAttributeById(InstrAttributes.HMP4000_ATTR_SELECTION_OF_CHANNEL).GetCacheValue();
+        public Output GetSelectedChannel() => (Output)GetAttributeById(InstrAttributes.HMP4000_ATTR_SELECTION_OF_CHANNEL).GetCacheValue();
 
         protected override void InitAttributes()
         {
