@@ -186,7 +186,7 @@ namespace VelreFen.DorroRex
 			// caller asks for it; the false argument is passed on unchanged.
 			if(idQuery)
 			{
-				Instrument.FitsIdnPattern(false, "Bellefen&Prisator", SupportedInstrumentModels);
+				Instrument.FitsIdnPattern(false, DORROREX_VALID_ID_RESPONSE_STRING, SupportedInstrumentModels);
 			}
 
 			// Either a full reset or the default setup runs, never both, so settings that the
@@ -224,7 +224,7 @@ namespace VelreFen.DorroRex
 			// The specification version is fixed here at 2.0.
 			Properties.SpecificationMajorVersion = DORROREX_SPECIFICATION_MAJOR_VERSION;
 			Properties.SpecificationMinorVersion = DORROREX_SPECIFICATION_MINOR_VERSION;
-			Properties.Vendor = "Bellefen&Prisator";
+			Properties.Vendor = DORROREX_VENDOR;
 			Properties.Revision = DORROREX_REVISION;
 			Properties.Identifier = DORROREX_IDENTIFIER;
 		}

@@ -25,7 +25,7 @@ namespace VelreFen.LorreVik
             base.Properties.Description = LORREVIK_DESCRIPTION;
             base.Properties.SpecificationMajorVersion = 2;
             base.Properties.SpecificationMinorVersion = 0;
-            base.Properties.Vendor = "Bellefen&Prisator";
+            base.Properties.Vendor = LORREVIK_VENDOR;
             base.Properties.Revision = LORREVIK_REVISION;
             base.Properties.Identifier = LORREVIK_IDENTIFIER;
 

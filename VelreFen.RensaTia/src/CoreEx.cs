@@ -862,7 +862,7 @@ namespace VelreFen.RensaTia
       // text and the models in SupportedInstrumentModels, so a model added to that array is
       // accepted here as well.
       if (idQuery) {
-        Instrument.FitsIdnPattern(false, "Northwind&Co", SupportedInstrumentModels);
+        Instrument.FitsIdnPattern(false, RENSATIA_VALID_ID_RESPONSE_STRING, SupportedInstrumentModels);
       }
 
       // reset

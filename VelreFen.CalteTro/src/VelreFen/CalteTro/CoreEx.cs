@@ -2613,7 +2613,7 @@ namespace VelreFen.CalteTro
             {
                 // isDataOk = false: the manufacturer prefix and the model list are checked against
                 // the reply. A mismatch causes FitsIdnPattern to reject the session.
-                base.Instrument.FitsIdnPattern( /* bool isDataOk = */  false, "Rohde&Schwarz", this.SupportedInstrumentModels );
+                base.Instrument.FitsIdnPattern( /* bool isDataOk = */  false, CALTETRO_VALID_ID_RESPONSE_STRING, this.SupportedInstrumentModels );
             }
             // The instrument is either reset or given the default setup, never both.
             if (resetDevice)

@@ -581,7 +581,7 @@ namespace VelreFen.CyroTro
 				// The identity check needs the manufacturer field and one of
 				// SupportedInstrumentModels. In simulation it matches the injected identity
 				// string.
-				Instrument.FitsIdnPattern(false, "Rohde&Schwarz", SupportedInstrumentModels);
+				Instrument.FitsIdnPattern(false, CYROTRO_VALID_ID_RESPONSE_STRING, SupportedInstrumentModels);
 			}
 
 			// Reset and DefaultInstrSetup are exclusive. One of them always runs, so the
