@@ -190,7 +190,7 @@ namespace VelreFen.ObvoNo
 			// In simulation no instrument exists, so size 0 is returned without I/O.
 			if (Core.Simulating)
 			{
-				return ((int)(0));
+				return 0;
 			}
 			// Null and empty both mean no path argument.
 			if (string.IsNullOrEmpty(path))
@@ -214,7 +214,7 @@ namespace VelreFen.ObvoNo
 			var formatCmdValue = Core.Ex.ObvoNo_rngMemoryCatalogFormat.GetCmdString(format);
 			if (Core.Simulating)
 			{
-				return ((string)(string.Empty));
+				return string.Empty;
 			}
 			string parmList;
 			if (string.IsNullOrEmpty(pathName))
