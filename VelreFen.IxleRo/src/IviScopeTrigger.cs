@@ -223,13 +223,13 @@ namespace VelreFen.IxleRo
                 // Switches the instrument to time-based holdoff even on a read. Reading this
                 // therefore changes instrument state.
                 rsTrigger.HoldoffMode = TriggerHoldoffMode.Time;
-                return (Ivi.Driver.PrecisionTimeSpan)rsTrigger.HoldoffTime;
+                return rsTrigger.HoldoffTime;
             }
             set
             {
                 // The mode must be Time for HoldoffTime to be the value that takes effect.
                 rsTrigger.HoldoffMode = TriggerHoldoffMode.Time;
-                rsTrigger.HoldoffTime = (Ivi.Driver.PrecisionTimeSpan)value;
+                rsTrigger.HoldoffTime = value;
             }
         }
 
@@ -808,11 +808,11 @@ namespace VelreFen.IxleRo
             {
                 // Passed straight through. Any range limit is applied by the instrument layer, not
                 // here.
-                return (Int32)rsTrigger.TV.LineNumber;
+                return rsTrigger.TV.LineNumber;
             }
             set
             {
-                rsTrigger.TV.LineNumber = (Int32)value;
+                rsTrigger.TV.LineNumber = value;
             }
         }
         
@@ -1094,7 +1094,7 @@ namespace VelreFen.IxleRo
             {
                 // The upper threshold is read and written as the instrument's WidthDelta value,
                 // with no arithmetic applied here.
-                return (Ivi.Driver.PrecisionTimeSpan)rsTrigger.Width.WidthDelta;
+                return rsTrigger.Width.WidthDelta;
             }
             set
             {
@@ -1111,7 +1111,7 @@ namespace VelreFen.IxleRo
             get
             {
                 // The lower threshold is read and written as the instrument's Width value.
-                return (Ivi.Driver.PrecisionTimeSpan)rsTrigger.Width.Width;
+                return rsTrigger.Width.Width;
             }
             set
             {

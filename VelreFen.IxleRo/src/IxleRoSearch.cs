@@ -829,14 +829,14 @@ namespace VelreFen.IxleRo
 			if (Core.Simulating())
 			{
 
-				xPosition = (double) 0;
+				xPosition = 0;
 
-				yPosition = (double) 0;
+				yPosition = 0;
 
 				resultType = TriggerType.Edge;
 				polarity = Slope.Positive;
 
-				voltageWidth = (double) 0;
+				voltageWidth = 0;
 
 				return;
 			}
@@ -895,14 +895,14 @@ namespace VelreFen.IxleRo
 				
 				voltageWidth = new double[1];
 				
-				xPosition[0] = (double) 0;
+				xPosition[0] = 0;
 				
-				yPosition[0] = (double) 0;
+				yPosition[0] = 0;
 				
 				resultType[0] = TriggerType.Edge;
 				polarity[0] = Slope.Positive;
 				
-				voltageWidth[0] = (double) 0;
+				voltageWidth[0] = 0;
 				
 				numberOfResults = 0;
 				

@@ -88,7 +88,7 @@ namespace IVINET.Internal
 				// gets cached.
 				if (_dict.ContainsKey(key))
 				{
-					return (T)_dict[key];
+					return _dict[key];
 				}
                 else
                 {
