@@ -24,7 +24,7 @@ namespace VelreFen.ZalvoBex
 				// instances.
 				if (_zalvoBexMeasurementChannelPowerAndACLRAdjacentChannelLimit == null)
 					this._zalvoBexMeasurementChannelPowerAndACLRAdjacentChannelLimit = new ZalvoBexMeasurementChannelPowerAndACLRAdjacentChannelLimit(this, Core);
-				return (IZalvoBexMeasurementChannelPowerAndACLRAdjacentChannelLimit) this._zalvoBexMeasurementChannelPowerAndACLRAdjacentChannelLimit; 
+				return this._zalvoBexMeasurementChannelPowerAndACLRAdjacentChannelLimit; 
 			} 
 		}
 		/// <summary>

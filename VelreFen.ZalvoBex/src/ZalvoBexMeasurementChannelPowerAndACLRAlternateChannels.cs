@@ -23,7 +23,7 @@ namespace VelreFen.ZalvoBex
 				// object as its Parent, which is how the child finds the ALT index.
 				if (_zalvoBexMeasurementChannelPowerAndACLRAlternateChannelsLimit == null)
 					this._zalvoBexMeasurementChannelPowerAndACLRAlternateChannelsLimit = new ZalvoBexMeasurementChannelPowerAndACLRAlternateChannelsLimit(this, Core);
-				return (IZalvoBexMeasurementChannelPowerAndACLRAlternateChannelsLimit) this._zalvoBexMeasurementChannelPowerAndACLRAlternateChannelsLimit; 
+				return this._zalvoBexMeasurementChannelPowerAndACLRAlternateChannelsLimit; 
 			} 
 		}
 		/// <summary>

@@ -24,7 +24,7 @@ namespace VelreFen.ZalvoBex
 				// Neither is thread-safe on first access.
 				if (_zalvoBexMeasurementSpectrumEmissionMaskConfigurations == null)
 					this._zalvoBexMeasurementSpectrumEmissionMaskConfigurations = new ZalvoBexMeasurementSpectrumEmissionMaskConfigurations(this, Core);
-				return (IZalvoBexMeasurementSpectrumEmissionMaskConfigurations) this._zalvoBexMeasurementSpectrumEmissionMaskConfigurations; 
+				return this._zalvoBexMeasurementSpectrumEmissionMaskConfigurations; 
 			} 
 		}
 		/// <summary>
@@ -37,7 +37,7 @@ namespace VelreFen.ZalvoBex
 			{
 				if (this._zalvoBexMeasurementSpectrumEmissionMaskListEvaluation == null)
 					this._zalvoBexMeasurementSpectrumEmissionMaskListEvaluation = new ZalvoBexMeasurementSpectrumEmissionMaskListEvaluation(this, Core);
-				return (IZalvoBexMeasurementSpectrumEmissionMaskListEvaluation) this._zalvoBexMeasurementSpectrumEmissionMaskListEvaluation; 
+				return this._zalvoBexMeasurementSpectrumEmissionMaskListEvaluation; 
 			} 
 		}
 			

@@ -19,7 +19,7 @@ namespace VelreFen.ZalvoBex
 				// parent.
 				if (_zalvoBexMeasurementSpectrumEmissionMaskReferenceRange == null)
 					this._zalvoBexMeasurementSpectrumEmissionMaskReferenceRange = new ZalvoBexMeasurementSpectrumEmissionMaskReferenceRange(this, Core);
-				return (IZalvoBexMeasurementSpectrumEmissionMaskReferenceRange) this._zalvoBexMeasurementSpectrumEmissionMaskReferenceRange; 
+				return this._zalvoBexMeasurementSpectrumEmissionMaskReferenceRange; 
 			}
 		}
 		/// <summary>

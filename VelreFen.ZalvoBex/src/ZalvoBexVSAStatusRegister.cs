@@ -156,15 +156,15 @@ namespace VelreFen.ZalvoBex
                         // Integers are formatted with the invariant culture so the instrument
                         // always gets plain ASCII digits. For example, enable 32767 is sent as
                         // "STAT:QUES:MOD:ENAB 32767".
-                        setVariable = string.Format("STAT:QUES:MOD:ENAB {0}\n", (((int)enable).ToString(System.Globalization.CultureInfo.InvariantCulture)));
-                        pTransitionVariable = string.Format("STAT:QUES:MOD:PTR {0}\n", (((int)pTransition).ToString(System.Globalization.CultureInfo.InvariantCulture)));
-                        nTransitionVariable = string.Format("STAT:QUES:MOD:NTR {0}\n", (((int)nTransition).ToString(System.Globalization.CultureInfo.InvariantCulture)));
+                        setVariable = string.Format("STAT:QUES:MOD:ENAB {0}\n", (enable.ToString(System.Globalization.CultureInfo.InvariantCulture)));
+                        pTransitionVariable = string.Format("STAT:QUES:MOD:PTR {0}\n", (pTransition.ToString(System.Globalization.CultureInfo.InvariantCulture)));
+                        nTransitionVariable = string.Format("STAT:QUES:MOD:NTR {0}\n", (nTransition.ToString(System.Globalization.CultureInfo.InvariantCulture)));
                     }
                     else
                     {
-                        setVariable = string.Format("STAT:QUES:MOD:{0}:ENAB {1}\n", (Core.Ex.ZalvoBex_rngVSAStatusRegister.GetCmdString(questionableRegister)), (((int)enable).ToString(System.Globalization.CultureInfo.InvariantCulture)));
-                        pTransitionVariable = string.Format("STAT:QUES:MOD:{0}:PTR {1}\n", (Core.Ex.ZalvoBex_rngVSAStatusRegister.GetCmdString(questionableRegister)), (((int)pTransition).ToString(System.Globalization.CultureInfo.InvariantCulture)));
-                        nTransitionVariable = string.Format("STAT:QUES:MOD:{0}:NTR {1}\n", (Core.Ex.ZalvoBex_rngVSAStatusRegister.GetCmdString(questionableRegister)), (((int)nTransition).ToString(System.Globalization.CultureInfo.InvariantCulture)));
+                        setVariable = string.Format("STAT:QUES:MOD:{0}:ENAB {1}\n", (Core.Ex.ZalvoBex_rngVSAStatusRegister.GetCmdString(questionableRegister)), (enable.ToString(System.Globalization.CultureInfo.InvariantCulture)));
+                        pTransitionVariable = string.Format("STAT:QUES:MOD:{0}:PTR {1}\n", (Core.Ex.ZalvoBex_rngVSAStatusRegister.GetCmdString(questionableRegister)), (pTransition.ToString(System.Globalization.CultureInfo.InvariantCulture)));
+                        nTransitionVariable = string.Format("STAT:QUES:MOD:{0}:NTR {1}\n", (Core.Ex.ZalvoBex_rngVSAStatusRegister.GetCmdString(questionableRegister)), (nTransition.ToString(System.Globalization.CultureInfo.InvariantCulture)));
                     }
                 }
                 else
@@ -176,15 +176,15 @@ namespace VelreFen.ZalvoBex
                     {
                         // The channel follows the value after a comma, for example
                         // "STAT:QUES:MOD:ENAB 5,'Spectrum'".
-                        setVariable = string.Format("STAT:QUES:MOD:ENAB {0},'{1}'\n", (((int)enable).ToString(System.Globalization.CultureInfo.InvariantCulture)), (channelName));
-                        pTransitionVariable = string.Format("STAT:QUES:MOD:PTR {0},'{1}'\n", (((int)pTransition).ToString(System.Globalization.CultureInfo.InvariantCulture)), (channelName));
-                        nTransitionVariable = string.Format("STAT:QUES:MOD:NTR {0},'{1}'\n", (((int)nTransition).ToString(System.Globalization.CultureInfo.InvariantCulture)), (channelName));
+                        setVariable = string.Format("STAT:QUES:MOD:ENAB {0},'{1}'\n", (enable.ToString(System.Globalization.CultureInfo.InvariantCulture)), (channelName));
+                        pTransitionVariable = string.Format("STAT:QUES:MOD:PTR {0},'{1}'\n", (pTransition.ToString(System.Globalization.CultureInfo.InvariantCulture)), (channelName));
+                        nTransitionVariable = string.Format("STAT:QUES:MOD:NTR {0},'{1}'\n", (nTransition.ToString(System.Globalization.CultureInfo.InvariantCulture)), (channelName));
                     }
                     else
                     {
-                        setVariable = string.Format("STAT:QUES:MOD:{0}:ENAB {1},'{2}'\n", (Core.Ex.ZalvoBex_rngVSAStatusRegister.GetCmdString(questionableRegister)), (((int)enable).ToString(System.Globalization.CultureInfo.InvariantCulture)), (channelName));
-                        pTransitionVariable = string.Format("STAT:QUES:MOD:{0}:PTR {1},'{2}'\n", (Core.Ex.ZalvoBex_rngVSAStatusRegister.GetCmdString(questionableRegister)), (((int)pTransition).ToString(System.Globalization.CultureInfo.InvariantCulture)), (channelName));
-                        nTransitionVariable = string.Format("STAT:QUES:MOD:{0}:NTR {1},'{2}'\n", (Core.Ex.ZalvoBex_rngVSAStatusRegister.GetCmdString(questionableRegister)), (((int)nTransition).ToString(System.Globalization.CultureInfo.InvariantCulture)), (channelName));
+                        setVariable = string.Format("STAT:QUES:MOD:{0}:ENAB {1},'{2}'\n", (Core.Ex.ZalvoBex_rngVSAStatusRegister.GetCmdString(questionableRegister)), (enable.ToString(System.Globalization.CultureInfo.InvariantCulture)), (channelName));
+                        pTransitionVariable = string.Format("STAT:QUES:MOD:{0}:PTR {1},'{2}'\n", (Core.Ex.ZalvoBex_rngVSAStatusRegister.GetCmdString(questionableRegister)), (pTransition.ToString(System.Globalization.CultureInfo.InvariantCulture)), (channelName));
+                        nTransitionVariable = string.Format("STAT:QUES:MOD:{0}:NTR {1},'{2}'\n", (Core.Ex.ZalvoBex_rngVSAStatusRegister.GetCmdString(questionableRegister)), (nTransition.ToString(System.Globalization.CultureInfo.InvariantCulture)), (channelName));
                     }
                 }
 
