@@ -23,7 +23,7 @@ internal partial class CoreEx : IVINET.Internal.Core {
         // cached value and sends nothing to the instrument.
         if (string.IsNullOrEmpty(at.Command))
         {
-            return (object)at.GetCacheValue();
+            return at.GetCacheValue();
         }
 
         // The word index comes from attribute 924 at each call. With a word value of 3, a command
@@ -47,7 +47,7 @@ internal partial class CoreEx : IVINET.Internal.Core {
     {
         if (string.IsNullOrEmpty(at.Command))
         {
-            return (object)at.GetCacheValue();
+            return at.GetCacheValue();
         }
 
         int frame = GetAttributeInt(850);
@@ -73,7 +73,7 @@ internal partial class CoreEx : IVINET.Internal.Core {
     {
         if (string.IsNullOrEmpty(at.Command))
         {
-            return (object)at.GetCacheValue();
+            return at.GetCacheValue();
         }
 
         int frame = GetAttributeInt(801);
@@ -113,7 +113,7 @@ internal partial class CoreEx : IVINET.Internal.Core {
     {
         if (string.IsNullOrEmpty(at.Command))
         {
-            return (object)at.GetCacheValue();
+            return at.GetCacheValue();
         }
 
         int frame = GetAttributeInt(833);
@@ -159,7 +159,7 @@ internal partial class CoreEx : IVINET.Internal.Core {
     {
         if (string.IsNullOrEmpty(at.Command))
         {
-            return (object)at.GetCacheValue();
+            return at.GetCacheValue();
         }
 
         // The I2C frame and byte indices come from attributes 679 and 692. These differ from the
@@ -193,7 +193,7 @@ internal partial class CoreEx : IVINET.Internal.Core {
     {
         if (string.IsNullOrEmpty(at.Command))
         {
-            return (object)at.GetCacheValue();
+            return at.GetCacheValue();
         }
 
         int frame = GetAttributeInt(779);
@@ -209,7 +209,7 @@ internal partial class CoreEx : IVINET.Internal.Core {
     {
         if (string.IsNullOrEmpty(at.Command))
         {
-            return (object)at.GetCacheValue();
+            return at.GetCacheValue();
         }
 
         int word = GetAttributeInt(892);
@@ -245,7 +245,7 @@ internal partial class CoreEx : IVINET.Internal.Core {
     {
         if (string.IsNullOrEmpty(at.Command))
         {
-            return (object)at.GetCacheValue();
+            return at.GetCacheValue();
         }
 
         int frame = GetAttributeInt(823);
@@ -266,7 +266,7 @@ internal partial class CoreEx : IVINET.Internal.Core {
     {
         if (string.IsNullOrEmpty(at.Command))
         {
-            return (object)at.GetCacheValue();
+            return at.GetCacheValue();
         }
 
         int point = GetAttributeInt(1057);
@@ -306,7 +306,7 @@ internal partial class CoreEx : IVINET.Internal.Core {
     {
         if (string.IsNullOrEmpty(at.Command))
         {
-            return (object)at.GetCacheValue();
+            return at.GetCacheValue();
         }
 
         int frame = GetAttributeInt(712);
@@ -343,7 +343,7 @@ internal partial class CoreEx : IVINET.Internal.Core {
     {
         if (string.IsNullOrEmpty(at.Command))
         {
-            return (object)at.GetCacheValue();
+            return at.GetCacheValue();
         }
 
         int frame = GetAttributeInt(747);
@@ -456,7 +456,7 @@ internal partial class CoreEx : IVINET.Internal.Core {
     {
         if (string.IsNullOrEmpty(at.Command))
         {
-            return (object)at.GetCacheValue();
+            return at.GetCacheValue();
         }
 
         int place = GetAttributeInt(454);

@@ -210,7 +210,7 @@ namespace VelreFen.WeldaTro
             // With a null or empty directory the bare query runs against the current directory;
             // otherwise e.g. MMEM:CAT:LENG? 'C:\data'.
             string query = "MMEM:CAT:LENG?" + (string.IsNullOrEmpty(directory) ? string.Empty : " '" + directory + "'");
-            Int32 result = (Int32) Core.IO.QueryInt32(query);
+            Int32 result = Core.IO.QueryInt32(query);
             Core.CheckStatus();
             return result;
         }
@@ -265,7 +265,7 @@ namespace VelreFen.WeldaTro
 
             // Empty directory queries the current directory, as in FileCount.
             String query = "MMEM:DCAT:LENG?" + (string.IsNullOrEmpty(directory) ? string.Empty : " '" + directory + "'");
-            Int32 result = (Int32) Core.IO.QueryInt32(query);
+            Int32 result = Core.IO.QueryInt32(query);
             Core.CheckStatus();
             return result;
         }

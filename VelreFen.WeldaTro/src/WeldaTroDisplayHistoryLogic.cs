@@ -301,8 +301,8 @@ namespace VelreFen.WeldaTro
         {
             if(Core.Simulating)
             {
-                hour = (int) 0;
-                minute = (int) 0;
+                hour = 0;
+                minute = 0;
                 seconds = 0.0;
                 return;
             }
@@ -322,7 +322,7 @@ namespace VelreFen.WeldaTro
                 // Hour and minute are truncated by the int cast; seconds keep their fraction.
                 hour = (int)res[0];
                 minute = (int)res[1];
-                seconds = (double)res[2];
+                seconds = res[2];
             }
         }
 
@@ -336,9 +336,9 @@ namespace VelreFen.WeldaTro
         {
             if(Core.Simulating)
             {
-                year = (int) 0;
-                month = (int) 0;
-                day = (int) 0;
+                year = 0;
+                month = 0;
+                day = 0;
                 return;
             }
 
@@ -353,9 +353,9 @@ namespace VelreFen.WeldaTro
             }
             else
             {
-                year = (int)res[0];
-                month = (int)res[1];
-                day = (int)res[2];
+                year = res[0];
+                month = res[1];
+                day = res[2];
             }
         }
     }

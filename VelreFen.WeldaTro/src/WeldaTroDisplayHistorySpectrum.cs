@@ -274,8 +274,8 @@ namespace VelreFen.WeldaTro
             // cannot tell a simulated time from midnight.
             if(Core.Simulating)
             {
-                hour = (int) 0;
-                minute = (int) 0;
+                hour = 0;
+                minute = 0;
                 seconds = 0.0;
                 return;
             }
@@ -295,7 +295,7 @@ namespace VelreFen.WeldaTro
                 // 13.9 gives 13; only seconds keep their fraction.
                 hour = (int)res[0];
                 minute = (int)res[1];
-                seconds = (double)res[2];
+                seconds = res[2];
             }
         }
 
@@ -310,9 +310,9 @@ namespace VelreFen.WeldaTro
             // Simulation yields year, month and day all zero, which is not a valid calendar date.
             if(Core.Simulating)
             {
-                year = (int) 0;
-                month = (int) 0;
-                day = (int) 0;
+                year = 0;
+                month = 0;
+                day = 0;
                 return;
             }
 
@@ -327,9 +327,9 @@ namespace VelreFen.WeldaTro
             }
             else
             {
-                year = (int)res[0];
-                month = (int)res[1];
-                day = (int)res[2];
+                year = res[0];
+                month = res[1];
+                day = res[2];
             }
         }
     }

@@ -268,10 +268,10 @@ namespace VelreFen.WeldaTro
         {
             // Each octet must lie in 0 to 255; the range checks run before simulation, so
             // out-of-range values throw in both modes.
-            ValueRangeAssertions.AssertValueInRange(firstByte, (int)0, (int)255, "EthernetIPAddress");
-            ValueRangeAssertions.AssertValueInRange(secondByte, (int)0, (int)255, "EthernetIPAddress");
-            ValueRangeAssertions.AssertValueInRange(thirdByte, (int)0, (int)255, "EthernetIPAddress");
-            ValueRangeAssertions.AssertValueInRange(fourthByte, (int)0, (int)255, "EthernetIPAddress");
+            ValueRangeAssertions.AssertValueInRange(firstByte, 0, 255, "EthernetIPAddress");
+            ValueRangeAssertions.AssertValueInRange(secondByte, 0, 255, "EthernetIPAddress");
+            ValueRangeAssertions.AssertValueInRange(thirdByte, 0, 255, "EthernetIPAddress");
+            ValueRangeAssertions.AssertValueInRange(fourthByte, 0, 255, "EthernetIPAddress");
             
             if(Core.Simulating)
             {
@@ -295,10 +295,10 @@ namespace VelreFen.WeldaTro
         {
             // The assertion label reads EthernetIPAddress, so range errors here name that method
             // rather than the subnet mask.
-            ValueRangeAssertions.AssertValueInRange(firstByte, (int)0, (int)255, "EthernetIPAddress");
-            ValueRangeAssertions.AssertValueInRange(secondByte, (int)0, (int)255, "EthernetIPAddress");
-            ValueRangeAssertions.AssertValueInRange(thirdByte, (int)0, (int)255, "EthernetIPAddress");
-            ValueRangeAssertions.AssertValueInRange(fourthByte, (int)0, (int)255, "EthernetIPAddress");
+            ValueRangeAssertions.AssertValueInRange(firstByte, 0, 255, "EthernetIPAddress");
+            ValueRangeAssertions.AssertValueInRange(secondByte, 0, 255, "EthernetIPAddress");
+            ValueRangeAssertions.AssertValueInRange(thirdByte, 0, 255, "EthernetIPAddress");
+            ValueRangeAssertions.AssertValueInRange(fourthByte, 0, 255, "EthernetIPAddress");
             
             if(Core.Simulating)
             {
@@ -319,10 +319,10 @@ namespace VelreFen.WeldaTro
         public void EthernetIPGateway(Int32 firstByte, Int32 secondByte, Int32 thirdByte, Int32 fourthByte)
         {
             // Same label as the IP address method, so errors name EthernetIPAddress.
-            ValueRangeAssertions.AssertValueInRange(firstByte, (int)0, (int)255, "EthernetIPAddress");
-            ValueRangeAssertions.AssertValueInRange(secondByte, (int)0, (int)255, "EthernetIPAddress");
-            ValueRangeAssertions.AssertValueInRange(thirdByte, (int)0, (int)255, "EthernetIPAddress");
-            ValueRangeAssertions.AssertValueInRange(fourthByte, (int)0, (int)255, "EthernetIPAddress");
+            ValueRangeAssertions.AssertValueInRange(firstByte, 0, 255, "EthernetIPAddress");
+            ValueRangeAssertions.AssertValueInRange(secondByte, 0, 255, "EthernetIPAddress");
+            ValueRangeAssertions.AssertValueInRange(thirdByte, 0, 255, "EthernetIPAddress");
+            ValueRangeAssertions.AssertValueInRange(fourthByte, 0, 255, "EthernetIPAddress");
             
             if(Core.Simulating)
             {
