@@ -109,7 +109,7 @@ namespace VelreFen.TaldaRia
 			if (Core.Simulating) return 0;
 			// CheckStatus follows every query so instrument errors surface at the call that caused
 			// them, not at a later unrelated call.
-			var _result = (long)Core.IO.QueryInt64($"BUS{GetBus()}:ETH:WORD{word}:BITR?");
+			var _result = Core.IO.QueryInt64($"BUS{GetBus()}:ETH:WORD{word}:BITR?");
 			Core.CheckStatus();
 			return _result;
 		}
@@ -118,7 +118,7 @@ namespace VelreFen.TaldaRia
 		public ProtocolEthernetWordStatus ReadWordStatus(int word)
 		{
 			if (Core.Simulating) return ProtocolEthernetWordStatus.Ok;
-			var _result = (string)Core.IO.QueryString($"BUS{GetBus()}:ETH:WORD{word}:STAT?");
+			var _result = Core.IO.QueryString($"BUS{GetBus()}:ETH:WORD{word}:STAT?");
 			Core.CheckStatus();
 			// The instrument answers with a text token that the range table maps to the enum; an
 			// unmapped token depends on how GetEnumValue handles it.
@@ -147,7 +147,7 @@ namespace VelreFen.TaldaRia
 		public string ReadWordDestination(int word)
 		{
 			if (Core.Simulating) return "0";
-			var _result = (string)Core.IO.QueryString($"BUS{GetBus()}:ETH:WORD{word}:DEST?");
+			var _result = Core.IO.QueryString($"BUS{GetBus()}:ETH:WORD{word}:DEST?");
 			Core.CheckStatus();
 			return _result;
 		}
@@ -156,7 +156,7 @@ namespace VelreFen.TaldaRia
 		public string ReadWordSource(int word)
 		{
 			if (Core.Simulating) return "0";
-			var _result = (string)Core.IO.QueryString($"BUS{GetBus()}:ETH:WORD{word}:SRC?");
+			var _result = Core.IO.QueryString($"BUS{GetBus()}:ETH:WORD{word}:SRC?");
 			Core.CheckStatus();
 			return _result;
 		}
@@ -165,7 +165,7 @@ namespace VelreFen.TaldaRia
 		public int ReadWordType(int word)
 		{
 			if (Core.Simulating) return 0;
-			var _result = (int)Core.IO.QueryInt32($"BUS{GetBus()}:ETH:WORD{word}:TYPE?");
+			var _result = Core.IO.QueryInt32($"BUS{GetBus()}:ETH:WORD{word}:TYPE?");
 			Core.CheckStatus();
 			return _result;
 		}
@@ -174,7 +174,7 @@ namespace VelreFen.TaldaRia
 		public int ReadWordNumberOfWords(int word)
 		{
 			if (Core.Simulating) return 0;
-			var _result = (int)Core.IO.QueryInt32($"BUS{GetBus()}:ETH:WORD{word}:NUMW?");
+			var _result = Core.IO.QueryInt32($"BUS{GetBus()}:ETH:WORD{word}:NUMW?");
 			Core.CheckStatus();
 			return _result;
 		}
@@ -183,7 +183,7 @@ namespace VelreFen.TaldaRia
 		public EthernetWordFrameType ReadWordFrameType(int word)
 		{
 			if (Core.Simulating) return EthernetWordFrameType.Unknown;
-			var _result = (string)Core.IO.QueryString($"BUS{GetBus()}:ETH:WORD{word}:FTYP?");
+			var _result = Core.IO.QueryString($"BUS{GetBus()}:ETH:WORD{word}:FTYP?");
 			Core.CheckStatus();
 			return Core.Ex.TaldaRia_rngEthernetWordFrameType.GetEnumValue(_result);
 		}
@@ -192,7 +192,7 @@ namespace VelreFen.TaldaRia
 		public int ReadWordCRC(int word)
 		{
 			if (Core.Simulating) return 0;
-			var _result = (int)Core.IO.QueryInt32($"BUS{GetBus()}:ETH:WORD{word}:CRC?");
+			var _result = Core.IO.QueryInt32($"BUS{GetBus()}:ETH:WORD{word}:CRC?");
 			Core.CheckStatus();
 			return _result;
 		}
@@ -201,7 +201,7 @@ namespace VelreFen.TaldaRia
 		public string ReadWordDestinationLabel(int word)
 		{
 			if (Core.Simulating) return "0";
-			var _result = (string)Core.IO.QueryString($"BUS{GetBus()}:ETH:WORD{word}:DSYM?");
+			var _result = Core.IO.QueryString($"BUS{GetBus()}:ETH:WORD{word}:DSYM?");
 			Core.CheckStatus();
 			return _result;
 		}
@@ -210,7 +210,7 @@ namespace VelreFen.TaldaRia
 		public string ReadWordSourceLabel(int word)
 		{
 			if (Core.Simulating) return "0";
-			var _result = (string)Core.IO.QueryString($"BUS{GetBus()}:ETH:WORD{word}:SSYM?");
+			var _result = Core.IO.QueryString($"BUS{GetBus()}:ETH:WORD{word}:SSYM?");
 			Core.CheckStatus();
 			return _result;
 		}
@@ -219,7 +219,7 @@ namespace VelreFen.TaldaRia
 		public int ReadWordByteValue(int word, int byteNumber)
 		{
 			if (Core.Simulating) return 0;
-			var _result = (int)Core.IO.QueryInt32($"BUS{GetBus()}:ETH:WORD{word}:BYTE{byteNumber}:VAL?");
+			var _result = Core.IO.QueryInt32($"BUS{GetBus()}:ETH:WORD{word}:BYTE{byteNumber}:VAL?");
 			Core.CheckStatus();
 			return _result;
 		}
@@ -235,7 +235,7 @@ namespace VelreFen.TaldaRia
 			// below reads hex pairs; this changes the instrument-wide setting and leaves it
 			// changed.
 			Core.SetAttributeEnum(3383, PatternFormat.Hexadecimal);
-			var _result = (string)Core.IO.QueryString($":BUS{GetBus()}:ETH:WORD{word}:DATA?");
+			var _result = Core.IO.QueryString($":BUS{GetBus()}:ETH:WORD{word}:DATA?");
 			Core.CheckStatus();
 			// The reply is expected to hold a "]" before the hex digits; only the text after the
 			// first "]" is used, and a reply without one throws IndexOutOfRangeException.

@@ -105,7 +105,7 @@ namespace VelreFen.TaldaRia
 			// Simulation returns fixed defaults without I/O, here Ok and elsewhere zero or empty
 			// strings.
 			if (Core.Simulating) return USB31Gen1FrameStatus.Ok;
-			var _result = (string)Core.IO.QueryString($"BUS{GetBus()}:USBT:RES:FRAM{frame}:STAT?");
+			var _result = Core.IO.QueryString($"BUS{GetBus()}:USBT:RES:FRAM{frame}:STAT?");
 			Core.CheckStatus();
 			return Core.Ex.TaldaRia_rngUSB31Gen1FrameStatus.GetEnumValue(_result);
 		}
@@ -132,7 +132,7 @@ namespace VelreFen.TaldaRia
 		public USB31Gen1FrameType FrameType(int frame)
 		{
 			if (Core.Simulating) return USB31Gen1FrameType.DataPacketHeader;
-			var _result = (string)Core.IO.QueryString($"BUS{GetBus()}:USBT:RES:FRAM{frame}:TYPE?");
+			var _result = Core.IO.QueryString($"BUS{GetBus()}:USBT:RES:FRAM{frame}:TYPE?");
 			Core.CheckStatus();
 			return Core.Ex.TaldaRia_rngUSB31Gen1FrameType.GetEnumValue(_result);
 		}
@@ -141,7 +141,7 @@ namespace VelreFen.TaldaRia
 		public string FrameInfo(int frame)
 		{
 			if (Core.Simulating) return string.Empty;
-			var _result = (string)Core.IO.QueryString($"BUS{GetBus()}:USBT:RES:FRAM{frame}:INFO?");
+			var _result = Core.IO.QueryString($"BUS{GetBus()}:USBT:RES:FRAM{frame}:INFO?");
 			Core.CheckStatus();
 			return _result;
 		}
@@ -151,7 +151,7 @@ namespace VelreFen.TaldaRia
 		{
 			if (Core.Simulating) return string.Empty;
 			// Field results take two indexes: the frame, then the field inside that frame.
-			var _result = (string)Core.IO.QueryString($"BUS{GetBus()}:USBT:RES:FRAM{frame}:FLD{@field}:TYPE?");
+			var _result = Core.IO.QueryString($"BUS{GetBus()}:USBT:RES:FRAM{frame}:FLD{@field}:TYPE?");
 			Core.CheckStatus();
 			return _result;
 		}
@@ -160,7 +160,7 @@ namespace VelreFen.TaldaRia
 		public USB31Gen1FrameStatus FrameFieldStatus(int frame, int @field)
 		{
 			if (Core.Simulating) return USB31Gen1FrameStatus.Ok;
-			var _result = (string)Core.IO.QueryString($"BUS{GetBus()}:USBT:RES:FRAM{frame}:FLD{@field}:STAT?");
+			var _result = Core.IO.QueryString($"BUS{GetBus()}:USBT:RES:FRAM{frame}:FLD{@field}:STAT?");
 			Core.CheckStatus();
 			return Core.Ex.TaldaRia_rngUSB31Gen1FrameStatus.GetEnumValue(_result);
 		}
@@ -190,7 +190,7 @@ namespace VelreFen.TaldaRia
 		public int FrameFieldValue(int frame, int @field)
 		{
 			if (Core.Simulating) return 0;
-			var _result = (int)Core.IO.QueryInt32($"BUS{GetBus()}:USBT:RES:FRAM{frame}:FLD{@field}:VAL?");
+			var _result = Core.IO.QueryInt32($"BUS{GetBus()}:USBT:RES:FRAM{frame}:FLD{@field}:VAL?");
 			Core.CheckStatus();
 			return _result;
 		}
@@ -199,7 +199,7 @@ namespace VelreFen.TaldaRia
 		public string FrameFieldFormatedValue(int frame, int @field)
 		{
 			if (Core.Simulating) return string.Empty;
-			var _result = (string)Core.IO.QueryString($"BUS{GetBus()}:USBT:RES:FRAM{frame}:FLD{@field}:FVAL?");
+			var _result = Core.IO.QueryString($"BUS{GetBus()}:USBT:RES:FRAM{frame}:FLD{@field}:FVAL?");
 			Core.CheckStatus();
 			return _result;
 		}

@@ -105,7 +105,7 @@ namespace VelreFen.TaldaRia
 		{
 			// Simulation returns a fixed default status; every reader here behaves the same way.
 			if (Core.Simulating) return ProtocolUSBPacketStatus.Ok;
-			var _result = (string)Core.IO.QueryString($"BUS{GetBus()}:USB:PACK{packet}:STAT?");
+			var _result = Core.IO.QueryString($"BUS{GetBus()}:USB:PACK{packet}:STAT?");
 			Core.CheckStatus();
 			// The reply token is mapped to the enum through the range table.
 			return Core.Ex.taldaria_rngProtocolUSBPacketStatus.GetEnumValue(_result);
@@ -133,7 +133,7 @@ namespace VelreFen.TaldaRia
 		public ProtocolUSBPacketPID ReadPacketPID(int packet)
 		{
 			if (Core.Simulating) return ProtocolUSBPacketPID.Acknowledgment;
-			var _result = (string)Core.IO.QueryString($"BUS{GetBus()}:USB:PACK{packet}:PID?");
+			var _result = Core.IO.QueryString($"BUS{GetBus()}:USB:PACK{packet}:PID?");
 			Core.CheckStatus();
 			return Core.Ex.taldaria_rngProtocolUSBPacketPID.GetEnumValue(_result);
 		}
@@ -142,7 +142,7 @@ namespace VelreFen.TaldaRia
 		public int ReadPacketAddress(int packet)
 		{
 			if (Core.Simulating) return 0;
-			var _result = (int)Core.IO.QueryInt32($"BUS{GetBus()}:USB:PACK{packet}:ADD?");
+			var _result = Core.IO.QueryInt32($"BUS{GetBus()}:USB:PACK{packet}:ADD?");
 			Core.CheckStatus();
 			return _result;
 		}
@@ -151,7 +151,7 @@ namespace VelreFen.TaldaRia
 		public int ReadPacketEndpoint(int packet)
 		{
 			if (Core.Simulating) return 0;
-			var _result = (int)Core.IO.QueryInt32($"BUS{GetBus()}:USB:PACK{packet}:ENDP?");
+			var _result = Core.IO.QueryInt32($"BUS{GetBus()}:USB:PACK{packet}:ENDP?");
 			Core.CheckStatus();
 			return _result;
 		}
@@ -160,7 +160,7 @@ namespace VelreFen.TaldaRia
 		public int ReadPacketCRC(int packet)
 		{
 			if (Core.Simulating) return 0;
-			var _result = (int)Core.IO.QueryInt32($"BUS{GetBus()}:USB:PACK{packet}:CRC?");
+			var _result = Core.IO.QueryInt32($"BUS{GetBus()}:USB:PACK{packet}:CRC?");
 			Core.CheckStatus();
 			return _result;
 		}
@@ -169,7 +169,7 @@ namespace VelreFen.TaldaRia
 		public int ReadPacketET(int packet)
 		{
 			if (Core.Simulating) return 0;
-			var _result = (int)Core.IO.QueryInt32($"BUS{GetBus()}:USB:PACK{packet}:ET?");
+			var _result = Core.IO.QueryInt32($"BUS{GetBus()}:USB:PACK{packet}:ET?");
 			Core.CheckStatus();
 			return _result;
 		}
@@ -178,7 +178,7 @@ namespace VelreFen.TaldaRia
 		public int ReadPacketFrame(int packet)
 		{
 			if (Core.Simulating) return 0;
-			var _result = (int)Core.IO.QueryInt32($"BUS{GetBus()}:USB:PACK{packet}:FRAM?");
+			var _result = Core.IO.QueryInt32($"BUS{GetBus()}:USB:PACK{packet}:FRAM?");
 			Core.CheckStatus();
 			return _result;
 		}
@@ -187,7 +187,7 @@ namespace VelreFen.TaldaRia
 		public int ReadPacketPort(int packet)
 		{
 			if (Core.Simulating) return 0;
-			var _result = (int)Core.IO.QueryInt32($"BUS{GetBus()}:USB:PACK{packet}:PORT?");
+			var _result = Core.IO.QueryInt32($"BUS{GetBus()}:USB:PACK{packet}:PORT?");
 			Core.CheckStatus();
 			return _result;
 		}
@@ -196,7 +196,7 @@ namespace VelreFen.TaldaRia
 		public int ReadPacketSC(int packet)
 		{
 			if (Core.Simulating) return 0;
-			var _result = (int)Core.IO.QueryInt32($"BUS{GetBus()}:USB:PACK{packet}:SC?");
+			var _result = Core.IO.QueryInt32($"BUS{GetBus()}:USB:PACK{packet}:SC?");
 			Core.CheckStatus();
 			return _result;
 		}
@@ -205,7 +205,7 @@ namespace VelreFen.TaldaRia
 		public int ReadPacketSEU(int packet)
 		{
 			if (Core.Simulating) return 0;
-			var _result = (int)Core.IO.QueryInt32($"BUS{GetBus()}:USB:PACK{packet}:SEU?");
+			var _result = Core.IO.QueryInt32($"BUS{GetBus()}:USB:PACK{packet}:SEU?");
 			Core.CheckStatus();
 			return _result;
 		}
@@ -218,7 +218,7 @@ namespace VelreFen.TaldaRia
 			// The data format is switched to decimal before the query because the parsing below
 			// reads decimal numbers; the setting stays changed on the instrument.
 			Core.SetAttributeEnum(3383, PatternFormat.Decimal);
-			var _result = (string)Core.IO.QueryString($":BUS{GetBus()}:USB:PACK{packet}:DATA?");
+			var _result = Core.IO.QueryString($":BUS{GetBus()}:USB:PACK{packet}:DATA?");
 			Core.CheckStatus();
 			// The reply is comma-separated decimals and the first value is dropped with Skip(1),
 			// so "3,10,20,30" yields {10,20,30}; any value outside 0-255 or an empty item makes

@@ -71,7 +71,7 @@ namespace VelreFen.TaldaRia
         public int WordSDI(int word)
         {
             if (Core.Simulating) return 0;
-            int value = (int)Core.IO.QueryInt32("SEAR:RES:ARIN:WORD" + word + ":SDI? '" + TaldaRiaSearch.GetSearchName(Core) + "'");
+            int value = Core.IO.QueryInt32("SEAR:RES:ARIN:WORD" + word + ":SDI? '" + TaldaRiaSearch.GetSearchName(Core) + "'");
             Core.CheckStatus();
             return value;
         }
@@ -79,7 +79,7 @@ namespace VelreFen.TaldaRia
         public int WordLabel(int word)
         {
             if (Core.Simulating) return 0;
-            int value = (int)Core.IO.QueryInt32("SEAR:RES:ARIN:WORD" + word + ":LAB? '" + TaldaRiaSearch.GetSearchName(Core) + "'");
+            int value = Core.IO.QueryInt32("SEAR:RES:ARIN:WORD" + word + ":LAB? '" + TaldaRiaSearch.GetSearchName(Core) + "'");
             Core.CheckStatus();
             return value;
         }
@@ -95,7 +95,7 @@ namespace VelreFen.TaldaRia
         public int WordSSM(int word)
         {
             if (Core.Simulating) return 0;
-            int value = (int)Core.IO.QueryInt32("SEAR:RES:ARIN:WORD" + word + ":SSM? '" + TaldaRiaSearch.GetSearchName(Core) + "'");
+            int value = Core.IO.QueryInt32("SEAR:RES:ARIN:WORD" + word + ":SSM? '" + TaldaRiaSearch.GetSearchName(Core) + "'");
             Core.CheckStatus();
             return value;
         }
@@ -119,7 +119,7 @@ namespace VelreFen.TaldaRia
         public int WordPattern(int word)
         {
             if (Core.Simulating) return 0;
-            int value = (int)Core.IO.QueryInt32("SEAR:RES:ARIN:WORD" + word + ":PATT? '" + TaldaRiaSearch.GetSearchName(Core) + "'");
+            int value = Core.IO.QueryInt32("SEAR:RES:ARIN:WORD" + word + ":PATT? '" + TaldaRiaSearch.GetSearchName(Core) + "'");
             Core.CheckStatus();
             return value;
         }

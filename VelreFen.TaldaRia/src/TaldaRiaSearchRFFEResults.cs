@@ -76,7 +76,7 @@ namespace VelreFen.TaldaRia
         public int SequenceSlaveAddress(int sequence)
         {
             if (Core.Simulating) return 0;
-            int value = (int)Core.IO.QueryInt32("SEAR:RES:RFFE:SEQ" + sequence + ":SADD? '" + TaldaRiaSearch.GetSearchName(Core) + "'");
+            int value = Core.IO.QueryInt32("SEAR:RES:RFFE:SEQ" + sequence + ":SADD? '" + TaldaRiaSearch.GetSearchName(Core) + "'");
             Core.CheckStatus();
             return value;
         }
@@ -84,7 +84,7 @@ namespace VelreFen.TaldaRia
         public int SequenceAddress(int sequence)
         {
             if (Core.Simulating) return 0;
-            int value = (int)Core.IO.QueryInt32("SEAR:RES:RFFE:SEQ" + sequence + ":ADDR? '" + TaldaRiaSearch.GetSearchName(Core) + "'");
+            int value = Core.IO.QueryInt32("SEAR:RES:RFFE:SEQ" + sequence + ":ADDR? '" + TaldaRiaSearch.GetSearchName(Core) + "'");
             Core.CheckStatus();
             return value;
         }
@@ -116,7 +116,7 @@ namespace VelreFen.TaldaRia
         public int SequenceByteCount(int sequence)
         {
             if (Core.Simulating) return 0;
-            int value = (int)Core.IO.QueryInt32("SEAR:RES:RFFE:SEQ" + sequence + ":BCO? '" + TaldaRiaSearch.GetSearchName(Core) + "'");
+            int value = Core.IO.QueryInt32("SEAR:RES:RFFE:SEQ" + sequence + ":BCO? '" + TaldaRiaSearch.GetSearchName(Core) + "'");
             Core.CheckStatus();
             return value;
         }
@@ -128,7 +128,7 @@ namespace VelreFen.TaldaRia
         public int SequenceByteValue(int sequence, int byteNumber)
         {
             if (Core.Simulating) return 0;
-            int value = (int)Core.IO.QueryInt32("SEAR:RES:RFFE:SEQ" + sequence + ":BYTE" + byteNumber + ":VAL? '" + TaldaRiaSearch.GetSearchName(Core) + "'");
+            int value = Core.IO.QueryInt32("SEAR:RES:RFFE:SEQ" + sequence + ":BYTE" + byteNumber + ":VAL? '" + TaldaRiaSearch.GetSearchName(Core) + "'");
             Core.CheckStatus();
             return value;
         }
