@@ -193,7 +193,7 @@ namespace VelreFen.TaldaRia
 			// Only the first value of the actual-statistics result is used, and an empty result
 			// array throws IndexOutOfRangeException. The double-to-decimal cast throws
 			// OverflowException for NaN, infinity, or a value outside the decimal range.
-			return new PrecisionTimeSpan((decimal)((double[])taldaRia.Measurements[measurename].Results.FetchAmplitudeTimeMeasurement(StatisticsType.Actual, type))[0]);
+			return new PrecisionTimeSpan((decimal)taldaRia.Measurements[measurename].Results.FetchAmplitudeTimeMeasurement(StatisticsType.Actual, type)[0]);
 		}
 
 		/// <summary>
@@ -310,7 +310,7 @@ namespace VelreFen.TaldaRia
             // The first element of the actual-statistics array is returned as is. There is no
             // decimal cast here, so NaN or infinity passes through, and an empty array throws
             // IndexOutOfRangeException.
-            return ((double[])taldaRia.Measurements[measurename].Results.FetchAmplitudeTimeMeasurement(StatisticsType.Actual, type))[0];
+            return taldaRia.Measurements[measurename].Results.FetchAmplitudeTimeMeasurement(StatisticsType.Actual, type)[0];
 		}
 
 		/// <summary>
@@ -552,7 +552,7 @@ namespace VelreFen.TaldaRia
 			// maximumTime is passed to the driver unchanged. Only the first result value is used,
 			// and the cast to decimal throws OverflowException for NaN, infinity, or out-of-range
 			// values.
-			return new PrecisionTimeSpan((decimal)((double[])taldaRia.Measurements[measurename].Results.ReadAmplitudeTimeMeasurement(maximumTime, StatisticsType.Actual, type))[0]);
+			return new PrecisionTimeSpan((decimal)taldaRia.Measurements[measurename].Results.ReadAmplitudeTimeMeasurement(maximumTime, StatisticsType.Actual, type)[0]);
 		}
 
 		/// <summary>
@@ -667,7 +667,7 @@ namespace VelreFen.TaldaRia
             }
             // maximumTime is passed to the driver unchanged. The first result value is returned
             // without conversion, so NaN passes through.
-            return ((double[])taldaRia.Measurements[measurename].Results.ReadAmplitudeTimeMeasurement(maximumTime, StatisticsType.Actual, type))[0];
+            return taldaRia.Measurements[measurename].Results.ReadAmplitudeTimeMeasurement(maximumTime, StatisticsType.Actual, type)[0];
 		}
 
 		/// <summary>

@@ -76,7 +76,7 @@ namespace VelreFen.TaldaRia
             // count, including a negative one, goes to the Waveform constructor as given.
             if (numberSamples == 0)
             {
-                numberSamples = (int)taldaRia.Acquisition.HorizontalRecordLength;
+                numberSamples = taldaRia.Acquisition.HorizontalRecordLength;
             }
             Waveform<byte> waveform = new Waveform<byte>(sampleInterval, (long)numberSamples);
 			return waveform;
@@ -93,7 +93,7 @@ namespace VelreFen.TaldaRia
 			PrecisionTimeSpan sampleInterval = new PrecisionTimeSpan(taldaRia.Acquisition.HorizontalResolution, 0.0);
             if (numberSamples == 0)
             {
-                numberSamples = (int)taldaRia.Acquisition.HorizontalRecordLength;
+                numberSamples = taldaRia.Acquisition.HorizontalRecordLength;
             }
             Waveform<double> waveform = new Waveform<double>(sampleInterval, (long)numberSamples);
 			return waveform;
@@ -109,7 +109,7 @@ namespace VelreFen.TaldaRia
 			PrecisionTimeSpan sampleInterval = new PrecisionTimeSpan(taldaRia.Acquisition.HorizontalResolution, 0.0);
             if (numberSamples == 0)
             {
-                numberSamples = (int)taldaRia.Acquisition.HorizontalRecordLength;
+                numberSamples = taldaRia.Acquisition.HorizontalRecordLength;
             }
             Waveform<short> waveform = new Waveform<short>(sampleInterval, (long)numberSamples);
 			return waveform;
@@ -125,7 +125,7 @@ namespace VelreFen.TaldaRia
 			PrecisionTimeSpan sampleInterval = new PrecisionTimeSpan(taldaRia.Acquisition.HorizontalResolution, 0.0);
             if (numberSamples == 0)
             {
-                numberSamples = (int)taldaRia.Acquisition.HorizontalRecordLength;
+                numberSamples = taldaRia.Acquisition.HorizontalRecordLength;
             }
 			Waveform<int> waveform = new Waveform<int>(sampleInterval, (long)numberSamples);
 			return waveform;

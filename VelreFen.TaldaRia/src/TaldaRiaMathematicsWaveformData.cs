@@ -91,7 +91,7 @@ namespace VelreFen.TaldaRia
 			double[] waveformData;
 			// Parent of Parent is taken as the top-level TaldaRia, which supplies
 			// HorizontalResolution for the time step.
-			TaldaRia parent = (TaldaRia)((IRepCapValue)Parent).Parent;
+			TaldaRia parent = (TaldaRia)Parent.Parent;
 			double waveformStart = 0.0;
 			uint waveformCounter = 0;
 			if (Core.Simulating)
@@ -190,7 +190,7 @@ namespace VelreFen.TaldaRia
 		public Ivi.Driver.IWaveform<float> FetchMathWaveformFloat(Ivi.Driver.IWaveform<float> waveform)
 		{
 			float[] waveformData;
-			TaldaRia parent = (TaldaRia)((IRepCapValue)Parent).Parent;
+			TaldaRia parent = (TaldaRia)Parent.Parent;
 			// Single precision keeps the start time to about seven significant digits before it
 			// becomes a PrecisionTimeSpan.
 			float waveformStart = 0.0f;

@@ -205,7 +205,7 @@ namespace VelreFen.TaldaRia {
         public MPHYFrameType FrameType(int frame) {
             if (this.Core.Simulating)
             {
-                return (MPHYFrameType)(MPHYFrameType.Burst);
+                return MPHYFrameType.Burst;
             }
             // The instrument returns a text token. The range table maps it to the enum, so a token
             // the table does not list fails at the lookup.
@@ -213,58 +213,58 @@ namespace VelreFen.TaldaRia {
             // CheckStatus runs after each query, so an instrument error is raised before the reply
             // is used.
             Core.CheckStatus();
-            return (MPHYFrameType)(Core.Ex.TaldaRia_rngMPHYFrameType.GetEnumValue(returnValue));
+            return Core.Ex.TaldaRia_rngMPHYFrameType.GetEnumValue(returnValue);
         }
         public MPHYFrameState FrameState(int frame) {
             if (this.Core.Simulating)
             {
-                return (MPHYFrameState)(MPHYFrameState.Ok);
+                return MPHYFrameState.Ok;
             }
             string returnValue = Core.IO.QueryString(String.Format("BUS{0}:MPHY:RES:FRAM{1}:STAT?", GetBus(),frame));
             Core.CheckStatus();
-            return (MPHYFrameState)(Core.Ex.TaldaRia_rngMPHYFrameState.GetEnumValue(returnValue));
+            return Core.Ex.TaldaRia_rngMPHYFrameState.GetEnumValue(returnValue);
         }
         public System.Int32 FrameCells(int frame) {
             if (this.Core.Simulating)
             {
                 // In simulation the cell count is 0, so loops over cells run zero times.
-                return (System.Int32)(0);
+                return 0;
             }
             int returnValue = Core.IO.QueryInt32(String.Format("BUS{0}:MPHY:RES:FRAM{1}:CCOU?", GetBus(),frame));
             Core.CheckStatus();
-            return (Int32)(returnValue);
+            return returnValue;
         }
         public System.Int32 FrameCellData(int frame, int cell) {
             if (this.Core.Simulating)
             {
-                return (System.Int32)(0);
+                return 0;
             }
             int returnValue = Core.IO.QueryInt32(String.Format("BUS{0}:MPHY:RES:FRAM{1}:CELL{2}:DATA?", GetBus(),frame,cell));
             Core.CheckStatus();
-            return (Int32)(returnValue);
+            return returnValue;
         }
         public System.Int32 FrameCellType(int frame, int cell) {
             if (this.Core.Simulating)
             {
-                return (System.Int32)(0);
+                return 0;
             }
             int returnValue = Core.IO.QueryInt32(String.Format("BUS{0}:MPHY:RES:FRAM{1}:CELL{2}:TYPE?", GetBus(),frame,cell));
             Core.CheckStatus();
-            return (Int32)(returnValue);
+            return returnValue;
         }
         public MPHYFrameCellState FrameCellState(int frame, int cell) {
             if (this.Core.Simulating)
             {
-                return (MPHYFrameCellState)(MPHYFrameCellState.Ok);
+                return MPHYFrameCellState.Ok;
             }
             string returnValue = Core.IO.QueryString(String.Format("BUS{0}:MPHY:RES:FRAM{1}:CELL{2}:STAT?", GetBus(),frame,cell));
             Core.CheckStatus();
-            return (MPHYFrameCellState)(Core.Ex.TaldaRia_rngMPHYFrameCellState.GetEnumValue(returnValue));
+            return Core.Ex.TaldaRia_rngMPHYFrameCellState.GetEnumValue(returnValue);
         }
         public System.Double FrameCellStartTime(int frame, int cell) {
             if (this.Core.Simulating)
             {
-                return (System.Double)(0);
+                return 0;
             }
             double returnValue = Core.IO.QueryDouble(String.Format("BUS{0}:MPHY:RES:FRAM{1}:CELL{2}:STAR?", GetBus(),frame,cell));
             Core.CheckStatus();
@@ -273,7 +273,7 @@ namespace VelreFen.TaldaRia {
         public System.Double FrameCellStopTime(int frame, int cell) {
             if (this.Core.Simulating)
             {
-                return (System.Double)(0);
+                return 0;
             }
             double returnValue = Core.IO.QueryDouble(String.Format("BUS{0}:MPHY:RES:FRAM{1}:CELL{2}:STOP?", GetBus(),frame,cell));
             Core.CheckStatus();
@@ -284,7 +284,7 @@ namespace VelreFen.TaldaRia {
             {
                 // In simulation this returns 16 zero bytes, unlike the empty results of the other
                 // queries.
-                return (System.Byte[])(new byte[16]);
+                return new byte[16];
             }
             // Unlike the other queries, this command starts with a colon, which makes it an
             // absolute command path.
@@ -307,7 +307,7 @@ namespace VelreFen.TaldaRia {
         public System.Double FrameStart(int frame) {
             if (this.Core.Simulating)
             {
-                return (System.Double)(0);
+                return 0;
             }
             double returnValue = Core.IO.QueryDouble(String.Format("BUS{0}:MPHY:RES:FRAM{1}:STAR?", GetBus(),frame));
             Core.CheckStatus();
@@ -316,7 +316,7 @@ namespace VelreFen.TaldaRia {
         public System.Double FrameStop(int frame) {
             if (this.Core.Simulating)
             {
-                return (System.Double)(0);
+                return 0;
             }
             double returnValue = Core.IO.QueryDouble(String.Format("BUS{0}:MPHY:RES:FRAM{1}:STOP?", GetBus(),frame));
             Core.CheckStatus();
@@ -325,11 +325,11 @@ namespace VelreFen.TaldaRia {
         public MPHYSSICFrameType FrameSSICFrameType(int frame) {
             if (this.Core.Simulating)
             {
-                return (MPHYSSICFrameType)(MPHYSSICFrameType.Acknowledgment);
+                return MPHYSSICFrameType.Acknowledgment;
             }
             string returnValue = Core.IO.QueryString(String.Format("BUS{0}:MPHY:RES:FRAM{1}:SSFT?", GetBus(),frame));
             Core.CheckStatus();
-            return (MPHYSSICFrameType)(Core.Ex.TaldaRia_rngMPHYSSICFrameType.GetEnumValue(returnValue));
+            return Core.Ex.TaldaRia_rngMPHYSSICFrameType.GetEnumValue(returnValue);
         }
     }
 }

@@ -165,16 +165,16 @@ namespace VelreFen.TaldaRia {
         public SpaceWireFrameStatus FrameStatus(int frame) {
             if (this.Core.Simulating)
             {
-                return (SpaceWireFrameStatus)(SpaceWireFrameStatus.Ok);
+                return SpaceWireFrameStatus.Ok;
             }
             string returnValue = Core.IO.QueryString(String.Format("BUS{0}:SWIR:RES:FRAM{1}:STAT?", GetBus(),frame));
             Core.CheckStatus();
-            return (SpaceWireFrameStatus)(Core.Ex.TaldaRia_rngSpaceWireFrameStatus.GetEnumValue(returnValue));
+            return Core.Ex.TaldaRia_rngSpaceWireFrameStatus.GetEnumValue(returnValue);
         }
         public System.Double FrameStartTime(int frame) {
             if (this.Core.Simulating)
             {
-                return (System.Double)(0);
+                return 0;
             }
             double returnValue = Core.IO.QueryDouble(String.Format("BUS{0}:SWIR:RES:FRAM{1}:STAR?", GetBus(),frame));
             Core.CheckStatus();
@@ -183,7 +183,7 @@ namespace VelreFen.TaldaRia {
         public System.Double FrameStopTime(int frame) {
             if (this.Core.Simulating)
             {
-                return (System.Double)(0);
+                return 0;
             }
             double returnValue = Core.IO.QueryDouble(String.Format("BUS{0}:SWIR:RES:FRAM{1}:STOP?", GetBus(),frame));
             Core.CheckStatus();
@@ -192,16 +192,16 @@ namespace VelreFen.TaldaRia {
         public SpaceWireFrameType FrameType(int frame) {
             if (this.Core.Simulating)
             {
-                return (SpaceWireFrameType)(SpaceWireFrameType.DataFrame);
+                return SpaceWireFrameType.DataFrame;
             }
             string returnValue = Core.IO.QueryString(String.Format("BUS{0}:SWIR:RES:FRAM{1}:TYPE?", GetBus(),frame));
             Core.CheckStatus();
-            return (SpaceWireFrameType)(Core.Ex.TaldaRia_rngSpaceWireFrameType.GetEnumValue(returnValue));
+            return Core.Ex.TaldaRia_rngSpaceWireFrameType.GetEnumValue(returnValue);
         }
         public System.Byte[] FrameDataBytes(int frame) {
             if (this.Core.Simulating)
             {
-                return (System.Byte[])(new byte[16]);
+                return new byte[16];
             }
             // The pattern format is forced to Decimal before the data query, so the reply can be
             // parsed as decimal byte values below. This setting remains in effect on the
@@ -217,17 +217,17 @@ namespace VelreFen.TaldaRia {
         public SpaceWireFrameStatus FrameFieldStatus(int frame, int field) {
             if (this.Core.Simulating)
             {
-                return (SpaceWireFrameStatus)(SpaceWireFrameStatus.Ok);
+                return SpaceWireFrameStatus.Ok;
             }
             string returnValue = Core.IO.QueryString(String.Format("BUS{0}:SWIR:RES:FRAM{1}:FLD{2}:STAT?", GetBus(),frame,field));
             Core.CheckStatus();
             // Field status uses the same enum and range table as the frame status.
-            return (SpaceWireFrameStatus)(Core.Ex.TaldaRia_rngSpaceWireFrameStatus.GetEnumValue(returnValue));
+            return Core.Ex.TaldaRia_rngSpaceWireFrameStatus.GetEnumValue(returnValue);
         }
         public System.Double FrameFieldStartTime(int frame, int field) {
             if (this.Core.Simulating)
             {
-                return (System.Double)(0);
+                return 0;
             }
             double returnValue = Core.IO.QueryDouble(String.Format("BUS{0}:SWIR:RES:FRAM{1}:FLD{2}:STAR?", GetBus(),frame,field));
             Core.CheckStatus();
@@ -236,7 +236,7 @@ namespace VelreFen.TaldaRia {
         public System.Double FrameFieldStopTime(int frame, int field) {
             if (this.Core.Simulating)
             {
-                return (System.Double)(0);
+                return 0;
             }
             double returnValue = Core.IO.QueryDouble(String.Format("BUS{0}:SWIR:RES:FRAM{1}:FLD{2}:STOP?", GetBus(),frame,field));
             Core.CheckStatus();
@@ -245,22 +245,22 @@ namespace VelreFen.TaldaRia {
         public SpaceWireFrameType FrameFieldType(int frame, int field) {
             if (this.Core.Simulating)
             {
-                return (SpaceWireFrameType)(SpaceWireFrameType.DataFrame);
+                return SpaceWireFrameType.DataFrame;
             }
             string returnValue = Core.IO.QueryString(String.Format("BUS{0}:SWIR:RES:FRAM{1}:FLD{2}:TYPE?", GetBus(),frame,field));
             Core.CheckStatus();
             // Field type is mapped through the frame type table and returned as a
             // SpaceWireFrameType.
-            return (SpaceWireFrameType)(Core.Ex.TaldaRia_rngSpaceWireFrameType.GetEnumValue(returnValue));
+            return Core.Ex.TaldaRia_rngSpaceWireFrameType.GetEnumValue(returnValue);
         }
         public System.Int32 FrameFieldValue(int frame, int field) {
             if (this.Core.Simulating)
             {
-                return (System.Int32)(0);
+                return 0;
             }
             int returnValue = Core.IO.QueryInt32(String.Format("BUS{0}:SWIR:RES:FRAM{1}:FLD{2}:VAL?", GetBus(),frame,field));
             Core.CheckStatus();
-            return (Int32)(returnValue);
+            return returnValue;
         }
         public System.String FrameFieldFormattedValue(int frame, int field) {
             if (this.Core.Simulating)
