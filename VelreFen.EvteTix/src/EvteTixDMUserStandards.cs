@@ -567,7 +567,7 @@ namespace VelreFen.EvteTix
                 {
                   // The list name and tag are each quoted and separated by a comma. This is the
                   // same query that DMControlListTag sends.
-                  tagValue = (string)(Core.IO.QueryString("SOUR" + repCapPath + ":BB:DM:CLIS:TAG? '" + listName + "','" + tag + "'"));
+                  tagValue = Core.IO.QueryString("SOUR" + repCapPath + ":BB:DM:CLIS:TAG? '" + listName + "','" + tag + "'");
                   Core.CheckStatus();
                 }
            
@@ -588,7 +588,7 @@ namespace VelreFen.EvteTix
                 {
                   // This sends the same TAG? query as ControlListTags. Only the parameter names
                   // differ.
-                  content = (string)(Core.IO.QueryString("SOUR" + repCapPath + ":BB:DM:CLIS:TAG? '" + controlList + "','" + tagName + "'"));
+                  content = Core.IO.QueryString("SOUR" + repCapPath + ":BB:DM:CLIS:TAG? '" + controlList + "','" + tagName + "'");
                   Core.CheckStatus();
                 }
            
@@ -638,7 +638,7 @@ namespace VelreFen.EvteTix
             tagValue = "";
                 if(!Core.Simulating)
                 {
-                  tagValue = (string)(Core.IO.QueryString("SOUR" + repCapPath + ":BB:DM:DLIS:TAG? '" + listName + "','" + tag + "'"));
+                  tagValue = Core.IO.QueryString("SOUR" + repCapPath + ":BB:DM:DLIS:TAG? '" + listName + "','" + tag + "'");
                   Core.CheckStatus();
                 }
            
@@ -660,7 +660,7 @@ namespace VelreFen.EvteTix
                   // Start and length are not quoted and are passed as numeric text. For example,
                   // start "0" and length "16" produce "...:DLIS:DATA? 0,16". They are sent exactly
                   // as given.
-                  listData = (string)(Core.IO.QueryString("SOUR" + repCapPath + ":BB:DM:DLIS:DATA? " + start + "," + length));
+                  listData = Core.IO.QueryString("SOUR" + repCapPath + ":BB:DM:DLIS:DATA? " + start + "," + length);
                   Core.CheckStatus();
                 }
            

@@ -154,11 +154,11 @@ namespace VelreFen.EvteTix
 				// sent.
 				byte[] result = Core.IO.QueryBinaryDataBlock("MMEM:DATA? '"+fileName+"',");
 				Core.CheckStatus();
-				return (byte[])result;
+				return result;
 			}
 
 			// Simulate data to return
-			return (byte[])new byte[]{0x00,0x01,0x02,0x03,0x04,0x05};
+			return new byte[]{0x00,0x01,0x02,0x03,0x04,0x05};
 		}
 		/// <summary>
 		/// <para>

@@ -19,7 +19,7 @@ namespace VelreFen.EvteTix
 				// separate instances.
 				if (_evteTixRFLevelAttenuatorSettings == null)
 					_evteTixRFLevelAttenuatorSettings = new EvteTixRFLevelAttenuatorSettings(this, Core);
-				return (IEvteTixRFLevelAttenuatorSettings)_evteTixRFLevelAttenuatorSettings;
+				return _evteTixRFLevelAttenuatorSettings;
 			}
 		}
 		
@@ -30,7 +30,7 @@ namespace VelreFen.EvteTix
 			{
 				if (_evteTixRFLevelUserVariation == null)
 					_evteTixRFLevelUserVariation = new EvteTixRFLevelUserVariation(this, Core);
-				return (IEvteTixRFLevelUserVariation)_evteTixRFLevelUserVariation;
+				return _evteTixRFLevelUserVariation;
 			}
 		}
 		

@@ -21,7 +21,7 @@ namespace VelreFen.EvteTix
 				if (_evteTixRFFrequencySettings == null)
 					_evteTixRFFrequencySettings = new EvteTixRFFrequencySettings(this, Core);
 				// The cast is redundant since the field already has the interface type.
-				return (IEvteTixRFFrequencySettings)_evteTixRFFrequencySettings;
+				return _evteTixRFFrequencySettings;
 			}
 		}
 		
@@ -32,7 +32,7 @@ namespace VelreFen.EvteTix
 			{
 				if (_evteTixRFPathRFFrequencyConverter == null)
 					_evteTixRFPathRFFrequencyConverter = new EvteTixRFPathRFFrequencyConverter(this, Core);
-				return (IEvteTixRFPathRFFrequencyConverter)_evteTixRFPathRFFrequencyConverter;
+				return _evteTixRFPathRFFrequencyConverter;
 			}
 		}
 		
@@ -43,7 +43,7 @@ namespace VelreFen.EvteTix
 			{
 				if (_evteTixRFPhaseSettings == null)
 					_evteTixRFPhaseSettings = new EvteTixRFPhaseSettings(this, Core);
-				return (IEvteTixRFPhaseSettings)_evteTixRFPhaseSettings;
+				return _evteTixRFPhaseSettings;
 			}
 		}
 		
@@ -54,7 +54,7 @@ namespace VelreFen.EvteTix
 			{
 				if (_evteTixRFLevelSettings == null)
 					_evteTixRFLevelSettings = new EvteTixRFLevelSettings(this, Core);
-				return (IEvteTixRFLevelSettings)_evteTixRFLevelSettings;
+				return _evteTixRFLevelSettings;
 			}
 		}
 		
@@ -65,7 +65,7 @@ namespace VelreFen.EvteTix
 			{
 				if (_evteTixRFPowerOn == null)
 					_evteTixRFPowerOn = new EvteTixRFPowerOn(this, Core);
-				return (IEvteTixRFPowerOn)_evteTixRFPowerOn;
+				return _evteTixRFPowerOn;
 			}
 		}
 		
@@ -76,7 +76,7 @@ namespace VelreFen.EvteTix
 			{
 				if (_evteTixRFAutomaticLevelControlSettings == null)
 					_evteTixRFAutomaticLevelControlSettings = new EvteTixRFAutomaticLevelControlSettings(this, Core);
-				return (IEvteTixRFAutomaticLevelControlSettings)_evteTixRFAutomaticLevelControlSettings;
+				return _evteTixRFAutomaticLevelControlSettings;
 			}
 		}
 		
@@ -87,7 +87,7 @@ namespace VelreFen.EvteTix
 			{
 				if (_evteTixRFUserCorrectionDataSettings == null)
 					_evteTixRFUserCorrectionDataSettings = new EvteTixRFUserCorrectionDataSettings(this, Core);
-				return (IEvteTixRFUserCorrectionDataSettings)_evteTixRFUserCorrectionDataSettings;
+				return _evteTixRFUserCorrectionDataSettings;
 			}
 		}
 		
@@ -98,7 +98,7 @@ namespace VelreFen.EvteTix
 			{
 				if (_evteTixRFFrequencySweep == null)
 					_evteTixRFFrequencySweep = new EvteTixRFFrequencySweep(this, Core);
-				return (IEvteTixRFFrequencySweep)_evteTixRFFrequencySweep;
+				return _evteTixRFFrequencySweep;
 			}
 		}
 		
@@ -109,7 +109,7 @@ namespace VelreFen.EvteTix
 			{
 				if (_evteTixRFLevelSweep == null)
 					_evteTixRFLevelSweep = new EvteTixRFLevelSweep(this, Core);
-				return (IEvteTixRFLevelSweep)_evteTixRFLevelSweep;
+				return _evteTixRFLevelSweep;
 			}
 		}
 		
@@ -120,7 +120,7 @@ namespace VelreFen.EvteTix
 			{
 				if (_evteTixRFCombinedSweep == null)
 					_evteTixRFCombinedSweep = new EvteTixRFCombinedSweep(this, Core);
-				return (IEvteTixRFCombinedSweep)_evteTixRFCombinedSweep;
+				return _evteTixRFCombinedSweep;
 			}
 		}
 		
@@ -131,7 +131,7 @@ namespace VelreFen.EvteTix
 			{
 				if (_evteTixRFAmplitudeModulation == null)
 					_evteTixRFAmplitudeModulation = new EvteTixRFAmplitudeModulation(this, Core);
-				return (IEvteTixRFAmplitudeModulation)_evteTixRFAmplitudeModulation;
+				return _evteTixRFAmplitudeModulation;
 			}
 		}
 		
@@ -142,7 +142,7 @@ namespace VelreFen.EvteTix
 			{
 				if (_evteTixRFFrequencyModulation == null)
 					_evteTixRFFrequencyModulation = new EvteTixRFFrequencyModulation(this, Core);
-				return (IEvteTixRFFrequencyModulation)_evteTixRFFrequencyModulation;
+				return _evteTixRFFrequencyModulation;
 			}
 		}
 		
@@ -153,7 +153,7 @@ namespace VelreFen.EvteTix
 			{
 				if (_evteTixRFPulseModulation == null)
 					_evteTixRFPulseModulation = new EvteTixRFPulseModulation(this, Core);
-				return (IEvteTixRFPulseModulation)_evteTixRFPulseModulation;
+				return _evteTixRFPulseModulation;
 			}
 		}
 		
@@ -164,7 +164,7 @@ namespace VelreFen.EvteTix
 			{
 				if (_evteTixRFCorrection == null)
 					_evteTixRFCorrection = new EvteTixRFCorrection(this, Core);
-				return (IEvteTixRFCorrection)_evteTixRFCorrection;
+				return _evteTixRFCorrection;
 			}
 		}
 		
@@ -175,7 +175,7 @@ namespace VelreFen.EvteTix
 			{
 				if (_evteTixRFNoiseGenerator == null)
 					_evteTixRFNoiseGenerator = new EvteTixRFNoiseGenerator(this, Core);
-				return (IEvteTixRFNoiseGenerator)_evteTixRFNoiseGenerator;
+				return _evteTixRFNoiseGenerator;
 			}
 		}
 		
@@ -192,7 +192,7 @@ namespace VelreFen.EvteTix
 			{
 				if (_evteTixRFFrontend == null)
 					_evteTixRFFrontend = new EvteTixRFFrontend(this, Core);
-				return (IEvteTixRFFrontend)_evteTixRFFrontend;
+				return _evteTixRFFrontend;
 			}
 		}
 		

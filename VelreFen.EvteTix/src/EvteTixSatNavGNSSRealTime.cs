@@ -127,11 +127,11 @@ namespace VelreFen.EvteTix
 				result.longitudeSec = RsDrvFormat.ToDouble(internalResponse[2]);
 				// The direction field is a mnemonic, so it is mapped back to the enumeration
 				// rather than parsed as a number.
-				result.longitudeDir = (GPSLongitudeDirection)Core.Ex.EvteTix_rngGPSLongitudeDirection.GetEnumValue(internalResponse[3]);
+				result.longitudeDir = Core.Ex.EvteTix_rngGPSLongitudeDirection.GetEnumValue(internalResponse[3]);
 				result.latitudeDeg = RsDrvFormat.ToInt32(internalResponse[4]);
 				result.latitudeMin = RsDrvFormat.ToInt32(internalResponse[5]);
 				result.latitudeSec = RsDrvFormat.ToDouble(internalResponse[6]);
-				result.latitudeDir = (GPSLatitudeDirection)Core.Ex.EvteTix_rngGPSLatitudeDirection.GetEnumValue(internalResponse[7]);
+				result.latitudeDir = Core.Ex.EvteTix_rngGPSLatitudeDirection.GetEnumValue(internalResponse[7]);
 				result.altitude = RsDrvFormat.ToDouble(internalResponse[8]);
 			}
 			

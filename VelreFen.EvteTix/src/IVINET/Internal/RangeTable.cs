@@ -122,7 +122,7 @@ namespace IVINET.Internal
                     value = (long)entry.discreteOrMinValue;
                     break;
                 case DataType.Real64:
-                    value = (double)entry.discreteOrMinValue;
+                    value = entry.discreteOrMinValue;
                     break;
                 default:
                     throw new ErrorException(-1073807340L);
