@@ -20,7 +20,6 @@ namespace VelreFen.EvteTix
 				// build one.
 				if (_evteTixRFFrequencySettings == null)
 					_evteTixRFFrequencySettings = new EvteTixRFFrequencySettings(this, Core);
-				// The cast is redundant since the field already has the interface type.
 				return _evteTixRFFrequencySettings;
 			}
 		}
