@@ -71,8 +71,8 @@ namespace VelreFen.TaldaRia
 			// The sample interval is taken from the current horizontal resolution, read once when
 			// the waveform is created.
 			PrecisionTimeSpan sampleInterval = new PrecisionTimeSpan(taldaRia.Acquisition.HorizontalResolution, 0.0);
-            // Zero asks for the instrument's current record length, and the cast to int drops any
-            // fraction. Example: a record length of 10000 gives a 10000-sample waveform. Any other
+            // Zero asks for the instrument's current record length. Example: a record length of
+            // 10000 gives a 10000-sample waveform. Any other
             // count, including a negative one, goes to the Waveform constructor as given.
             if (numberSamples == 0)
             {

@@ -268,7 +268,7 @@ namespace VelreFen.TaldaRia {
             }
             double returnValue = Core.IO.QueryDouble(String.Format("BUS{0}:MPHY:RES:FRAM{1}:CELL{2}:STAR?", GetBus(),frame,cell));
             Core.CheckStatus();
-            return (Double)(returnValue);
+            return returnValue;
         }
         public System.Double FrameCellStopTime(int frame, int cell) {
             if (this.Core.Simulating)
@@ -277,7 +277,7 @@ namespace VelreFen.TaldaRia {
             }
             double returnValue = Core.IO.QueryDouble(String.Format("BUS{0}:MPHY:RES:FRAM{1}:CELL{2}:STOP?", GetBus(),frame,cell));
             Core.CheckStatus();
-            return (Double)(returnValue);
+            return returnValue;
         }
         public System.Byte[] FrameDataBytes(int frame) {
             if (this.Core.Simulating)
@@ -311,7 +311,7 @@ namespace VelreFen.TaldaRia {
             }
             double returnValue = Core.IO.QueryDouble(String.Format("BUS{0}:MPHY:RES:FRAM{1}:STAR?", GetBus(),frame));
             Core.CheckStatus();
-            return (Double)(returnValue);
+            return returnValue;
         }
         public System.Double FrameStop(int frame) {
             if (this.Core.Simulating)
@@ -320,7 +320,7 @@ namespace VelreFen.TaldaRia {
             }
             double returnValue = Core.IO.QueryDouble(String.Format("BUS{0}:MPHY:RES:FRAM{1}:STOP?", GetBus(),frame));
             Core.CheckStatus();
-            return (Double)(returnValue);
+            return returnValue;
         }
         public MPHYSSICFrameType FrameSSICFrameType(int frame) {
             if (this.Core.Simulating)

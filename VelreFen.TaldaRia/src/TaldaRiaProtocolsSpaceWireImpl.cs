@@ -178,7 +178,7 @@ namespace VelreFen.TaldaRia {
             }
             double returnValue = Core.IO.QueryDouble(String.Format("BUS{0}:SWIR:RES:FRAM{1}:STAR?", GetBus(),frame));
             Core.CheckStatus();
-            return (Double)(returnValue);
+            return returnValue;
         }
         public System.Double FrameStopTime(int frame) {
             if (this.Core.Simulating)
@@ -187,7 +187,7 @@ namespace VelreFen.TaldaRia {
             }
             double returnValue = Core.IO.QueryDouble(String.Format("BUS{0}:SWIR:RES:FRAM{1}:STOP?", GetBus(),frame));
             Core.CheckStatus();
-            return (Double)(returnValue);
+            return returnValue;
         }
         public SpaceWireFrameType FrameType(int frame) {
             if (this.Core.Simulating)
@@ -231,7 +231,7 @@ namespace VelreFen.TaldaRia {
             }
             double returnValue = Core.IO.QueryDouble(String.Format("BUS{0}:SWIR:RES:FRAM{1}:FLD{2}:STAR?", GetBus(),frame,field));
             Core.CheckStatus();
-            return (Double)(returnValue);
+            return returnValue;
         }
         public System.Double FrameFieldStopTime(int frame, int field) {
             if (this.Core.Simulating)
@@ -240,7 +240,7 @@ namespace VelreFen.TaldaRia {
             }
             double returnValue = Core.IO.QueryDouble(String.Format("BUS{0}:SWIR:RES:FRAM{1}:FLD{2}:STOP?", GetBus(),frame,field));
             Core.CheckStatus();
-            return (Double)(returnValue);
+            return returnValue;
         }
         public SpaceWireFrameType FrameFieldType(int frame, int field) {
             if (this.Core.Simulating)
