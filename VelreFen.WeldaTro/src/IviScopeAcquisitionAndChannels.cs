@@ -342,7 +342,7 @@ namespace VelreFen.WeldaTro
             {
                 // The channel's repeated-capability parent must be the driver object, since it is
                 // cast to IWeldaTro. The result is created once per channel.
-                return _iviScopeChannelMeasurement ?? (_iviScopeChannelMeasurement = new IviScopeChannelMeasurement(this, acquisition, (IWeldaTro)((IRepCapValue)channel).Parent, core));
+                return _iviScopeChannelMeasurement ?? (_iviScopeChannelMeasurement = new IviScopeChannelMeasurement(this, acquisition, (IWeldaTro)channel.Parent, core));
             }
         }
 

@@ -43,7 +43,7 @@ namespace VelreFen.ZalvoBex
             int traceNumber;
             // The trace number comes from the repeated-capability value and is mapped to a
             // zero-based result type, e.g. trace 2 gives result type 1.
-            int.TryParse(core.RepCapManager.GetValue(((IRepCapValue)rsTrace).RepCapName, ((IRepCapValue)rsTrace).RepCapKey), out traceNumber);
+            int.TryParse(core.RepCapManager.GetValue(rsTrace.RepCapName, rsTrace.RepCapKey), out traceNumber);
             TraceResultType traceResult = (TraceResultType)(traceNumber - 1);
             tempData = rsTrace.Result.FetchY(traceResult);
             // Time per point is sweep time over points minus one, e.g. 1 s over 1001 points gives
@@ -99,7 +99,7 @@ namespace VelreFen.ZalvoBex
 
             double[] tempData;
             int traceNumber;
-            int.TryParse(core.RepCapManager.GetValue(((IRepCapValue)rsTrace).RepCapName, ((IRepCapValue)rsTrace).RepCapKey), out traceNumber);
+            int.TryParse(core.RepCapManager.GetValue(rsTrace.RepCapName, rsTrace.RepCapKey), out traceNumber);
             TraceResultType traceResult = (TraceResultType)(traceNumber - 1);
             tempData = rsTrace.Result.FetchY(traceResult);
             double start = zalvoBex.Frequency.Start;
