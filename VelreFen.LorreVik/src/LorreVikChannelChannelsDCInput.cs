@@ -82,7 +82,7 @@ namespace VelreFen.LorreVik
 		/// <param name="dCMeas">Specifies the type of dc measurement, the voltage at the input or output port.</param>
 		public void SelectDC(string traceName, DC dCMeas)
 		{
-			System.String cmdVal_dCMeas = Core.Ex.LorreVik_rngDC.GetCmdString((DC)dCMeas);
+			System.String cmdVal_dCMeas = Core.Ex.LorreVik_rngDC.GetCmdString(dCMeas);
 			
 			if(Core.Simulating) {return;}
 			

@@ -88,8 +88,8 @@ namespace VelreFen.LorreVik
 		/// <param name="relative">OFF | ON | 0 | 1 Specifies whether you are measuring relative (ON) or absolute (OFF) values. Example: The measurement ON/OFF 3L/3H refers to main tones f1/f2 and the frequencies MIN/MAX refer to f3.</param>
 		public void SelectIntermodulationProduct(string traceName, int order, PortMode side, InputOutput dUTPort, bool relative)
 		{
-			System.String cmdVal_side = Core.Ex.LorreVik_rngIntermodulationPortMode.GetCmdString((PortMode)side);
-			System.String cmdVal_dUTPort = Core.Ex.LorreVik_rngIntermodulationInputOutput.GetCmdString((InputOutput)dUTPort);
+			System.String cmdVal_side = Core.Ex.LorreVik_rngIntermodulationPortMode.GetCmdString(side);
+			System.String cmdVal_dUTPort = Core.Ex.LorreVik_rngIntermodulationInputOutput.GetCmdString(dUTPort);
 			
 			if(Core.Simulating) {return;}
 			
@@ -109,8 +109,8 @@ namespace VelreFen.LorreVik
 		/// <param name="dUTPort">Specifies the product intercept point DUT port.</param>
 		public void SelectInterceptPoint(string traceName, int order, PortMode side, InputOutput dUTPort)
 		{
-			System.String cmdVal_side = Core.Ex.LorreVik_rngIntermodulationPortMode.GetCmdString((PortMode)side);
-			System.String cmdVal_dUTPort = Core.Ex.LorreVik_rngIntermodulationInputOutput.GetCmdString((InputOutput)dUTPort);
+			System.String cmdVal_side = Core.Ex.LorreVik_rngIntermodulationPortMode.GetCmdString(side);
+			System.String cmdVal_dUTPort = Core.Ex.LorreVik_rngIntermodulationInputOutput.GetCmdString(dUTPort);
 			
 			if(Core.Simulating) {return;}
 			
@@ -126,7 +126,7 @@ namespace VelreFen.LorreVik
 		/// <param name="tone">Selects the main tone 2L, 3L, 2H or 3H.</param>
 		public void SelectMainTone(string traceName, MainTone tone)
 		{
-			System.String cmdVal_tone = Core.Ex.LorreVik_rngIntermodulationMainTone.GetCmdString((MainTone)tone);
+			System.String cmdVal_tone = Core.Ex.LorreVik_rngIntermodulationMainTone.GetCmdString(tone);
 			
 			if(Core.Simulating) {return;}
 			

@@ -102,7 +102,7 @@ namespace VelreFen.LorreVik
 		/// <param name="sourcePort">Source port</param>
 		public void SelectPowerSensorMeasurement(string traceName, PowerSensorSource source, int sourcePort)
 		{
-			System.String cmdVal_source = Core.Ex.LorreVik_rngPowerSensorSource.GetCmdString((PowerSensorSource)source);
+			System.String cmdVal_source = Core.Ex.LorreVik_rngPowerSensorSource.GetCmdString(source);
 			
 			if(Core.Simulating) {return;}
 			

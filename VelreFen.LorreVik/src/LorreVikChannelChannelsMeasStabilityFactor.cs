@@ -72,7 +72,7 @@ namespace VelreFen.LorreVik
 		/// <param name="stabilityFactor">Selects the stability factor K or MUFM (m = 1, 2, 3 or M = 1,2).</param>
 		public void SelectStabilityFactor(string traceName, int dUTOut, int dUTIn, StabilityFactor stabilityFactor)
 		{
-			System.String cmdVal_stabilityFactor = Core.Ex.LorreVik_rngStabilityFactor.GetCmdString((StabilityFactor)stabilityFactor);
+			System.String cmdVal_stabilityFactor = Core.Ex.LorreVik_rngStabilityFactor.GetCmdString(stabilityFactor);
 			
 			if(Core.Simulating) {return;}
 			

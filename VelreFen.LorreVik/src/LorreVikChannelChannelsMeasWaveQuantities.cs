@@ -89,7 +89,7 @@ namespace VelreFen.LorreVik
 		/// <param name="waveQuantities">Specifies how the signal is normalized: power wave, a-wave (incident) or b-wave (reflected).</param>
 		public void SelectWaveQuantities(string traceName, WaveQuantities waveQuantities)
 		{
-			System.String cmdVal_waveQuantities = Core.Ex.LorreVik_rngWaveQuantities.GetCmdString((WaveQuantities)waveQuantities);
+			System.String cmdVal_waveQuantities = Core.Ex.LorreVik_rngWaveQuantities.GetCmdString(waveQuantities);
 			
 			if(Core.Simulating) {return;}
 			
@@ -108,8 +108,8 @@ namespace VelreFen.LorreVik
 		/// <param name="showAs">Unit of wave quantity</param>
 		public void SelectMoreWaveQuantities(string traceName, WaveQuantityType waveQuantityType, int waveQuantityPortNumber, int sourcePort, WaveQuantityUnitType showAs)
 		{
-			string tempVar_waveQuantityType = Core.Ex.LorreVik_rngWaveQuantityType.GetCmdString((WaveQuantityType)waveQuantityType);
-			string tempVar_showAs = Core.Ex.LorreVik_rngWaveQuantityUnitType.GetCmdString((WaveQuantityUnitType)showAs);
+			string tempVar_waveQuantityType = Core.Ex.LorreVik_rngWaveQuantityType.GetCmdString(waveQuantityType);
+			string tempVar_showAs = Core.Ex.LorreVik_rngWaveQuantityUnitType.GetCmdString(showAs);
 			
 			if(Core.Simulating) {return;}
 			
@@ -134,9 +134,9 @@ namespace VelreFen.LorreVik
 		/// <param name="measurementTime">Specifies the measurement time. Range 0 s to 200 s</param>
 		public void SelectMoreWaveQuantitiesWithDetector(string traceName, WaveQuantityType waveQuantityType, int waveQuantityPortNumber, int sourcePort, WaveQuantityUnitType showAs, Detector detector, double measurementTime)
 		{
-			string tempVar_waveQuantityType = Core.Ex.LorreVik_rngWaveQuantityType.GetCmdString((WaveQuantityType)waveQuantityType);
-			string tempVar_showAs = Core.Ex.LorreVik_rngWaveQuantityUnitType.GetCmdString((WaveQuantityUnitType)showAs);
-			string tempVar_detector = Core.Ex.LorreVik_rngDetector.GetCmdString((Detector)detector);
+			string tempVar_waveQuantityType = Core.Ex.LorreVik_rngWaveQuantityType.GetCmdString(waveQuantityType);
+			string tempVar_showAs = Core.Ex.LorreVik_rngWaveQuantityUnitType.GetCmdString(showAs);
+			string tempVar_detector = Core.Ex.LorreVik_rngDetector.GetCmdString(detector);
 			
 			if(Core.Simulating) {return;}
 			

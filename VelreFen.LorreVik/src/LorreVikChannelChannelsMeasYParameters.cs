@@ -73,8 +73,8 @@ namespace VelreFen.LorreVik
 		/// <param name="inPort">Selects the input port of the measurement. every combination of input and output port is selectable with the command. If out and input port is the same port, select scalar measurement. Not all combinations of out and input ports are physically available, dependent on the model. An attempt to set a nonexistent meas selection can cause an error condition.</param>
 		public void SelectYParameters(string traceName, InOutMode outMode, InOutMode inMode, int outPort, int inPort)
 		{
-			System.String cmdVal_outMode = Core.Ex.LorreVik_rngInOutMode.GetCmdString((InOutMode)outMode);
-			System.String cmdVal_inMode = Core.Ex.LorreVik_rngInOutMode.GetCmdString((InOutMode)inMode);
+			System.String cmdVal_outMode = Core.Ex.LorreVik_rngInOutMode.GetCmdString(outMode);
+			System.String cmdVal_inMode = Core.Ex.LorreVik_rngInOutMode.GetCmdString(inMode);
 			
 			if(Core.Simulating) {return;}
 			
