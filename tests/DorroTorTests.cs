@@ -180,6 +180,8 @@ namespace Tests
                 Assert.Equal(0, reg.Utility.SelfTest().Code);
                 Assert.Equal(0, reg.Utility.ErrorQuery().Code);
 
+                reg.System.WriteBytes(System.Text.Encoding.Latin1.GetBytes("SYST:TEXT '\u00e9'"));
+                Assert.Contains("SYST:TEXT '\u00e9'", _instrument.Received);
                 reg.System.WriteString("1BAD");
                 Assert.Throws<InstrumentStatusException>(() => reg.Path["A1"].LowSensitivityEnabled = true);
             }

@@ -148,6 +148,8 @@ namespace Tests
 
                 Assert.Equal(0, gen.Utility.SelfTest().Code);
                 Assert.Contains("*TST?", _instrument.Received);
+                gen.System.WriteBytes(System.Text.Encoding.Latin1.GetBytes("SYST:TEXT '\u00e9'"));
+                Assert.Contains("SYST:TEXT '\u00e9'", _instrument.Received);
 
                 _instrument.QueueError(-222, "Data out of range");
                 var error = gen.Utility.ErrorQuery();

@@ -145,6 +145,8 @@ namespace Tests
                 psu.Utility.Reset();
                 Assert.Contains("*RST", _instrument.Received);
                 Assert.Equal(0, psu.Utility.SelfTest().Code);
+                psu.System.WriteBytes(System.Text.Encoding.Latin1.GetBytes("SYST:TEXT '\u00e9'"));
+                Assert.Contains("SYST:TEXT '\u00e9'", _instrument.Received);
 
                 _instrument.QueueError(-222, "Data out of range");
                 var error = psu.Utility.ErrorQuery();

@@ -123,6 +123,8 @@ namespace Tests
                 scope.Utility.Reset();
                 Assert.Contains("*RST", _instrument.Received);
                 Assert.Equal(0, scope.Utility.SelfTest().Code);
+                scope.System.WriteBytes(System.Text.Encoding.Latin1.GetBytes("SYST:TEXT '\u00e9'"));
+                Assert.Contains("SYST:TEXT '\u00e9'", _instrument.Received);
 
                 _instrument.QueueError(-222, "Data out of range");
                 Assert.Equal(-222, scope.Utility.ErrorQuery().Code);

@@ -166,6 +166,8 @@ namespace Tests
                 rth.Utility.Reset();
                 Assert.Contains("*RST", _instrument.Received);
                 Assert.Equal(0, rth.Utility.SelfTest().Code);
+                rth.System.WriteBytes(System.Text.Encoding.Latin1.GetBytes("SYST:TEXT '\u00e9'"));
+                Assert.Contains("SYST:TEXT '\u00e9'", _instrument.Received);
 
                 _instrument.QueueError(-222, "Data out of range");
                 var error = rth.Utility.ErrorQuery();

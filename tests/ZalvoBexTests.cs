@@ -95,6 +95,8 @@ namespace Tests
             {
                 Assert.Equal(0, sa.Utility.SelfTest().Code);
                 Assert.Equal(0, sa.Utility.ErrorQuery().Code);
+                sa.System.WriteBytes(System.Text.Encoding.Latin1.GetBytes("SYST:TEXT '\u00e9'"));
+                Assert.Contains("SYST:TEXT '\u00e9'", _instrument.Received);
                 _instrument.SetAnswer("SYST:ERR:LIST? REM", "\"\"");
                 Assert.Empty(sa.System.QueryRemoteErrors());
                 _instrument.SetAnswer("SYST:ERR:LIST? REM", "\"-222|Data out of range|FREQ:CENT 9E9|2024-03-05|12:34:56\"");

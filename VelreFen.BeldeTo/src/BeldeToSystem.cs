@@ -108,13 +108,11 @@ namespace VelreFen.BeldeTo
         /// to instrument.
         /// </param>
         /// <remarks>
-        /// The <paramref name="buffer"/> is encoded as UTF8.
+        /// The <paramref name="buffer"/> is sent unchanged.
         /// </remarks>
         public void WriteBytes(byte[] buffer)
         {
-            // The bytes are decoded to a string before sending, so invalid UTF8 sequences are
-            // changed before they reach the instrument.
-            Core.IO.Write(Encoding.UTF8.GetString(buffer));
+            Core.IO.Write(buffer);
         } // WriteBytes
 
         /// <summary>

@@ -76,9 +76,8 @@ namespace VelreFen.DorroRex
         /// </summary>
         public void WriteBytes(System.Byte[] buffer)
         {
-            // Like WriteString, this is skipped in simulation; a null buffer throws on
-            // buffer.Length, and bytes above 0x7F become '?' under ASCII decoding.
-            if (!this.Core.Simulating) this.Core.IO.Write(System.Text.Encoding.ASCII.GetString(buffer, 0, buffer.Length));
+            // Like WriteString, this is skipped in simulation; a null buffer throws.
+            if (!this.Core.Simulating) this.Core.IO.Write(buffer);
         }
         /// <summary>
         /// [FUNCTION]<para/>

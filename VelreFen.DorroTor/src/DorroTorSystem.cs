@@ -88,9 +88,7 @@ namespace VelreFen.DorroTor
 		/// </summary>
  		public void WriteBytes(byte[] buffer) {
 			if (Core.Simulating) return; 
-			// The bytes are decoded to a UTF-8 string before writing, so sequences that are not
-			// valid UTF-8 are replaced and not sent as raw bytes.
-			Core.IO.Write(Encoding.UTF8.GetString(buffer));
+			Core.IO.Write(buffer);
 
 		}
 

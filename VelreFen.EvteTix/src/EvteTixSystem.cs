@@ -81,9 +81,7 @@ namespace VelreFen.EvteTix
         /// <summary>Write raw bytes to the VISA instrument.</summary>
         public void WriteBytes(byte[] buffer)
         {
-            // The bytes are decoded as UTF-8 before writing, so sequences that are not valid UTF-8
-            // are replaced. Arbitrary binary data does not reach the instrument unchanged.
-            Core.IO.Write(Encoding.UTF8.GetString(buffer));
+            Core.IO.Write(buffer);
         }
 
         /// <summary>Write raw string to the VISA instrument.</summary>

@@ -239,9 +239,7 @@ namespace VelreFen.LorreVik
 
         public void WriteBytes(byte[] writeBuffer)
         {
-            // The bytes are decoded as UTF-8 and sent as a string, so byte sequences that are not
-            // valid UTF-8 will not reach the instrument unchanged.
-            Core.IO.Write(Encoding.UTF8.GetString(writeBuffer));
+            Core.IO.Write(writeBuffer);
         }
 
         public void WriteString(string writeBuffer)

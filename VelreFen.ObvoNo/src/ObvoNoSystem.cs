@@ -121,9 +121,7 @@ namespace VelreFen.ObvoNo
 		/// </summary>
 		public void WriteBytes(byte[] buffer)
 		{
-			// The buffer is decoded as UTF-8 text before it is written. This relies on the bytes
-			// forming valid UTF-8.
-			Core.IO.Write(Encoding.UTF8.GetString(buffer));
+			Core.IO.Write(buffer);
 		}
 		
 		/// <summary>

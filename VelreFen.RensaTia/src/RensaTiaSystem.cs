@@ -100,9 +100,8 @@ namespace VelreFen.RensaTia {
         /// </summary>
         public void WriteBytes(byte[] buffer)
         {
-            // The buffer is sent as a UTF-8 decoded string, so bytes that are not valid UTF-8 are
-            // not sent as they are. No terminator is added, and no status is checked.
-            Core.IO.Write(System.Text.Encoding.UTF8.GetString(buffer));
+            // No terminator is added, and no status is checked.
+            Core.IO.Write(buffer);
         }
         
         /// <summary>

@@ -260,9 +260,7 @@ namespace VelreFen.SeldaNia
 
 		public void WriteBytes(byte[] buffer)
 		{
-			// The buffer is turned into a string before writing, so bytes that are not valid UTF-8
-			// are not sent unchanged.
-			Core.IO.Write(Encoding.UTF8.GetString(buffer));
+			Core.IO.Write(buffer);
 		}
 
 		public void WriteString(string data)

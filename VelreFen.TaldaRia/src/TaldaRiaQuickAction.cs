@@ -187,9 +187,7 @@ public class TaldaRiaSystem : ITaldaRiaSystem, IVINET.Internal.IRepCapValue, IIv
 		/// </param>
 		public void WriteBytes(byte[] buffer)
 		{
-			// The buffer is decoded as UTF-8 into a string and written through the string path of
-			// Core.IO.
-			Core.IO.Write(Encoding.UTF8.GetString(buffer));
+			Core.IO.Write(buffer);
 		}
 		
 		/// <summary>Writes a string data block to the scope</summary>

@@ -1016,9 +1016,7 @@ namespace VelreFen.TalviLio
 		/// <param name="buffer">A byte array containing the data to write to the buffer.</param>
 		public void WriteBytes(byte[] buffer)
 		{
-			// The buffer is decoded as UTF-8 text before it is written, so it should hold UTF-8
-			// text; byte sequences that are not valid UTF-8 do not survive the decoding unchanged.
-			Core.IO.Write(Encoding.UTF8.GetString(buffer));
+			Core.IO.Write(buffer);
 		}
 
 		/// <summary>Writes a string to the formatted I/O write buffer.</summary>

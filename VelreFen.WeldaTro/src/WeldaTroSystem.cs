@@ -361,9 +361,7 @@ namespace VelreFen.WeldaTro
         /// <param name="buffer">The byte array to be written.</param>
         public void WriteBytes(Byte[] buffer)
         {
-            // The bytes are decoded to a UTF-8 string before writing, so sequences that are not
-            // valid UTF-8 are altered and arbitrary binary data is not sent unchanged.
-            Core.IO.Write(System.Text.Encoding.UTF8.GetString(buffer));
+            Core.IO.Write(buffer);
         }
 
         /// <summary>

@@ -298,7 +298,7 @@ namespace VelreFen.ZalveZo
         public void WriteBytes(byte[] writeBuffer)
         {
             // The use of synchronization and RSIB methods (e.g. Write, Query,....) is not allowed at this abstraction layer, since it would lead into race condition as the synchronization has to synchronize the next RSIB call. 
-            Core.IO.Write(System.Text.Encoding.UTF8.GetString(writeBuffer));
+            Core.IO.Write(writeBuffer);
         }
 
         /// <summary>

@@ -204,8 +204,7 @@ namespace VelreFen.ZalvoBex
         /// <param name="writeBuffer">Array of bytes to write</param>
         public void WriteBytes(byte[] writeBuffer)
         {
-            // Convert a byte array to string.
-            this.Core.IO.Write(System.Text.Encoding.UTF8.GetString(writeBuffer));
+            this.Core.IO.Write(writeBuffer);
         }
 
         /// <summary>

@@ -86,9 +86,8 @@ namespace VelreFen.CalteTro
 
 		public void WriteBytes(byte[] buffer)
 		{
-			// Bytes are converted through ASCII, so values above 0x7F become "?". Like
-			// WriteString, this skips IO while simulating; a null buffer throws.
-			if (!Core.Simulating) Core.IO.Write(Encoding.ASCII.GetString(buffer, 0, buffer.Length));
+			// Like WriteString, this skips IO while simulating; a null buffer throws.
+			if (!Core.Simulating) Core.IO.Write(buffer);
 		}
 
 		public void WriteString(string data)

@@ -79,9 +79,7 @@ namespace VelreFen.CyroTro
 		/// <summary>Writes a given byte array string.</summary>
 		public void WriteBytes(Byte[] buffer)
 		{
-			// The bytes are first decoded as UTF-8 and then written as a string. Non-UTF-8 content
-			// is changed before it is sent.
-			this.Core.IO.Write(System.Text.Encoding.UTF8.GetString(buffer));
+			this.Core.IO.Write(buffer);
 		}
 		
 		/// <summary>Writes a given string.</summary>

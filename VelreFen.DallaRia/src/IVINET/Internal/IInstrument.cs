@@ -29,6 +29,7 @@ namespace IVINET.Internal
         List<ErrorQueryResult> QueryErrorsAll();
         ErrorQueryResult QueryErrorLast();
         void Write(string command);
+        void Write(byte[] data);
         /// <summary>
         /// WriteWithWai returns after the write, whereas the WithOpc variants wait for operation
         /// complete within the optional timeout.

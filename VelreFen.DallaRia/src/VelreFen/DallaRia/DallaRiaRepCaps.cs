@@ -1214,9 +1214,7 @@ namespace VelreFen.DallaRia
         /// </param>
         public void WriteBytes(byte[] buffer)
         {
-            // The bytes are decoded as UTF-8 before writing, so byte sequences that are not valid
-            // UTF-8 are not sent unchanged.
-            Core.IO.Write(System.Text.Encoding.UTF8.GetString(buffer));
+            Core.IO.Write(buffer);
         }
 
         /// <summary>

@@ -184,6 +184,11 @@ namespace IVINET.Internal
             _session?.Write(command);
         }
 
+        public void Write(byte[] data)
+        {
+            _session?.Write(data);
+        }
+
         public void WriteWithWai(string command) => Write(command + ";*WAI");
 
         public string Query(string query) => QueryString(query);

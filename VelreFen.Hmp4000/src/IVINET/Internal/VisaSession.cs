@@ -107,6 +107,19 @@ namespace IVINET.Internal
             Delay(WriteDelay);
         }
 
+        /// <summary>Writes the bytes unchanged, ended as <see cref="Write(string)"/> ends a message.</summary>
+        public void Write(byte[] data)
+        {
+            if ((Kind == SessionKind.Socket || _settings.AssureWriteWithLF) && (data.Length == 0 || data[data.Length - 1] != (byte)'\n'))
+            {
+                Array.Resize(ref data, data.Length + 1);
+                data[data.Length - 1] = (byte)'\n';
+            }
+
+            _visa.WriteBinary(data);
+            Delay(WriteDelay);
+        }
+
         /// <summary>Writes the command followed by the data as a definite-length binary block.</summary>
         public void WriteBinaryDataBlock(string command, byte[] data)
         {

@@ -446,9 +446,7 @@ namespace VelreFen.Hmp4000
         /// <param name="buffer">Bytes of data to be written.</param>
         public void WriteBytes(byte[] buffer)
         {
-            // The bytes are decoded as UTF-8 and the resulting string is written, so bytes that
-            // are not valid UTF-8 are not sent unchanged.
-            this.Core.IO.Write(Encoding.UTF8.GetString(buffer));
+            this.Core.IO.Write(buffer);
         }
 
         /// <summary>Writes the given string to the instrument port using the formatter.</summary>

@@ -105,9 +105,9 @@ namespace VelreFen.WelvoRa
         /// <param name="buffer">The buffer of the bytes that needs to be written</param>
         public void WriteBytes(byte[] buffer)
         {
-            // Like WriteString, this is skipped when simulating. ASCII decoding turns any byte
-            // above 0x7F into '?', and a null buffer throws before anything is written.
-            if (!this.Core.Simulating) this.Core.IO.Write(Encoding.ASCII.GetString(buffer, 0, buffer.Length));
+            // Like WriteString, this is skipped when simulating, and a null buffer throws before
+            // anything is written.
+            if (!this.Core.Simulating) this.Core.IO.Write(buffer);
         }
 
         /// <summary>

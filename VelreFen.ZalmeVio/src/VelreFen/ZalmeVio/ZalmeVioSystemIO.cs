@@ -91,9 +91,7 @@ namespace VelreFen.ZalmeVio
         /// </summary>
         public void WriteBytes(byte[] buffer)
         {
-            // The bytes are turned into a UTF-8 string before the write, because Core.IO.Write
-            // takes only text.
-            Core.IO.Write(Encoding.UTF8.GetString(buffer));
+            Core.IO.Write(buffer);
         }
 
         /// <summary>
