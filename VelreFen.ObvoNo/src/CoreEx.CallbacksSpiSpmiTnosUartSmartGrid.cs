@@ -331,12 +331,12 @@ namespace VelreFen.ObvoNo
         }
 
         /// <summary>
-        /// The TNOS error string read takes its index from attribute 392.
+        /// The TNOS error string read takes its index from attribute 762.
         /// </summary>
         public object obvono_FormatProtocolTNOSErrorRepCapString_ReadCallback(RepCapItemCollection repCapValues,
             Attr at)
         {
-            var repcapValue = GetAttributeInt(392L);
+            var repcapValue = GetAttributeInt(762L);
             return queryFormatError(repCapValues, at, repcapValue,
                 "obvono_FormatProtocolTNOSErrorRepCapString_ReadCallback");
         }
