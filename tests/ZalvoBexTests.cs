@@ -141,6 +141,11 @@ namespace Tests
                 sa.Limit.Lines["LL8"].CheckEnabled = true;
                 Assert.Equal("ON", _instrument.Get("CALC:LIM8:STAT"));
                 Assert.Throws<SelectorNameException>(() => sa.Limit.Lines["LL9"]);
+                var layoutWindow = sa.AnalogDemodulation.Layout.Windows[RepCapWindow.Win2];
+                layoutWindow.AddWindow(LayoutDirection.Below, ADEMLayoutWindowType.ResultSummary);
+                layoutWindow.ReplaceWindow(ADEMLayoutWindowType.MarkerTable);
+                Assert.Contains("LAY:WIND2:ADD? BEL,RSUM", _instrument.Received);
+                Assert.Contains("LAY:WIND2:REPL MTAB", _instrument.Received);
             }
         }
 

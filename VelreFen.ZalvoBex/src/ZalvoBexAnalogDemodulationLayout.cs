@@ -45,8 +45,8 @@ namespace VelreFen.ZalvoBex
 		{
 			Core = core;
 			Parent = parent;
-			// The group builds one child per window selector; a child uses this object as Parent
-			// to find its own window number.
+			// The group builds one child per window selector; a child finds its own window number
+			// from the selector the group gives it.
 			Windows = new RepCapGroup<IZalvoBexAnalogDemodulationLayoutWindows, RepCapWindow>("Window", this, ZalvoBexAnalogDemodulationLayoutWindows.Create, core);
 		}
 		

@@ -37,7 +37,7 @@ namespace VelreFen.ZalvoBex
 
 		/// <summary>
 		/// Instances come only from Create through the Windows group of the layout, which sets
-		/// Parent to the window selector this object stands for.
+		/// RepCapName and RepCapKey to the window selector this object stands for.
 		/// </summary>
 		internal ZalvoBexAnalogDemodulationLayoutWindows(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
@@ -61,9 +61,9 @@ namespace VelreFen.ZalvoBex
 			{
 				string numLayoutDirection = Core.Ex.ZalvoBex_rngLayoutDirection.GetCmdString(direction);
 				string numWindowType = Core.Ex.ZalvoBex_rngADEMLayoutWindowType.GetCmdString(windowType);
-				// The window number comes from the parent's selector, not from this object, so the
-				// command addresses whichever window the caller indexed, for example WIND2.
-				System.String result = Core.IO.QueryString($"LAY:WIND{Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey)}:ADD? {numLayoutDirection},{numWindowType}");
+				// The window number comes from this object's own selector, so the command
+				// addresses whichever window the caller indexed, for example WIND2.
+				System.String result = Core.IO.QueryString($"LAY:WIND{Core.RepCapManager.GetValue(RepCapName, RepCapKey)}:ADD? {numLayoutDirection},{numWindowType}");
 				Core.CheckStatus();
 				// Strips the single quotes the instrument puts around the new window's identifier.
 				return result.Trim('\'');
@@ -85,7 +85,7 @@ namespace VelreFen.ZalvoBex
 			{
 				string numWindowType = Core.Ex.ZalvoBex_rngADEMLayoutWindowType.GetCmdString(windowType);
 				// No reply is read, so instrument errors appear only through CheckStatus.
-				Core.IO.Write($"LAY:WIND{Core.RepCapManager.GetValue(Parent.RepCapName, Parent.RepCapKey)}:REPL {numWindowType}");
+				Core.IO.Write($"LAY:WIND{Core.RepCapManager.GetValue(RepCapName, RepCapKey)}:REPL {numWindowType}");
 				Core.CheckStatus();
 			}
 		}
