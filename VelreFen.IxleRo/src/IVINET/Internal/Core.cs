@@ -881,7 +881,7 @@ namespace IVINET.Internal
 		
 		public int ReadToFile(string fileName, int maxBytesToRead)
         {
-            using (StreamWriter sw = new StreamWriter(fileName))
+            using (StreamWriter sw = new StreamWriter(fileName, false, Encoding.Latin1))
             {
                 int fileSizeInBytes;   // Declare variable
                 for (fileSizeInBytes = 0; fileSizeInBytes < maxBytesToRead; fileSizeInBytes++)  // Create loop
