@@ -205,6 +205,11 @@ namespace Tests
                 _instrument.RejectHeader("TRIG:A:EDGE:FILT:NREJ");
                 var e = Assert.Throws<InstrumentStatusException>(() => rtm.Trigger.Edge.FilterHigh = true);
                 Assert.Contains("-113", e.Message);
+
+                int opcTimeout = rtm.UtilityFunctions.OPCTimeout;
+                _instrument.RejectHeader("CAL");
+                Assert.Throws<InstrumentStatusException>(() => rtm.UtilityFunctions.SelfAlignment(PrecisionTimeSpan.FromSeconds(0.5)));
+                Assert.Equal(opcTimeout, rtm.UtilityFunctions.OPCTimeout);
             }
         }
 

@@ -434,15 +434,21 @@ namespace VelreFen.IxleRo
                 // The caller's time limit is converted to milliseconds, truncating any fraction.
                 // For example, 2.5 s gives 2500 and 0.0004 s gives 0.
                 Core.OpcTimeout = (int)(maximumTime.SecondsTotal * 1000);
-                // *OPC is appended to the command so that completion of the offset removal can be
-                // awaited, rather than returning as soon as the write finishes.
-                Core.Write(string.Format(CultureInfo.InvariantCulture, ":POW:ZOFF;*OPC\n"));
-                // This blocks until operation complete is signalled or the OPC timeout set above
-                // runs out.
-                Core.WaitForOPCCallback();
-                // The timeout is restored before the status check, so the check runs with the
-                // caller's original timeout.
-                Core.OpcTimeout = oldOPCTimeout;
+                try
+                {
+                    // *OPC is appended to the command so that completion of the offset removal can be
+                    // awaited, rather than returning as soon as the write finishes.
+                    Core.Write(string.Format(CultureInfo.InvariantCulture, ":POW:ZOFF;*OPC\n"));
+                    // This blocks until operation complete is signalled or the OPC timeout set above
+                    // runs out.
+                    Core.WaitForOPCCallback();
+                }
+                finally
+                {
+                    // The timeout is restored before the status check, so the check runs with the
+                    // caller's original timeout.
+                    Core.OpcTimeout = oldOPCTimeout;
+                }
                 Core.CheckStatus();
             }
         }

@@ -781,11 +781,15 @@ namespace VelreFen.IxleRo
                 // Seconds become milliseconds, so 30 s gives 30000. The int cast overflows for
                 // spans longer than about 24.8 days.
                 Core.OpcTimeout = (int)(maximumTime.SecondsTotal * 1000);
-                Core.Write(String.Format(CultureInfo.InvariantCulture, ":CAL;*OPC\n"));
-                Core.WaitForOPCCallback();
-                // Restored only on the normal path; if the wait throws, the session keeps the
-                // calibration timeout.
-                Core.OpcTimeout = timeout;
+                try
+                {
+                    Core.Write(String.Format(CultureInfo.InvariantCulture, ":CAL;*OPC\n"));
+                    Core.WaitForOPCCallback();
+                }
+                finally
+                {
+                    Core.OpcTimeout = timeout;
+                }
                 Core.CheckStatus();
             }
 
