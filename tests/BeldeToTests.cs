@@ -81,6 +81,10 @@ namespace Tests
             {
                 _instrument.SetAnswer("READ:D30D:TRAC4:DATA?", "1.5,-2,3e-3");
                 Assert.Equal(new[] { 1.5, -2, 3e-3 }, dsa.DOCSIS30.Trace[RepCapTrace.Constellation].Data.ToArray());
+                _instrument.SetAnswer("READ:D30D:MER:OVER:RMS:COMP?", "34.5");
+                _instrument.SetAnswer("READ:JQD:MER:OVER:RMS:COMP?", "36.25");
+                Assert.Equal(34.5, dsa.DOCSIS30.MER.RMSCompensatedOverall);
+                Assert.Equal(36.25, dsa.J83_QAM.MER.RMSCompensatedOverall);
 
                 var source = Path.GetTempFileName();
                 var copy = Path.GetTempFileName();

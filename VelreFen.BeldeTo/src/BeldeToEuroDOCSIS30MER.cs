@@ -26,8 +26,8 @@ namespace VelreFen.BeldeTo
             set { Core.SetAttributeEnum<MERSign>(this, 9L, value); }
         }
 
-        /// <summary>Gets whether the RMS EVM value is calculated for the whole constellation including all QAM amplitude steps.</summary>
-        public bool RMSCompensatedOverall { get { return Core.GetAttributeBoolean(this, 10L); } }
+        /// <summary>Gets the compensated overall MER (RMS) in [dB].</summary>
+        public double RMSCompensatedOverall { get { return Core.GetAttributeDouble(this, 10L); } }
 
         /// <summary>Gets the equalized MER (RMS) in [dB].</summary>
         public double RMSEqualized { get { return Core.GetAttributeDouble(this, 11L); } }

@@ -76,10 +76,7 @@ namespace VelreFen.BeldeTo
     {
         bool MERCompensationEnabled { get; set; }
         MERSign Sign { get; set; }
-        /// <summary>
-        /// RMSCompensatedOverall is typed bool, while the other MER results beside it are doubles.
-        /// </summary>
-        bool RMSCompensatedOverall { get; }
+        double RMSCompensatedOverall { get; }
         double RMSEqualized { get; }
         double Peak { get; }
     }
@@ -266,7 +263,7 @@ namespace VelreFen.BeldeTo
     {
         bool MERCompensationEnabled { get; set; }
         MERSign Sign { get; set; }
-        bool RMSCompensatedOverall { get; }
+        double RMSCompensatedOverall { get; }
         double RMSEqualized { get; }
         double Peak { get; }
     }

@@ -663,8 +663,7 @@ namespace VelreFen.BeldeTo
 		bool MERCompensationEnabled
 		{
 			get;
-			// Turning this on changes which RMS value is valid, as reported by
-			// RMSCompensatedOverall.
+			// Turning this on changes the RMS value reported by RMSCompensatedOverall.
 			set;
 		}
 		/// <summary>
@@ -676,12 +675,10 @@ namespace VelreFen.BeldeTo
 			set;
 		}
 		/// <summary>
-		/// True if compensated overall RMS MER valid, False if RMS Equalized MER valid. Before D30 downstream measurement active or compensation settings changed, returns NAN.
+		/// Compensated overall RMS MER. Before D30 downstream measurement active or compensation settings changed, returns NAN.
 		/// </summary>
-		bool RMSCompensatedOverall
+		double RMSCompensatedOverall
 		{
-			// A flag, not a MER value. True means the compensated overall RMS is valid, and false
-			// means RMSEqualized is valid.
 			get;
 		}
 		/// <summary>

@@ -124,7 +124,7 @@ namespace VelreFen.BeldeTo
                 // Configure MER Sign (EuroDOCSIS 3.0)
                 case 9L: return new Attr(9L, "ED30 Configure MER Sign", AttrAccess.ReadWrite, this.BeldeTo_rngMERSign.Generic, MERSign.Positive) { Command = "UNIT:ED30:MERS" };
                 // Query MER RMS Compensated Overall (EuroDOCSIS 3.0)
-                case 10L: return new Attr(10L, "ED30 Query MER RMS Compensated Overall", AttrDataType.Boolean, AttrAccess.ReadOnly, false) { Command = "READ:ED30:MER:OVER:RMS:COMP?" };
+                case 10L: return new Attr(10L, "ED30 Query MER RMS Compensated Overall", AttrDataType.Real64, AttrAccess.ReadOnly, 0.0d) { Command = "READ:ED30:MER:OVER:RMS:COMP?" };
                 // Query MER RMS Equalized (EuroDOCSIS 3.0)
                 case 11L: return new Attr(11L, "ED30 Query MER RMS Equalized", AttrDataType.Real64, AttrAccess.ReadOnly, 0.0d) { Command = "READ:ED30:MER:OVER:RMS?" };
                 // Query MER Peak (EuroDOCSIS 3.0)
@@ -266,7 +266,7 @@ namespace VelreFen.BeldeTo
                 // Configure Annex B/SC Mode MER Sign (EuroDOCSIS 3.0 double channel extension)
                 case 80L: return new Attr(80L, "D30D Configure MER Sign", AttrAccess.ReadWrite, this.BeldeTo_rngMERSign.Generic, MERSign.Positive) { Command = "UNIT:D30D:MERS" };
                 // Query Annex B/SC Mode RMS MER Compensated Overall (EuroDOCSIS 3.0 double channel extension)
-                case 81L: return new Attr(81L, "D30D Query MER RMS Compensated Overall", AttrDataType.Boolean, AttrAccess.ReadOnly, false) { Command = "READ:D30D:MER:OVER:RMS:COMP?" };
+                case 81L: return new Attr(81L, "D30D Query MER RMS Compensated Overall", AttrDataType.Real64, AttrAccess.ReadOnly, 0.0d) { Command = "READ:D30D:MER:OVER:RMS:COMP?" };
                 // Query Annex B/SC Mode RMS MER Equalized (EuroDOCSIS 3.0 double channel extension)
                 case 82L: return new Attr(82L, "D30D Query MER RMS Equalized", AttrDataType.Real64, AttrAccess.ReadOnly, 0.0d) { Command = "READ:D30D:MER:OVER:RMS?" };
                 // Query Annex B/SC Mode MER Peak (EuroDOCSIS 3.0 double channel extension)

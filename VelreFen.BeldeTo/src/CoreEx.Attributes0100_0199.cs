@@ -215,10 +215,8 @@ namespace VelreFen.BeldeTo
                     return new Attr(153, "D30J Configure MER Sign", AttrAccess.ReadWrite,
                         BeldeTo_rngMERSign.Generic, MERSign.Positive) { Command = "UNIT:D30J:MERS" };
                 case 54: // Attr ID   154
-                    // This entry is typed Boolean though its name reads as a MER measurement; its
-                    // command queries the compensated overall RMS MER.
-                    return new Attr(154, "D30J Query MER RMS Compensated Overall", AttrDataType.Boolean, AttrAccess.ReadOnly,
-                        false) { Command = "READ:D30J:MER:OVER:RMS:COMP?" };
+                    return new Attr(154, "D30J Query MER RMS Compensated Overall", AttrDataType.Real64, AttrAccess.ReadOnly,
+                        0.0) { Command = "READ:D30J:MER:OVER:RMS:COMP?" };
                 case 55: // Attr ID   155
                     return new Attr(155, "D30J Query MER RMS Equalized", AttrDataType.Real64, AttrAccess.ReadOnly,
                         0.0) { Command = "READ:D30J:MER:OVER:RMS?" };

@@ -120,10 +120,7 @@ namespace VelreFen.BeldeTo
                         return new Attr(224L, "JQD Configure MER Sign", AttrAccess.ReadWrite, this.BeldeTo_rngMERSign.Generic, MERSign.Positive) { Command = "UNIT:JQD:MERS" };
 
                     case 0x19:
-                        // Declared as Boolean even though the name describes an MER measurement.
-                        // Code reading it must go by the declared type, so the value comes back as
-                        // true/false, not a number. Attribute 299 is declared the same way.
-                        return new Attr(225L, "JQD Query MER RMS Compensated Overall", AttrDataType.Boolean, AttrAccess.ReadOnly, false) { Command = "READ:JQD:MER:OVER:RMS:COMP?" };
+                        return new Attr(225L, "JQD Query MER RMS Compensated Overall", AttrDataType.Real64, AttrAccess.ReadOnly, 0.0) { Command = "READ:JQD:MER:OVER:RMS:COMP?" };
 
                     case 0x1a:
                         return new Attr(226L, "JQD Query MER RMS Equalized", AttrDataType.Real64, AttrAccess.ReadOnly, 0.0) { Command = "READ:JQD:MER:OVER:RMS?" };
@@ -367,7 +364,7 @@ namespace VelreFen.BeldeTo
                         return new Attr(298L, "D31D Configure MER Sign", AttrAccess.ReadWrite, this.BeldeTo_rngMERSign.Generic, MERSign.Positive) { Command = "UNIT:D31D:MERS" };
 
                     case 0x63:
-                        return new Attr(299L, "D31D Query MER RMS Compensated Overall", AttrDataType.Boolean, AttrAccess.ReadOnly, false) { Command = "READ:D31D:MER:OVER:RMS:COMP?" };
+                        return new Attr(299L, "D31D Query MER RMS Compensated Overall", AttrDataType.Real64, AttrAccess.ReadOnly, 0.0) { Command = "READ:D31D:MER:OVER:RMS:COMP?" };
                 }
             }
             // Reached for any ID outside 200–299. A plain Exception is thrown, so callers cannot

@@ -7,10 +7,7 @@ namespace VelreFen.BeldeTo
 	{
 		bool MERCompensationEnabled { get; set; }
 		MERSign Sign { get; set; }
-		/// <summary>
-		/// Boolean result despite the RMS name.
-		/// </summary>
-		bool RMSCompensatedOverall { get; }
+		double RMSCompensatedOverall { get; }
 		double RMSEqualized { get; }
 		double Peak { get; }
 	}

@@ -19,10 +19,7 @@ namespace VelreFen.BeldeTo
 
 	    MERSign Sign { get; set; }
 	
-	    /// <summary>
-	    /// A bool flag, not the overall RMS value itself.
-	    /// </summary>
-	    bool RMSCompensatedOverall { get; }
+	    double RMSCompensatedOverall { get; }
 
 	    double RMSPartialyEqualized { get; }
 	

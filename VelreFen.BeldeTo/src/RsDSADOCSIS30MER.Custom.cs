@@ -30,10 +30,9 @@ namespace VelreFen.BeldeTo
         }
 
         /// <summary />
-        public bool RMSCompensatedOverall
+        public double RMSCompensatedOverall
         {
-            // Although the name suggests a level, this member is read as a boolean attribute.
-            get { return this.Core.GetAttributeBoolean(this, 81L); }
+            get { return this.Core.GetAttributeDouble(this, 81L); }
         }
 
         /// <summary />

@@ -21,9 +21,9 @@ namespace VelreFen.BeldeTo
         MERSign Sign { get; set; }
 
         /// <summary>
-        /// Enables RMS compensation for the overall result.
+        /// Displays the compensated overall MER RMS of the OFDM signal in dB.
         /// </summary>
-        bool RMSCompensatedOverall { get; }
+        double RMSCompensatedOverall { get; }
 
         /// <summary>
         /// Hidden from IntelliSense but still part of the interface; the spelling Partialy is part
@@ -210,13 +210,11 @@ namespace VelreFen.BeldeTo
         }
 
         /// <summary>
-        /// Enables RMS compensation for the overall result.
+        /// Displays the compensated overall MER RMS of the OFDM signal in dB.
         /// </summary>
-        public bool RMSCompensatedOverall
+        public double RMSCompensatedOverall
         {
-            // Despite its summary text, this property has no setter and only reports the
-            // compensation state for the overall result.
-            get { return Core.GetAttributeBoolean(this, 299L); }
+            get { return Core.GetAttributeDouble(this, 299L); }
         }
 
         /// <summary>

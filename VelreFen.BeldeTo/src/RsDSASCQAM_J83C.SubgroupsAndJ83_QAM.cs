@@ -1067,7 +1067,7 @@
 			}
 
 			/// <summary>Returns the RMS value of the MER, including compensation.</summary>
-			public bool RMSCompensatedOverall { get { return Core.GetAttributeBoolean(this, 225); } }
+			public double RMSCompensatedOverall { get { return Core.GetAttributeDouble(this, 225); } }
 
 			/// <summary>Returns the RMS value of the MER, excluding compensation (equalized).</summary>
 			public double RMSEqualized { get { return Core.GetAttributeDouble(this, 226); } }

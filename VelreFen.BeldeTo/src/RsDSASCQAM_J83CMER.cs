@@ -19,7 +19,7 @@ namespace VelreFen.BeldeTo
 		public bool MERCompensationEnabled
 		{
 			// Id 152 writes the compensation switch. RMSCompensatedOverall (id 154) reports
-			// whether a result was actually compensated.
+			// the compensated RMS MER value.
 			get { return Core.GetAttributeBoolean(this, 152); }
 			set { Core.SetAttributeBoolean(this, 152, value); }
 		}
@@ -32,11 +32,11 @@ namespace VelreFen.BeldeTo
 			set { Core.SetAttributeEnum<MERSign>(this, 153, value); }
 		}
 		/// <summary>
-		/// Fetches whether the RMS MER value has been compensated.
+		/// Fetches the compensated RMS MER value (Modulation Error Rate).
 		/// </summary>
-		public bool RMSCompensatedOverall
+		public double RMSCompensatedOverall
 		{
-			get { return Core.GetAttributeBoolean(this, 154); }
+			get { return Core.GetAttributeDouble(this, 154); }
 		}
 		/// <summary>
 		/// Fetches the equalized RMS MER value (Modulation Error Rate).
