@@ -226,6 +226,11 @@ namespace Tests
                 SetAndReadBack(v => bb.EVDO.PNOffset = v, () => bb.EVDO.PNOffset, 7, "SOUR1:BB:EVDO:PNOF 7", "11", 11);
                 SetAndReadBack(v => bb.GSMEDGE.SequenceLength = v, () => bb.GSMEDGE.SequenceLength, 2, "SOUR1:BB:GSM:SLEN 2", "4", 4);
                 SetAndReadBack(v => bb.IEEE80216WiMAX.BasebandBRelativetoA = v, () => bb.IEEE80216WiMAX.BasebandBRelativetoA, -3, "SOUR1:BB:WIM:PATH:COUP:POFF -3", "-7.5", -7.5);
+                // A 48-bit base station identifier and a conflict bit above bit 31 pass whole.
+                var ofdm = bb.IEEE80216WiMAX.WiMAXSettings.WiMAXFrameConfigurationOFDM;
+                SetAndReadBack(v => ofdm.BSID = v, () => ofdm.BSID, 281474976710655, "SOUR1:BB:WIM:OFDM:BSID 281474976710655", "4294967296", 4294967296);
+                _instrument.SetAnswer(":SOUR1:BB:NR5G:SCH:CELL0:SUBF0:USER1:BWP1:RES:ALL0:CONF", "17592186044416");
+                Assert.Equal(17592186044416, bb.NR5G.Scheduling.Cell["NR5GCell0"].Subframe["NR5GSubframe0"].User["NR5GUsers1"].BWP["NR5GBWP1"].Allocation["NR5GAllocations0"].ResultingConflict);
 
                 Sends(() => bb.EUTRA.SetToDefault(), "SOUR1:BB:EUTR:PRES");
                 Sends(() => bb.V5G.SaveRecall.RecallSettings("v5g"), "SOUR1:BB:V5G:SETT:LOAD 'v5g'");
@@ -268,6 +273,14 @@ namespace Tests
                 SetAndReadBack(v => bb.NFC.DesiredVoltage = v, () => bb.NFC.DesiredVoltage, 0.5, "SOUR1:BB:NFC:DVOL 0.5", "0.25", 0.25);
                 SetAndReadBack(v => bb.DVB.DVBNotchFilter.Enabled = v, () => bb.DVB.DVBNotchFilter.Enabled, true, ":SOUR1:BB:DVB:NOTC ON", "0", false);
                 SetAndReadBack(v => bb.ARB.ClockFrequency = v, () => bb.ARB.ClockFrequency, 1e6, "SOUR1:BB:ARB:CLOC 1000000", "2E+06", 2e6);
+                var xmrSync = bb.XMRadio.XMRSatelliteParameters.XMRSatelliteTriggerMarkerClock.XMRSatelliteClockSynchronization;
+                SetAndReadBack(v => xmrSync.ClockSynchronisationMode = v, () => xmrSync.ClockSynchronisationMode, SynchronisationMode.Master, "SOUR1:BB:XMR:SAT:CLOC:SYNC:MODE MAST", "SLAV", SynchronisationMode.Slave);
+
+                // A fractional WLAN n data rate and a full 48-bit WLAN ad MAC address read back whole.
+                _instrument.SetAnswer("SOUR1:BB:WLNN:FBL1:DATA:RATE", "6.5");
+                Assert.Equal(6.5, bb.IEEE80211WLANN.WLANNFrameBlock["FB1"].WLANNPPDU.WLANNModulationAndCodingScheme.DataRate);
+                _instrument.SetAnswer(":SOUR1:BB:WLAD:PCON:MAC:ADDR1", "#H0123456789AB,48");
+                Assert.Equal(0x0123456789AB, bb.IEEE80211ad.FrameConfiguration.PPDUConfiguration.MACandFCS.WLANADPPDUMACAddress["Address1"].MACAddress);
 
                 // The generic satellite-navigation classes put the standard in the command root.
                 var almanac = bb.SatelliteNavigation.SatNav.SatNavGNSS.SatNavAlmanac;

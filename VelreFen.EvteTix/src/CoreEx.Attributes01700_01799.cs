@@ -511,7 +511,7 @@ namespace VelreFen.EvteTix
                     attr.InstrOptions = "(K54)";
                     break;
                 case 1778:
-                    attr = new Attr(1778, "WLANN Rate", AttrDataType.Int32, AttrAccess.ReadOnly, (int)13);
+                    attr = new Attr(1778, "WLANN Rate", AttrDataType.Real64, AttrAccess.ReadOnly, (double)13);
                     attr.Command = "SOUR{Path}:BB:WLNN:FBL{WLANNFrameBlock}:DATA:RATE?";
                     attr.InstrOptions = "(K54)";
                     break;

@@ -82,8 +82,9 @@ namespace VelreFen.EvteTix
 				case 36: return new Attr( 2136, "WLANAD PPDU MAC Frame Control Type" /* attributeName */,	AttrDataType.Int32, AttrAccess.ReadWrite, (object) (int) 0) {Command = ":SOUR{Path}:BB:WLAD:PCON:MAC:FCON:TYPE", RangeTableRanged = EvteTix_rng2bit, ReadCallback = evtetix_hex_ReadCallback, WriteCallback = evtetix_hex_WriteCallback, InstrModels = "SMW", InstrOptions = "(K141)"};/* array 0 size 1 */
 				// One attribute serves every MAC address. The {Address} placeholder in the command
 				// selects the address, and the array note gives four entries. The value is an
-				// Int32 handled by the hex callbacks, with no range table.
-				case 37: return new Attr( 2137, "WLANAD PPDU MAC Address" /* attributeName */,	AttrDataType.Int32, AttrAccess.ReadWrite, (object) (int) 0) {Command = ":SOUR{Path}:BB:WLAD:PCON:MAC:ADDR{Address}", ReadCallback = evtetix_hex_ReadCallback, WriteCallback = evtetix_hex_WriteCallback, InstrModels = "SMW", InstrOptions = "(K141)"};/* array 0 size 4 */
+				// Int64, wide enough for a 48-bit address, handled by the hex callbacks, with no
+				// range table.
+				case 37: return new Attr( 2137, "WLANAD PPDU MAC Address" /* attributeName */,	AttrDataType.Int64, AttrAccess.ReadWrite, (object) (long) 0) {Command = ":SOUR{Path}:BB:WLAD:PCON:MAC:ADDR{Address}", ReadCallback = evtetix_hex_ReadCallback, WriteCallback = evtetix_hex_WriteCallback, InstrModels = "SMW", InstrOptions = "(K141)"};/* array 0 size 4 */
 				// This shares the {Address} index with the address value above, with four entries.
 				// Each address has its own enable flag.
 				case 38: return new Attr( 2138, "WLANAD PPDU MAC Address Enabled" /* attributeName */,	AttrDataType.Boolean, AttrAccess.ReadWrite, (object) (bool) false) {Command = ":SOUR{Path}:BB:WLAD:PCON:MAC:ADDR{Address}:STAT", InstrModels = "SMW", InstrOptions = "(K141)"};/* array 0 size 4 */

@@ -311,9 +311,9 @@ namespace VelreFen.EvteTix
 					return new Attr(
 						2224, //  id
 						"WiMAX OFDM BSID", //  nameCanonical
-						AttrDataType.Int32, //  dataType
+						AttrDataType.Int64, //  dataType
 						AttrAccess.ReadWrite,
-						0) { // value, stream
+						0L) { // value, stream
 						Command = "SOUR{Path}:BB:WIM:OFDM:BSID", // command
 						RangeTableRanged = EvteTix_rngWiMAXBSID, //  rangeTableRanged
 						InstrOptions = "(K49)", //  instrOptions

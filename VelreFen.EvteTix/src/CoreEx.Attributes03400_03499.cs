@@ -135,10 +135,7 @@ namespace VelreFen.EvteTix
 				// substitution leaves it unchanged, and the same holds for the terrestrial
 				// synchronisation execute at 3496.
 				case 63: return new Attr(3463, "XMR Satellite Clock Synchronisation Execute", AttrDataType.None) { Command = ":BB:XMR:SAT:CLOC:SYNC:EXEC", InstrOptions = "(K56)" };
-				// The satellite synchronisation mode uses "SAT:SYNC:CLOC:MODE", while the
-				// terrestrial one at 3497 uses "TERR:CLOC:SYNC:MODE". Neither order may be copied
-				// from the other.
-				case 64: return new Attr(3464, "XMR Satellite Clock Synchronisation Mode", AttrAccess.ReadWrite, EvteTix_rngClockSynchronisationMode.Generic, SynchronisationMode.None) { Command = "SOUR{Path}:BB:XMR:SAT:SYNC:CLOC:MODE", InstrOptions = "(K56)" };
+				case 64: return new Attr(3464, "XMR Satellite Clock Synchronisation Mode", AttrAccess.ReadWrite, EvteTix_rngClockSynchronisationMode.Generic, SynchronisationMode.None) { Command = "SOUR{Path}:BB:XMR:SAT:CLOC:SYNC:MODE", InstrOptions = "(K56)" };
 				case 65: return new Attr(3465, "XMR Satellite Clock Synchronization Output to External Trigger", AttrDataType.Boolean, AttrAccess.ReadWrite, false) { Command = "SOUR{Path}:BB:XMR:SAT:TRIG:EXT:SYNC:OUTP", InstrModels = "SMBV|SMA|SMB|SMC|SMF", InstrOptions = "(K56)" };
 				case 66: return new Attr(3466, "XMR Terrestrial Delay", AttrDataType.PrecisionTimeSpan, AttrAccess.ReadWrite, new Ivi.Driver.PrecisionTimeSpan(0m)) { Command = "SOUR{Path}:BB:XMR:TERR:DEL", RangeTableRanged = EvteTix_rngDelay, FromStringCallback = evtetix_FromDoubleStringSecondsToPrecisionTimeSpan, ToStringCallback = evtetix_ToDoubleStringSecondsFromPrecisionTimeSpan, InstrOptions = "(K56)" };
 				case 67: return new Attr(3467, "XMR Terrestrial Level AMSS", AttrDataType.Real64, AttrAccess.ReadWrite, 0.0) { Command = "SOUR{Path}:BB:XMR:TERR:POW:AMSS", RangeTableRanged = EvteTix_rngXMRTerrestrialLevel, InstrOptions = "(K56)" };

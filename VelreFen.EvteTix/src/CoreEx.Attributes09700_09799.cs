@@ -543,7 +543,7 @@ namespace VelreFen.EvteTix
                         InstrOptions = "(K144|K148)", 
                     };
                 case 66:
-                    return new IVINET.Internal.Attr(9766, "5G NR Scheduling Allocation Resulting Conflict", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, 0)
+                    return new IVINET.Internal.Attr(9766, "5G NR Scheduling Allocation Resulting Conflict", IVINET.Internal.AttrDataType.Int64, IVINET.Internal.AttrAccess.ReadOnly, 0L)
                     {
                         Command = ":SOUR{Path}:BB:NR5G:SCH:CELL{NR5GCell}:SUBF{NR5GSubframe}:USER{NR5GUsers}:BWP{NR5GBWP}:RES:ALL{NR5GAllocations}:CONF?", 
                         InstrModels = "SMW", 

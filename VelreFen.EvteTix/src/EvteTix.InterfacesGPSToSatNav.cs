@@ -107,12 +107,8 @@ namespace VelreFen.EvteTix
 	    double af0 { get; set; }
 	    double M0 { get; set; }
 	    double DeltaN { get; set; }
-	    /// <summary>
-	    /// e and SQRTA are int here but double in IEvteTixSatNavEphemerisParameters, so values
-	    /// cannot be copied between the two without conversion.
-	    /// </summary>
-	    int e { get; set; }
-	    int SQRTA { get; set; }
+	    double e { get; set; }
+	    double SQRTA { get; set; }
 	    double OMEGA0 { get; set; }
 	    double i0 { get; set; }
 	    double omega { get; set; }

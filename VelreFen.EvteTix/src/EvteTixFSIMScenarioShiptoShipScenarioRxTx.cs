@@ -172,7 +172,7 @@ namespace VelreFen.EvteTix
 		{
 			if (Core.Simulating == false)
 			{
-				string cmd = "SOUR" + repCapPath + ":FSIM:DSS:SHIP:" + Core.RepCapManager.GetValue(this) + ":COOR";
+				string cmd = "SOUR" + repCapPath + ":FSIM:DSS:SHIP:" + Core.RepCapManager.GetValue(this) + ":COOR:DEC";
 				// Only longitude and latitude are sent; this command takes no altitude.
 				Core.IO.Write(cmd + " " + IVINET.Internal.RsDrvFormat.ToDoubleString(longitude) + "," + IVINET.Internal.RsDrvFormat.ToDoubleString(latitude));
 				Core.CheckStatus();

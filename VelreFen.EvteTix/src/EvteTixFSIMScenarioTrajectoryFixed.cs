@@ -87,7 +87,7 @@ namespace VelreFen.EvteTix
 		{
 			if (Core.Simulating == false)
 			{
-				string cmd = "SOUR" + repCapPath + ":FSIM:DSS:USER:" + Core.RepCapManager.GetValue(Parent) + ":TRAJ:FAP:COOR";
+				string cmd = "SOUR" + repCapPath + ":FSIM:DSS:USER:" + Core.RepCapManager.GetValue(Parent) + ":TRAJ:FAP:COOR:DEC";
 				// Order is longitude, latitude, altitude, the same positional order as the other
 				// coordinate commands.
 				Core.IO.Write(cmd + " " + IVINET.Internal.RsDrvFormat.ToDoubleString(longitude) + "," + IVINET.Internal.RsDrvFormat.ToDoubleString(latitude) + "," + IVINET.Internal.RsDrvFormat.ToDoubleString(altitude));

@@ -211,13 +211,11 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Sets the data field e to be transmitted as part of subframe 2.Valid range: 0 to 0.029999999795109034
         /// </summary>
-        public int e
+        public double e
         {
             get
             {
-                // e and SQRTA are declared as int although their documented ranges are fractional,
-                // so values read and written here carry whole numbers only.
-                int value;
+                double value;
                 Core.GetAttribute(this, 1497529, out value);
                 return value;
             }
@@ -226,12 +224,11 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Sets the data field root over barA to be transmitted as part of subframe 2.Valid range: -8.1120180096502975E-10 to 8.106139534243581E-10 m^1/2
         /// </summary>
-        public int SQRTA
+        public double SQRTA
         {
             get
             {
-                // Declared as int, so a fractional value cannot be passed through this property.
-                int value;
+                double value;
                 Core.GetAttribute(this, 1497530, out value);
                 return value;
             }
@@ -502,11 +499,11 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Sets the data field e to be transmitted as part of subframe 2.Valid range: 0 to 0.029999999795109034
         /// </summary>
-        int e { get; set; }
+        double e { get; set; }
         /// <summary>
         /// Sets the data field root over barA to be transmitted as part of subframe 2.Valid range: -8.1120180096502975E-10 to 8.106139534243581E-10 m^1/2
         /// </summary>
-        int SQRTA { get; set; }
+        double SQRTA { get; set; }
         /// <summary>
         /// Sets the data field oment overbar0 to be transmitted as part of subframe 3.Valid range: -1.5707963273866158 to +1.5707963253837683 semi-circles
         /// </summary>

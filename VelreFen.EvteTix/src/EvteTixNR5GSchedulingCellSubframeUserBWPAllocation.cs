@@ -502,13 +502,13 @@ namespace VelreFen.EvteTix
 		/// IF more than one conflict triggered more than one bit is set (no prioritoization) Use the Knowledge Bases from
 		/// SW manual to get more detailed information, or use the Info strings for a quick help what is wrong.
 		/// </summary>
-		public int ResultingConflict
+		public long ResultingConflict
 		{
 			get
 			{
 				// This is a bit mask, so several conflict bits can be set at once. Test individual
 				// bits rather than comparing with a single value; zero means no conflict.
-				return Core.GetAttributeInt(this, 9766L);
+				return Core.GetAttributeInt64(this, 9766L);
 			}
 		}
 		

@@ -246,12 +246,12 @@ namespace VelreFen.EvteTix
         /// so each member of the Address group reads and writes its own MAC address and enable
         /// state.
         /// </summary>
-        public int MACAddress
+        public long MACAddress
         {
             get
-            { return Core.GetAttributeInt(this, 2137); }
+            { return Core.GetAttributeInt64(this, 2137); }
             set
-            { Core.SetAttributeInt(this, 2137, value); }
+            { Core.SetAttributeInt64(this, 2137, value); }
         }
         
         public bool AddressEnabled

@@ -32,11 +32,11 @@ namespace VelreFen.EvteTix
         /// Read-only: the rate is reported back from the instrument, so it follows from the scheme,
         /// coding and guard settings rather than being set here.
         /// </summary>
-        public int DataRate
+        public double DataRate
         {
             get
             {
-                return this.Core.GetAttributeInt(
+                return this.Core.GetAttributeDouble(
                 this, 1778L);
             }
         }

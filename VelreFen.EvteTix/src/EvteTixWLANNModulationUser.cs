@@ -13,7 +13,7 @@ namespace VelreFen.EvteTix
     public class EvteTixWLANNModulationUser : IEvteTixWLANNModulationUser, IRepCapValue, IIviRepeatedCapabilityIdentification
     {
         /// <summary>
-        /// Read-only and a double, unlike the int DataRate at scheme level.
+        /// Read-only and a double, like the DataRate at scheme level.
         /// </summary>
         public double DataRate
         {

@@ -125,18 +125,16 @@ namespace VelreFen.EvteTix
         /// significant bits identify the base station.
         /// </summary>
         /// <value><para>Range</para><para> 0 ... 281474976710655</para></value>
-        public int BSID 
+        public long BSID 
         {
             get
             {
-                // Attribute 2224 is the BSID. It is read through the int accessor.
-                return this.Core.GetAttributeInt(this, 2224);
+                // Attribute 2224 is the BSID. It is read through the Int64 accessor.
+                return this.Core.GetAttributeInt64(this, 2224);
             }
             set
             {
-                // The BSID is written through the int accessor, so only values within the C# int
-                // range can be passed from here.
-                this.Core.SetAttributeInt(this, 2224, value);
+                this.Core.SetAttributeInt64(this, 2224, value);
             }
         }
               

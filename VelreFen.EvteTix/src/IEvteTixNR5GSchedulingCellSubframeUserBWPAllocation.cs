@@ -57,7 +57,7 @@ namespace VelreFen.EvteTix
 		/// the settable counterpart instead; these cannot be written.
 		/// </summary>
 		string ResultingInfo { get; }
-		int ResultingConflict { get; }
+		long ResultingConflict { get; }
 		NR5GSchedulingAllocationResultingMappingType ResultingMappingType { get; }
 		double ResultingPower { get; }
 		bool ResultingAllocationEnabled { get; }

@@ -72,7 +72,8 @@ namespace VelreFen.EvteTix
         void SatNavSBASRegionRinexPeriod(SatNavStandard standard, SatNavSBASRegion region, int period);
 
         /// <summary>
-        /// Enables using UTC Time Offset dataset from the Rinex or the Almanac file.
+        /// Returns whether the UTC Time Offset dataset from the Rinex or the Almanac file can be used.
+        /// Usage: Query only
         /// Specific to Region
         /// </summary>
         void SatNavSBASRegionUTCOffset(SatNavStandard standard, SatNavSBASRegion region, out bool state);

@@ -6,9 +6,9 @@ namespace VelreFen.EvteTix {
     /// </summary>
     public interface IEvteTixWLANADPPDUMACAddress : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification {
         /// <summary>
-        /// Address value stored as an integer; the entry is used only when AddressEnabled is true.
+        /// Address value stored as a 64-bit integer; the entry is used only when AddressEnabled is true.
         /// </summary>
-        int MACAddress { get; set; }
+        long MACAddress { get; set; }
         bool AddressEnabled { get; set; }
     }
     

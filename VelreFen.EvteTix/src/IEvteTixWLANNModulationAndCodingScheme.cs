@@ -13,7 +13,7 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// Shows the resulting gross data rate (in Mbit/s). It is calculated from the use of n streams combined with the selected bit rate and depending on the selected bandwidth and guard interval (extended GI or not). Not available in "Legacy" mode.
         /// </summary>
-        int DataRate { get; }
+        double DataRate { get; }
 
         /// <summary>
         /// Shows the resulting number of data bits per symbol.

@@ -40,7 +40,7 @@ namespace VelreFen.EvteTix
         /// <summary>
         /// The parameter specifies a unique ID of the base station and may take any value from 0 to 47.The component appears in 0-127.
         /// </summary>
-        int BSID { get; set; }
+        long BSID { get; set; }
         
         /// <summary>
         /// Sets the number of burst profiles in the downlink per frame. The number of bursts influences the Downlink Map (DL-MAP) Information Element (IE), the Range value and thus the length of the FCH burst. The maximum number of burst per frame depends on the used FFT size.
