@@ -26,10 +26,7 @@ namespace VelreFen.BeldeTo
 				case 1 : return new IVINET.Internal.Attr(301,"D31D Query MER RMS Equalized",IVINET.Internal.AttrDataType.Real64,IVINET.Internal.AttrAccess.ReadOnly,0.0){Command="READ:D31D:MER:OVER:RMS?"};
 				case 2 : return new IVINET.Internal.Attr(302,"D31D Query MER Peak",IVINET.Internal.AttrDataType.Real64,IVINET.Internal.AttrAccess.ReadOnly,0.0){Command="READ:D31D:MER:OVER:PEAK?"};
 				case 3 : return new IVINET.Internal.Attr(303,"D31D Query MER Profile A RMS",IVINET.Internal.AttrDataType.Real64,IVINET.Internal.AttrAccess.ReadOnly,0.0){Command="READ:D31D:MER:PA:RMS?"};
-				// The "Compensated" MER attributes are typed Boolean with default false, unlike
-				// their neighbouring RMS and peak values, which are Real64; the same holds for IDs
-				// 308, 312, 316, 320 and 324.
-				case 4 : return new IVINET.Internal.Attr(304,"D31D Query MER Profile A RMS Compensated",IVINET.Internal.AttrDataType.Boolean,IVINET.Internal.AttrAccess.ReadOnly,false){Command="READ:D31D:MER:PA:RMS:COMP?"};
+				case 4 : return new IVINET.Internal.Attr(304,"D31D Query MER Profile A RMS Compensated",IVINET.Internal.AttrDataType.Real64,IVINET.Internal.AttrAccess.ReadOnly,0.0){Command="READ:D31D:MER:PA:RMS:COMP?"};
 				case 5 : return new IVINET.Internal.Attr(305,"D31D Query MER Profile A Peak",IVINET.Internal.AttrDataType.Real64,IVINET.Internal.AttrAccess.ReadOnly,0.0){Command="READ:D31D:MER:PA:PEAK?"};
 				// Collection-typed string attribute: the reply is a list, and the array given here
 				// is the default set of constellation names held until the first read. The profile
@@ -37,23 +34,23 @@ namespace VelreFen.BeldeTo
 				// with their own defaults.
 				case 6 : return new IVINET.Internal.Attr(306,"D31D Query Profile A Constellations",IVINET.Internal.AttrDataType.String,IVINET.Internal.AttrAccess.ReadOnly, new string[]{"ZL","QAM16","QAM64"}){Command="READ:D31D:CONS:PA?", DataTypeCollection=true};
 				case 7 : return new IVINET.Internal.Attr(307,"D31D Query MER Profile Filter RMS",IVINET.Internal.AttrDataType.Real64,IVINET.Internal.AttrAccess.ReadOnly,0.0){Command="READ:D31D:MER:PROF:RMS?"};
-				case 8 : return new IVINET.Internal.Attr(308,"D31D Query MER Profile Filter RMS Compensated",IVINET.Internal.AttrDataType.Boolean,IVINET.Internal.AttrAccess.ReadOnly,false){Command="READ:D31D:MER:PROF:RMS:COMP?"};
+				case 8 : return new IVINET.Internal.Attr(308,"D31D Query MER Profile Filter RMS Compensated",IVINET.Internal.AttrDataType.Real64,IVINET.Internal.AttrAccess.ReadOnly,0.0){Command="READ:D31D:MER:PROF:RMS:COMP?"};
 				case 9 : return new IVINET.Internal.Attr(309,"D31D Query MER Profile Filter Peak",IVINET.Internal.AttrDataType.Real64,IVINET.Internal.AttrAccess.ReadOnly,0.0){Command="READ:D31D:MER:PROF:PEAK?"};
 				case 10 : return new IVINET.Internal.Attr(310,"D31D Query Profile Filter Constellations",IVINET.Internal.AttrDataType.String,IVINET.Internal.AttrAccess.ReadOnly, new string[]{"ZL","QAM16","QAM64"}){Command="READ:D31D:CONS:PROF?", DataTypeCollection=true};
 				case 11 : return new IVINET.Internal.Attr(311,"D31D Query MER Pilot RMS",IVINET.Internal.AttrDataType.Real64,IVINET.Internal.AttrAccess.ReadOnly,0.0){Command="READ:D31D:MER:PIL:RMS?"};
-				case 12 : return new IVINET.Internal.Attr(312,"D31D Query MER Pilot RMS Compensated",IVINET.Internal.AttrDataType.Boolean,IVINET.Internal.AttrAccess.ReadOnly,false){Command="READ:D31D:MER:PIL:RMS:COMP?"};
+				case 12 : return new IVINET.Internal.Attr(312,"D31D Query MER Pilot RMS Compensated",IVINET.Internal.AttrDataType.Real64,IVINET.Internal.AttrAccess.ReadOnly,0.0){Command="READ:D31D:MER:PIL:RMS:COMP?"};
 				case 13 : return new IVINET.Internal.Attr(313,"D31D Query MER Pilot Peak",IVINET.Internal.AttrDataType.Real64,IVINET.Internal.AttrAccess.ReadOnly,0.0){Command="READ:D31D:MER:PIL:PEAK?"};
 				case 14 : return new IVINET.Internal.Attr(314,"D31D Query Pilot Constellations",IVINET.Internal.AttrDataType.String,IVINET.Internal.AttrAccess.ReadOnly, new string[]{"BPSK"}){Command="READ:D31D:CONS:PIL?", DataTypeCollection=true};
 				case 15 : return new IVINET.Internal.Attr(315,"D31D Query MER PLC RMS",IVINET.Internal.AttrDataType.Real64,IVINET.Internal.AttrAccess.ReadOnly,0.0){Command="READ:D31D:MER:PLC:RMS?"};
-				case 16 : return new IVINET.Internal.Attr(316,"D31D Query MER PLC RMS Compensated",IVINET.Internal.AttrDataType.Boolean,IVINET.Internal.AttrAccess.ReadOnly,false){Command="READ:D31D:MER:PLC:RMS:COMP?"};
+				case 16 : return new IVINET.Internal.Attr(316,"D31D Query MER PLC RMS Compensated",IVINET.Internal.AttrDataType.Real64,IVINET.Internal.AttrAccess.ReadOnly,0.0){Command="READ:D31D:MER:PLC:RMS:COMP?"};
 				case 17 : return new IVINET.Internal.Attr(317,"D31D Query MER PLC Peak",IVINET.Internal.AttrDataType.Real64,IVINET.Internal.AttrAccess.ReadOnly,0.0){Command="READ:D31D:MER:PLC:PEAK?"};
 				case 18 : return new IVINET.Internal.Attr(318,"D31D Query PLC Constellations",IVINET.Internal.AttrDataType.String,IVINET.Internal.AttrAccess.ReadOnly, new string[]{"QAM16"}){Command="READ:D31D:CONS:PLC?", DataTypeCollection=true};
 				case 19 : return new IVINET.Internal.Attr(319,"D31D Query MER NCP RMS",IVINET.Internal.AttrDataType.Real64,IVINET.Internal.AttrAccess.ReadOnly,0.0){Command="READ:D31D:MER:NCP:RMS?"};
-				case 20 : return new IVINET.Internal.Attr(320,"D31D Query MER NCP RMS Compensated",IVINET.Internal.AttrDataType.Boolean,IVINET.Internal.AttrAccess.ReadOnly,false){Command="READ:D31D:MER:NCP:RMS:COMP?"};
+				case 20 : return new IVINET.Internal.Attr(320,"D31D Query MER NCP RMS Compensated",IVINET.Internal.AttrDataType.Real64,IVINET.Internal.AttrAccess.ReadOnly,0.0){Command="READ:D31D:MER:NCP:RMS:COMP?"};
 				case 21 : return new IVINET.Internal.Attr(321,"D31D Query MER NCP Peak",IVINET.Internal.AttrDataType.Real64,IVINET.Internal.AttrAccess.ReadOnly,0.0){Command="READ:D31D:MER:NCP:PEAK?"};
 				case 22 : return new IVINET.Internal.Attr(322,"D31D Query NCP Constellations",IVINET.Internal.AttrDataType.String,IVINET.Internal.AttrAccess.ReadOnly, new string[]{"QPSK"}){Command="READ:D31D:CONS:NCP?", DataTypeCollection=true};
 				case 23 : return new IVINET.Internal.Attr(323,"D31D Query MER Zero Bit Loaded RMS",IVINET.Internal.AttrDataType.Real64,IVINET.Internal.AttrAccess.ReadOnly,0.0){Command="READ:D31D:MER:ZBL:RMS?"};
-				case 24 : return new IVINET.Internal.Attr(324,"D31D Query MER Zero Bit Loaded RMS Compensated",IVINET.Internal.AttrDataType.Boolean,IVINET.Internal.AttrAccess.ReadOnly,false){Command="READ:D31D:MER:ZBL:RMS:COMP?"};
+				case 24 : return new IVINET.Internal.Attr(324,"D31D Query MER Zero Bit Loaded RMS Compensated",IVINET.Internal.AttrDataType.Real64,IVINET.Internal.AttrAccess.ReadOnly,0.0){Command="READ:D31D:MER:ZBL:RMS:COMP?"};
 				case 25 : return new IVINET.Internal.Attr(325,"D31D Query MER Zero Bit Loaded Peak",IVINET.Internal.AttrDataType.Real64,IVINET.Internal.AttrAccess.ReadOnly,0.0){Command="READ:D31D:MER:ZBL:PEAK?"};
 				case 26 : return new IVINET.Internal.Attr(326,"D31D Query BER PLC",IVINET.Internal.AttrDataType.Real64,IVINET.Internal.AttrAccess.ReadOnly,0.0){Command="READ:D31D:BER:PLC?"};
 				// Counters such as total bits and codewords are still typed Real64, so large

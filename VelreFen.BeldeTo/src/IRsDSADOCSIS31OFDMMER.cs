@@ -7,13 +7,12 @@ namespace VelreFen.BeldeTo
 	
 	
 	/// <summary>
-	/// Downstream OFDM MER readings, each with a flag showing whether compensation was applied.
+	/// Downstream OFDM MER readings, each also read with compensation applied.
 	/// </summary>
 	public interface IRsDSADOCSIS31OFDMMER : IVINET.Internal.IRepCapValue, IIviRepeatedCapabilityIdentification
 	{
 	    /// <summary>
-	    /// Switches MER compensation on; the matching Compensated flags show whether each value was
-	    /// compensated.
+	    /// Switches MER compensation on; the matching Compensated values are read with it.
 	    /// </summary>
 	    bool MERCompensationEnabled { get; set; }
 
@@ -29,7 +28,7 @@ namespace VelreFen.BeldeTo
 	
 	    double ProfileARMS { get; }
 
-	    bool MERProfileARMSCompensated { get; }
+	    double MERProfileARMSCompensated { get; }
 	    
 	    double ProfileAPeak { get; }
 
@@ -41,7 +40,7 @@ namespace VelreFen.BeldeTo
 	
 	    double ProfileFilterRMS { get; }
 
-	    bool MERProfileFilterRMSCompensated { get; }
+	    double MERProfileFilterRMSCompensated { get; }
 	    
 	    double ProfileFilterPeak { get; }
 
@@ -49,7 +48,7 @@ namespace VelreFen.BeldeTo
 	
 	    double PilotRMS { get; }
 
-	    bool MERPilotRMSCompensated { get; }
+	    double MERPilotRMSCompensated { get; }
 	    
 	    double PilotPeak { get; }
 
@@ -57,7 +56,7 @@ namespace VelreFen.BeldeTo
 	
 	    double PLCRMS { get; }
 
-	    bool MERPLCRMSCompensated { get; }
+	    double MERPLCRMSCompensated { get; }
 	    
 	    double PLCPeak { get; }
 
@@ -65,7 +64,7 @@ namespace VelreFen.BeldeTo
 	
 	    double NCPRMS { get; }
 
-	    bool NCPRMSCompensated { get; }
+	    double NCPRMSCompensated { get; }
 	    
 	    double NCPPeak { get; }
 
@@ -76,7 +75,7 @@ namespace VelreFen.BeldeTo
 	    /// </summary>
 	    double ZeroBitLoadedRMS { get; }
 
-	    bool MERZeroBitLoadedRMSCompensated { get; }
+	    double MERZeroBitLoadedRMSCompensated { get; }
 	    
 	    double ZeroBitLoadedPeak { get; }
 	}

@@ -49,9 +49,9 @@ namespace VelreFen.BeldeTo
         double ProfileARMS { get; }
 
         /// <summary>
-        /// Enables RMS compensation for the profile A values.
+        /// Displays the compensated MER RMS of the profile A values in dB.
         /// </summary>
-        bool MERProfileARMSCompensated { get; }
+        double MERProfileARMSCompensated { get; }
 
         /// <summary>
         /// Displays the MER peak of the Profile A subcarriers in dB.
@@ -72,9 +72,9 @@ namespace VelreFen.BeldeTo
         double ProfileFilterRMS { get; }
 
         /// <summary>
-        /// Enables RMS compensation for the profile filter values.
+        /// Displays the compensated MER RMS of the profile filter values in dB.
         /// </summary>
-        bool MERProfileFilterRMSCompensated { get; }
+        double MERProfileFilterRMSCompensated { get; }
 
         /// <summary>
         /// Displays the MER peak of the profile filter subcarriers in dB.
@@ -95,9 +95,9 @@ namespace VelreFen.BeldeTo
         double PilotRMS { get; }
 
         /// <summary>
-        /// Enables RMS compensation for the pilot values.
+        /// Displays the compensated MER RMS of the pilot values in dB.
         /// </summary>
-        bool MERPilotRMSCompensated { get; }
+        double MERPilotRMSCompensated { get; }
 
         /// <summary>
         /// Displays the MER peak of the pilot subcarriers in dB.
@@ -118,9 +118,9 @@ namespace VelreFen.BeldeTo
         double PLCRMS { get; }
 
         /// <summary>
-        /// Enables RMS compensation for the PLC values.
+        /// Displays the compensated MER RMS of the PLC values in dB.
         /// </summary>
-        bool MERPLCRMSCompensated { get; }
+        double MERPLCRMSCompensated { get; }
 
         /// <summary>
         /// Displays the MER peak of the PLC&apos;s subcarriers in dB.
@@ -141,9 +141,9 @@ namespace VelreFen.BeldeTo
         double NCPRMS { get; }
 
         /// <summary>
-        /// Enables RMS compensation for the NCP values.
+        /// Displays the compensated MER RMS of the NCP values in dB.
         /// </summary>
-        bool NCPRMSCompensated { get; }
+        double NCPRMSCompensated { get; }
 
         /// <summary>
         /// Displays the MER peak of the NCP&apos;s subcarriers in dB.
@@ -164,9 +164,9 @@ namespace VelreFen.BeldeTo
         double ZeroBitLoadedRMS { get; }
 
         /// <summary>
-        /// Enables RMS compensation for the zero bit loaded values.
+        /// Displays the compensated MER RMS of the zero bit loaded values in dB.
         /// </summary>
-        bool MERZeroBitLoadedRMSCompensated { get; }
+        double MERZeroBitLoadedRMSCompensated { get; }
 
         /// <summary>
         /// Displays the MER peak of the zero bit loaded profile&apos;s PN subcarriers in dB.
@@ -252,13 +252,11 @@ namespace VelreFen.BeldeTo
         }
 
         /// <summary>
-        /// Enables RMS compensation for the profile A values.
+        /// Displays the compensated MER RMS of the profile A values in dB.
         /// </summary>
-        public bool MERProfileARMSCompensated
+        public double MERProfileARMSCompensated
         {
-            // As with the other Compensated getters here, this reports a flag and cannot switch
-            // compensation for Profile A; only MERCompensationEnabled writes.
-            get { return Core.GetAttributeBoolean(this, 304L); }
+            get { return Core.GetAttributeDouble(this, 304L); }
         }
 
         /// <summary>
@@ -288,11 +286,11 @@ namespace VelreFen.BeldeTo
         }
 
         /// <summary>
-        /// Enables RMS compensation for the profile filter values.
+        /// Displays the compensated MER RMS of the profile filter values in dB.
         /// </summary>
-        public bool MERProfileFilterRMSCompensated
+        public double MERProfileFilterRMSCompensated
         {
-            get { return Core.GetAttributeBoolean(this, 308L); }
+            get { return Core.GetAttributeDouble(this, 308L); }
         }
 
         /// <summary>
@@ -322,11 +320,11 @@ namespace VelreFen.BeldeTo
         }
 
         /// <summary>
-        /// Enables RMS compensation for the pilot values.
+        /// Displays the compensated MER RMS of the pilot values in dB.
         /// </summary>
-        public bool MERPilotRMSCompensated
+        public double MERPilotRMSCompensated
         {
-            get { return Core.GetAttributeBoolean(this, 312L); }
+            get { return Core.GetAttributeDouble(this, 312L); }
         }
 
         /// <summary>
@@ -354,11 +352,11 @@ namespace VelreFen.BeldeTo
         }
 
         /// <summary>
-        /// Enables RMS compensation for the PLC values.
+        /// Displays the compensated MER RMS of the PLC values in dB.
         /// </summary>
-        public bool MERPLCRMSCompensated
+        public double MERPLCRMSCompensated
         {
-            get { return Core.GetAttributeBoolean(this, 316L); }
+            get { return Core.GetAttributeDouble(this, 316L); }
         }
 
         /// <summary>
@@ -386,13 +384,13 @@ namespace VelreFen.BeldeTo
         }
 
         /// <summary>
-        /// Enables RMS compensation for the NCP values.
+        /// Displays the compensated MER RMS of the NCP values in dB.
         /// </summary>
-        public bool NCPRMSCompensated
+        public double NCPRMSCompensated
         {
-            // NCPRMSCompensated drops the MER prefix used by the other Compensated flags, and
+            // NCPRMSCompensated drops the MER prefix used by the other Compensated results, and
             // callers bind to this exact name.
-            get { return Core.GetAttributeBoolean(this, 320L); }
+            get { return Core.GetAttributeDouble(this, 320L); }
         }
 
         /// <summary>
@@ -416,17 +414,17 @@ namespace VelreFen.BeldeTo
         /// </summary>
         public double ZeroBitLoadedRMS
         {
-            // Zero bit loaded results expose RMS, a Compensated flag and Peak, but no
+            // Zero bit loaded results expose RMS, a Compensated value and Peak, but no
             // constellation list like the other groups.
             get { return Core.GetAttributeDouble(this, 323L); }
         }
 
         /// <summary>
-        /// Enables RMS compensation for the zero bit loaded values.
+        /// Displays the compensated MER RMS of the zero bit loaded values in dB.
         /// </summary>
-        public bool MERZeroBitLoadedRMSCompensated
+        public double MERZeroBitLoadedRMSCompensated
         {
-            get { return Core.GetAttributeBoolean(this, 324L); }
+            get { return Core.GetAttributeDouble(this, 324L); }
         }
 
         /// <summary>
