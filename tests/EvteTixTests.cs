@@ -276,11 +276,12 @@ namespace Tests
                 var xmrSync = bb.XMRadio.XMRSatelliteParameters.XMRSatelliteTriggerMarkerClock.XMRSatelliteClockSynchronization;
                 SetAndReadBack(v => xmrSync.ClockSynchronisationMode = v, () => xmrSync.ClockSynchronisationMode, SynchronisationMode.Master, "SOUR1:BB:XMR:SAT:CLOC:SYNC:MODE MAST", "SLAV", SynchronisationMode.Slave);
 
-                // A fractional WLAN n data rate and a full 48-bit WLAN ad MAC address read back whole.
+                // A fractional WLAN n data rate reads back whole, and a full 48-bit WLAN ad MAC address
+                // is sent in hex and read back whole.
                 _instrument.SetAnswer("SOUR1:BB:WLNN:FBL1:DATA:RATE", "6.5");
                 Assert.Equal(6.5, bb.IEEE80211WLANN.WLANNFrameBlock["FB1"].WLANNPPDU.WLANNModulationAndCodingScheme.DataRate);
-                _instrument.SetAnswer(":SOUR1:BB:WLAD:PCON:MAC:ADDR1", "#H0123456789AB,48");
-                Assert.Equal(0x0123456789AB, bb.IEEE80211ad.FrameConfiguration.PPDUConfiguration.MACandFCS.WLANADPPDUMACAddress["Address1"].MACAddress);
+                var mac = bb.IEEE80211ad.FrameConfiguration.PPDUConfiguration.MACandFCS.WLANADPPDUMACAddress["Address1"];
+                SetAndReadBack(v => mac.MACAddress = v, () => mac.MACAddress, 0x0123456789AB, ":SOUR1:BB:WLAD:PCON:MAC:ADDR1 #H123456789AB,44", "#H0123456789AB,48", 0x0123456789AB);
 
                 // The generic satellite-navigation classes put the standard in the command root.
                 var almanac = bb.SatelliteNavigation.SatNav.SatNavGNSS.SatNavAlmanac;

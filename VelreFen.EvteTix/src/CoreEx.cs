@@ -184,10 +184,10 @@ namespace VelreFen.EvteTix {
             // Without a range table the length is carried inside the HexaWithLen pattern; with
             // one, the plain hex pattern is followed by an explicit ",<bits>" suffix.
             if (at.RangeTableRanged == null)
-                builder.Append(value.ToString().FormatToBinaryWritePattern(BinPatternMode.HexaWithLen));
+                builder.Append(Convert.ToInt64(value).ToString("X").FormatToBinaryWritePattern(BinPatternMode.HexaWithLen));
             else
             {
-                builder.Append(value.ToString().FormatToBinaryWritePattern(BinPatternMode.Hexa));
+                builder.Append(Convert.ToInt64(value).ToString("X").FormatToBinaryWritePattern(BinPatternMode.Hexa));
                 builder.Append(",");
                 
                 // Derives the bit width from the range table maximum: i ends as the index of the
