@@ -92,13 +92,15 @@ namespace IVINET.Internal
 
         public void WriteStringToLog(string message) => _visa.WriteStringToLog(message);
 
+        private bool MessagesEndWithLineFeed => Kind == SessionKind.Socket || _settings.AssureWriteWithLF;
+
         /// <summary>
         /// Writes one message. A raw socket has no end-of-message signal, so there (and when the
         /// driver asks for it) the message ends with a line feed.
         /// </summary>
         public void Write(string message)
         {
-            if ((Kind == SessionKind.Socket || _settings.AssureWriteWithLF) && !message.EndsWith("\n", StringComparison.Ordinal))
+            if (MessagesEndWithLineFeed && !message.EndsWith("\n", StringComparison.Ordinal))
             {
                 message += "\n";
             }
@@ -110,7 +112,7 @@ namespace IVINET.Internal
         /// <summary>Writes the bytes unchanged, ended as <see cref="Write(string)"/> ends a message.</summary>
         public void Write(byte[] data)
         {
-            if ((Kind == SessionKind.Socket || _settings.AssureWriteWithLF) && (data.Length == 0 || data[data.Length - 1] != (byte)'\n'))
+            if (MessagesEndWithLineFeed && (data.Length == 0 || data[data.Length - 1] != (byte)'\n'))
             {
                 Array.Resize(ref data, data.Length + 1);
                 data[data.Length - 1] = (byte)'\n';
