@@ -215,6 +215,8 @@ namespace Tests
                 _instrument.SetAnswer("CALC:LIM:POIN:UPP", "-40,-30");
                 Assert.Equal(new[] { -40.0, -30.0 }, ch2.LimitTest.LimitCheckPoints(LimitLineSegmentType.Upper, "Trc2"));
                 Assert.Contains("CALC:LIM:POIN:UPP? 'Trc2'", _instrument.Received);
+                vna.GeneralSettings.HUMSSNMPREST.UtilizationUpdateCustom(3, "42", HUMSUtilizationUpdateValue.Increment);
+                Assert.Contains("DIAG:HUMS:UTIL:CUST:UPD 3,'42',INCR", _instrument.Received);
             }
         }
 

@@ -409,7 +409,7 @@ namespace VelreFen.LorreVik
 			// applies.
 			if (state.HasValue)
 				_temp_list.Add(RsDrvFormat.ToBooleanString(state.GetValueOrDefault()));
-			this.Core.SetAttributeIEnumerable(this, 1348L, _temp_list);
+			this.Core.SetAttributeIEnumerable(this, 1349L, _temp_list);
 		}
 
         /// <summary>
