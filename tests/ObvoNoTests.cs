@@ -186,6 +186,7 @@ namespace Tests
         [Fact]
         public void HexPatternIsWrittenAndReadInHexFormatAndTheFormatPutBack()
         {
+            _instrument.Options = "B6,K510,K520";
             using (var scope = Open())
             {
                 _instrument.SetAnswer("FORM:BPAT", "BIN");
@@ -199,6 +200,15 @@ namespace Tests
                 Assert.Equal("1B", scope.Protocol[RepCapSerialBus.SB1].LIN.Trigger.FrameIDMax);
                 Assert.Equal(new[] { "FORM:BPAT HEX", "TRIG:LIN:IMAX?", "FORM:BPAT BIN" },
                              _instrument.Received.Where(c => c.StartsWith("FORM") || c.StartsWith("TRIG")).ToArray());
+
+                var spi = scope.Protocol[RepCapSerialBus.SB1].SPI;
+                spi.SelectedFrame = 2;
+                spi.Filter.SelectedField = 3;
+                _instrument.SetAnswer("SBUS1:SPI:FILT:FRAM2:FLD3:DMIN", "#H5C");
+                _instrument.ClearReceived();
+                Assert.Equal("5C", spi.Filter.StartData);
+                Assert.Equal(new[] { "FORM:BPAT HEX", "SBUS1:SPI:FILT:FRAM2:FLD3:DMIN?", "FORM:BPAT BIN" },
+                             _instrument.Received.Where(c => c.StartsWith("FORM") || c.StartsWith("SBUS")).ToArray());
             }
         }
 
