@@ -141,6 +141,19 @@ namespace Tests
         }
 
         [Fact]
+        public void ImageSnapshotSavesOnTheInstrumentAndLeavesNoReplyUnread()
+        {
+            using (var gen = Open())
+            {
+                var hardCopy = gen.GeneralInstrumentSettings.HardCopy;
+                hardCopy.ImageSnapshot("/var/user/shot.png");
+                Assert.Contains("HCOP:DATA '/var/user/shot.png'", _instrument.Received);
+                _instrument.SetAnswer("HCOP:REG", "DIAL");
+                Assert.Equal(HardCopyRegion.Dialog, hardCopy.HardCopyRegion);
+            }
+        }
+
+        [Fact]
         public void IviRFSigGenConfiguresTheRFPathAndAnalogModulation()
         {
             using (var gen = Open())

@@ -121,7 +121,7 @@ namespace VelreFen.TalviLio
 		}
 		
 		/// <summary>
-		/// Sends the hardcopy data command (HCOP:DATA?) for the given destination.
+		/// Sends the hardcopy data command (HCOP:DATA) for the given destination.
 		/// </summary>
 		public void ImageSnapshot(string destination)
 		{
@@ -130,7 +130,7 @@ namespace VelreFen.TalviLio
 			{
 				// The destination is put between single quotes with no escaping, so a quote inside
 				// it ends the string parameter early.
-				Core.IO.Write("HCOP:DATA? '" + destination + "'");
+				Core.IO.Write("HCOP:DATA '" + destination + "'");
 				// Status is checked only after the write, so an instrument error surfaces here and
 				// not at the write.
 				Core.CheckStatus();
