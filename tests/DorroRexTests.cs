@@ -102,6 +102,13 @@ namespace Tests
                 _instrument.SetAnswer(":TRAC3:SWE:DATA:YVAL", "-1.5,-2,-3");
                 Assert.Equal(new[] { 1.0, 2, 3 }, gen.PowerAnalysis.Traces["TR3"].Data.X());
                 Assert.Equal(new[] { -1.5, -2, -3 }, gen.PowerAnalysis.Traces["TR3"].Data.Y());
+                var pulse = gen.PowerAnalysis.ConfigurePulseDataTraces["TR1"];
+                _instrument.SetAnswer(":TRAC1:SWE:MEAS:TRAN:POS:DUR", "2E-06");
+                _instrument.SetAnswer(":TRAC1:SWE:MEAS:TRAN:NEG:DUR", "3E-06");
+                Assert.Equal(2e-6, pulse.TransitionTimes.RiseTime);
+                Assert.Equal(3e-6, pulse.TransitionTimes.FallTime);
+                pulse.TransitionTimes.RiseTimeEnabled = true;
+                Assert.Contains(":TRAC1:SWE:MEAS:TRAN:POS:DUR:DISP:ANN ON", _instrument.Received);
 
                 _instrument.ClearReceived();
                 gen.PowerAnalysis.Initiate();

@@ -568,7 +568,7 @@ namespace VelreFen.DorroRex
 						IVINET.Internal.AttrDataType.Real64,
 						IVINET.Internal.AttrAccess.ReadOnly,
 						(double)0) {
-						Command = ":TRAC{Trace}:SWE:MEAS:TRAN:NEG:DUR?",
+						Command = ":TRAC{Trace}:SWE:MEAS:TRAN:POS:DUR?",
 						InstrOptions = "(K28)"
 					};
 
@@ -579,7 +579,7 @@ namespace VelreFen.DorroRex
 						IVINET.Internal.AttrDataType.Boolean,
 						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)false) {
-						Command = ":TRAC{Trace}:SWE:MEAS:TRAN:NEG:DUR:DISP:ANN",
+						Command = ":TRAC{Trace}:SWE:MEAS:TRAN:POS:DUR:DISP:ANN",
 						InstrOptions = "(K28)"
 					};
 
@@ -590,7 +590,7 @@ namespace VelreFen.DorroRex
 						IVINET.Internal.AttrDataType.Real64,
 						IVINET.Internal.AttrAccess.ReadOnly,
 						(double)0) {
-						Command = ":TRAC{Trace}:SWE:MEAS:TRAN:POS:DUR?",
+						Command = ":TRAC{Trace}:SWE:MEAS:TRAN:NEG:DUR?",
 						InstrOptions = "(K28)"
 					};
 
@@ -601,7 +601,7 @@ namespace VelreFen.DorroRex
 						IVINET.Internal.AttrDataType.Boolean,
 						IVINET.Internal.AttrAccess.ReadWrite,
 						(bool)false) {
-						Command = ":TRAC{Trace}:SWE:MEAS:TRAN:POS:DUR:DISP:ANN",
+						Command = ":TRAC{Trace}:SWE:MEAS:TRAN:NEG:DUR:DISP:ANN",
 						InstrOptions = "(K28)"
 					};
 
