@@ -105,10 +105,12 @@ namespace Tests
                 var pulse = gen.PowerAnalysis.ConfigurePulseDataTraces["TR1"];
                 _instrument.SetAnswer(":TRAC1:SWE:MEAS:TRAN:POS:DUR", "2E-06");
                 _instrument.SetAnswer(":TRAC1:SWE:MEAS:TRAN:NEG:DUR", "3E-06");
+                _instrument.SetAnswer(":TRAC1:SWE:PULS:THR:BASE", "-20.5");
                 Assert.Equal(2e-6, pulse.TransitionTimes.RiseTime);
                 Assert.Equal(3e-6, pulse.TransitionTimes.FallTime);
                 pulse.TransitionTimes.RiseTimeEnabled = true;
                 Assert.Contains(":TRAC1:SWE:MEAS:TRAN:POS:DUR:DISP:ANN ON", _instrument.Received);
+                Assert.Equal(-20.5, pulse.BaseCalculated);
 
                 _instrument.ClearReceived();
                 gen.PowerAnalysis.Initiate();

@@ -373,16 +373,13 @@ namespace VelreFen.DorroRex
 						InstrOptions = "(K28)"
 					};
 
-				// This read-only counterpart of 529 shares the same range table and default. A
-				// value read back from it is therefore one of the PowerAnalysisPulseDataBase
-				// members, and it can be compared directly with the value written to 529.
 				case 530:
 					return new Attr(
 						530,
 						"Power Analysis Pulse Data Base Calculated",
+						IVINET.Internal.AttrDataType.Real64,
 						IVINET.Internal.AttrAccess.ReadOnly,
-						DorroRex_rngPowerAnalysisPulseDataBase.Generic,
-						(Enum)PowerAnalysisPulseDataBase.Voltage) {
+						(double)0) {
 						Command = ":TRAC{Trace}:SWE:PULS:THR:BASE?",
 						InstrOptions = "(K28)"
 					};

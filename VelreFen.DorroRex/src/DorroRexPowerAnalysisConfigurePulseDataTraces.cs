@@ -104,13 +104,12 @@ namespace VelreFen.DorroRex
         /// <summary>
         /// Returns the base power level calculated for the selected trace.
         /// </summary>
-        public PowerAnalysisPulseDataBase BaseCalculated
+        public double BaseCalculated
         {
             get
             {
-                // Read-only, and typed as the same enum as Base even though the documentation
-                // calls it a power level.
-                return (PowerAnalysisPulseDataBase)Core.GetAttributeEnum<PowerAnalysisPulseDataBase>(this, 530 /*DORROREX_ATTR_BASE_CALCULATED*/);
+                // Read-only; a power level, not the rule that Base sets.
+                return (double)Core.GetAttributeDouble(this, 530 /*DORROREX_ATTR_BASE_CALCULATED*/);
             }
         }
 

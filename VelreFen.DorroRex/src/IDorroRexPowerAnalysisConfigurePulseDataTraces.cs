@@ -24,7 +24,7 @@ namespace VelreFen.DorroRex
         /// The Calculated members are read-only; they hold the values in use, which can differ from
         /// the requested Base, Distal, Mesial and Proximal.
         /// </summary>
-        PowerAnalysisPulseDataBase BaseCalculated { get; }
+        double BaseCalculated { get; }
         double Distal { get; set; }
         double DistalCalculated { get; }
         double Mesial { get; set; }
