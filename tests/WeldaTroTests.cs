@@ -90,6 +90,10 @@ namespace Tests
                 Assert.Contains("SING", _instrument.Received);
                 Assert.Equal(":FORM ASC", _instrument.Received.Last(c => c.Contains("FORM")));
 
+                // Each fetch puts the format back to ASCII before it asks for its header, read as ASCII (checked at the end).
+                _instrument.SetAnswer("REFC1:DATA:HEAD", "-2E-06,2E-06,4,1");
+                scope.WaveformAcquisition.ReferenceWaveform["RW1"].FetchReferenceWaveform(null);
+
                 _instrument.SetAnswer("MEAS3:RES? PER", "2.5E-04");
                 Assert.Equal(2.5e-4, scope.Measurements["M3"].Main.ResultPeriod);
 
@@ -109,6 +113,15 @@ namespace Tests
                 Assert.Throws<InstrumentStatusException>(() => scope.WaveformAcquisition.DigitalData["D0"].Read(PrecisionTimeSpan.FromSeconds(2), null));
                 Assert.Equal(4000, scope.UtilityFunctions.OPCTimeout);
             }
+
+            // Math waveforms are fetched on the RTM and RTA models.
+            _instrument.Idn = Idn.Replace(",RTB,", ",RTM,");
+            _instrument.SetAnswer("CALC:MATH1:DATA:HEAD", "-2E-06,2E-06,4,1");
+            using (var scope = Open())
+                scope.WaveformAcquisition.MathWaveform["MA1"].FetchMathWaveform(null);
+            var lines = _instrument.Received.ToList();
+            foreach (var head in new[] { "REFC1:DATA:HEAD?", "CALC:MATH1:DATA:HEAD?" })
+                Assert.Equal(":FORM ASC", lines[lines.IndexOf(head) - 1]);
         }
 
         [Fact]

@@ -111,11 +111,12 @@ namespace VelreFen.WeldaTro
 Double xStop;
 Int32 actualPoints;
 Int32 valuesPerSample;
+                // Returns the instrument to ASCII format so the header and later ASCII queries parse
+                // correctly.
+                Core.IO.Write(":FORM ASC");
                 // The header is fetched after the data for its start time only; the other outputs
                 // are discarded.
                 FetchMathWaveformHeader(out waveformTime, out xStop, out actualPoints, out valuesPerSample);
-                // Returns the instrument to ASCII format so later ASCII queries parse correctly.
-                Core.IO.Write(":FORM ASC");
                 Core.CheckStatus();
             }
 

@@ -97,10 +97,10 @@ namespace VelreFen.WeldaTro
 Double xStop;
 Int32 actualPoints;
 Int32 valuesPerSample;
+                // Resets to ASCII for the header and later queries.
+                Core.IO.Write(":FORM ASC");
                 // Only the start time from the header is used.
                 FetchReferenceWaveformHeader(out waveformTime, out xStop, out actualPoints, out valuesPerSample);
-                // Resets to ASCII for later queries.
-                Core.IO.Write(":FORM ASC");
                 Core.CheckStatus();
             }
 
