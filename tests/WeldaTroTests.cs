@@ -81,6 +81,8 @@ namespace Tests
         [Fact]
         public void WaveformAndMeasurementResultsAreFetched()
         {
+            var heads = new[] { "CHAN1:DATA:HEAD", "REFC1:DATA:HEAD", "CALC:QMAT:DATA:HEAD", "MASK:DATA:HEAD", "DIG0:DATA:HEAD", "LOG1:DATA:HEAD",
+                "CALC:MATH1:DATA:HEAD", "POW:SOA:RES:ACQ:VIOL0:CURR:DATA:HEAD", "POW:SOA:RES:TOT:VIOL0:CURR:DATA:HEAD", "POW:SOA:RES:TOT:VIOL0:VOLT:DATA:HEAD" };
             using (var scope = Open())
             {
                 LoadRecord();
@@ -91,8 +93,13 @@ namespace Tests
                 Assert.Equal(":FORM ASC", _instrument.Received.Last(c => c.Contains("FORM")));
 
                 // Each fetch puts the format back to ASCII before it asks for its header, read as ASCII (checked at the end).
-                _instrument.SetAnswer("REFC1:DATA:HEAD", "-2E-06,2E-06,4,1");
+                foreach (var head in heads)
+                    _instrument.SetAnswer(head, "-2E-06,2E-06,4,1");
                 scope.WaveformAcquisition.ReferenceWaveform["RW1"].FetchReferenceWaveform(null);
+                scope.WaveformAcquisition.SimpleMathWaveform.FetchWaveform(null);
+                scope.WaveformAcquisition.MaskData.Fetch(null);
+                scope.WaveformAcquisition.DigitalData["D0"].Fetch(null);
+                scope.WaveformAcquisition.LogicData["Logic1"].Fetch(null);
 
                 _instrument.SetAnswer("MEAS3:RES? PER", "2.5E-04");
                 Assert.Equal(2.5e-4, scope.Measurements["M3"].Main.ResultPeriod);
@@ -114,14 +121,18 @@ namespace Tests
                 Assert.Equal(4000, scope.UtilityFunctions.OPCTimeout);
             }
 
-            // Math waveforms are fetched on the RTM and RTA models.
+            // Math waveforms and safe operating area results are fetched on the RTM and RTA models.
             _instrument.Idn = Idn.Replace(",RTB,", ",RTM,");
-            _instrument.SetAnswer("CALC:MATH1:DATA:HEAD", "-2E-06,2E-06,4,1");
             using (var scope = Open())
+            {
                 scope.WaveformAcquisition.MathWaveform["MA1"].FetchMathWaveform(null);
+                scope.PowerAnalysis.SafeOperatingArea.Results.Acquisition.Point.CurrentData.Fetch(null);
+                scope.PowerAnalysis.SafeOperatingArea.Results.Total.Point.CurrentData.Fetch(null);
+                scope.PowerAnalysis.SafeOperatingArea.Results.Total.Point.VoltageData.Fetch(null);
+            }
             var lines = _instrument.Received.ToList();
-            foreach (var head in new[] { "REFC1:DATA:HEAD?", "CALC:MATH1:DATA:HEAD?" })
-                Assert.Equal(":FORM ASC", lines[lines.IndexOf(head) - 1]);
+            foreach (var head in heads)
+                Assert.Equal(":FORM ASC", lines[lines.IndexOf(head + "?") - 1]);
         }
 
         [Fact]

@@ -77,17 +77,17 @@ namespace VelreFen.WeldaTro
 				dataArray = Core.IO.QueryBinaryOrAsciiFloatArray(firstQueryString);
 
 				{
+					var secondArgString = enumValueMapping_Format[SourceDataFormat.ASCII];
+					// ASCII is restored before the header query and the status check, so the
+					// header is read as ASCII and a status error still leaves the format reset.
+					Core.IO.Write(":FORM " + secondArgString + "");
+				}
+				{
 					int recordLength;
 					int firstValuesPerHeaderSample;
 					double xStop;
 					// Only xStart is used. The other header fields are discarded.
 					Header(out xStart, out xStop, out recordLength, out firstValuesPerHeaderSample);
-				}
-				{
-					var secondArgString = enumValueMapping_Format[SourceDataFormat.ASCII];
-					// ASCII is restored before the status check, so a status error still leaves
-					// the format reset.
-					Core.IO.Write(":FORM " + secondArgString + "");
 				}
 				Core.CheckStatus();
 			}

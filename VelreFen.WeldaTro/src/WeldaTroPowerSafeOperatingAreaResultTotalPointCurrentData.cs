@@ -78,15 +78,15 @@ namespace VelreFen.WeldaTro
 				// binary floats.
 				string mcommand = string.Format("FORM REAL,32;:POW:SOA:RES:TOT:VIOL{0}:CURR:DATA?", viol1);
 				dataRaw = Core.IO.QueryBinaryOrAsciiFloatArray(mcommand);
+				// The ASCII format is restored so that later plain-text queries on this session
+				// parse correctly.
+				Core.IO.Write(":FORM ASC");
 				double xStop;
 				int valuesPerSample;
 				int recordLength;
 				// Only the header's start value is used here. Stop, record length and values per
 				// sample are read but not used.
 				Header(out start, out xStop, out recordLength, out valuesPerSample);
-				// The ASCII format is restored so that later plain-text queries on this session
-				// parse correctly.
-				Core.IO.Write(":FORM ASC");
 				Core.CheckStatus();
             }
 			// The increment comes from the conversion attribute on both the simulated and the real

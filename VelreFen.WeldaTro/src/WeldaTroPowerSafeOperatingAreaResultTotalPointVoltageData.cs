@@ -71,20 +71,20 @@ namespace VelreFen.WeldaTro
 				
 				var firstInstanceValue = Core.GetAttributeInt(WeldaTroAttributes.InstanceNumber);
 				
-				// The binary format is requested with the data query; the ASCII header read and
-				// the reset below depend on that order.
+				// The binary format is requested with the data query; the reset below and the
+				// ASCII header read after it depend on that order.
 				var firstQueryString = String.Format("FORM REAL,32;:POW:SOA:RES:TOT:VIOL{0}:VOLT:DATA?", firstInstanceValue);
 				dataArray = Core.IO.QueryBinaryOrAsciiFloatArray(firstQueryString);
 
+				{
+					var secondArgString = enumValueMapping_Format[SourceDataFormat.ASCII];
+					Core.IO.Write(":FORM " + secondArgString + "");
+				}
 				{
 					int recordLength;
 					int firstValuesPerHeaderSample;
 					double xStop;
 					Header(out xStart, out xStop, out recordLength, out firstValuesPerHeaderSample);
-				}
-				{
-					var secondArgString = enumValueMapping_Format[SourceDataFormat.ASCII];
-					Core.IO.Write(":FORM " + secondArgString + "");
 				}
 				Core.CheckStatus();
 			}

@@ -116,15 +116,15 @@ namespace VelreFen.WeldaTro
                                WeldaTro.GetDigitalRepCap(Core, this) + 
                                ":DATA?";
                 array = Core.IO.QueryBinaryOrAsciiFloatArray(query);
+
+                // Returns the instrument to ASCII format after the binary transfer for the header
+                // and later text queries.
+                Core.IO.Write(":FORM ASC");
                                 
                 double xStop;
                 int recordLength, valuesPerSample;
                 // Only xStart from the header is used; the count fields are discarded.
                 Header( out xStart, out xStop, out recordLength, out valuesPerSample );
-
-                // Returns the instrument to ASCII format after the binary transfer for later text
-                // queries.
-                Core.IO.Write(":FORM ASC");
                 Core.CheckStatus();
             }
 

@@ -98,14 +98,15 @@ namespace VelreFen.WeldaTro
                                WeldaTro.GetLogicRepCap(Core, this) + 
                                ":DATA?";
                 array = Core.IO.QueryBinaryOrAsciiFloatArray(query);
+                // Returns the instrument to ASCII format after the binary transfer for the header
+                // and later text queries.
+                Core.IO.Write(":FORM ASC");
                 
                 double xStop;
                 int recordLength, valuesPerSample;
                 // The header is read after the data so its start time matches the record just
                 // transferred.
                 Header( out xStart, out xStop, out recordLength, out valuesPerSample );
-                // Unlike the mask and digital paths, no ASCII format is written here, so the
-                // instrument stays in 32-bit real format after this call.
                 Core.CheckStatus();
             }
 

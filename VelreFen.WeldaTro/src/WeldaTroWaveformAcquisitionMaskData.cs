@@ -99,15 +99,15 @@ namespace VelreFen.WeldaTro
                 // string, so the transfer uses binary floats.
                 array = Core.IO.QueryBinaryOrAsciiFloatArray("FORM REAL,32;:MASK:DATA?");  
 
+                // Restores ASCII format after the binary transfer, because the header and other
+                // queries parse ASCII replies.
+                Core.IO.Write(":FORM ASC");
+
                 double xStop;
                 int recordLength, valuesPerSample;
                 // Only xStart is used from the header; the other outputs are required by the
                 // signature and discarded.
                 Header( out xStart, out xStop, out recordLength, out valuesPerSample );
-
-                // Restores ASCII format after the binary transfer, because the header and other
-                // queries parse ASCII replies.
-                Core.IO.Write(":FORM ASC");
                 Core.CheckStatus();
             }
 

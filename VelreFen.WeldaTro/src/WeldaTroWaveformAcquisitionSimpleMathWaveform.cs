@@ -98,11 +98,12 @@ namespace VelreFen.WeldaTro
 Double xStop;
 Int32 actualPoints;
 Int32 valuesPerSample;
+                // Resets to ASCII so the header and later ASCII queries are parsed in the expected
+                // format.
+                Core.IO.Write(":FORM ASC");
                 // Read after the data for the start time; recordLength and valuesPerSample go
                 // unused.
                 FetchWaveformHeader(out waveformTime, out xStop, out actualPoints, out valuesPerSample);
-                // Resets to ASCII so later ASCII queries are parsed in the expected format.
-                Core.IO.Write(":FORM ASC");
                 Core.CheckStatus();
             }
 

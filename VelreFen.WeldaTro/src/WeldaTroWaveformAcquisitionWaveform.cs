@@ -93,11 +93,11 @@ namespace VelreFen.WeldaTro
 				// The header is read after the data block, so xStart belongs to the record just
 				// fetched.
 				floats = Core.IO.QueryBinaryOrAsciiFloatArray(binaryCmd);
-				FetchWaveformHeader(out xStart, out var _, out var _, out var _);
 
 				// The data format is put back to ASCII after every fetch, because later ASCII
 				// queries such as the header query expect it.
 				Core.IO.Write(":FORM ASC");
+				FetchWaveformHeader(out xStart, out var _, out var _, out var _);
 				Core.CheckStatus();
 			}
 
