@@ -124,6 +124,17 @@ namespace Tests
                 Assert.Contains("SING", _instrument.Received);
                 Assert.Contains("*OPC", _instrument.Received);
                 Assert.Equal(":FORM ASC", _instrument.Received.Last(c => c.Contains("FORM")));
+                // The text header is queried only once the format is back to ASCII.
+                Assert.True(_instrument.Received.ToList().IndexOf(":FORM ASC") < _instrument.Received.ToList().IndexOf("CHAN1:DATA:HEAD?"));
+                _instrument.SetBlockAnswer("CALC:MATH1:DATA", new byte[] { 0x3E, 0, 0, 0 });
+                _instrument.SetAnswer("CALC:MATH1:DATA:HEAD", "0,1E-06,1,1");
+                _instrument.SetBlockAnswer("MASK:DATA", new byte[] { 0x3E, 0, 0, 0 });
+                _instrument.SetAnswer("MASK:DATA:HEAD", "0,1E-06,1,1");
+                _instrument.ClearReceived();
+                Assert.Equal(new[] { 0.125 }, rtm.WaveformAcquisition.MathWaveform["MA1"].FetchMathWaveform(null).GetElements());
+                Assert.Equal(new[] { 0.125 }, rtm.WaveformAcquisition.MaskData.Fetch(null).GetElements());
+                Assert.True(_instrument.Received.ToList().IndexOf(":FORM ASC") < _instrument.Received.ToList().IndexOf("CALC:MATH1:DATA:HEAD?"));
+                Assert.True(_instrument.Received.ToList().LastIndexOf(":FORM ASC") < _instrument.Received.ToList().IndexOf("MASK:DATA:HEAD?"));
             }
         }
 

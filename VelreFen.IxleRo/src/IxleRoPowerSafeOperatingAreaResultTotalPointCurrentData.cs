@@ -84,11 +84,11 @@ namespace VelreFen.IxleRo
                 // The binary block must be read before the header query is sent, or the pending
                 // response would be disturbed.
                 fetchBuffer = this.Core.NISession.ReadBinaryDataBlock(1000000);
-                this.Header(out xStart, out xStop, out recordLength, out valuesPerSample);
                 // The format is restored to ASCII so that later text queries on the session keep
                 // working.
                 this.Core.Write(":FORM ASC");
                 this.Core.CheckStatus();
+                this.Header(out xStart, out xStop, out recordLength, out valuesPerSample);
                 fetchBuffer = this.SwapData(fetchBuffer);
                 // The float count is the byte count divided by 4, so 40 bytes give 10 values.
                 float[] binaryData = new float[fetchBuffer.Length / 4];

@@ -85,11 +85,11 @@ namespace VelreFen.IxleRo
                 // The binary block is read before the header query, because sending a new command
                 // first would disturb the pending response.
                 fetchBuffer = this.Core.NISession.ReadBinaryDataBlock(1000000);
-                this.Header(out xStart, out xStop, out recordLength, out valuesPerSample);
                 // The format is switched back to ASCII so later text queries on the session are
                 // not answered in binary.
                 this.Core.Write(":FORM ASC");
                 this.Core.CheckStatus();
+                this.Header(out xStart, out xStop, out recordLength, out valuesPerSample);
                 fetchBuffer = this.SwapData(fetchBuffer);
                 // The float count is the byte count divided by 4, so 40 bytes give 10 values.
                 // BlockCopy then copies the full byte length into that array.

@@ -132,14 +132,14 @@ namespace VelreFen.IxleRo
 				// the CheckStatus after ":FORM ASC".
 				dataBuffer = Core.NISession.ReadBinaryDataBlock(1000000);
 				
-				// The header is read after the data block. Only the start value is used; the
-				// second value (xStop) lands in yStart and is not used further.
-				FetchEnvelopeWaveformHeader(out xStart, out yStart, out recordLength, out valuesPerSample);
-				
 				// The format is set back to ASCII so later text replies from the instrument can be
 				// parsed.
 				Core.Write(":FORM ASC");
 				Core.CheckStatus();
+				
+				// The header is read after the data block. Only the start value is used; the
+				// second value (xStop) lands in yStart and is not used further.
+				FetchEnvelopeWaveformHeader(out xStart, out yStart, out recordLength, out valuesPerSample);
 
 				dataBuffer = SwapData(dataBuffer);
 				y = new float[dataBuffer.Length / 4];

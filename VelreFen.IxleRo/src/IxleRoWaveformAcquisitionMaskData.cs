@@ -89,12 +89,11 @@ namespace VelreFen.IxleRo
 				Core.Write(command);
 				
 				rData = Core.NISession.ReadBinaryDataBlock(0x000F4240);
-				// The header is read after the binary block, and the block must be drained first.
-				this.Header(out xOrigin, out xReference, out pPoints, out pType);
-				
 				// switch to ascii after binary request
 				Core.Write(":FORM ASC");
 				Core.CheckStatus();
+				// The header is read after the binary block, and the block must be drained first.
+				this.Header(out xOrigin, out xReference, out pPoints, out pType);
 				
 				rData = this.SwapData(rData);
 				tempFloatArray = new float[rData.Length / 4];

@@ -98,11 +98,10 @@ namespace VelreFen.IxleRo
 				// The binary block must be read before the header query is written, or the pending
 				// block would be lost in the next reply.
 				rData = Core.NISession.ReadBinaryDataBlock(0x000F4240);
-				this.FetchMathWaveformHeader(out xOrigin, out xReference, out pPoints, out pType);
-				
 				// switch to ascii after binary request
 				Core.Write(":FORM ASC");
 				Core.CheckStatus();
+				this.FetchMathWaveformHeader(out xOrigin, out xReference, out pPoints, out pType);
 				
 				rData = this.SwapData(rData);
 				// One float per 4 bytes; a 40-byte block gives 10 floats.

@@ -92,11 +92,10 @@ namespace VelreFen.IxleRo
 				
 				// Reads the block before querying the header so the two replies do not interleave.
 				rData = Core.NISession.ReadBinaryDataBlock(0x000F4240);
-				this.FetchReferenceWaveformHeader(out xOrigin, out xReference, out pPoints, out pType);
-				
 				// switch to ascii after binary request
 				Core.Write(":FORM ASC");
 				Core.CheckStatus();
+				this.FetchReferenceWaveformHeader(out xOrigin, out xReference, out pPoints, out pType);
 				
 				rData = this.SwapData(rData);
 				// Integer division drops any trailing bytes that do not form a whole float.

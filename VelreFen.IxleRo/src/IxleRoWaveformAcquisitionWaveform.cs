@@ -309,15 +309,15 @@ namespace VelreFen.IxleRo
 				dataBuffer = Core.NISession.ReadBinaryDataBlock(1000000);
 				Core.CheckStatus();
 				
-				// The header must be read after the data block has been consumed. Only its first
-				// value is used, as the start time. The second value (xStop) lands in yStart and
-				// is not used further.
-				FetchWaveformHeader(out xStart, out yStart, out recordLength, out valuesPerSample);
-
 				// The format is set back to ASCII, so later text queries from the driver are not
 				// answered in binary.
 				Core.Write(":FORM ASC");
 				Core.CheckStatus();
+
+				// The header must be read after the data block has been consumed. Only its first
+				// value is used, as the start time. The second value (xStop) lands in yStart and
+				// is not used further.
+				FetchWaveformHeader(out xStart, out yStart, out recordLength, out valuesPerSample);
 
 				// The bytes are put into host order before BlockCopy, because BlockCopy
 				// reinterprets the raw bytes as native floats.
