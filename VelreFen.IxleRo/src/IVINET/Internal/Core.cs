@@ -903,18 +903,17 @@ namespace IVINET.Internal
 		
 		public int WriteFromFile(string fileName, int maxBytesToWrite)
         {
-            using (StreamReader sr = new StreamReader(fileName))
+            using (FileStream fs = File.OpenRead(fileName))
             {
                 int fileSizeInBytes;          // Declare variable
                 for (fileSizeInBytes = 0; fileSizeInBytes < maxBytesToWrite; fileSizeInBytes++)  // Loop until MaxBytesToWrite
                 {
-                    int value = sr.Read();    // Read character from file 
+                    int value = fs.ReadByte();    // Read byte from file 
                     if (value == -1)          // At end of file
                     {
                         return fileSizeInBytes;    // Return total bytes written
                     }
-                    char character = (char) value;   // Convert to character
-                    this.NISession.Write(character);   // Write character to instrument
+                    this.NISession.WriteBinary(new byte[] { (byte) value });   // Write byte to instrument
                 }
                 return maxBytesToWrite;   // Return bytes written
             }
