@@ -108,10 +108,14 @@ namespace Tests
                 Assert.Contains("RUN", _instrument.Received);
                 Assert.Contains("STOP", _instrument.Received);
                 Assert.Equal(":FORM ASC", _instrument.Received.Last(c => c.Contains("FORM")));
+                // The text header is queried only once the format is back to ASCII.
+                Assert.True(_instrument.Received.ToList().IndexOf(":FORM ASC") < _instrument.Received.ToList().IndexOf("CHAN1:DATA:HEAD?"));
 
                 // The byte form returns each sample's two bytes in host (little-endian) order.
+                _instrument.ClearReceived();
                 var raw = rth.Channel["CH1"].Waveform.FetchWaveform(new Waveform<byte>(PrecisionTimeSpan.FromSeconds(1e-7), 8));
                 Assert.Equal(new byte[] { 0x00, 0x00, 0x00, 0x10, 0x00, 0x20, 0x00, 0xF0 }, raw.GetElements());
+                Assert.True(_instrument.Received.ToList().IndexOf(":FORM ASC") < _instrument.Received.ToList().IndexOf("CHAN1:DATA:HEAD?"));
                 Assert.Throws<DataArrayTooSmallException>(() => rth.Channel["CH1"].Waveform.FetchWaveform(new Waveform<double>(PrecisionTimeSpan.FromSeconds(1e-7), 2)));
 
                 // A failed stop still puts the caller's OPC timeout back.

@@ -182,15 +182,15 @@ namespace VelreFen.RensaTia
                 waveformArray = Core.IO.QueryBinaryDataBlock(query);
                 Core.CheckStatus();
 
+                // Returns the instrument to ASCII format after the binary read, so the header and
+                // later queries that expect text replies still parse.
+                Core.IO.Write(":FORM ASC");
+                Core.CheckStatus();
+
                 // The first comma-separated field of the header is taken as the time of the first
                 // sample. It is parsed with invariant culture, and a header without a number there
                 // throws FormatException.
                 xOffset = Convert.ToDouble(WaveformHeader.Split(',')[0], CultureInfo.InvariantCulture);
-
-                // Returns the instrument to ASCII format after the binary read, so later queries
-                // that expect text replies still parse.
-                Core.IO.Write(":FORM ASC");
-                Core.CheckStatus();
 
                 waveformArray = SwapData16(waveformArray);
             }
@@ -260,10 +260,10 @@ namespace VelreFen.RensaTia
                 byte[] wfmArray = Core.IO.QueryBinaryDataBlock(query);
                 Core.CheckStatus();
 
-                offset = Convert.ToDouble(WaveformHeader.Split(',')[0], CultureInfo.InvariantCulture);
-
                 Core.IO.Write(":FORM ASC");
                 Core.CheckStatus();
+
+                offset = Convert.ToDouble(WaveformHeader.Split(',')[0], CultureInfo.InvariantCulture);
 
                 wfmArray = SwapData16(wfmArray);
                 // The bytes must be in host order before conversion, otherwise each sample's value
