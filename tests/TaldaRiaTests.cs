@@ -70,7 +70,7 @@ namespace Tests
         [Fact]
         public void SettingsAreSentWithTheirRepeatedCapabilitiesAndReadBack()
         {
-            _instrument.Options = "B6";
+            _instrument.Options = "B6,K72";
             using (var rto = Open())
             {
                 rto.Channel["CH2"].Scale = 0.5;
@@ -89,6 +89,10 @@ namespace Tests
                 Assert.Contains("TIM:RANG 0.001", _instrument.Received);
                 rto.Generator.WaveformGenerator["WG2"].Sweep.StopFrequency = 2e6;
                 Assert.Contains(_instrument.Received, c => c.StartsWith("WGEN2:SWE:FEND ", StringComparison.Ordinal));
+                _instrument.SetAnswer("BUS2:CDR:BITR", "8E+09");
+                Assert.Equal(8000000000L, rto.Protocols["SB2"].PCIe.CDR.NominalBitrate);
+                rto.Protocols["SB1"].PCIe.CDR.NominalBitrate = 5000000000L;
+                Assert.Contains("BUS1:CDR:BITR 5000000000", _instrument.Received);
 
                 _instrument.SetAnswer("CHAN3:BAND", "B200");
                 Assert.Equal(ChannelBandwidthLimit.Limit200MHz, rto.Channel["CH3"].BandwidthLimit);

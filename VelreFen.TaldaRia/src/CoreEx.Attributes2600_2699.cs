@@ -34,10 +34,9 @@ namespace VelreFen.TaldaRia
                 case 9: return new IVINET.Internal.Attr(2609, "Protocol PCIe Threshold High Lane One", IVINET.Internal.AttrDataType.Real64, IVINET.Internal.AttrAccess.ReadWrite, 0.02) { Command = "BUS{SerialBus}:PCIE:LONE:THRH", RangeTableRanged = TaldaRia_rngPCIeThreshold, InstrOptions = "(K72)" };
                 case 10: return new IVINET.Internal.Attr(2610, "Protocol PCIe Threshold High Lane Two", IVINET.Internal.AttrDataType.Real64, IVINET.Internal.AttrAccess.ReadWrite, 0.02) { Command = "BUS{SerialBus}:PCIE:LTWO:THRH", RangeTableRanged = TaldaRia_rngPCIeThreshold, InstrOptions = "(K72)" };
                 case 11: return new IVINET.Internal.Attr(2611, "Protocol PCIe Threshold High Lane Three", IVINET.Internal.AttrDataType.Real64, IVINET.Internal.AttrAccess.ReadWrite, 0.02) { Command = "BUS{SerialBus}:PCIE:LTHR:THRH", RangeTableRanged = TaldaRia_rngPCIeThreshold, InstrOptions = "(K72)" };
-                // This bitrate is typed Int32, whose maximum is about 2.147e9, so any bitrate
-                // above that cannot be represented here. The eye diagram CDR bit rate further down
-                // uses Int64 instead.
-                case 12: return new IVINET.Internal.Attr(2612, "Protocol PCIe CDR Nominal Bitrate", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 1000000000) { Command = "BUS{SerialBus}:CDR:BITR", RangeTableRanged = TaldaRia_rngPCIeCDRNominalBitrate, InstrOptions = "(K72)" };
+                // This bitrate is typed Int64, as the eye diagram CDR bit rate further down is, so
+                // bitrates above the Int32 maximum of about 2.147e9, such as 5 or 8 Gbit/s, fit.
+                case 12: return new IVINET.Internal.Attr(2612, "Protocol PCIe CDR Nominal Bitrate", IVINET.Internal.AttrDataType.Int64, IVINET.Internal.AttrAccess.ReadWrite, 1000000000L) { Command = "BUS{SerialBus}:CDR:BITR", RangeTableRanged = TaldaRia_rngPCIeCDRNominalBitrate, InstrOptions = "(K72)" };
                 case 13: return new IVINET.Internal.Attr(2613, "Protocol PCIe CDR PLL Order", IVINET.Internal.AttrAccess.ReadWrite, TaldaRia_rngPCIeCDRPLLOrder.Generic, PCIeCDRPLLOrder.First) { Command = "BUS{SerialBus}:CDR:PLL:ORD", InstrOptions = "(K72)" };
                 // Unlike the relative bandwidth below it, this absolute bandwidth has no range
                 // table. Its default of 599880.0 is about 1e9 divided by 1667, which matches the

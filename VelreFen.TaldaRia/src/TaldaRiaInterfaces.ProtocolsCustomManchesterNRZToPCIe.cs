@@ -1379,7 +1379,7 @@ namespace VelreFen.TaldaRia
     [Guid("efce8535-1b6b-481e-bce3-f7ba929a1fa6")]
 	public interface ITaldaRiaProtocolsPCIeCDR : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
-		int  NominalBitrate { get; set; } 
+		long  NominalBitrate { get; set; } 
 
 		PCIeCDRPLLOrder  Order { get; set; }
 

@@ -18,15 +18,15 @@ namespace VelreFen.TaldaRia
     {
 
         /// <summary>
-        /// Int32 holds values only up to 2,147,483,647, so a bit rate above that cannot be passed
-        /// through this property.
+        /// The bit rate travels as a 64-bit integer, so rates above Int32.MaxValue, about 2.1e9,
+        /// are carried without truncation.
         /// </summary>
-        public Int32 NominalBitrate
+        public Int64 NominalBitrate
         {
             [SuppressMessage("Microsoft.Usage", "CA2201:DoNotRaiseReservedExceptionTypes")]
-            get => Core.GetAttributeInt(this, TaldaRiaAttribute.ProtocolsPCIeCDRNominalBitrate);
+            get => Core.GetAttributeInt64(this, TaldaRiaAttribute.ProtocolsPCIeCDRNominalBitrate);
             [SuppressMessage("Microsoft.Usage", "CA2201:DoNotRaiseReservedExceptionTypes")]
-            set => Core.SetAttributeInt(this, TaldaRiaAttribute.ProtocolsPCIeCDRNominalBitrate, value);
+            set => Core.SetAttributeInt64(this, TaldaRiaAttribute.ProtocolsPCIeCDRNominalBitrate, value);
         }
         public PCIeCDRPLLOrder Order
         {
