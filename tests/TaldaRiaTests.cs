@@ -174,6 +174,11 @@ namespace Tests
                 var wfm = scope.Channels["CH1"].Measurement.FetchWaveform(scope.Measurement.CreateWaveformDouble(4));
                 Assert.Equal(new[] { 0.5, 1, -1, 0.25 }, wfm.GetElements());
                 Assert.Contains(":CHAN1:WAV1:DATA?", _instrument.Received);
+                _instrument.SetAnswer("MEAS1:MAIN", "AMPL");
+                scope.Channels["CH1"].Measurement.FetchWaveformMeasurement(MeasurementFunction.OvershootPositive);
+                Assert.Contains("MEAS1:MAIN POV", _instrument.Received);
+                scope.Channels["CH1"].Measurement.ReadWaveformMeasurement(MeasurementFunction.OvershootNegative, PrecisionTimeSpan.FromSeconds(1));
+                Assert.Contains("MEAS1:MAIN NOV", _instrument.Received);
 
                 scope.Acquisition.Type = Ivi.Scope.AcquisitionType.Normal;
                 Assert.Equal(Ivi.Scope.AcquisitionType.Normal, scope.Acquisition.Type);

@@ -233,13 +233,13 @@ namespace VelreFen.TaldaRia
 					type = AmplitudeTimeMeasurementType.Frequency;
 					break;
 				case MeasurementFunction.OvershootNegative:
-					type = AmplitudeTimeMeasurementType.PositiveOvershoot;
+					type = AmplitudeTimeMeasurementType.NegativeOvershoot;
 					break;
 				case MeasurementFunction.Period:
 					type = AmplitudeTimeMeasurementType.Period;
 					break;
 				case MeasurementFunction.OvershootPositive:
-					type = AmplitudeTimeMeasurementType.NegativeOvershoot;
+					type = AmplitudeTimeMeasurementType.PositiveOvershoot;
 					break;
 				case MeasurementFunction.RiseTime:
 					type = AmplitudeTimeMeasurementType.RiseTime;
@@ -593,13 +593,13 @@ namespace VelreFen.TaldaRia
 					type = AmplitudeTimeMeasurementType.Frequency;
 					break;
 				case MeasurementFunction.OvershootNegative:
-					type = AmplitudeTimeMeasurementType.PositiveOvershoot;
+					type = AmplitudeTimeMeasurementType.NegativeOvershoot;
 					break;
 				case MeasurementFunction.Period:
 					type = AmplitudeTimeMeasurementType.Period;
 					break;
 				case MeasurementFunction.OvershootPositive:
-					type = AmplitudeTimeMeasurementType.NegativeOvershoot;
+					type = AmplitudeTimeMeasurementType.PositiveOvershoot;
 					break;
 				case MeasurementFunction.RiseTime:
 					type = AmplitudeTimeMeasurementType.RiseTime;
