@@ -70,7 +70,7 @@ namespace Tests
         [Fact]
         public void SettingsAreSentWithTheirRepeatedCapabilitiesAndReadBack()
         {
-            _instrument.Options = "B6,K72";
+            _instrument.Options = "B6,K72,K133";
             using (var rto = Open())
             {
                 rto.Channel["CH2"].Scale = 0.5;
@@ -93,6 +93,10 @@ namespace Tests
                 Assert.Equal(8000000000L, rto.Protocols["SB2"].PCIe.CDR.NominalBitrate);
                 rto.Protocols["SB1"].PCIe.CDR.NominalBitrate = 5000000000L;
                 Assert.Contains("BUS1:CDR:BITR 5000000000", _instrument.Received);
+                rto.Measurements["Meas1"].Jitter.Advanced["JA1"].Results.Scaling.JitterSpectrumContinuousAutoScaleEnabled = false;
+                Assert.Contains("ADVJ1:RES:VERT:JSC OFF", _instrument.Received);
+                _instrument.SetAnswer("ADVJ2:RES:VERT:JSC", "1");
+                Assert.True(rto.Measurements["Meas1"].Jitter.Advanced["JA2"].Results.Scaling.JitterSpectrumContinuousAutoScaleEnabled);
 
                 _instrument.SetAnswer("CHAN3:BAND", "B200");
                 Assert.Equal(ChannelBandwidthLimit.Limit200MHz, rto.Channel["CH3"].BandwidthLimit);

@@ -185,7 +185,7 @@ namespace VelreFen.TaldaRia
                 case 1094L: return new IVINET.Internal.Attr(1094, "Advanced Jitter Results Continuous Auto Scale Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, true) { Command = "ADVJ{AdvJitterMeas}:RES:VERT:CONT", InstrOptions = "(K133|K134)" };
                 case 1095L: return new IVINET.Internal.Attr(1095, "Advanced Jitter Results Basic Jitter Continuous Auto Scale Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, true) { Command = "ADVJ{AdvJitterMeas}:RES:VERT:BHC", InstrOptions = "(K133|K134)" };
                 case 1096L: return new IVINET.Internal.Attr(1096, "Advanced Jitter Results Noise Continuous Auto Scale Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, true) { Command = "ADVJ{AdvJitterMeas}:RES:VERT:NHC", InstrOptions = "(K133|K134)" };
-                case 1097L: return new IVINET.Internal.Attr(1097, "Advanced Jitter Results Jitter Spectrum Continuous Auto Scale Enabled", AttrDataType.String, AttrAccess.ReadWrite, "ON") { Command = "ADVJ{AdvJitterMeas}:RES:VERT:JSC", InstrOptions = "(K133|K134)" };
+                case 1097L: return new IVINET.Internal.Attr(1097, "Advanced Jitter Results Jitter Spectrum Continuous Auto Scale Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, true) { Command = "ADVJ{AdvJitterMeas}:RES:VERT:JSC", InstrOptions = "(K133|K134)" };
                 case 1098L: return new IVINET.Internal.Attr(1098, "Advanced Jitter Results Noise Spectrum Continuous Auto Scale Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, true) { Command = "ADVJ{AdvJitterMeas}:RES:VERT:NSC", InstrOptions = "(K133|K134)" };
                 // The scaling measurement type is an enum whose default, SymbolRate, must belong
                 // to the table's enum.

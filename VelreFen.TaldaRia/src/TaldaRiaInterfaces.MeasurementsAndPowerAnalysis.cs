@@ -388,10 +388,7 @@ namespace VelreFen.TaldaRia {
         /// <summary>
         /// Configures continuous auto scaling of jitter component spectrums
         /// </summary>
-        string JitterSpectrumContinuousAutoScaleEnabled {
-            // This member is typed as a string, while the sibling auto-scale settings in this
-            // interface are bools. Callers must pass whatever text the implementation expects
-            // rather than true or false.
+        bool JitterSpectrumContinuousAutoScaleEnabled {
             get;
             set;
         }

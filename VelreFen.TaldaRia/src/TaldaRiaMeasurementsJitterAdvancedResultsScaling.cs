@@ -47,10 +47,10 @@ namespace VelreFen.TaldaRia
 
 
 		/// <summary> Continuous Autoscale for Jitter Spectrum component. </summary>
-		public string JitterSpectrumContinuousAutoScaleEnabled
+		public bool JitterSpectrumContinuousAutoScaleEnabled
 		{
-			get{ return Core.GetAttributeString(this, 1097L);}
-			set{ Core.SetAttributeString(this, 1097L, value);}
+			get{ return Core.GetAttributeBoolean(this, 1097L);}
+			set{ Core.SetAttributeBoolean(this, 1097L, value);}
 		}
 
 
