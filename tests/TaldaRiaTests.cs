@@ -236,6 +236,9 @@ namespace Tests
 
                 _instrument.SetAnswer("BUS1:CAN:FRAM2:IDV", "291");
                 Assert.Equal(291, can.FrameIDValue);
+
+                _instrument.SetAnswer("BUS1:DPHY:RES:FRAM3:DTN", "RAW8");
+                Assert.Equal("RAW8", rto.Protocols["SB1"].DPHY.DecodingResults.FrameDataTypeName(3));
             }
         }
 

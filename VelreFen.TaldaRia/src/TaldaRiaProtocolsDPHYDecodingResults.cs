@@ -106,8 +106,7 @@ namespace VelreFen.TaldaRia
             if (Core.Simulating){
                 return string.Empty;
             }
-            // This sends the same query as FrameChecksum but returns the reply as a raw string.
-            string cresult = Core.IO.QueryString($"BUS{GetBus()}:DPHY:RES:FRAM{frame}:CS?");
+            string cresult = Core.IO.QueryString($"BUS{GetBus()}:DPHY:RES:FRAM{frame}:DTN?");
             Core.CheckStatus();
             return cresult;
 
