@@ -285,6 +285,9 @@ namespace Tests
                 Assert.Contains(_instrument.Received, c => c.StartsWith("SEAR:TRIG:MILS:STAT:BUSY ", StringComparison.Ordinal));
                 Assert.Contains(_instrument.Received, c => c.StartsWith("SEAR:TRIG:USB:PID ", StringComparison.Ordinal));
                 Assert.DoesNotContain(_instrument.Received, c => c.StartsWith("TRIG", StringComparison.Ordinal));
+
+                _instrument.SetAnswer("SEAR:RES:PCIE:PACK2:CPS", "SCOMP");
+                Assert.Equal(PCIePacketCPS.SuccessfulCompletion, rto.Search.SerialBus.PCIe.Results.PacketCompletionStatus(2));
             }
         }
     }

@@ -279,9 +279,7 @@ namespace VelreFen.TaldaRia
             {
                 return PCIePacketCPS.SuccessfulCompletion;
             }
-            // This query uses the same STAT header as PacketStatus; only the enum table used to
-            // map the reply differs.
-            var result = this.Core.IO.QueryString(string.Format("SEAR:RES:PCIE:PACK{0}:STAT? '{1}'", packet, TaldaRiaSearch.GetSearchName(this.Core)));
+            var result = this.Core.IO.QueryString(string.Format("SEAR:RES:PCIE:PACK{0}:CPS? '{1}'", packet, TaldaRiaSearch.GetSearchName(this.Core)));
             this.Core.CheckStatus();
             // The reply is mapped through the completion-status table, not the packet-status
             // table.
