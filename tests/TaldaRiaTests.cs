@@ -288,6 +288,8 @@ namespace Tests
 
                 _instrument.SetAnswer("SEAR:RES:PCIE:PACK2:CPS", "SCOMP");
                 Assert.Equal(PCIePacketCPS.SuccessfulCompletion, rto.Search.SerialBus.PCIe.Results.PacketCompletionStatus(2));
+                _instrument.SetAnswer("SEAR:RES:CAN:FRAM3:IDTY", "B29");
+                Assert.Equal(CANFrameIDType.B29, rto.Search.SerialBus.CAN.FrameIDType(3, "Search1"));
             }
         }
     }

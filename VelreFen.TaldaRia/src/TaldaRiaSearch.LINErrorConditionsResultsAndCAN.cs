@@ -476,13 +476,9 @@ namespace VelreFen.TaldaRia {
 			Core.CheckStatus();
 			return Core.Ex.TaldaRia_rngCANFrameMessageStatus.GetEnumValue(r);
 		}
-		/// <summary>
-		/// Sends the same IDST query as FrameIDStatus but maps the reply through the ID-type range
-		/// table instead of the message-status table.
-		/// </summary>
 		public CANFrameIDType FrameIDType(int frame, string searchName) {
 			if (Core.Simulating) return CANFrameIDType.B11;
-			string r = Core.IO.QueryString(string.Format(":SEAR:RES:CAN:FRAM{0}:IDST? '{1}'", frame, QuoteSafe(searchName)));
+			string r = Core.IO.QueryString(string.Format(":SEAR:RES:CAN:FRAM{0}:IDTY? '{1}'", frame, QuoteSafe(searchName)));
 			Core.CheckStatus();
 			return Core.Ex.TaldaRia_rngCANFrameIDType.GetEnumValue(r);
 		}
