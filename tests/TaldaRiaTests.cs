@@ -256,6 +256,11 @@ namespace Tests
                 Assert.Equal(DDRFrameStatus.Incomplete, results.FrameFieldStatus);
                 Assert.Equal(42, results.FrameFieldValue);
                 Assert.Contains("BUS1:DDR:RES:FRAM2:FLD3:VAL?", _instrument.Received);
+
+                _instrument.SetAnswer("BUS2:DDR:BITR", "3.2E+09");
+                Assert.Equal(3200000000L, rto.Protocols["SB1"].DDR.EyeDiagram["ED2"].Setup.BitRate);
+                rto.Protocols["SB1"].DDR.EyeDiagram["ED1"].Setup.BitRate = 2400000000L;
+                Assert.Contains("BUS1:DDR:BITR 2400000000", _instrument.Received);
             }
         }
 

@@ -107,7 +107,7 @@ namespace VelreFen.TaldaRia
                 case 47: return new IVINET.Internal.Attr(2647, "Eye Diagram Source", IVINET.Internal.AttrAccess.ReadWrite, taldaria_rngEyeDiagramSource.Generic, EyeDiagramSource.Channel1Waveform1) { Command = "EYE{EyeDiagram}:SOUR", InstrOptions = "(K91|K93)" };
                 // This command uses the BUS prefix but is indexed by the eye diagram index rather
                 // than the serial bus index, unlike the EYE commands around it.
-                case 48: return new IVINET.Internal.Attr(2648, "Eye Diagram Bit Rate", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 800000000) { Command = "BUS{EyeDiagram}:DDR:BITR", RangeTableRanged = TaldaRia_rngEyeDiagramBitRate, InstrOptions = "(K91|K93)" };
+                case 48: return new IVINET.Internal.Attr(2648, "Eye Diagram Bit Rate", IVINET.Internal.AttrDataType.Int64, IVINET.Internal.AttrAccess.ReadWrite, 800000000L) { Command = "BUS{EyeDiagram}:DDR:BITR", RangeTableRanged = TaldaRia_rngEyeDiagramBitRate, InstrOptions = "(K91|K93)" };
                 case 49: return new IVINET.Internal.Attr(2649, "Eye Diagram Timing Reference Source", IVINET.Internal.AttrAccess.ReadWrite, taldaria_rngEyeDiagramSource.Generic, EyeDiagramSource.Channel1Waveform1) { Command = "EYE{EyeDiagram}:TREF", InstrOptions = "(K91|K93)" };
                 // Several timing reference entries here list no instrument option, unlike most of
                 // the eye diagram entries around them, so no option is required for them.

@@ -197,7 +197,7 @@ namespace VelreFen.TaldaRia
 
 		EyeDiagramSource  Source { get; set; }
 
-		int  BitRate { get; set; } 
+		long  BitRate { get; set; } 
 
 		EyeDiagramSource  TimingReferenceSource { get; set; }
 

@@ -52,18 +52,18 @@ namespace VelreFen.TaldaRia
 		/// To define bit rate as unit for timing settings, see
 		/// <see cref="HorizontalSettings.TimeUnits" />.
 		/// </summary>
-		public int BitRate
+		public long BitRate
 		{
 			get
 			{
-				return Core.GetAttributeInt(this, 2648L);
+				return Core.GetAttributeInt64(this, 2648L);
 			}
 
 			set
 			{
-				// BitRate here is an int on ID 2648, while HorizontalSettingsBitRate is a double
+				// BitRate here is a long on ID 2648, while HorizontalSettingsBitRate is a double
 				// on ID 2674, so the two are separate settings.
-				Core.SetAttributeInt(this, 2648L, value);
+				Core.SetAttributeInt64(this, 2648L, value);
 			}
 		}
 		/// <summary>
