@@ -117,15 +117,24 @@ namespace Tests
                 Assert.Equal(-2e-6, volts.StartTime.TotalSeconds, 12);
                 Assert.Equal(1e-6, volts.IntervalPerPoint.TotalSeconds, 12);
                 Assert.Contains(":FORM REAL,32", _instrument.Received);
+                // The text headers are queried only once the format is back to ASCII.
+                Assert.True(_instrument.Received.ToList().IndexOf(":FORM ASC") < _instrument.Received.ToList().IndexOf("CHAN1:WAV1:DATA:HEAD?"));
                 Assert.Equal(1250, rto.Measurements["Meas2"].Results.ReadMainMeasurementActual);
 
                 var refData = new byte[8];
                 Buffer.BlockCopy(new[] { 2f, -2f }, 0, refData, 0, 8);
                 _instrument.SetBlockAnswer("REFC2:DATA", refData);
                 _instrument.SetAnswer("REFC2:DATA:HEAD", "-1E-06,1E-06,2,1");
+                _instrument.ClearReceived();
                 var reference = rto.ReferenceWaveforms["RW2"].FetchReferenceWaveform(null);
                 Assert.Equal(new[] { 2.0, -2.0 }, reference.GetElements());
                 Assert.Equal(-1e-6, reference.StartTime.TotalSeconds, 12);
+                Assert.True(_instrument.Received.ToList().IndexOf(":FORM ASC") < _instrument.Received.ToList().IndexOf("REFC2:DATA:HEAD?"));
+                _instrument.SetBlockAnswer("CALC:MATH1:DATA", refData);
+                _instrument.SetAnswer("CALC:MATH1:DATA:HEAD", "-1E-06,1E-06,2,1");
+                _instrument.ClearReceived();
+                Assert.Equal(new[] { 2.0, -2.0 }, rto.Mathematics["M1"].WaveformData.FetchMathWaveform(null).GetElements());
+                Assert.True(_instrument.Received.ToList().IndexOf(":FORM ASC") < _instrument.Received.ToList().IndexOf("CALC:MATH1:DATA:HEAD?"));
 
                 int opcTimeout = rto.UtilityFunctions.OPCTimeout;
                 _instrument.RejectHeader("SING");

@@ -107,6 +107,9 @@ namespace VelreFen.TaldaRia
 				// decodes as floats.
 				byte[] response = Core.IO.QueryBinaryDataBlock(":FORM REAL,32;:CALC:MATH" + repCapKey + ":DATA?");
 				Core.CheckStatus();
+				// return to default behavior
+				Core.IO.Write(":FORM ASC");
+				Core.CheckStatus();
 				string readback = MathWaveformHeader;
 				var responseArray = readback.Split(',');
 				// At least three fields are needed because index 2 is read below.
@@ -116,10 +119,6 @@ namespace VelreFen.TaldaRia
 				waveformStart = RsDrvFormat.ToDouble(responseArray[0]);
 				// If the count does not parse, waveformCounter becomes 0 and no error is raised.
 				uint.TryParse(responseArray[2], out waveformCounter);
-				
-				// return to default behavior
-				Core.IO.Write(":FORM ASC");
-				Core.CheckStatus();
 				
 				// initialize the waveform
 				float[] waveformDataFloat = new float[response.Length / 4];
@@ -204,6 +203,9 @@ namespace VelreFen.TaldaRia
 				string repCapKey = Core.RepCapManager.GetValue(Parent);
 				byte[] response = Core.IO.QueryBinaryDataBlock(":FORM REAL,32;:CALC:MATH" + repCapKey + ":DATA?");
 				Core.CheckStatus();
+				// return to default behavior
+				Core.IO.Write(":FORM ASC");
+				Core.CheckStatus();
 				string readback = MathWaveformHeader;
 				var responseArray = readback.Split(',');
 				if (responseArray.Length < 3)
@@ -211,10 +213,6 @@ namespace VelreFen.TaldaRia
 				
 				waveformStart = RsDrvFormat.ToSingleFloat(responseArray[0]);
 				uint.TryParse(responseArray[2], out waveformCounter);
-				
-				// return to default behavior
-				Core.IO.Write(":FORM ASC");
-				Core.CheckStatus();
 				
 				// initialize the waveform
 				float[] waveformDataFloat = new float[response.Length / 4];

@@ -107,14 +107,14 @@ namespace VelreFen.TaldaRia
                 // below, so later text queries still parse.
                 byte[] buffer = Core.IO.QueryBinaryDataBlock(":FORM REAL,32;:REFC" + Core.RepCapManager.GetValue(this) + ":DATA?");
                 Core.CheckStatus();
+                Core.IO.Write(":FORM ASC");
+                Core.CheckStatus();
 
                 string[] items = ReferenceWaveformHeader.Split(',');
                 t0 = RsDrvFormat.ToDouble(items[0], null);
                 // If field 2 does not parse, TryParse leaves data_length at 0, and that 0 is what
                 // is passed to Configure.
                 UInt32.TryParse(items[2], out data_length);
-                Core.IO.Write(":FORM ASC");
-                Core.CheckStatus();
 
                 // Convert bytes to floats
                 float[] float_data = new float[buffer.Length / sizeof(float)];
@@ -205,12 +205,12 @@ namespace VelreFen.TaldaRia
 			{
             	byte[] buffer = Core.IO.QueryBinaryDataBlock(":FORM REAL,32;:REFC" + Core.RepCapManager.GetValue(this) + ":DATA?");
             	Core.CheckStatus();
+				Core.IO.Write(":FORM ASC");
+				Core.CheckStatus();
             	
             	string[] items = ReferenceWaveformHeader.Split(',');
             	t0 = RsDrvFormat.ToSingleFloat(items[0], null);
             	UInt32.TryParse(items[2], out data_length);
-				Core.IO.Write(":FORM ASC");
-				Core.CheckStatus();
 					
     			// Convert bytes to floats
                 float[] float_data = new float[buffer.Length / sizeof(float)];

@@ -154,14 +154,15 @@ namespace VelreFen.TaldaRia
                 var channel = taldaRia.Channel[Parent.RepCapKey];
                 vOffset = channel.Offset;
                 vScale = channel.Scale;
+                // Restores ASCII format so the header and later text queries are not answered in
+                // binary.
+                Core.IO.Write(":FORM ASC");
+                Core.CheckStatus();
                 // Header fields are read by position: field 0 is the start time and field 2 is the
                 // offset count. If parsing field 2 fails, offsettime becomes 0.
                 var waveformHeader = WaveformHeader.Split(',');
                 hStart = Convert.ToDouble(waveformHeader[0], CultureInfo.InvariantCulture);
                 uint.TryParse(waveformHeader[2], out offsettime);
-                // Restores ASCII format so later text queries are not answered in binary.
-                Core.IO.Write(":FORM ASC");
-                Core.CheckStatus();
             }
             // Three cases: a null waveform gets a new buffer, a zero-capacity waveform is resized
             // to the data, and any other waveform must already hold the data.
@@ -231,11 +232,11 @@ namespace VelreFen.TaldaRia
                 var suffix = ":CHAN" + repCapChannel + ":WAV" + repCapWaveform + ":DATA?";
                 var rawData = Core.IO.QueryBinaryDataBlock(":FORM REAL,32;" + suffix);
                 Core.CheckStatus();
+                Core.IO.Write(":FORM ASC");
+                Core.CheckStatus();
                 var waveformHeader = WaveformHeader.Split(',');
                 hStart = Convert.ToDouble(waveformHeader[0], CultureInfo.InvariantCulture);
                 uint.TryParse(waveformHeader[2], out offsettime);
-                Core.IO.Write(":FORM ASC");
-                Core.CheckStatus();
 
                 // Four bytes per float. BlockCopy uses the machine byte order, so the instrument
                 // data must match it. Any trailing bytes past a multiple of four fall outside the
