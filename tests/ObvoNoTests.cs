@@ -186,7 +186,7 @@ namespace Tests
         [Fact]
         public void HexPatternIsWrittenAndReadInHexFormatAndTheFormatPutBack()
         {
-            _instrument.Options = "B6,K510,K520";
+            _instrument.Options = "B6,K510,K520,K550,K560";
             using (var scope = Open())
             {
                 _instrument.SetAnswer("FORM:BPAT", "BIN");
@@ -209,6 +209,19 @@ namespace Tests
                 Assert.Equal("5C", spi.Filter.StartData);
                 Assert.Equal(new[] { "FORM:BPAT HEX", "SBUS1:SPI:FILT:FRAM2:FLD3:DMIN?", "FORM:BPAT BIN" },
                              _instrument.Received.Where(c => c.StartsWith("FORM") || c.StartsWith("SBUS")).ToArray());
+
+                var bus = scope.Protocol[RepCapSerialBus.SB1];
+                bus.SPMI.SelectedFrame = bus.TNOS.SelectedFrame = bus.UART.SelectedFrame = 2;
+                bus.SPMI.Filter.SelectedField = bus.TNOS.Filter.SelectedField = bus.UART.Filter.SelectedField = 3;
+                foreach (var (name, read) in new (string, Func<string>)[] { ("SPMI", () => bus.SPMI.Filter.StartData),
+                         ("TNOS", () => bus.TNOS.Filter.StartData), ("UART", () => bus.UART.Filter.StartData) })
+                {
+                    _instrument.SetAnswer($"SBUS1:{name}:FILT:FRAM2:FLD3:DMIN", "#H5C");
+                    _instrument.ClearReceived();
+                    Assert.Equal("5C", read());
+                    Assert.Equal(new[] { "FORM:BPAT HEX", $"SBUS1:{name}:FILT:FRAM2:FLD3:DMIN?", "FORM:BPAT BIN" },
+                                 _instrument.Received.Where(c => c.StartsWith("FORM") || c.StartsWith("SBUS")).ToArray());
+                }
             }
         }
 
