@@ -68,6 +68,11 @@ namespace Tests
             {
                 _instrument.SetAnswer("TRAC2? TRACE1", "-10.5,-20.25,-30");
                 Assert.Equal(new[] { -10.5, -20.25, -30 }, sa.Trace.Windows["Win2"].Traces["TR1"].Result.FetchY(TraceResultType.Trace1));
+                _instrument.SetAnswer("CALC:MARK:FUNC:ADEM:FM:RES2? RMS", "1.5");
+                _instrument.SetAnswer("CALC:MARK:FUNC:ADEM:FM:REL:RES2? RMS", "2.5");
+                var summary = sa.AnalogDemodulation.Results.Summary;
+                Assert.Equal(1.5, summary.QueryModulationResult(2, ADEMType.FM, ADEMSummaryMeasType.RMS));
+                Assert.Equal(2.5, summary.QueryModulationResultRelative(2, ADEMType.FM, ADEMSummaryMeasType.RMS));
             }
         }
 

@@ -73,9 +73,7 @@ namespace VelreFen.ZalvoBex
 			{
 				string numMeasType = Core.Ex.ZalvoBex_rngADEMSummaryMeasType.GetCmdString(measType);
 				string numModulation = Core.Ex.ZalvoBex_rngADEMType.GetCmdString(modulation);
-				// The trace argument is not part of the command; the instrument reports for
-				// whichever trace was selected beforehand.
-				result = Core.IO.QueryDouble($"CALC:MARK:FUNC:ADEM:{numModulation}? {numMeasType}");
+				result = Core.IO.QueryDouble($"CALC:MARK:FUNC:ADEM:{numModulation}:RES{trace}? {numMeasType}");
 				Core.CheckStatus();
 			}
 			return result;
@@ -98,8 +96,7 @@ namespace VelreFen.ZalvoBex
 			{
 				string numMeasType = Core.Ex.ZalvoBex_rngADEMSummaryMeasType.GetCmdString(measType);
 				string numModulation = Core.Ex.ZalvoBex_rngADEMType.GetCmdString(modulation);
-				// As in the absolute query, the trace argument does not reach the instrument.
-				result = Core.IO.QueryDouble($"CALC:MARK:FUNC:ADEM:{numModulation}:REL? {numMeasType}");
+				result = Core.IO.QueryDouble($"CALC:MARK:FUNC:ADEM:{numModulation}:REL:RES{trace}? {numMeasType}");
 				Core.CheckStatus();
 			}
 			return result;
