@@ -97,6 +97,8 @@ namespace Tests
                 Assert.Contains("ADVJ1:RES:VERT:JSC OFF", _instrument.Received);
                 _instrument.SetAnswer("ADVJ2:RES:VERT:JSC", "1");
                 Assert.True(rto.Measurements["Meas1"].Jitter.Advanced["JA2"].Results.Scaling.JitterSpectrumContinuousAutoScaleEnabled);
+                rto.Measurements["Meas1"].Jitter.Advanced["JA1"].ReferenceCDRUIOffset = 0.25;
+                Assert.Contains("ADVJ1:SIGN:UIOF 0.25", _instrument.Received);
 
                 _instrument.SetAnswer("CHAN3:BAND", "B200");
                 Assert.Equal(ChannelBandwidthLimit.Limit200MHz, rto.Channel["CH3"].BandwidthLimit);
