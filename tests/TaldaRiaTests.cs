@@ -173,6 +173,11 @@ namespace Tests
                 scope.Trigger.Level = 0.5;
                 Assert.Contains("TRIG1:SOUR CHAN2", _instrument.Received);
                 Assert.Contains("TRIG1:LEV2 0.5", _instrument.Received);
+
+                scope.Trigger.Coupling = Ivi.Scope.TriggerCoupling.LfReject;
+                scope.Trigger.Coupling = Ivi.Scope.TriggerCoupling.AC;
+                Assert.Contains("TRIG:ANED:FILT OFF", _instrument.Received);
+                Assert.Equal(Ivi.Scope.TriggerCoupling.AC, scope.Trigger.Coupling);
             }
         }
 

@@ -142,15 +142,17 @@ namespace VelreFen.TaldaRia
 			}
 			set
 			{
-				// AC and DC write only the coupling. LF and HF reject write only the filter; a
-				// high-pass filter rejects low frequencies, and a low-pass filter rejects high
-				// ones.
+				// AC and DC turn the filter off, so the coupling takes effect, and write the
+				// coupling. LF and HF reject write only the filter; a high-pass filter rejects low
+				// frequencies, and a low-pass filter rejects high ones.
 				switch (value)
 				{
 					case Ivi.Scope.TriggerCoupling.AC:
+						this.rsTrigger.Edge.ExternalTriggerFilter = FilterType.Off;
 						this.rsTrigger.Edge.ExternalTriggerCoupling = TriggerCoupling.AC;
 						break;
 					case Ivi.Scope.TriggerCoupling.DC:
+						this.rsTrigger.Edge.ExternalTriggerFilter = FilterType.Off;
 						this.rsTrigger.Edge.ExternalTriggerCoupling = TriggerCoupling.DC;
 						break;
 					case Ivi.Scope.TriggerCoupling.LfReject:
