@@ -76,6 +76,10 @@ namespace Tests
                 Assert.Contains("SENS2:FREQ:IMOD:ORD5 ON", _instrument.Received);
                 Assert.Contains("SYST:TTL2:STAT ON", _instrument.Received);
                 Assert.Contains("CALC2:EYE:INP:DRAT 1000000000", _instrument.Received);
+                ch2.Trace.TraceStatistics.EvaluationRange = StatisticsEvaluationRange.FullSpan;
+                Assert.Contains("CALC2:STAT:DOM:USER 0", _instrument.Received);
+                _instrument.SetAnswer("CALC3:STAT:DOM:USER", "1");
+                Assert.Equal(StatisticsEvaluationRange.Range1, vna.Channel.Channels["CH3"].Trace.TraceStatistics.EvaluationRange);
 
                 _instrument.SetAnswer("SENS3:SWE:POIN", "401");
                 Assert.Equal(401, vna.Channel.Channels["CH3"].Sweep.NumberOfPoints);

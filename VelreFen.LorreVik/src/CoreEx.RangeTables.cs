@@ -959,13 +959,11 @@ namespace VelreFen.LorreVik
 					{ StatisticsResults.Flatness, "FLAT" }
 				}
 			);
-			// Full span and Range1 both translate to 1. A reverse lookup from code to enum
-			// therefore cannot tell them apart.
 			this.LorreVik_rngStatisticsEvaluationRange = new RangeTableDiscrete<StatisticsEvaluationRange>
 			(
 				new Dictionary<StatisticsEvaluationRange, String>()
 				{
-					{ StatisticsEvaluationRange.FullSpan, "1" },
+					{ StatisticsEvaluationRange.FullSpan, "0" },
 					{ StatisticsEvaluationRange.Range1, "1" },
 					{ StatisticsEvaluationRange.Range2, "2" },
 					{ StatisticsEvaluationRange.Range3, "3" },
