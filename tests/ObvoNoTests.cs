@@ -201,19 +201,10 @@ namespace Tests
                 Assert.Equal(new[] { "FORM:BPAT HEX", "TRIG:LIN:IMAX?", "FORM:BPAT BIN" },
                              _instrument.Received.Where(c => c.StartsWith("FORM") || c.StartsWith("TRIG")).ToArray());
 
-                var spi = scope.Protocol[RepCapSerialBus.SB1].SPI;
-                spi.SelectedFrame = 2;
-                spi.Filter.SelectedField = 3;
-                _instrument.SetAnswer("SBUS1:SPI:FILT:FRAM2:FLD3:DMIN", "#H5C");
-                _instrument.ClearReceived();
-                Assert.Equal("5C", spi.Filter.StartData);
-                Assert.Equal(new[] { "FORM:BPAT HEX", "SBUS1:SPI:FILT:FRAM2:FLD3:DMIN?", "FORM:BPAT BIN" },
-                             _instrument.Received.Where(c => c.StartsWith("FORM") || c.StartsWith("SBUS")).ToArray());
-
                 var bus = scope.Protocol[RepCapSerialBus.SB1];
-                bus.SPMI.SelectedFrame = bus.TNOS.SelectedFrame = bus.UART.SelectedFrame = 2;
-                bus.SPMI.Filter.SelectedField = bus.TNOS.Filter.SelectedField = bus.UART.Filter.SelectedField = 3;
-                foreach (var (name, read) in new (string, Func<string>)[] { ("SPMI", () => bus.SPMI.Filter.StartData),
+                bus.SPI.SelectedFrame = bus.SPMI.SelectedFrame = bus.TNOS.SelectedFrame = bus.UART.SelectedFrame = 2;
+                bus.SPI.Filter.SelectedField = bus.SPMI.Filter.SelectedField = bus.TNOS.Filter.SelectedField = bus.UART.Filter.SelectedField = 3;
+                foreach (var (name, read) in new (string, Func<string>)[] { ("SPI", () => bus.SPI.Filter.StartData), ("SPMI", () => bus.SPMI.Filter.StartData),
                          ("TNOS", () => bus.TNOS.Filter.StartData), ("UART", () => bus.UART.Filter.StartData) })
                 {
                     _instrument.SetAnswer($"SBUS1:{name}:FILT:FRAM2:FLD3:DMIN", "#H5C");
